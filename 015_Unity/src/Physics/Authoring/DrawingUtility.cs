@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Unity.Physics.Authoring
+{
+    // Utility methods for drawing shapes
+    public abstract class DrawingUtility
+    {
+    }
+}

@@ -1,0 +1,5 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+[assembly: AssemblyVersionAttribute("0.0.0.0")]
+[assembly: AssemblyTitleAttribute("Unity.Scenes")]

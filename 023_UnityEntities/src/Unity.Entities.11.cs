@@ -1,0 +1,57 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using Unity.Burst;
+using Unity.Collections;
+using Unity.Collections.LowLevel.Unsafe;
+using Unity.Entities;
+using Unity.Jobs;
+using Unity.Mathematics;
+using UnityEngine;
+
+namespace Unity.Entities
+{
+	/// <summary>
+	/// Component system group that records how long its last frame took, can be switched off
+	/// through IsDisabled, and keeps optional update timing state.
+	/// </summary>
+	public class TimeableComponentSystemGroup : ComponentSystemGroup
+	{
+		private Stopwatch _Timer;
+
+		private double _NextUpdate;
+
+		private bool _TimingEnabled;
+
+		public bool IsDisabled;
+
+		public unsafe double LastFrameTimeSeconds { get; private set; }
+	}
+
+	public class AlwaysSynchronizeSystemAttribute : Attribute
+	{
+	}
+
+	public class AlwaysUpdateSystemAttribute : Attribute
+	{
+	}
+
+	public interface IAspect
+	{
+	}
+
+	/// <summary>
+	/// The self-referencing constraint lets an unmanaged aspect type name itself as T.
+	/// </summary>
+	public interface IAspectCreate<T> where T : unmanaged, IAspect, IAspectCreate<T>
+	{
+	}
+
+	public class DisableGenerationAttribute : Attribute
+	{
+	}
+
+	public class OptionalAttribute : Attribute
+	{
+	}
+}

@@ -1,0 +1,12 @@
+namespace Unity.Collections;
+
+/// <summary>
+/// None is zero, so a default-initialized result reads as success.
+/// </summary>
+public enum ConversionError
+{
+	None,
+	Overflow,
+	Encoding,
+	CodePoint
+}

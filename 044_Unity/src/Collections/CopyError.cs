@@ -1,0 +1,10 @@
+namespace Unity.Collections;
+
+/// <summary>
+/// None is zero, so a default-initialized result reads as success.
+/// </summary>
+public enum CopyError
+{
+	None,
+	Truncation
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+
+namespace ProjectM.Gameplay.Scripting;
+
+public partial struct RadialZoneSystem_Curse_Server
+{
+    public partial struct IFE_10325134_1
+    {
+        [StructLayout(LayoutKind.Explicit)]
+        public struct ResolvedChunk
+        {
+            [FieldOffset(0)]
+            public IntPtr item1_IntPtr;
+
+            [FieldOffset(8)]
+            public IntPtr item2_IntPtr;
+
+            private static readonly nint NativeFieldInfoPtr_item1_IntPtr;
+
+            private static readonly nint NativeFieldInfoPtr_item2_IntPtr;
+
+            /// <summary>
+            /// Get takes an entity index within the chunk and returns the writable debuff data and
+            /// a read-only Buff.
+            /// </summary>
+            private static readonly nint NativeMethodInfoPtr_Get_Public_ValueTuple_Unboxed_2_UncheckedRefRW_1_Script_CurseAreaDebuff_DataShared_UncheckedRefRO_1_Buff_Int32_0;
+            static ResolvedChunk()
+            {
+                Il2CppClassPointerStore<ResolvedChunk>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RadialZoneSystem_Curse_Server.IFE_10325134_1>.NativeClassPtr, "ResolvedChunk");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ResolvedChunk>.NativeClassPtr);
+                NativeFieldInfoPtr_item1_IntPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ResolvedChunk>.NativeClassPtr, "item1_IntPtr");
+                NativeFieldInfoPtr_item2_IntPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ResolvedChunk>.NativeClassPtr, "item2_IntPtr");
+                NativeMethodInfoPtr_Get_Public_ValueTuple_Unboxed_2_UncheckedRefRW_1_Script_CurseAreaDebuff_DataShared_UncheckedRefRO_1_Buff_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResolvedChunk>.NativeClassPtr, 100679308);
+            }
+        }
+    }
+}

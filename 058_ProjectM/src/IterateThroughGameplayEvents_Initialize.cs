@@ -1,0 +1,65 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+using ProjectM;
+using ProjectM.CastleBuilding;
+using ProjectM.CastleBuilding.Conquest;
+using ProjectM.CodeGeneration;
+using ProjectM.Gameplay.Systems;
+using ProjectM.Hybrid.Performance;
+using ProjectM.Network;
+using ProjectM.Network.ClientDebugVisualization;
+using ProjectM.Scripting;
+using ProjectM.Shared;
+using ProjectM.Sequencer;
+using Stunlock.Core;
+using System;
+using System.Runtime.Intrinsics.Arm;
+using Unity.Collections;
+using Unity.Entities;
+using Unity.Entities.Serialization;
+using Unity.Mathematics;
+using Unity.Physics;
+using Unity.Transforms;
+
+#nullable enable
+namespace ProjectM;
+
+/// <summary>
+/// Iteration setup system, bound to ProjectM.Shared.IterateThroughGameplayEvent through the shared
+/// base.
+/// </summary>
+public class IterateThroughGameplayEvents_Initialize : GameplayEventTypesGenericBakingSystem_Initialize<ProjectM.Shared.IterateThroughGameplayEvent>
+{
+    /// <summary>
+    /// Wraps an existing native instance; no native constructor runs.
+    /// </summary>
+    public unsafe IterateThroughGameplayEvents_Initialize(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24533, XrefRangeEnd = 24534, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe IterateThroughGameplayEvents_Initialize() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IterateThroughGameplayEvents_Initialize>.NativeClassPtr))
+    {
+        // Calls this class's native constructor on a fresh native object of this exact class.
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    /// <summary>
+    /// The class is resolved by name and statically initialized before the constructor token is
+    /// looked up.
+    /// </summary>
+    static IterateThroughGameplayEvents_Initialize()
+    {
+        Il2CppClassPointerStore<IterateThroughGameplayEvents_Initialize>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "IterateThroughGameplayEvents_Initialize");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IterateThroughGameplayEvents_Initialize>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IterateThroughGameplayEvents_Initialize>.NativeClassPtr, 100664286);
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using Il2CppInterop.Runtime;
+using ProjectM;
+
+namespace ProjectM;
+
+/// <summary>
+/// Abstract holder for native handles to the spell mod apply and remove utilities. Managed
+/// instances exist only as wrappers around existing native objects.
+/// </summary>
+public abstract class SpellModApplyUtilities : Il2CppSystem.Object
+{
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyArithmeticSpellMod_Public_Static_Void_byref_EntityManager_byref_Entity_byref_SpellMod_byref_SpellModCollection_1_BlobAssetReference_1_SpellModBlob_byref_CurveCollection_byref_SpellModArithmetic_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyArithmeticModifiableSpellMod_Public_Static_ModificationId_byref_EntityManager_byref_Entity_byref_SpellMod_byref_SpellModCollection_1_BlobAssetReference_1_SpellModBlob_byref_CurveCollection_byref_SpellModArithmeticModifiable_byref_ModificationsRegistry_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveArithmeticModifiableSpellMod_Public_Static_Boolean_byref_EntityManager_Entity_SpellModArithmeticModifiableTarget_ModificationId_byref_ModificationsRegistry_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyPrefabGuidSpellMod_Public_Static_Void_byref_EntityManager_byref_SpellModCollection_1_BlobAssetReference_1_SpellModBlob_Entity_byref_SpellModPrefabGuid_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ApplySequenceGuidSpellMod_Public_Static_Void_byref_EntityManager_Entity_byref_SpellModSequenceGuid_0;
+
+	static SpellModApplyUtilities()
+	{
+		// The class pointer has to be set before the token lookups below, because every lookup
+		// resolves against it.
+		Il2CppClassPointerStore<SpellModApplyUtilities>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "SpellModApplyUtilities");
+		// Runs the native static initializer once, before any of these method handles can be
+		// invoked.
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpellModApplyUtilities>.NativeClassPtr);
+		NativeMethodInfoPtr_ApplyArithmeticSpellMod_Public_Static_Void_byref_EntityManager_byref_Entity_byref_SpellMod_byref_SpellModCollection_1_BlobAssetReference_1_SpellModBlob_byref_CurveCollection_byref_SpellModArithmetic_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpellModApplyUtilities>.NativeClassPtr, 100670559);
+		NativeMethodInfoPtr_ApplyArithmeticModifiableSpellMod_Public_Static_ModificationId_byref_EntityManager_byref_Entity_byref_SpellMod_byref_SpellModCollection_1_BlobAssetReference_1_SpellModBlob_byref_CurveCollection_byref_SpellModArithmeticModifiable_byref_ModificationsRegistry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpellModApplyUtilities>.NativeClassPtr, 100670560);
+		NativeMethodInfoPtr_RemoveArithmeticModifiableSpellMod_Public_Static_Boolean_byref_EntityManager_Entity_SpellModArithmeticModifiableTarget_ModificationId_byref_ModificationsRegistry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpellModApplyUtilities>.NativeClassPtr, 100670561);
+		NativeMethodInfoPtr_ApplyPrefabGuidSpellMod_Public_Static_Void_byref_EntityManager_byref_SpellModCollection_1_BlobAssetReference_1_SpellModBlob_Entity_byref_SpellModPrefabGuid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpellModApplyUtilities>.NativeClassPtr, 100670562);
+		NativeMethodInfoPtr_ApplySequenceGuidSpellMod_Public_Static_Void_byref_EntityManager_Entity_byref_SpellModSequenceGuid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpellModApplyUtilities>.NativeClassPtr, 100670563);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object at this address. It allocates nothing and runs no native
+	/// constructor.
+	/// </summary>
+	public SpellModApplyUtilities(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

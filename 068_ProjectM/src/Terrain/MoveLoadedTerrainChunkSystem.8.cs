@@ -1,0 +1,188 @@
+using System;
+using System.Runtime.InteropServices;
+using ProjectM;
+using ProjectM.Terrain;
+using UnityEngine;
+using Unity.Collections;
+using Unity.Entities;
+using Unity.Mathematics;
+using Unity.Transforms;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace ProjectM.Terrain;
+
+public partial class MoveLoadedTerrainChunkSystem : SystemBase
+{
+	public partial struct OffsetLocalToWorldJob
+	{
+		[StructLayout(LayoutKind.Explicit)]
+		public struct InternalCompilerQueryAndHandleData
+		{
+			[StructLayout(LayoutKind.Explicit)]
+			public struct TypeHandle
+			{
+				private static readonly nint NativeFieldInfoPtr___Unity_Transforms_LocalToWorld_RW_ComponentTypeHandle;
+
+				private static readonly nint NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0;
+
+				private static readonly nint NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0;
+
+				[FieldOffset(0)]
+				public nint __Unity_Transforms_LocalToWorld_RW_ComponentTypeHandle;
+
+				static TypeHandle()
+				{
+					Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.TypeHandle>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr, "TypeHandle");
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.TypeHandle>.NativeClassPtr);
+					MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeFieldInfoPtr___Unity_Transforms_LocalToWorld_RW_ComponentTypeHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.TypeHandle>.NativeClassPtr, "__Unity_Transforms_LocalToWorld_RW_ComponentTypeHandle");
+					MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.TypeHandle>.NativeClassPtr, 100663680);
+					MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.TypeHandle>.NativeClassPtr, 100663681);
+				}
+			}
+
+			private static readonly nint NativeFieldInfoPtr___TypeHandle;
+
+			private static readonly nint NativeFieldInfoPtr_DefaultQuery;
+
+			private static readonly nint NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0;
+
+			private static readonly nint NativeMethodInfoPtr_GetRequiredComponentTypeCount_Public_Static_Int32_0;
+
+			private static readonly nint NativeMethodInfoPtr_AddRequiredComponentTypes_Public_Static_Void_byref_Span_1_ComponentType_0;
+
+			private static readonly nint NativeMethodInfoPtr_QueryHasRequiredComponentsForExecuteMethodToRun_Public_Static_Boolean_byref_EntityQuery_byref_Span_1_ComponentType_0;
+
+			private static readonly nint NativeMethodInfoPtr_Init_Public_Void_byref_SystemState_Boolean_0;
+
+			private static readonly nint NativeMethodInfoPtr_Run_Public_Void_byref_OffsetLocalToWorldJob_EntityQuery_0;
+
+			private static readonly nint NativeMethodInfoPtr_Schedule_Public_JobHandle_byref_OffsetLocalToWorldJob_EntityQuery_JobHandle_0;
+
+			private static readonly nint NativeMethodInfoPtr_ScheduleParallel_Public_JobHandle_byref_OffsetLocalToWorldJob_EntityQuery_JobHandle_0;
+
+			private static readonly nint NativeMethodInfoPtr_UpdateBaseEntityIndexArray_Public_Void_byref_OffsetLocalToWorldJob_EntityQuery_byref_SystemState_0;
+
+			private static readonly nint NativeMethodInfoPtr_UpdateBaseEntityIndexArray_Public_JobHandle_byref_OffsetLocalToWorldJob_EntityQuery_JobHandle_byref_SystemState_0;
+
+			private static readonly nint NativeMethodInfoPtr_AssignEntityManager_Public_Void_byref_OffsetLocalToWorldJob_EntityManager_0;
+
+			[FieldOffset(0)]
+			public TypeHandle __TypeHandle;
+
+			[FieldOffset(40)]
+			public EntityQuery DefaultQuery;
+
+			[CallerCount(0)]
+			public unsafe static int GetRequiredComponentTypeCount()
+			{
+				nint il2CppException;
+				IntPtr* zero = null;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr_GetRequiredComponentTypeCount_Public_Static_Int32_0, IntPtr.Zero, (void**)zero, out il2CppException);
+				Il2CppException.RaiseExceptionIfNecessary(il2CppException);
+				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+			}
+
+			static InternalCompilerQueryAndHandleData()
+			{
+				Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob>.NativeClassPtr, "InternalCompilerQueryAndHandleData");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr);
+				MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.NativeFieldInfoPtr___TypeHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr, "__TypeHandle");
+				MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.NativeFieldInfoPtr_DefaultQuery = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr, "DefaultQuery");
+				MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr, 100663669);
+				MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr_GetRequiredComponentTypeCount_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr, 100663670);
+				MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr_AddRequiredComponentTypes_Public_Static_Void_byref_Span_1_ComponentType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr, 100663671);
+				MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr_QueryHasRequiredComponentsForExecuteMethodToRun_Public_Static_Boolean_byref_EntityQuery_byref_Span_1_ComponentType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr, 100663672);
+				MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr_Init_Public_Void_byref_SystemState_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr, 100663673);
+				MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr_Run_Public_Void_byref_OffsetLocalToWorldJob_EntityQuery_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr, 100663674);
+				MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr_Schedule_Public_JobHandle_byref_OffsetLocalToWorldJob_EntityQuery_JobHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr, 100663675);
+				MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr_ScheduleParallel_Public_JobHandle_byref_OffsetLocalToWorldJob_EntityQuery_JobHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr, 100663676);
+				MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr_UpdateBaseEntityIndexArray_Public_Void_byref_OffsetLocalToWorldJob_EntityQuery_byref_SystemState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr, 100663677);
+				MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr_UpdateBaseEntityIndexArray_Public_JobHandle_byref_OffsetLocalToWorldJob_EntityQuery_JobHandle_byref_SystemState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr, 100663678);
+				MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr_AssignEntityManager_Public_Void_byref_OffsetLocalToWorldJob_EntityManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompilerQueryAndHandleData>.NativeClassPtr, 100663679);
+			}
+		}
+
+		[StructLayout(LayoutKind.Explicit)]
+		public struct InternalCompiler
+		{
+			private static readonly nint NativeMethodInfoPtr_CheckForErrors_Public_Static_Void_Int32_0;
+
+			static InternalCompiler()
+			{
+				Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompiler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob>.NativeClassPtr, "InternalCompiler");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompiler>.NativeClassPtr);
+				MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompiler.NativeMethodInfoPtr_CheckForErrors_Public_Static_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem.OffsetLocalToWorldJob.InternalCompiler>.NativeClassPtr, 100663682);
+			}
+		}
+	}
+
+	[StructLayout(LayoutKind.Explicit)]
+	public partial struct OffsetTranslationJob
+	{
+		private static readonly nint NativeFieldInfoPtr_TransformationMatrix;
+
+		private static readonly nint NativeFieldInfoPtr___TypeHandle;
+
+		private static readonly nint NativeMethodInfoPtr_Execute_Public_Void_byref_Translation_byref_Rotation_0;
+
+		private static readonly nint NativeMethodInfoPtr_GetCol_Private_float3_float4_0;
+
+		private static readonly nint NativeMethodInfoPtr_Execute_Public_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0;
+
+		private static readonly nint NativeMethodInfoPtr___ThrowCodeGenException_Private_JobHandle_0;
+
+		private static readonly nint NativeMethodInfoPtr_Run_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_RunByRef_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_Run_Public_Void_EntityQuery_0;
+
+		private static readonly nint NativeMethodInfoPtr_RunByRef_Public_Void_EntityQuery_0;
+
+		private static readonly nint NativeMethodInfoPtr_Schedule_Public_JobHandle_JobHandle_0;
+
+		private static readonly nint NativeMethodInfoPtr_ScheduleByRef_Public_JobHandle_JobHandle_0;
+
+		private static readonly nint NativeMethodInfoPtr_Schedule_Public_JobHandle_EntityQuery_JobHandle_0;
+
+		private static readonly nint NativeMethodInfoPtr_ScheduleByRef_Public_JobHandle_EntityQuery_JobHandle_0;
+
+		private static readonly nint NativeMethodInfoPtr_Schedule_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_ScheduleByRef_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_Schedule_Public_Void_EntityQuery_0;
+
+		private static readonly nint NativeMethodInfoPtr_ScheduleByRef_Public_Void_EntityQuery_0;
+
+		private static readonly nint NativeMethodInfoPtr_ScheduleParallel_Public_JobHandle_JobHandle_0;
+
+		private static readonly nint NativeMethodInfoPtr_ScheduleParallelByRef_Public_JobHandle_JobHandle_0;
+
+		private static readonly nint NativeMethodInfoPtr_ScheduleParallel_Public_JobHandle_EntityQuery_JobHandle_0;
+
+		private static readonly nint NativeMethodInfoPtr_ScheduleParallelByRef_Public_JobHandle_EntityQuery_JobHandle_0;
+
+		private static readonly nint NativeMethodInfoPtr_ScheduleParallel_Public_JobHandle_EntityQuery_JobHandle_NativeArray_1_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_ScheduleParallelByRef_Public_JobHandle_EntityQuery_JobHandle_NativeArray_1_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_ScheduleParallel_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_ScheduleParallelByRef_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_ScheduleParallel_Public_Void_EntityQuery_0;
+
+		private static readonly nint NativeMethodInfoPtr_ScheduleParallelByRef_Public_Void_EntityQuery_0;
+
+		private static readonly nint NativeMethodInfoPtr_Unity_Entities_IJobChunk_Execute_Private_Virtual_Final_New_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0;
+
+		[FieldOffset(0)]
+		public float4x4 TransformationMatrix;
+
+		[FieldOffset(64)]
+		public MoveLoadedTerrainChunkSystem.OffsetTranslationJob.InternalCompilerQueryAndHandleData.TypeHandle __TypeHandle;
+	}
+}

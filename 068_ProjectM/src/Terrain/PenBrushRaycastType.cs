@@ -1,0 +1,11 @@
+namespace ProjectM.Terrain
+{
+    public enum PenBrushRaycastType
+    {
+        /// <summary>
+        /// MeshColliders is the zero value and default raycast mode.
+        /// </summary>
+        MeshColliders,
+        TopologyHeightPlane
+    }
+}

@@ -1,0 +1,7 @@
+using Unity.Entities;
+
+namespace ProjectM.Terrain;
+
+public partial class SetupChunkArraysSystem : SystemBase
+{
+}

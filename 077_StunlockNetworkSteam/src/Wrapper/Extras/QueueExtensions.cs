@@ -1,0 +1,5 @@
+namespace Stunlock.Network.Steam.Wrapper.Extras;
+
+public static class QueueExtensions
+{
+}
