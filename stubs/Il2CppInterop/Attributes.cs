@@ -1,0 +1,38 @@
+// Stand-in for the interop runtime's attributes, which only mark the generated proxies.
+using System;
+
+namespace Il2CppInterop.Common.Attributes
+{
+	[AttributeUsage(AttributeTargets.All, Inherited = false)]
+	public class CallerCountAttribute : Attribute
+	{
+		public readonly int Count;
+
+		public CallerCountAttribute(int count)
+		{
+			Count = count;
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All, Inherited = false)]
+	public class CachedScanResultsAttribute : Attribute
+	{
+		public int RefRangeStart;
+		public int RefRangeEnd;
+		public int XrefRangeStart;
+		public int XrefRangeEnd;
+		public long MetadataInitTokenRva;
+		public long MetadataInitFlagRva;
+	}
+
+	[AttributeUsage(AttributeTargets.All, Inherited = false)]
+	public class ObfuscatedNameAttribute : Attribute
+	{
+		public readonly string ObfuscatedName;
+
+		public ObfuscatedNameAttribute(string obfuscatedName)
+		{
+			ObfuscatedName = obfuscatedName;
+		}
+	}
+}

@@ -1,0 +1,150 @@
+// Stand-in for the game's mscorlib proxies (Il2CppSystem): the base classes every proxy derives from.
+using System;
+using Il2CppInterop.Runtime;
+using StandInHost;
+
+namespace Il2CppSystem
+{
+	public class Object : UnhollowerBaseLib.Il2CppObjectBase
+	{
+		public Object(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public Object()
+			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr))
+		{
+		}
+
+		static Object()
+		{
+			Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object");
+		}
+
+		public new Type GetType()
+		{
+			return Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ObjectClass));
+		}
+
+		public Type GetIl2CppType()
+		{
+			return GetType();
+		}
+
+		public override string ToString()
+		{
+			return NativeRuntime.ClassName(ObjectClass);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj is Object other && other.Pointer == Pointer;
+		}
+
+		public override int GetHashCode()
+		{
+			return Pointer.GetHashCode();
+		}
+
+		public static implicit operator Object(string value)
+		{
+			return value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public class ValueType : Object
+	{
+		public ValueType(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		static ValueType()
+		{
+			Il2CppClassPointerStore<ValueType>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "ValueType");
+		}
+	}
+
+	public class Enum : ValueType
+	{
+		public Enum(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		static Enum()
+		{
+			Il2CppClassPointerStore<Enum>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Enum");
+		}
+	}
+
+	public sealed class String : Object
+	{
+		public String(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		static String()
+		{
+			Il2CppClassPointerStore<String>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "String");
+		}
+
+		public override string ToString()
+		{
+			return IL2CPP.Il2CppStringToManaged(Pointer);
+		}
+
+		public static implicit operator string(String value)
+		{
+			return value?.ToString();
+		}
+
+		public static implicit operator String(string value)
+		{
+			return value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public class Attribute : Object
+	{
+		public Attribute(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		static Attribute()
+		{
+			Il2CppClassPointerStore<Attribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Attribute");
+		}
+	}
+
+	public class Exception : Object
+	{
+		public Exception(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		static Exception()
+		{
+			Il2CppClassPointerStore<Exception>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Exception");
+		}
+
+		public virtual string Message => NativeRuntime.ExceptionMessage(Pointer);
+	}
+
+	public struct RuntimeTypeHandle
+	{
+		public IntPtr value;
+	}
+
+	public class IAsyncResult : Object
+	{
+		public IAsyncResult(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+}
