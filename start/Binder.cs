@@ -20,7 +20,8 @@ public sealed class PartBinding
 
 /// <summary>Binds every class of the build to the host: runs each proxy's type initializer, which
 /// looks up its native class, fields and methods. A class belongs to the part whose folder holds the
-/// file of its type initializer.</summary>
+/// file of its type initializer or, for an engine class whose binding is in the stand-in, of the piece of
+/// it that a part holds.</summary>
 public static class Binder
 {
 	private static readonly Regex PartFolder = new(@"(^|[\\/])(\d{3}_[^\\/]+)[\\/]src[\\/]");
@@ -34,12 +35,12 @@ public static class Binder
 		foreach (Type type in Types(Program))
 		{
 			ConstructorInfo init = type.TypeInitializer;
-			if (init == null || type.ContainsGenericParameters || !files.TryGetValue(init.MetadataToken, out string file))
+			if (init == null || type.ContainsGenericParameters)
 			{
 				continue;
 			}
-			Match match = PartFolder.Match(file);
-			if (!match.Success)
+			Match match = PartFile(type, init, files);
+			if (match == null)
 			{
 				continue;
 			}
@@ -59,6 +60,20 @@ public static class Binder
 			}
 		}
 		return parts.Values.OrderBy(p => p.Part, StringComparer.Ordinal).ToList();
+	}
+
+	private static Match PartFile(Type type, ConstructorInfo init, Dictionary<int, string> files)
+	{
+		const BindingFlags declared = BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+		IEnumerable<MethodBase> methods = new MethodBase[] { init }.Concat(type.GetMethods(declared)).Concat(type.GetConstructors(declared));
+		foreach (MethodBase method in methods)
+		{
+			if (files.TryGetValue(method.MetadataToken, out string file) && PartFolder.Match(file) is { Success: true } match)
+			{
+				return match;
+			}
+		}
+		return null;
 	}
 
 	private static IEnumerable<Type> Types(Assembly assembly)
@@ -87,8 +102,10 @@ public static class Binder
 			DocumentHandle document = info.Document;
 			if (document.IsNil)
 			{
-				SequencePoint first = info.GetSequencePoints().FirstOrDefault();
-				document = first.Document;
+				// A method spread over several files (a type initializer of a partial class): the file
+				// in a part, if one is.
+				List<DocumentHandle> documents = info.GetSequencePoints().Select(p => p.Document).Distinct().ToList();
+				document = documents.FirstOrDefault(d => PartFolder.IsMatch(reader.GetString(reader.GetDocument(d).Name)), documents.FirstOrDefault());
 			}
 			if (document.IsNil)
 			{

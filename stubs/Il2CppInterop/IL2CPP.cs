@@ -1,6 +1,9 @@
 // Stand-in for the interop runtime's IL2CPP entry points, forwarding to the stand-in host (stubs/Host).
 using System;
 using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using StandInHost;
@@ -27,6 +30,11 @@ public abstract unsafe class IL2CPP
 	public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
 	{
 		return NativeRuntime.GetMethod(clazz, "#" + token);
+	}
+
+	public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token)
+	{
+		return GetIl2CppMethodByToken(clazz, (int)token);
 	}
 
 	public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
@@ -71,9 +79,42 @@ public abstract unsafe class IL2CPP
 		return full.StartsWith("Il2Cpp", StringComparison.Ordinal) && full.Contains('.') ? full.Substring(full.IndexOf('.') + 1) : full;
 	}
 
-	public static IntPtr ResolveICall<T>(string signature) where T : Delegate
+	/// <summary>An engine internal call ("Namespace.Class::method"): a delegate of its signature that runs
+	/// the host's method of that name, handed every argument (the instance first) as a pointer to its value.</summary>
+	public static T ResolveICall<T>(string signature) where T : Delegate
 	{
-		return IntPtr.Zero;
+		int split = signature.LastIndexOf("::", StringComparison.Ordinal);
+		string type = signature.Substring(0, split);
+		int dot = type.LastIndexOf('.');
+		IntPtr method = NativeRuntime.GetMethod(NativeRuntime.GetClass(null, dot < 0 ? "" : type.Substring(0, dot), type.Substring(dot + 1)), "icall " + signature.Substring(split + 2));
+		System.Reflection.MethodInfo invoke = typeof(T).GetMethod("Invoke");
+		ParameterExpression[] parameters = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+		Type result = invoke.ReturnType == typeof(void) ? typeof(object) : invoke.ReturnType;
+		Expression call = Expression.Call(typeof(IL2CPP).GetMethod(nameof(InvokeICall), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(result),
+			Expression.Constant(method), Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object)))));
+		return Expression.Lambda<T>(call, parameters).Compile();
+	}
+
+	private static R InvokeICall<R>(IntPtr method, object[] args)
+	{
+		void** values = stackalloc void*[Math.Max(args.Length, 1)];
+		for (int i = 0; i < args.Length; i++)
+		{
+			values[i] = (void*)Marshal.AllocHGlobal(Math.Max(NativeRuntime.ValueSizeOf(args[i]?.GetType()), 8));
+			Marshal.StructureToPtr(args[i], (IntPtr)values[i], false);
+		}
+		IntPtr exception = IntPtr.Zero;
+		IntPtr returned = NativeRuntime.Invoke(method, IntPtr.Zero, values, ref exception);
+		for (int i = 0; i < args.Length; i++)
+		{
+			Marshal.FreeHGlobal((IntPtr)values[i]);
+		}
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		if (typeof(R) == typeof(IntPtr))
+		{
+			return (R)(object)returned;
+		}
+		return typeof(R).IsValueType ? System.Runtime.CompilerServices.Unsafe.Read<R>((void*)NativeRuntime.Unbox(returned)) : default;
 	}
 
 	public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj)

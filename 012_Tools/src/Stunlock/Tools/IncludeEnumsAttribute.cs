@@ -47,9 +47,17 @@ namespace Stunlock.Tools {
 
         /// <summary>
         /// Copies the given longs into a new native array and hands it to the array-taking
-        /// constructor, whose body is not included here.
+        /// constructor.
         /// </summary>
         public IncludeEnumsAttribute(params long[] enumValues) : this(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<long>(enumValues)) {
+        }
+
+        public unsafe IncludeEnumsAttribute(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<long> enumValues) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<IncludeEnumsAttribute>.NativeClassPtr)) {
+            nint exception = default;
+            nint* args = stackalloc nint[1];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(enumValues);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Int64_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

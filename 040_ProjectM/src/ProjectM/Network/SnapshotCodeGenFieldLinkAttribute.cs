@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

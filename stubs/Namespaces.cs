@@ -1,0 +1,12 @@
+// Namespaces that files of the parts import while the build holds none of their classes (the interop
+// runtime's and the engine's, which the stand-in leaves out where nothing calls them, and the game's own
+// where their classes are in parts not yet built): declared empty, so the imports resolve.
+namespace Il2CppInterop.Common.XrefScans { }
+namespace Il2CppInterop.Runtime.Attributes { }
+namespace Il2CppInterop.Runtime.Injection { }
+namespace Il2CppInterop.Runtime.InteropTypes.Fields { }
+namespace UnityEngine.Events { }
+namespace UnityEngine.SceneManagement { }
+namespace UnityEngine.TextCore.LowLevel { }
+namespace Unity.Entities { }
+namespace ProjectM.Hybrid.Performance { }

@@ -1,0 +1,25 @@
+// Stand-in for the engine's UnityEngine.PropertyAttribute (UnityEngine.CoreModule.dll): a proxy bound to
+// the native class; a managed attribute deriving from it gets a native object of its own.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+	public class PropertyAttribute : Il2CppSystem.Attribute
+	{
+		static PropertyAttribute()
+		{
+			Il2CppClassPointerStore<PropertyAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "PropertyAttribute");
+		}
+
+		public PropertyAttribute(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		protected PropertyAttribute()
+			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PropertyAttribute>.NativeClassPtr))
+		{
+		}
+	}
+}
