@@ -202,5 +202,20 @@ namespace Unity.Properties
                 return PropertyBag.TypeOf(Il2CppClassPointerStore<PropertyBag<TContainer>>.NativeClassPtr);
             }
         }
+
+        /// <summary>
+        /// The properties of the given container, from the native bag's own override. A proxy
+        /// container is passed by its native pointer, any other container by its address.
+        /// </summary>
+        [CallerCount(0)]
+        public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<IProperty<TContainer>> GetProperties(ref TContainer container)
+        {
+            nint exception = default;
+            nint* arguments = stackalloc nint[1];
+            arguments[0] = container is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase proxy ? IL2CPP.Il2CppObjectBaseToPtrNotNull(proxy) : (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref container);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Internal_Abstract_Virtual_New_IEnumerable_1_IProperty_1_TContainer_byref_TContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerable<IProperty<TContainer>>(result);
+        }
     }
 }

@@ -1,11 +1,13 @@
+using System;
 using System.Collections.Generic;
+using UnhollowerBaseLib;
 
 namespace Unity.Properties
 {
     /// <summary>
     /// The default property visitor.
     /// </summary>
-    public class PropertyVisitor
+    public class PropertyVisitor : Il2CppSystem.Object
     {
         /// <summary>
         /// Support for Ahead Of Time Registration.
@@ -20,10 +22,22 @@ namespace Unity.Properties
         /// </summary>
         readonly List<IPropertyVisitorAdapter> m_Adapters = new List<IPropertyVisitorAdapter>();
 
+        static PropertyVisitor()
+        {
+            Il2CppClassPointerStore<PropertyVisitor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Properties.dll", "Unity.Properties", "PropertyVisitor");
+        }
+
         /// <summary>
         /// Initializes a new instance of the <see cref="PropertyVisitor"/> class.
         /// </summary>
-        protected PropertyVisitor()
+        protected PropertyVisitor() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PropertyVisitor>.NativeClassPtr))
+        {
+        }
+
+        /// <summary>
+        /// Wraps an existing native visitor; derived proxies are bound to their native objects this way.
+        /// </summary>
+        public PropertyVisitor(IntPtr pointer) : base(pointer)
         {
         }
         

@@ -114,6 +114,24 @@ namespace Unity.Properties
         }
     }
     
+    // Unity.Properties.IProperty`1
+    public class IProperty<TContainer> : Il2CppObjectBase
+    {
+        #region Metadata
+        static IProperty()
+        {
+            Il2CppClassPointerStore<IProperty<TContainer>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Unity.Properties.dll", "Unity.Properties", "IProperty`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContainer>.NativeClassPtr)),
+            })).TypeHandle.value);
+        }
+        #endregion
+
+        #region Constructor
+        public IProperty(IntPtr pointer) : base(pointer) { }
+        #endregion
+    }
+    
     // Unity.Properties.IProperty
     public class IProperty : Il2CppObjectBase
     {

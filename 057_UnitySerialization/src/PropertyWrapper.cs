@@ -37,7 +37,7 @@ namespace Unity.Serialization
 	/// Managed view of the native generic PropertyWrapper for one T; the native class is built per
 	/// T at first use, so each closed type pays its own lookup cost once.
 	/// </summary>
-	public sealed class PropertyWrapper<T> : ValueType
+	public sealed class PropertyWrapper<T> : ValueType where T : unmanaged
 	{
 		public class PropertyBag : Unity.Properties.ContainerPropertyBag<PropertyWrapper<T>>
 		{

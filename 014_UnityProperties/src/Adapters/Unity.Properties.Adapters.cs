@@ -26,7 +26,7 @@ namespace Unity.Properties.Adapters
 			// Reads the stored class pointers of TContainer and TValue, so both must already be
 			// registered native types. They go in the native generic parameter order. The
 			// instantiated type handle is converted back to a class pointer and stored.
-			UnhollowerBaseLib.Il2CppClassPointerStore<IExclude<TContainer, TValue>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(il2cppType.MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContainer>.NativeClassPtr))), Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) }))).TypeHandle.value;
+			UnhollowerBaseLib.Il2CppClassPointerStore<IExclude<TContainer, TValue>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(il2cppType.MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContainer>.NativeClassPtr))), Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) })).TypeHandle.value);
 
             // Must stay after the class pointer assignment, because the method is resolved by
             // token inside that instantiated class.
@@ -64,7 +64,7 @@ namespace Unity.Properties.Adapters
         static IExclude()
         {
             Il2CppSystem.Type il2cppType = Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Unity.Properties.dll", "Unity.Properties.Adapters", "IExclude`1"))));
-			UnhollowerBaseLib.Il2CppClassPointerStore<IExclude<TValue>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(il2cppType.MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) }))).TypeHandle.value;
+			UnhollowerBaseLib.Il2CppClassPointerStore<IExclude<TValue>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(il2cppType.MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) })).TypeHandle.value);
 
             // Resolved inside the instantiation for this TValue, so each TValue gets its own
             // handle.
@@ -160,7 +160,7 @@ namespace Unity.Properties.Adapters
         static IVisit()
         {
             Il2CppSystem.Type il2cppType = Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Unity.Properties.dll", "Unity.Properties.Adapters", "IVisit`2"))));
-			UnhollowerBaseLib.Il2CppClassPointerStore<IVisit<TContainer, TValue>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(il2cppType.MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContainer>.NativeClassPtr))), Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) }))).TypeHandle.value;
+			UnhollowerBaseLib.Il2CppClassPointerStore<IVisit<TContainer, TValue>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(il2cppType.MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContainer>.NativeClassPtr))), Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) })).TypeHandle.value);
 
             // Must follow the class pointer assignment above, for the same reason as in IExclude.
             IVisit<TContainer, TValue>.NativeMethodInfoPtr_Visit_Public_Abstract_Virtual_New_VisitStatus_Property_2_TContainer_TValue_byref_TContainer_byref_TValue_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<IVisit<TContainer, TValue>>.NativeClassPtr, 100663901);
@@ -191,7 +191,7 @@ namespace Unity.Properties.Adapters
         static IVisit()
         {
             Il2CppSystem.Type il2cppType = Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Unity.Properties.dll", "Unity.Properties.Adapters", "IVisit`1"))));
-			UnhollowerBaseLib.Il2CppClassPointerStore<IVisit<TValue>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(il2cppType.MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) }))).TypeHandle.value;
+			UnhollowerBaseLib.Il2CppClassPointerStore<IVisit<TValue>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(il2cppType.MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) })).TypeHandle.value);
 
             IVisit<TValue>.NativeMethodInfoPtr_Visit_Public_Abstract_Virtual_New_VisitStatus_Property_2_TContainer_TValue_byref_TContainer_byref_TValue_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<IVisit<TValue>>.NativeClassPtr, 100663902);
         }

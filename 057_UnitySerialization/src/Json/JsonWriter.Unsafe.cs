@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using System.Text;
 using Unity.Collections;
 
 namespace Unity.Serialization.Json
@@ -66,6 +68,121 @@ namespace Unity.Serialization.Json
             [FieldOffset(24)] public IntPtr m_Stack;
 
             [FieldOffset(32)] public readonly JsonWriterOptions m_Options;
+
+            /// <summary>
+            /// Each level of nesting indents its members by this many spaces.
+            /// </summary>
+            const int k_IndentSize = 4;
+
+            /// <summary>
+            /// The text goes to a buffer and the open scopes to a stack, both held by handle, so
+            /// every copy of the writer appends to the same output.
+            /// </summary>
+            public Unsafe(JsonWriterOptions options)
+            {
+                m_Options = options;
+                m_Data = (Data*)NativeMemory.AllocZeroed((nuint)sizeof(Data));
+                m_Buffer = GCHandle.ToIntPtr(GCHandle.Alloc(new StringBuilder()));
+                m_Stack = GCHandle.ToIntPtr(GCHandle.Alloc(new List<State>()));
+            }
+
+            StringBuilder Buffer => (StringBuilder)GCHandle.FromIntPtr(m_Buffer).Target;
+
+            List<State> Stack => (List<State>)GCHandle.FromIntPtr(m_Stack).Target;
+
+            public void WriteBeginObject(string key) => WriteBegin(StateType.Object, k_BeginObjectToken, key);
+
+            public void WriteEndObject() => WriteEnd(StateType.Object, k_EndObjectToken);
+
+            public void WriteBeginArray(string key) => WriteBegin(StateType.Array, k_BeginArrayToken, key);
+
+            public void WriteEndArray() => WriteEnd(StateType.Array, k_EndArrayToken);
+
+            void WriteBegin(StateType type, char token, string key)
+            {
+                if (key != null)
+                {
+                    WriteKey(key);
+                }
+                WriteValuePrefix();
+                Buffer.Append(token);
+                Stack.Add(new State { Type = type });
+                m_Data->Indent++;
+            }
+
+            /// <summary>
+            /// Closes the innermost scope, which must be of the given type; a scope that holds
+            /// members closes on its own line.
+            /// </summary>
+            void WriteEnd(StateType type, char token)
+            {
+                var stack = Stack;
+                if (stack.Count == 0 || stack[stack.Count - 1].Type != type)
+                {
+                    throw new InvalidOperationException($"JsonWriter has no open {type} to close.");
+                }
+                var state = stack[stack.Count - 1];
+                stack.RemoveAt(stack.Count - 1);
+                m_Data->Indent--;
+                if (state.Count > 0)
+                {
+                    WriteNewLine();
+                }
+                Buffer.Append(token);
+            }
+
+            void WriteKey(string key)
+            {
+                WriteValuePrefix();
+                Buffer.Append(k_QuoteToken).Append(key.Replace("\\", "\\\\").Replace("\"", "\\\"")).Append(k_QuoteToken).Append(':').Append(k_SpaceToken);
+                m_Data->Key = true;
+            }
+
+            /// <summary>
+            /// A value right after its key stays on the key's line; any other member of a scope
+            /// goes on a new line, after a comma when it is not the first.
+            /// </summary>
+            void WriteValuePrefix()
+            {
+                if (m_Data->Key)
+                {
+                    m_Data->Key = false;
+                    return;
+                }
+                var stack = Stack;
+                if (stack.Count == 0)
+                {
+                    return;
+                }
+                var state = stack[stack.Count - 1];
+                if (state.Count++ > 0)
+                {
+                    Buffer.Append(',');
+                }
+                stack[stack.Count - 1] = state;
+                WriteNewLine();
+            }
+
+            void WriteNewLine()
+            {
+                Buffer.Append(k_NewlineToken).Append(k_SpaceToken, m_Data->Indent * k_IndentSize);
+            }
+
+            public override string ToString() => Buffer.ToString();
+
+            public void Dispose()
+            {
+                if (m_Data == null)
+                {
+                    return;
+                }
+                GCHandle.FromIntPtr(m_Buffer).Free();
+                GCHandle.FromIntPtr(m_Stack).Free();
+                NativeMemory.Free(m_Data);
+                m_Data = null;
+                m_Buffer = IntPtr.Zero;
+                m_Stack = IntPtr.Zero;
+            }
         }
     }
 }

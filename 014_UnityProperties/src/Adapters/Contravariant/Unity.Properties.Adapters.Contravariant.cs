@@ -19,7 +19,7 @@ namespace Unity.Properties.Adapters.Contravariant
             Il2CppSystem.Type il2cppType = Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Unity.Properties.dll", "Unity.Properties.Adapters.Contravariant", "IExclude`2"))));
 			// The class pointers of TContainer and TValue must already be set. Their order follows
 			// the native generic parameters.
-			UnhollowerBaseLib.Il2CppClassPointerStore<IExclude<TContainer, TValue>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(il2cppType.MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContainer>.NativeClassPtr))), Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) }))).TypeHandle.value;
+			UnhollowerBaseLib.Il2CppClassPointerStore<IExclude<TContainer, TValue>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(il2cppType.MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContainer>.NativeClassPtr))), Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) })).TypeHandle.value);
 
             // Runs after the class pointer store is filled, because the token is resolved inside
             // this instantiation.
@@ -54,7 +54,7 @@ namespace Unity.Properties.Adapters.Contravariant
         static IExclude()
         {
             Il2CppSystem.Type il2cppType = Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Unity.Properties.dll", "Unity.Properties.Adapters.Contravariant", "IExclude`1"))));
-			UnhollowerBaseLib.Il2CppClassPointerStore<IExclude<TValue>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(il2cppType.MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) }))).TypeHandle.value;
+			UnhollowerBaseLib.Il2CppClassPointerStore<IExclude<TValue>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(il2cppType.MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) })).TypeHandle.value);
 
             IExclude<TValue>.NativeMethodInfoPtr_IsExcluded_Public_Abstract_Virtual_New_Boolean_IProperty_1_TContainer_byref_TContainer_TValue_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<IExclude<TValue>>.NativeClassPtr, 100663905);
         }
@@ -94,7 +94,7 @@ namespace Unity.Properties.Adapters.Contravariant
             // Two-parameter contravariant IVisit, using the same lookup-then-instantiate sequence
             // as IExclude above.
             Il2CppSystem.Type il2cppType = Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Unity.Properties.dll", "Unity.Properties.Adapters.Contravariant", "IVisit`2"))));
-			UnhollowerBaseLib.Il2CppClassPointerStore<IVisit<TContainer, TValue>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(il2cppType.MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContainer>.NativeClassPtr))), Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) }))).TypeHandle.value;
+			UnhollowerBaseLib.Il2CppClassPointerStore<IVisit<TContainer, TValue>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(il2cppType.MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContainer>.NativeClassPtr))), Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) })).TypeHandle.value);
 
             // Must run after the class pointer assignment in the previous statement.
             IVisit<TContainer, TValue>.NativeMethodInfoPtr_Visit_Public_Abstract_Virtual_New_VisitStatus_IProperty_1_TContainer_byref_TContainer_TValue_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<IVisit<TContainer, TValue>>.NativeClassPtr, 100663906);

@@ -1,0 +1,19 @@
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+
+namespace Unity.Serialization.Json
+{
+    /// <summary>
+    /// The packed binary stream that nodes are written to.
+    /// The reader holds it inline in a 16-byte slot; its fields are native-only, so the managed
+    /// side keeps just its size.
+    /// </summary>
+    [StructLayout(LayoutKind.Explicit, Size = 16)]
+    public struct PackedBinaryStream
+    {
+        static PackedBinaryStream()
+        {
+            Il2CppClassPointerStore<PackedBinaryStream>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Serialization.dll", "Unity.Serialization.Json", "PackedBinaryStream");
+        }
+    }
+}

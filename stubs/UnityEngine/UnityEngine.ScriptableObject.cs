@@ -1,0 +1,13 @@
+// Stand-in for the engine's UnityEngine.ScriptableObject (a data asset): the parts only name it.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+	public class ScriptableObject : Il2CppSystem.Object
+	{
+		public ScriptableObject(IntPtr pointer) : base(pointer) { }
+
+		static ScriptableObject() { Il2CppClassPointerStore<ScriptableObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "ScriptableObject"); }
+	}
+}
