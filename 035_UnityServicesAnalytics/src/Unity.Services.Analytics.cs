@@ -2,29 +2,11 @@ using System;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading.Tasks;
 using Unity.Services.Analytics;
+using Unity.Services.Core;
 using Unity.Services.Core.Internal;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-
-[ObfuscatedName("<Module>")]
-public class _Module_ : Il2CppObjectBase
-{
-  [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-  public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<_Module_>.NativeClassPtr));
-
-
-  static _Module_()
-  {
-    // Resolves the native class by assembly, empty namespace and the special module type name;
-    // every member below depends on this pointer being set first.
-    Il2CppClassPointerStore<_Module_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Analytics.dll", "", "<Module>");
-  }
-
-  public _Module_(IntPtr pointer) : base(pointer)
-  {
-  }
-}
 
 /// <summary>
 /// Managed proxy for the native analytics core-initialisation callback; each member forwards to the

@@ -6,7 +6,7 @@ using UnhollowerRuntimeLib;
 
 namespace Unity.Services.Core.Internal
 {
-    public class CircularDependencyException : Unity.Services.Core.Internal.ServicesInitializationException
+    public class CircularDependencyException : Unity.Services.Core.ServicesInitializationException
     {
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

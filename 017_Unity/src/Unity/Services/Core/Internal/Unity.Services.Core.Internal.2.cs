@@ -142,7 +142,7 @@ namespace Unity.Services.Core.Internal
         /// <summary>
         /// The result is a fresh wrapper over whatever registry the native object currently holds.
         /// </summary>
-        public IPackageRegistry Registry
+        public unsafe IPackageRegistry Registry
         {
             [CallerCount(8)]
             get
