@@ -94,5 +94,16 @@ namespace Unity.Services.Core.Internal
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_HasSucceeded_Public_Static_Boolean_UnityWebRequest_0;
+
+        /// <summary>
+        /// A static class can't be a type argument of the pointer store, so the class is looked up
+        /// here and the method found by name and signature.
+        /// </summary>
+        static UnityWebRequestUtils()
+        {
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Core.Internal.dll", "Unity.Services.Core.Internal", "UnityWebRequestUtils");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_HasSucceeded_Public_Static_Boolean_UnityWebRequest_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "HasSucceeded", "System.Boolean", "UnityEngine.Networking.UnityWebRequest");
+        }
     }
 }

@@ -60,14 +60,29 @@ namespace Unity.Services.Core.Telemetry.Internal
 
 		private static readonly IntPtr NativeMethodInfoPtr_Add_Public_Static_Void_CachedPayload_1_TPayload_ITelemetryEvent_0;
 
+		private static readonly IntPtr NativeClassPtr;
+
+		/// <summary>
+		/// A static class can't hold its class pointer in the pointer store, so it keeps its own; the
+		/// methods are found by name and signature.
+		/// </summary>
+		static CacheExtensions()
+		{
+			NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Core.Telemetry.dll", "Unity.Services.Core.Telemetry.Internal", "CacheExtensions");
+			IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			NativeMethodInfoPtr_IsEmpty_Public_Static_Boolean_CachedPayload_1_TPayload_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "IsEmpty", "System.Boolean", "Unity.Services.Core.Telemetry.Internal.CachedPayload<TPayload>");
+			NativeMethodInfoPtr_AddRangeFrom_Public_Static_Void_CachedPayload_1_DiagnosticsPayload_CachedPayload_1_DiagnosticsPayload_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AddRangeFrom", "System.Void", "Unity.Services.Core.Telemetry.Internal.CachedPayload<Unity.Services.Core.Telemetry.Internal.DiagnosticsPayload>", "Unity.Services.Core.Telemetry.Internal.CachedPayload<Unity.Services.Core.Telemetry.Internal.DiagnosticsPayload>");
+			NativeMethodInfoPtr_Add_Public_Static_Void_CachedPayload_1_TPayload_ITelemetryEvent_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Add", "System.Void", "Unity.Services.Core.Telemetry.Internal.CachedPayload<TPayload>", "Unity.Services.Core.Telemetry.Internal.ITelemetryEvent");
+		}
+
 		private sealed class MethodInfoStoreGeneric_IsEmpty_Public_Static_Boolean_CachedPayload_1_TPayload_0<TPayload>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(CacheExtensions.NativeMethodInfoPtr_IsEmpty_Public_Static_Boolean_CachedPayload_1_TPayload_0, CacheExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TPayload>.NativeClassPtr)) }))));
 		}
 
 		private sealed class MethodInfoStoreGeneric_Add_Public_Static_Void_CachedPayload_1_TPayload_ITelemetryEvent_0<TPayload>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(CacheExtensions.NativeMethodInfoPtr_Add_Public_Static_Void_CachedPayload_1_TPayload_ITelemetryEvent_0, CacheExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TPayload>.NativeClassPtr)) }))));
 		}
 	}
 }
