@@ -1,19 +1,13 @@
-// Stand-in for the game's mscorlib nullable value; the proxies only wrap a boxed one returned by a native call.
+// Stand-in for the game's mscorlib proxy System.Nullable`1: a nullable value; the parts only hand it on.
 using System;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem
 {
-	public class Nullable<T> : ValueType
+	public class Nullable<T> : Il2CppSystem.ValueType
 	{
-		public Nullable(IntPtr pointer)
-			: base(pointer)
-		{
-		}
+		public Nullable(IntPtr pointer) : base(pointer) { }
 
-		static Nullable()
-		{
-			Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Nullable`1");
-		}
+		static Nullable() { Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Nullable`1"); }
 	}
 }

@@ -1,19 +1,13 @@
-// Stand-in for the game's mscorlib async method builder with a result; the state machines of the proxies hold one.
+// Stand-in for the game's mscorlib proxy System.Runtime.CompilerServices.AsyncTaskMethodBuilder`1: the builder of an async method with a result; the parts only hand it on.
 using System;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Runtime.CompilerServices
 {
-	public class AsyncTaskMethodBuilder<TResult> : ValueType
+	public class AsyncTaskMethodBuilder<TResult> : Il2CppSystem.ValueType
 	{
-		public AsyncTaskMethodBuilder(IntPtr pointer)
-			: base(pointer)
-		{
-		}
+		public AsyncTaskMethodBuilder(IntPtr pointer) : base(pointer) { }
 
-		static AsyncTaskMethodBuilder()
-		{
-			Il2CppClassPointerStore<AsyncTaskMethodBuilder<TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Runtime.CompilerServices", "AsyncTaskMethodBuilder`1");
-		}
+		static AsyncTaskMethodBuilder() { Il2CppClassPointerStore<AsyncTaskMethodBuilder<TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Runtime.CompilerServices", "AsyncTaskMethodBuilder`1"); }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the game's mscorlib async state machine interface; the compiler-generated state machines of the proxies take it.
+// Stand-in for the game's mscorlib proxy System.Runtime.CompilerServices.IAsyncStateMachine: the async state machine interface; the parts only hand it on.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -6,14 +6,8 @@ namespace Il2CppSystem.Runtime.CompilerServices
 {
 	public class IAsyncStateMachine : UnhollowerBaseLib.Il2CppObjectBase
 	{
-		public IAsyncStateMachine(IntPtr pointer)
-			: base(pointer)
-		{
-		}
+		public IAsyncStateMachine(IntPtr pointer) : base(pointer) { }
 
-		static IAsyncStateMachine()
-		{
-			Il2CppClassPointerStore<IAsyncStateMachine>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Runtime.CompilerServices", "IAsyncStateMachine");
-		}
+		static IAsyncStateMachine() { Il2CppClassPointerStore<IAsyncStateMachine>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Runtime.CompilerServices", "IAsyncStateMachine"); }
 	}
 }

@@ -1,6 +1,6 @@
-// Stand-in for the game's mscorlib Task proxy: the rest of the class whose fragment 055 holds (its
-// native class, method handles and the WhenAny the fragment forwards to). There is no task scheduler
-// behind it; the proxies pass tasks between native calls.
+// Stand-in for the game's mscorlib proxy System.Threading.Tasks.Task: the rest of the class whose fragment
+// 055 holds (its native class, method handles and the WhenAny the fragment forwards to); the parts only
+// hand tasks on between native calls.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

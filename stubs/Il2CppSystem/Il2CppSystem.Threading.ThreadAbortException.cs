@@ -1,19 +1,13 @@
-// Stand-in for the game's mscorlib thread abort exception; the task proxy passes it to a native call.
+// Stand-in for the game's mscorlib proxy System.Threading.ThreadAbortException: the exception of an aborted thread; the parts only hand it on.
 using System;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Threading
 {
-	public class ThreadAbortException : Exception
+	public class ThreadAbortException : Il2CppSystem.Exception
 	{
-		public ThreadAbortException(IntPtr pointer)
-			: base(pointer)
-		{
-		}
+		public ThreadAbortException(IntPtr pointer) : base(pointer) { }
 
-		static ThreadAbortException()
-		{
-			Il2CppClassPointerStore<ThreadAbortException>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading", "ThreadAbortException");
-		}
+		static ThreadAbortException() { Il2CppClassPointerStore<ThreadAbortException>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading", "ThreadAbortException"); }
 	}
 }

@@ -16,6 +16,8 @@ namespace UnityEngine
 			public readonly List<Il2CppSystem.Action<AsyncOperation>> Handlers = new();
 		}
 
+		private static readonly object Gate = new();
+
 		static AsyncOperation()
 		{
 			Il2CppClassPointerStore<AsyncOperation>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "AsyncOperation");
@@ -30,7 +32,7 @@ namespace UnityEngine
 		{
 			get
 			{
-				lock (typeof(AsyncOperation))
+				lock (Gate)
 				{
 					if (NativeRuntime.ManagedTarget(Pointer) is not Completion state)
 					{

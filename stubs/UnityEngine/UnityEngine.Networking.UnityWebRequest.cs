@@ -48,17 +48,18 @@ namespace UnityEngine.Networking
 		{
 			UnityWebRequestAsyncOperation operation = new UnityWebRequestAsyncOperation(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityWebRequestAsyncOperation>.NativeClassPtr));
 			operation.webRequest = this;
+			string address = State.Address;
 			DownloadHandler.Received received = downloadHandler.Data;
 			Task.Run(async () =>
 			{
 				try
 				{
-					using HttpResponseMessage response = await Http.GetAsync(State.Address);
+					using HttpResponseMessage response = await Http.GetAsync(address);
 					received.Text = await response.Content.ReadAsStringAsync();
 				}
-				catch (HttpRequestException)
+				catch (Exception)
 				{
-					// A request that reaches no server completes with nothing downloaded.
+					// A request that fails (no server, a bad address) completes with nothing downloaded.
 				}
 				operation.Finish();
 			});

@@ -1,8 +1,0 @@
-// Namespaces that files of the parts import while the build holds none of their classes (the interop
-// runtime's and the engine's, which the stand-in leaves out where nothing calls them, and the game's own
-// where their classes are in parts not yet built): declared empty, so the imports resolve.
-namespace Il2CppInterop.Runtime.Attributes { }
-namespace UnhollowerBaseLib.Runtime { }
-namespace UnhollowerRuntimeLib.XrefScans { }
-namespace UnityEngine.Events { }
-namespace UnityEngine.Scripting { }
