@@ -15,6 +15,12 @@ public class HostTests
 		var parts = Start.Binder.BindAll();
 		Assert.Contains(parts, p => p.Part == "016_RCONServerLibUtils" && p.Bound == 7);
 		Assert.All(parts, p => Assert.Empty(p.Threw));
+		// Every part whose files are in the build is printed with the classes it bound.
+		string build = System.IO.File.ReadAllText(System.IO.Path.Combine(AppContext.BaseDirectory, "../../../../GameInterop.csproj"));
+		foreach (System.Text.RegularExpressions.Match part in System.Text.RegularExpressions.Regex.Matches(build, @"<Compile Include=""(\d{3}_[^/]+)/src/\*\*/\*\.cs"""))
+		{
+			Assert.Contains(parts, p => p.Part == part.Groups[1].Value && p.Bound > 0);
+		}
 	}
 
 	[Fact]
