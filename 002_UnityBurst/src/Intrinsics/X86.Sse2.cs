@@ -3,7 +3,6 @@ using System.Runtime;
 using System.Security;
 using System;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.IL2CPP.CompilerServices;
 using Unity.Jobs.LowLevel.Unsafe;
 using Unity.Burst.CompilerServices;
 using Unity.Burst.LowLevel;

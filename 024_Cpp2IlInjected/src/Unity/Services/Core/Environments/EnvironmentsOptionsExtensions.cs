@@ -8,6 +8,13 @@ namespace Unity.Services.Core.Environments {
 
         // Method: public static InitializationOptions SetEnvironmentName(InitializationOptions self, string environmentName)
         private static readonly IntPtr NativeMethodInfoPtr_SetEnvironmentName_Public_Static_InitializationOptions_InitializationOptions_String_0;
+
+        static EnvironmentsOptionsExtensions() {
+            // A static class can't be a type argument, so its class pointer is held here only.
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Core.Environments.dll", "Unity.Services.Core.Environments", "EnvironmentsOptionsExtensions");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_SetEnvironmentName_Public_Static_InitializationOptions_InitializationOptions_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetEnvironmentName", "Unity.Services.Core.InitializationOptions", "Unity.Services.Core.InitializationOptions", "System.String");
+        }
         
         [UnhollowerBaseLib.Attributes.CallerCount(1)]
         [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 3753131, RefRangeEnd = 3753132, XrefRangeStart = 3753127, XrefRangeEnd = 3753131, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -1,0 +1,14 @@
+// Stand-in for Unity.Mathematics (outside code, not served by a registry): a vector of three uints; the parts
+// only store it.
+using System;
+
+namespace Unity.Mathematics
+{
+	[Serializable]
+	public struct uint3
+	{
+		public uint x;
+		public uint y;
+		public uint z;
+	}
+}
