@@ -30,8 +30,9 @@ public static class Binder
 
 	public static IReadOnlyList<PartBinding> BindAll()
 	{
-		Dictionary<int, string> files = TypeInitializerFiles(Program);
-		Dictionary<string, PartBinding> parts = new();
+		Dictionary<int, string> files = TypeInitializerFiles(Program, out HashSet<string> built);
+		// Every part with a file in the build is printed, also one whose classes have no initializer.
+		Dictionary<string, PartBinding> parts = built.ToDictionary(p => p, p => new PartBinding { Part = p });
 		foreach (Type type in Types(Program))
 		{
 			ConstructorInfo init = type.TypeInitializer;
@@ -88,14 +89,16 @@ public static class Binder
 		}
 	}
 
-	// The source file of every type initializer, from the program's portable PDB.
-	private static Dictionary<int, string> TypeInitializerFiles(Assembly assembly)
+	// The source file of every method, and the parts with a file in the build, from the program's
+	// portable PDB.
+	private static Dictionary<int, string> TypeInitializerFiles(Assembly assembly, out HashSet<string> parts)
 	{
 		Dictionary<int, string> files = new();
 		string pdb = Path.ChangeExtension(assembly.Location, ".pdb");
 		using FileStream stream = File.OpenRead(pdb);
 		using MetadataReaderProvider provider = MetadataReaderProvider.FromPortablePdbStream(stream);
 		MetadataReader reader = provider.GetMetadataReader();
+		parts = reader.Documents.Select(d => PartFolder.Match(reader.GetString(reader.GetDocument(d).Name))).Where(m => m.Success).Select(m => m.Groups[2].Value).ToHashSet();
 		foreach (MethodDebugInformationHandle handle in reader.MethodDebugInformation)
 		{
 			MethodDebugInformation info = reader.GetMethodDebugInformation(handle);
