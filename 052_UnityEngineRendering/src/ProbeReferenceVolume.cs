@@ -8,6 +8,12 @@ namespace UnityEngine.Rendering;
 
 public partial class ProbeReferenceVolume : Il2CppSystem.Object
 {
+	static ProbeReferenceVolume()
+	{
+		// The nested Cell and CellInfo look up their classes through this one.
+		Il2CppClassPointerStore<ProbeReferenceVolume>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.Core.Runtime.dll", "UnityEngine.Rendering", "ProbeReferenceVolume");
+	}
+
 	[Serializable]
 	public partial class Cell : Il2CppSystem.Object
 	{

@@ -29,6 +29,12 @@ public abstract unsafe class IL2CPP
 		return NativeRuntime.GetMethod(clazz, "#" + token);
 	}
 
+	// Many proxies write the token as a uint or long literal.
+	public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token)
+	{
+		return GetIl2CppMethodByToken(clazz, (int)token);
+	}
+
 	public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
 	{
 		return NativeRuntime.GetMethod(clazz, returnTypeName + " " + methodName + (isGeneric ? "<>" : "") + "(" + string.Join(",", argTypes ?? Array.Empty<string>()) + ")");

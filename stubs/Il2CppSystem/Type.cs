@@ -53,7 +53,7 @@ namespace Il2CppSystem
 			IntPtr[] arguments = new IntPtr[typeArguments.Length];
 			for (int i = 0; i < arguments.Length; i++)
 			{
-				arguments[i] = typeArguments[i].Class;
+				arguments[i] = typeArguments[i]?.Class ?? IntPtr.Zero;
 			}
 			return internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeRuntime.MakeGenericClass(Class, arguments)));
 		}
@@ -124,7 +124,7 @@ namespace Il2CppSystem
 				IntPtr[] arguments = new IntPtr[typeArguments.Length];
 				for (int i = 0; i < arguments.Length; i++)
 				{
-					arguments[i] = IL2CPP.il2cpp_class_from_type(typeArguments[i].TypeHandle.value);
+					arguments[i] = IL2CPP.il2cpp_class_from_type(typeArguments[i]?.TypeHandle.value ?? IntPtr.Zero);
 				}
 				return new MethodInfo(FromHandle(NativeRuntime.MakeGenericMethod(HandleOf(Pointer), arguments)));
 			}

@@ -227,4 +227,12 @@ public struct NativeHashSet<T>
 		NativeMethodInfoPtr_CheckRead_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHashSet<T>>.NativeClassPtr, 100665214);
 		NativeMethodInfoPtr_CheckWrite_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeHashSet<T>>.NativeClassPtr, 100665215);
 	}
+
+	/// <summary>
+	/// The older bindings (HashSetExtensions.UnionWith) pass the set as a boxed native object.
+	/// </summary>
+	public static unsafe implicit operator Il2CppObjectBase(NativeHashSet<T> value)
+	{
+		return new Il2CppSystem.Object(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeHashSet<T>>.NativeClassPtr, (IntPtr)Unsafe.AsPointer(ref value)));
+	}
 }

@@ -48,7 +48,7 @@ public sealed class NativeParallelMultiHashMapDebuggerTypeProxy<TKey, TValue> : 
 		{
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr))
-		}))).TypeHandle.value);
+		})).TypeHandle.value));
 		// The class must be initialised natively before field offsets and method pointers are
 		// looked up from it.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeParallelMultiHashMapDebuggerTypeProxy<TKey, TValue>>.NativeClassPtr);

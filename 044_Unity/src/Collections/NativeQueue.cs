@@ -59,7 +59,7 @@ public struct NativeQueue<T> where T : unmanaged
 			Il2CppClassPointerStore<NativeQueue<T>.Enumerator>.NativeClassPtr = (IntPtr)(IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeQueue<T>>.NativeClassPtr, "Enumerator"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1)
 			{
 				[0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
-			})).TypeHandle.value);
+			}).TypeHandle.value));
 			// Initialisation precedes the field and method lookups below, which depend on a ready
 			// class.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeQueue<T>.Enumerator>.NativeClassPtr);
@@ -107,7 +107,7 @@ public struct NativeQueue<T> where T : unmanaged
 			Il2CppClassPointerStore<NativeQueue<T>.ReadOnly>.NativeClassPtr = (IntPtr)(IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeQueue<T>>.NativeClassPtr, "ReadOnly"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1)
 			{
 				[0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
-			})).TypeHandle.value);
+			}).TypeHandle.value));
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeQueue<T>.ReadOnly>.NativeClassPtr);
 			NativeFieldInfoPtr_m_ReadOnly = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeQueue<T>.ReadOnly>.NativeClassPtr, "m_ReadOnly");
 			// The internal constructor takes the queue by reference, matching the byref in its
@@ -147,7 +147,7 @@ public struct NativeQueue<T> where T : unmanaged
 			Il2CppClassPointerStore<NativeQueue<T>.ParallelWriter>.NativeClassPtr = (IntPtr)(IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeQueue<T>>.NativeClassPtr, "ParallelWriter"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1)
 			{
 				[0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
-			})).TypeHandle.value);
+			}).TypeHandle.value));
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeQueue<T>.ParallelWriter>.NativeClassPtr);
 			NativeFieldInfoPtr_unsafeWriter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeQueue<T>.ParallelWriter>.NativeClassPtr, "unsafeWriter");
 			NativeMethodInfoPtr_Enqueue_Public_Void_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeQueue<T>.ParallelWriter>.NativeClassPtr, 100665578);
@@ -201,7 +201,7 @@ public struct NativeQueue<T> where T : unmanaged
 		Il2CppClassPointerStore<NativeQueue<T>>.NativeClassPtr = (IntPtr)(IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "NativeQueue`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1)
 		{
 			[0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
-		})).TypeHandle.value);
+		}).TypeHandle.value));
 		// Forces native static initialisation before any field or method handle is taken from the
 		// class.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeQueue<T>>.NativeClassPtr);

@@ -115,14 +115,6 @@ namespace Unity.Collections.LowLevel.Unsafe
         }
     }
     
-    public static class UnsafePtrListExtensions
-    {
-        /// <summary>
-        /// Declared here but never assigned in the shown code, so it holds IntPtr.Zero.
-        /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_ListData_Public_Static_UnsafeList_byref_UnsafePtrList_0;
-    }
-    
     /// <summary>
     /// Wraps a native object by reference, unlike UnsafePtrList, which is laid out by value.
     /// </summary>

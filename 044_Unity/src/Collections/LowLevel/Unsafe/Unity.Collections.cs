@@ -9,36 +9,6 @@ namespace Unity.Collections.LowLevel.Unsafe
 {
 	// Namespace: Unity.Collections.LowLevel.Unsafe
 	[StructLayout(LayoutKind.Explicit)]
-	public struct UnsafeDisposeJob
-	{
-		private static readonly IntPtr NativeFieldInfoPtr_Ptr;
-		private static readonly IntPtr NativeFieldInfoPtr_Allocator;
-		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0;
-
-		// Fields
-		[FieldOffset(0x0)]
-		public unsafe void* Ptr; // 0x0
-		/// <summary>
-		/// Offsets must mirror the native struct: an 8-byte pointer, then the allocator handle at
-		/// 0x8.
-		/// </summary>
-		[FieldOffset(0x8)]
-		public AllocatorManager.AllocatorHandle Allocator; // 0x8
-
-		static UnsafeDisposeJob()
-		{
-			Il2CppClassPointerStore<UnsafeDisposeJob>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections.LowLevel.Unsafe", "UnsafeDisposeJob");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnsafeDisposeJob>.NativeClassPtr);
-			NativeFieldInfoPtr_Ptr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnsafeDisposeJob>.NativeClassPtr, "Ptr");
-			NativeFieldInfoPtr_Allocator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnsafeDisposeJob>.NativeClassPtr, "Allocator");
-			// Resolved by metadata token, not by name. The token must match the loaded
-			// Unity.Collections.dll.
-			NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnsafeDisposeJob>.NativeClassPtr, 100666316);
-		}
-	}
-
-	// Namespace: Unity.Collections.LowLevel.Unsafe
-	[StructLayout(LayoutKind.Explicit)]
 	public struct UntypedUnsafeList
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_Ptr;

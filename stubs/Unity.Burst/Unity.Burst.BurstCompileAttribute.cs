@@ -1,0 +1,12 @@
+// Stand-in for Unity.Burst's BurstCompileAttribute: marks code for the Burst compiler, which the
+// stand-in host does not have; the marked code runs as ordinary managed code.
+using System;
+
+namespace Unity.Burst
+{
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Method | AttributeTargets.Assembly)]
+	public class BurstCompileAttribute : Attribute
+	{
+		public bool CompileSynchronously { get; set; }
+	}
+}

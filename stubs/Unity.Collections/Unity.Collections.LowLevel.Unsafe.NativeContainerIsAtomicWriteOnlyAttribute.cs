@@ -1,0 +1,11 @@
+// Stand-in for the engine's NativeContainerIsAtomicWriteOnlyAttribute (UnityEngine.CoreModule): a mark read only by the
+// engine's job safety checks, which the stand-in host does not have.
+using System;
+
+namespace Unity.Collections.LowLevel.Unsafe
+{
+	[AttributeUsage(AttributeTargets.Struct)]
+	public sealed class NativeContainerIsAtomicWriteOnlyAttribute : Attribute
+	{
+	}
+}

@@ -1,0 +1,24 @@
+// Stand-in for the engine's JobHandle (UnityEngine.CoreModule). The stand-in host has no worker
+// threads: a job runs to its end when it is scheduled, so every handle it gives back is complete.
+namespace Unity.Jobs
+{
+	public struct JobHandle
+	{
+		internal ulong jobGroup;
+
+		public bool IsCompleted => true;
+
+		public void Complete()
+		{
+		}
+
+		public static JobHandle CombineDependencies(JobHandle job0, JobHandle job1)
+		{
+			return default;
+		}
+
+		public static void ScheduleBatchedJobs()
+		{
+		}
+	}
+}
