@@ -15,6 +15,19 @@ namespace Unity.Collections.LowLevel.Unsafe
     public static class HashSetExtensions
     {
         /// <summary>
+        /// Looks every overload up by its name and the signature that its handle's name spells out.
+        /// </summary>
+        static HashSetExtensions()
+        {
+            IntPtr klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections.LowLevel.Unsafe", "HashSetExtensions");
+            foreach (System.Reflection.FieldInfo handle in typeof(HashSetExtensions).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static))
+            {
+                string[] name = handle.Name.Split('_', 3);
+                handle.SetValue(null, Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, true, name[1], "System.Void", name[2]));
+            }
+        }
+
+        /// <summary>
         /// Each field name spells out one signature in order: the operation, Public, Static, a Void
         /// return, byref for the first parameter, the target set type with its single generic
         /// parameter T, then the source container type and a trailing index. Because the target is
