@@ -129,7 +129,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		}
 
 		public Il2CppStructArray(T[] arr)
-			: this(arr.Length)
+			: this((long)arr.Length)
 		{
 			for (int i = 0; i < arr.Length; i++)
 			{
@@ -162,7 +162,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		}
 
 		public Il2CppReferenceArray(T[] arr)
-			: this(arr.Length)
+			: this((long)arr.Length)
 		{
 			for (int i = 0; i < arr.Length; i++)
 			{
@@ -199,7 +199,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		}
 
 		public Il2CppStringArray(string[] arr)
-			: this(arr.Length)
+			: this((long)arr.Length)
 		{
 			for (int i = 0; i < arr.Length; i++)
 			{

@@ -56,7 +56,7 @@ public struct NativeQueue<T> where T : unmanaged
 		/// </summary>
 		static Enumerator()
 		{
-			Il2CppClassPointerStore<NativeQueue<T>.Enumerator>.NativeClassPtr = (IntPtr)(IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeQueue<T>>.NativeClassPtr, "Enumerator"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1)
+			Il2CppClassPointerStore<NativeQueue<T>.Enumerator>.NativeClassPtr = (IntPtr)(IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeQueue<T>>.NativeClassPtr, "Enumerator"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1L)
 			{
 				[0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 			}).TypeHandle.value));
@@ -104,7 +104,7 @@ public struct NativeQueue<T> where T : unmanaged
 		static ReadOnly()
 		{
 			// Resolved as a nested type of the closed NativeQueue<T>, then closed again over T.
-			Il2CppClassPointerStore<NativeQueue<T>.ReadOnly>.NativeClassPtr = (IntPtr)(IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeQueue<T>>.NativeClassPtr, "ReadOnly"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1)
+			Il2CppClassPointerStore<NativeQueue<T>.ReadOnly>.NativeClassPtr = (IntPtr)(IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeQueue<T>>.NativeClassPtr, "ReadOnly"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1L)
 			{
 				[0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 			}).TypeHandle.value));
@@ -144,7 +144,7 @@ public struct NativeQueue<T> where T : unmanaged
 		{
 			// Same lookup pattern as the other nested views: outer class first, then closed over
 			// T.
-			Il2CppClassPointerStore<NativeQueue<T>.ParallelWriter>.NativeClassPtr = (IntPtr)(IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeQueue<T>>.NativeClassPtr, "ParallelWriter"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1)
+			Il2CppClassPointerStore<NativeQueue<T>.ParallelWriter>.NativeClassPtr = (IntPtr)(IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeQueue<T>>.NativeClassPtr, "ParallelWriter"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1L)
 			{
 				[0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 			}).TypeHandle.value));
@@ -198,7 +198,7 @@ public struct NativeQueue<T> where T : unmanaged
 	static NativeQueue()
 	{
 		// Binds NativeQueue`1 from Unity.Collections.dll and closes it over T's native class.
-		Il2CppClassPointerStore<NativeQueue<T>>.NativeClassPtr = (IntPtr)(IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "NativeQueue`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1)
+		Il2CppClassPointerStore<NativeQueue<T>>.NativeClassPtr = (IntPtr)(IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "NativeQueue`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(1L)
 		{
 			[0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 		}).TypeHandle.value));
