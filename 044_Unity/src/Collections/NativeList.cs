@@ -133,6 +133,38 @@ public unsafe struct NativeList<T> : IDisposable, IEnumerable<T> where T : struc
 		data->Capacity = capacity;
 	}
 
+	/// <summary>Sets the length, keeping the elements already there; new ones are left as the memory was.</summary>
+	public void ResizeUninitialized(int length)
+	{
+		if (length > Data->Capacity)
+		{
+			SetCapacity(length);
+		}
+		Data->Length = length;
+	}
+
+	public void Resize(int length, NativeArrayOptions options)
+	{
+		if (options == NativeArrayOptions.ClearMemory)
+		{
+			Length = length;
+		}
+		else
+		{
+			ResizeUninitialized(length);
+		}
+	}
+
+	public void* GetUnsafePtr()
+	{
+		return Data->Ptr;
+	}
+
+	public void* GetUnsafeReadOnlyPtr()
+	{
+		return Data->Ptr;
+	}
+
 	public void Add(in T value)
 	{
 		int index = Data->Length;
@@ -178,6 +210,12 @@ public unsafe struct NativeList<T> : IDisposable, IEnumerable<T> where T : struc
 	public NativeArray<T> AsArray()
 	{
 		return new NativeArray<T> { m_Buffer = Data->Ptr, m_Length = Data->Length, m_AllocatorLabel = Allocator.None };
+	}
+
+	/// <summary>The list as an array for a job; jobs here run when scheduled, so it is the list as it is now.</summary>
+	public NativeArray<T> AsDeferredJobArray()
+	{
+		return AsArray();
 	}
 
 	public NativeArray<T> ToArray(Allocator allocator)
