@@ -55,6 +55,19 @@ namespace Unity.Jobs {
         /// constraint here.
         /// </summary>
         public struct JobParallelForBatchProducer<T> {
+            /// <summary>
+            /// The nested JobWrapper and ExecuteJobFunction look up their classes through this one,
+            /// closed over T.
+            /// </summary>
+            static JobParallelForBatchProducer() {
+                Il2CppClassPointerStore<JobParallelForBatchProducer<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Jobs", "IJobParallelForBatchExtensions"), "JobParallelForBatchProducer`1")))
+                        .MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] {
+                            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+                        }))
+                        .TypeHandle.value);
+            }
+
             private static readonly nint NativeFieldInfoPtr_jobReflectionData;
             private static readonly nint NativeMethodInfoPtr_Initialize_Internal_Static_Void_0;
             private static readonly nint NativeMethodInfoPtr_Execute_Public_Static_Void_byref_T_IntPtr_IntPtr_byref_JobRanges_Int32_0;
