@@ -38,11 +38,6 @@ namespace Unity.Collections.LowLevel.Unsafe
 			return SysUnsafe.SizeOf<T>();
 		}
 
-		public static int AlignOf<T>()
-		{
-			return Math.Min(SysUnsafe.SizeOf<T>() & -SysUnsafe.SizeOf<T>(), 16);
-		}
-
 		public static void* AddressOf<T>(ref T output)
 		{
 			return SysUnsafe.AsPointer(ref output);

@@ -15,7 +15,7 @@ using StandInHost;
 namespace Unity.Collections
 {
 	[NativeContainer]
-	public unsafe struct NativeArray<T> : IDisposable, IEnumerable<T>, IEquatable<NativeArray<T>>
+	public unsafe struct NativeArray<T> : IDisposable, IEnumerable<T>
 	{
 		[NativeDisableUnsafePtrRestriction]
 		internal void* m_Buffer;
@@ -136,21 +136,6 @@ namespace Unity.Collections
 		IEnumerator IEnumerable.GetEnumerator()
 		{
 			return GetEnumerator();
-		}
-
-		public bool Equals(NativeArray<T> other)
-		{
-			return m_Buffer == other.m_Buffer && m_Length == other.m_Length;
-		}
-
-		public override bool Equals(object obj)
-		{
-			return obj is NativeArray<T> other && Equals(other);
-		}
-
-		public override int GetHashCode()
-		{
-			return ((IntPtr)m_Buffer).GetHashCode() * 397 ^ m_Length;
 		}
 
 		/// <summary>A native object holding a copy of the array, for a proxy that hands the array to the host.</summary>

@@ -4,10 +4,6 @@ namespace Unity.Jobs
 {
 	public struct JobHandle
 	{
-		internal ulong jobGroup;
-
-		public bool IsCompleted => true;
-
 		public void Complete()
 		{
 		}
@@ -15,10 +11,6 @@ namespace Unity.Jobs
 		public static JobHandle CombineDependencies(JobHandle job0, JobHandle job1)
 		{
 			return default;
-		}
-
-		public static void ScheduleBatchedJobs()
-		{
 		}
 	}
 }
