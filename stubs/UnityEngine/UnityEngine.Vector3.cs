@@ -6,12 +6,5 @@ namespace UnityEngine
 		public float x;
 		public float y;
 		public float z;
-
-		public Vector3(float x, float y, float z)
-		{
-			this.x = x;
-			this.y = y;
-			this.z = z;
-		}
 	}
 }

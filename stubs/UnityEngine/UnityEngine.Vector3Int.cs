@@ -3,15 +3,15 @@ namespace UnityEngine
 {
 	public struct Vector3Int
 	{
-		public int m_X;
-		public int m_Y;
-		public int m_Z;
+		public int x;
+		public int y;
+		public int z;
 
 		public Vector3Int(int x, int y, int z)
 		{
-			m_X = x;
-			m_Y = y;
-			m_Z = z;
+			this.x = x;
+			this.y = y;
+			this.z = z;
 		}
 	}
 }

@@ -154,7 +154,7 @@ public class ProbeVolumeTests
 		cell.position = new UnityEngine.Vector3Int(1, 2, 3);
 		Assert.Equal(7, cell.index);
 		Assert.Equal(9, cell.probeCount);
-		Assert.Equal(3, cell.position.m_Z);
+		Assert.Equal(3, cell.position.z);
 	}
 
 	[Fact]
