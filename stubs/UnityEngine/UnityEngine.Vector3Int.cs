@@ -6,12 +6,5 @@ namespace UnityEngine
 		public int x;
 		public int y;
 		public int z;
-
-		public Vector3Int(int x, int y, int z)
-		{
-			this.x = x;
-			this.y = y;
-			this.z = z;
-		}
 	}
 }

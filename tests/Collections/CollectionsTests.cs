@@ -151,7 +151,7 @@ public class ProbeVolumeTests
 		ProbeReferenceVolume.Cell cell = new ProbeReferenceVolume.Cell();
 		cell.index = 7;
 		cell.probeCount = 9;
-		cell.position = new UnityEngine.Vector3Int(1, 2, 3);
+		cell.position = new UnityEngine.Vector3Int { x = 1, y = 2, z = 3 };
 		Assert.Equal(7, cell.index);
 		Assert.Equal(9, cell.probeCount);
 		Assert.Equal(3, cell.position.z);
