@@ -1,13 +1,22 @@
-// Stand-in for the game's mscorlib proxy System.Collections.Generic.List`1: a generic list; the parts only hand it on.
+// Stand-in for the game's mscorlib proxy Il2CppSystem.Collections.Generic.List<T>: a proxy over a native
+// list, which the parts only hold and hand on.
 using System;
 using Il2CppInterop.Runtime;
+using StandInHost;
 
 namespace Il2CppSystem.Collections.Generic
 {
-	public class List<T> : Il2CppSystem.Object
+	public class List<T> : Object
 	{
-		public List(IntPtr pointer) : base(pointer) { }
+		static List()
+		{
+			Il2CppClassPointerStore<List<T>>.NativeClassPtr = NativeRuntime.MakeGenericClass(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "List`1"),
+				new[] { Il2CppClassPointerStore<T>.NativeClassPtr });
+		}
 
-		static List() { Il2CppClassPointerStore<List<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "List`1"); }
+		public List(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }
