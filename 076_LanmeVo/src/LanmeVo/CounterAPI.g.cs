@@ -8,7 +8,7 @@ namespace LanmeVo
     public struct CounterAPI
     {
         private static readonly IntPtr NativeFieldInfoPtr__CounterId;
-        [FieldOffset(0)] public SeldeLio.DataId _CounterId;
+        [FieldOffset(0)] public LanmeVo.DataId _CounterId;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_DataId_0;
 

@@ -8,7 +8,7 @@ namespace LanmeVo
     public struct GaugeAPI
     {
         private static readonly IntPtr NativeFieldInfoPtr__GaugeId;
-        [FieldOffset(0)] public SeldeLio.DataId _GaugeId;
+        [FieldOffset(0)] public LanmeVo.DataId _GaugeId;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_DataId_0;
 

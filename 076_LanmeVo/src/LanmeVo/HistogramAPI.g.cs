@@ -8,7 +8,7 @@ namespace LanmeVo
     public struct HistogramAPI
     {
         private static readonly IntPtr NativeFieldInfoPtr__HistogramId;
-        [FieldOffset(0)] public SeldeLio.DataId _HistogramId;
+        [FieldOffset(0)] public LanmeVo.DataId _HistogramId;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_DataId_0;
 

@@ -2,7 +2,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using LanmeVo.Metrics.Timers;
+using static LanmeVo.Metrics.Timers;
 
 namespace LanmeVo {
     // Namespace: LanmeVo

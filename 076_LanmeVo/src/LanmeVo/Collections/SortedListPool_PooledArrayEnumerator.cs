@@ -213,16 +213,16 @@ namespace LanmeVo.Collections
             /// <summary>
             /// Id of the list being walked, used with the pool to find its part of the mega array.
             /// </summary>
-            public unsafe LanmeVo.Collections.DataId _ArrayId
+            public unsafe LanmeVo.DataId _ArrayId
             {
                 get
                 {
                     System.IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SortedListPool<T>.PooledArrayEnumerator.NativeFieldInfoPtr__ArrayId);
-                    return *((LanmeVo.Collections.DataId*)fieldPtr);
+                    return *((LanmeVo.DataId*)fieldPtr);
                 }
                 set
                 {
-                    *((LanmeVo.Collections.DataId*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SortedListPool<T>.PooledArrayEnumerator.NativeFieldInfoPtr__ArrayId))) = value;
+                    *((LanmeVo.DataId*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SortedListPool<T>.PooledArrayEnumerator.NativeFieldInfoPtr__ArrayId))) = value;
                 }
             }
 

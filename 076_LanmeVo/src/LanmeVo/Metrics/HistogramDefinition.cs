@@ -37,7 +37,7 @@ namespace LanmeVo.Metrics
 
 		// Field offset: 0x4
 		[global::System.Runtime.InteropServices.FieldOffset(4)]
-		public readonly global::LanmeVo.Metrics.SamplingType SamplingType;
+		public readonly global::LanmeVo.SamplingType SamplingType;
 
 		// Field offset: 0x8
 		[global::System.Runtime.InteropServices.FieldOffset(8)]

@@ -14,7 +14,7 @@ namespace LanmeVo.Metrics
 	/// Generic wrapper over a native generic type; each closed set of type arguments gets its own
 	/// static handles, built from those arguments' native classes.
 	/// </summary>
-	public class IMetric<TDef, TRawSnapshot, TSnapshot> : Il2CppObjectBase
+	public class IMetric<TDef, TRawSnapshot, TSnapshot> : Il2CppObjectBase where TDef : unmanaged
 	{
 		private static readonly global::System.IntPtr NativeMethodInfoPtr_get_MetricId_Public_Abstract_Virtual_New_get_FullMetricId_1_TDef_0;
 

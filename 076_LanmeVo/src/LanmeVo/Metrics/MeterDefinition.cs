@@ -33,7 +33,7 @@ namespace LanmeVo.Metrics
 
 		// Field offset: 0x4
 		[global::System.Runtime.InteropServices.FieldOffset(4)]
-		public readonly global::LanmeVo.Metrics.TimeUnit RateUnit;
+		public readonly global::LanmeVo.TimeUnit RateUnit;
 
 		static MeterDefinition()
 		{

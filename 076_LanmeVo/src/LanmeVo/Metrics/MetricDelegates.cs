@@ -23,7 +23,7 @@ public abstract class MetricDelegates<
     TDef,
     TRawSnapshot,
     TSnapshot
-> : Il2CppSystem.Object
+> : Il2CppSystem.Object where TDef : unmanaged
 {
 
     // Fields

@@ -22,7 +22,7 @@ namespace LanmeVo.Metrics;
 /// Managed view of a native pooled metric store. Each closed form of the four type arguments maps
 /// to its own native class, set up once in the static constructor below.
 /// </summary>
-public class MetricDictionary<T, TDef, TRawSnapshot, TSnapshot> : Il2CppSystem.Object where T : Metric, new() where TDef : MetricDef where TRawSnapshot : IMetricRawSnapshot, new() where TSnapshot : IMetricSnapshot
+public class MetricDictionary<T, TDef, TRawSnapshot, TSnapshot> : Il2CppSystem.Object
 {
 	static MetricDictionary()
 	{

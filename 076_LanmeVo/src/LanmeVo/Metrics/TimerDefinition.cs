@@ -37,11 +37,11 @@ namespace LanmeVo.Metrics
 
 		// Field offset: 0x4
 		[global::System.Runtime.InteropServices.FieldOffset(4)]
-		public readonly global::LanmeVo.Metrics.TimeUnit RateUnit;
+		public readonly global::LanmeVo.TimeUnit RateUnit;
 
 		// Field offset: 0x8
 		[global::System.Runtime.InteropServices.FieldOffset(8)]
-		public readonly global::LanmeVo.Metrics.TimeUnit DurationUnit;
+		public readonly global::LanmeVo.TimeUnit DurationUnit;
 
 		// Field offset: 0xC
 		[global::System.Runtime.InteropServices.FieldOffset(12)]
@@ -49,7 +49,7 @@ namespace LanmeVo.Metrics
 
 		// Field offset: 0x10
 		[global::System.Runtime.InteropServices.FieldOffset(16)]
-		public readonly global::LanmeVo.Metrics.SamplingType SamplingType;
+		public readonly global::LanmeVo.SamplingType SamplingType;
 
 		static TimerDefinition()
 		{

@@ -406,7 +406,7 @@ namespace LanmeVo.Reporting
         }
 
         // Nested type
-        public sealed class MetricEnumerator<TDef, TSnap> : Il2CppSystem.ValueType
+        public sealed class MetricEnumerator<TDef, TSnap> : Il2CppSystem.ValueType where TDef : unmanaged
         {
             // Field
             private static readonly IntPtr NativeFieldInfoPtr__DictionaryEnumerator;

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
-using LanmeVo.Meters;
+using LanmeVo.Metrics;
 
 namespace LanmeVo.Reporting
 {

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using LanmeVo.Core;
 using LanmeVo.Metrics;
-using LanmeVo.Metrics.Histogram;
+using static LanmeVo.Metrics.Histogram;
 using LanmeVo.Metrics.Reservoirs;
 
 namespace LanmeVo.Reporting;
