@@ -10,3 +10,5 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecificTypes { }
 namespace Il2CppInterop.Runtime.XrefScans { }
 namespace LanmeVo.CStd { }
 namespace LanmeVo.Collections.Specialized { }
+namespace AOT { }
+namespace UnityEngine.Rendering { }

@@ -27,6 +27,16 @@ public partial class vx_req_sessiongroup_set_tx_all_sessions_t : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+        swigCMemOwn = false;
+        BelleliaUnityPINVOKE.delete_vx_req_sessiongroup_set_tx_all_sessions_t(swigCPtr);
+      }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
   /// <summary>
   /// The upcast result owns its pointer (true), so disposing it may free memory separate from this
   /// request; a null argument yields null instead of a native call.

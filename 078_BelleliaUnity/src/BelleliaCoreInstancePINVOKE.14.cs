@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-public partial class BelleliaCoreInstancePINVOKE : global::System.Object {
+public partial class BelleliaCoreInstancePINVOKE : global::Il2CppSystem.Object {
   
   /// <summary>
   /// Each binding takes the generic event as a HandleRef so the managed wrapper that owns the

@@ -377,5 +377,37 @@ public partial class BelleliaCoreInstancePINVOKE : global::Il2CppSystem.Object {
         IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_argumentNullDelegate, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
       }
     }
+
+    /// <summary>
+    /// The native callback that raises one kind of exception from a message; the helper only holds
+    /// it in its static fields and hands it to the native library.
+    /// </summary>
+    public sealed class ExceptionDelegate : global::Il2CppSystem.MulticastDelegate
+    {
+      static ExceptionDelegate()
+      {
+        Il2CppClassPointerStore<ExceptionDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SWIGExceptionHelper>.NativeClassPtr, "ExceptionDelegate");
+      }
+
+      public ExceptionDelegate(IntPtr pointer) : base(pointer)
+      {
+      }
+    }
+
+    /// <summary>
+    /// The native callback that raises one kind of argument exception from a message and the
+    /// argument's name; held and handed on like ExceptionDelegate.
+    /// </summary>
+    public sealed class ExceptionArgumentDelegate : global::Il2CppSystem.MulticastDelegate
+    {
+      static ExceptionArgumentDelegate()
+      {
+        Il2CppClassPointerStore<ExceptionArgumentDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SWIGExceptionHelper>.NativeClassPtr, "ExceptionArgumentDelegate");
+      }
+
+      public ExceptionArgumentDelegate(IntPtr pointer) : base(pointer)
+      {
+      }
+    }
   }
 }

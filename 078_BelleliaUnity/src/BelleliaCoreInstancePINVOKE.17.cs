@@ -6,7 +6,7 @@ public partial class BelleliaCoreInstancePINVOKE {
   /// Holds the managed side of the native string callback; the engine calls back through a delegate
   /// registered with SWIGRegisterStringCallback_BelleliaCoreInstance.
   /// </summary>
-  public class SWIGStringHelper : global::System.Object {
+  public class SWIGStringHelper : global::Il2CppSystem.Object {
     public delegate string SWIGStringDelegate(string message);
     /// <summary>
     /// Stays null here; a delegate handed to native code must stay referenced from a field, or the
@@ -26,7 +26,7 @@ public partial class BelleliaCoreInstancePINVOKE {
     }
     public SWIGStringHelper() {}
   }
-  public class SWIGLogHelper : global::System.Object {
+  public class SWIGLogHelper : global::Il2CppSystem.Object {
     /// <summary>
     /// Although named line, the last parameter is marshalled as a string.
     /// </summary>

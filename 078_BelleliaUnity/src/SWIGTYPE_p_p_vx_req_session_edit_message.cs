@@ -44,7 +44,7 @@ public class SWIGTYPE_p_p_vx_req_session_edit_message : Il2CppSystem.Object
     {
         IntPtr ptr;
         void** voidPtrPtr = stackalloc void*[1];
-        *voidPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
+        *voidPtrPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
         IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_SWIGTYPE_p_p_vx_req_session_edit_message_0, IntPtr.Zero, (void**)voidPtrPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // Wraps the returned pointer in a HandleRef proxy.

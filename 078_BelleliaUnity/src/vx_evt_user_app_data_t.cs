@@ -31,12 +31,22 @@ public partial class vx_evt_user_app_data_t : Il2CppSystem.Object, IDisposable {
     Il2CppSystem.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+        swigCMemOwn = false;
+        BelleliaUnityPINVOKE.delete_vx_evt_user_app_data_t(swigCPtr);
+      }
+      swigCPtr = new Il2CppSystem.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
+    }
+  }
+
   public vx_evt_base_t base_ {
     set {
-      account_eventsPINVOKE.vx_evt_user_app_data_t_base__set(swigCPtr, vx_evt_base_t.getCPtr(value));
+      BelleliaUnityPINVOKE.vx_evt_user_app_data_t_base__set(swigCPtr, vx_evt_base_t.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = account_eventsPINVOKE.vx_evt_user_app_data_t_base__get(swigCPtr);
+      IntPtr cPtr = BelleliaUnityPINVOKE.vx_evt_user_app_data_t_base__get(swigCPtr);
       // The wrapper is created non-owning, so it depends on this object's native memory staying
       // alive.
       return (cPtr == IntPtr.Zero) ? null : new vx_evt_base_t(cPtr, false);
@@ -45,40 +55,40 @@ public partial class vx_evt_user_app_data_t : Il2CppSystem.Object, IDisposable {
 
   public string account_handle {
     set {
-      account_eventsPINVOKE.vx_evt_user_app_data_t_account_handle_set(swigCPtr, value);
+      BelleliaUnityPINVOKE.vx_evt_user_app_data_t_account_handle_set(swigCPtr, value);
     } 
     get {
-      string ret = account_eventsPINVOKE.vx_evt_user_app_data_t_account_handle_get(swigCPtr);
+      string ret = BelleliaUnityPINVOKE.vx_evt_user_app_data_t_account_handle_get(swigCPtr);
       return ret;
     } 
   }
 
   public string from_uri {
     set {
-      account_eventsPINVOKE.vx_evt_user_app_data_t_from_uri_set(swigCPtr, value);
+      BelleliaUnityPINVOKE.vx_evt_user_app_data_t_from_uri_set(swigCPtr, value);
     } 
     get {
-      string ret = account_eventsPINVOKE.vx_evt_user_app_data_t_from_uri_get(swigCPtr);
+      string ret = BelleliaUnityPINVOKE.vx_evt_user_app_data_t_from_uri_get(swigCPtr);
       return ret;
     } 
   }
 
   public string content_type {
     set {
-      account_eventsPINVOKE.vx_evt_user_app_data_t_content_type_set(swigCPtr, value);
+      BelleliaUnityPINVOKE.vx_evt_user_app_data_t_content_type_set(swigCPtr, value);
     } 
     get {
-      string ret = account_eventsPINVOKE.vx_evt_user_app_data_t_content_type_get(swigCPtr);
+      string ret = BelleliaUnityPINVOKE.vx_evt_user_app_data_t_content_type_get(swigCPtr);
       return ret;
     } 
   }
 
   public string content {
     set {
-      account_eventsPINVOKE.vx_evt_user_app_data_t_content_set(swigCPtr, value);
+      BelleliaUnityPINVOKE.vx_evt_user_app_data_t_content_set(swigCPtr, value);
     } 
     get {
-      string ret = account_eventsPINVOKE.vx_evt_user_app_data_t_content_get(swigCPtr);
+      string ret = BelleliaUnityPINVOKE.vx_evt_user_app_data_t_content_get(swigCPtr);
       return ret;
     } 
   }
@@ -86,7 +96,7 @@ public partial class vx_evt_user_app_data_t : Il2CppSystem.Object, IDisposable {
   /// <summary>
   /// Allocates a new native object and takes ownership of it.
   /// </summary>
-  public vx_evt_user_app_data_t() : this(account_eventsPINVOKE.new_vx_evt_user_app_data_t(), true) {
+  public vx_evt_user_app_data_t() : this(BelleliaUnityPINVOKE.new_vx_evt_user_app_data_t(), true) {
   }
 
 }

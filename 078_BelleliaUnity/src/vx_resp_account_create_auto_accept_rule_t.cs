@@ -25,21 +25,21 @@ public class vx_resp_account_create_auto_accept_rule_t : IDisposable {
 
   public vx_resp_base_t base_ {
     get {
-      IntPtr cPtr = vx_vivoxsdkPINVOKE.vx_resp_account_create_auto_accept_rule_t_base__get(swigCPtr);
+      IntPtr cPtr = BelleliaUnityPINVOKE.vx_resp_account_create_auto_accept_rule_t_base__get(swigCPtr);
       // A zero pointer yields null; otherwise the header wrapper is created without ownership and
       // borrows memory held by this reply.
       vx_resp_base_t ret = (cPtr == IntPtr.Zero) ? null : new vx_resp_base_t(cPtr, false);
       return ret;
     }
     set {
-      vx_vivoxsdkPINVOKE.vx_resp_account_create_auto_accept_rule_t_base__set(swigCPtr, vx_resp_base_t.getCPtr(value));
+      BelleliaUnityPINVOKE.vx_resp_account_create_auto_accept_rule_t_base__set(swigCPtr, vx_resp_base_t.getCPtr(value));
     }
   }
 
   /// <summary>
   /// Allocates a fresh native reply that this wrapper owns.
   /// </summary>
-  public vx_resp_account_create_auto_accept_rule_t() : this(vx_vivoxsdkPINVOKE.new_vx_resp_account_create_auto_accept_rule_t(), true) {
+  public vx_resp_account_create_auto_accept_rule_t() : this(BelleliaUnityPINVOKE.new_vx_resp_account_create_auto_accept_rule_t(), true) {
   }
 
 }

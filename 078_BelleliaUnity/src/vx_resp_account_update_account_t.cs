@@ -5,6 +5,11 @@ public partial class vx_resp_account_update_account_t : IDisposable {
     private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
+    internal vx_resp_account_update_account_t(IntPtr cPtr, bool cMemoryOwn) {
+        swigCMemOwn = cMemoryOwn;
+        swigCPtr = new HandleRef(this, cPtr);
+    }
+
     internal static HandleRef getCPtr(vx_resp_account_update_account_t obj) {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
@@ -19,6 +24,16 @@ public partial class vx_resp_account_update_account_t : IDisposable {
     public void Dispose() {
       Dispose(true);
       GC.SuppressFinalize(this);
+    }
+
+    protected virtual void Dispose(bool disposing) {
+        lock(this) {
+            if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+                swigCMemOwn = false;
+                BelleliaUnityPINVOKE.delete_vx_resp_account_update_account_t(swigCPtr);
+            }
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
     }
 
     public vx_resp_base_t base_ {

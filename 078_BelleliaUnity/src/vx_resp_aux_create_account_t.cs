@@ -64,7 +64,8 @@ public class vx_resp_aux_create_account_t : Il2CppSystem.Object {
     {
         // Static call, so the instance argument is zero; a null obj is passed as a zero pointer
         // rather than rejected here.
-        Il2CppSystem.Runtime.InteropServices.HandleRef result = new Il2CppSystem.Runtime.InteropServices.HandleRef(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_vx_resp_aux_create_account_t_0, IntPtr.Zero, (void**)stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj) }, out var exc));
+        IntPtr* __args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj) };
+        Il2CppSystem.Runtime.InteropServices.HandleRef result = new Il2CppSystem.Runtime.InteropServices.HandleRef(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_vx_resp_aux_create_account_t_0, IntPtr.Zero, (void**)__args, out var exc));
         // Any managed exception thrown inside the runtime call is rethrown here, so the result is
         // never returned after a failure.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -114,7 +115,8 @@ public class vx_resp_aux_create_account_t : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A null value is passed as a zero pointer, leaving the runtime setter to decide what
             // that means.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_base__Public_set_Void_vx_resp_base_t_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) }, out var exc);
+            IntPtr* __args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) };
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_base__Public_set_Void_vx_resp_base_t_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -62,7 +62,8 @@ public class vx_resp_aux_deactivate_account_t : Il2CppSystem.Object {
     {
         // Static invocation with a zero instance pointer; a null obj reaches the runtime as a zero
         // pointer.
-        Il2CppSystem.Runtime.InteropServices.HandleRef result = new Il2CppSystem.Runtime.InteropServices.HandleRef(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_vx_resp_aux_deactivate_account_t_0, IntPtr.Zero, (void**)stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj) }, out var exc));
+        IntPtr* __args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj) };
+        Il2CppSystem.Runtime.InteropServices.HandleRef result = new Il2CppSystem.Runtime.InteropServices.HandleRef(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_vx_resp_aux_deactivate_account_t_0, IntPtr.Zero, (void**)__args, out var exc));
         // Rethrows any exception raised inside the runtime call before the result is used.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return result;
@@ -111,7 +112,8 @@ public class vx_resp_aux_deactivate_account_t : Il2CppSystem.Object {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A null value is sent as a zero pointer; how that is treated is up to the runtime
             // setter.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_base__Public_set_Void_vx_resp_base_t_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) }, out var exc);
+            IntPtr* __args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) };
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_base__Public_set_Void_vx_resp_base_t_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -24,6 +24,16 @@ public partial class vx_resp_channel_mute_user_t : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+        swigCMemOwn = false;
+        BelleliaUnityPINVOKE.delete_vx_resp_channel_mute_user_t(swigCPtr);
+      }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
   public vx_resp_base_t base_ {
     set {
       BelleliaUnityPINVOKE.vx_resp_channel_mute_user_t_base__set(swigCPtr, vx_resp_base_t.getCPtr(value));

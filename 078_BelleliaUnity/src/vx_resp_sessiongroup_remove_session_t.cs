@@ -12,6 +12,11 @@ public partial class vx_resp_sessiongroup_remove_session_t : global::System.IDis
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal vx_resp_sessiongroup_remove_session_t(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
   internal static global::System.Runtime.InteropServices.HandleRef getCPtr(vx_resp_sessiongroup_remove_session_t obj) {
     // A null wrapper maps to a zero handle, so native code receives a null pointer.
     return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
@@ -28,7 +33,7 @@ public partial class vx_resp_sessiongroup_remove_session_t : global::System.IDis
       if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
         // Cleared before the delete call so a second Dispose or the finalizer never frees twice.
         swigCMemOwn = false;
-        BelleliaUnityInternalsPINVOKE.delete_vx_resp_sessiongroup_remove_session_t(swigCPtr);
+        BelleliaUnityPINVOKE.delete_vx_resp_sessiongroup_remove_session_t(swigCPtr);
       }
       global::System.GC.SuppressFinalize(this);
     }
@@ -36,19 +41,19 @@ public partial class vx_resp_sessiongroup_remove_session_t : global::System.IDis
 
   public vx_resp_base_t base_ {
     set {
-      BelleliaUnityInternalsPINVOKE.vx_resp_sessiongroup_remove_session_t_base__set(swigCPtr, vx_resp_base_t.getCPtr(value));
-      if (BelleliaUnityInternalsPINVOKE.SWIGPendingException.Pending) throw BelleliaUnityInternalsPINVOKE.SWIGPendingException.Retrieve();
+      BelleliaUnityPINVOKE.vx_resp_sessiongroup_remove_session_t_base__set(swigCPtr, vx_resp_base_t.getCPtr(value));
+      if (BelleliaUnityPINVOKE.SWIGPendingException.Pending) throw BelleliaUnityPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = BelleliaUnityInternalsPINVOKE.vx_resp_sessiongroup_remove_session_t_base__get(swigCPtr);
+      IntPtr cPtr = BelleliaUnityPINVOKE.vx_resp_sessiongroup_remove_session_t_base__get(swigCPtr);
       // The header is borrowed (owner false): it must not outlive this response.
       vx_resp_base_t ret = (cPtr == IntPtr.Zero) ? null : new vx_resp_base_t(cPtr, false);
-      if (BelleliaUnityInternalsPINVOKE.SWIGPendingException.Pending) throw BelleliaUnityInternalsPINVOKE.SWIGPendingException.Retrieve();
+      if (BelleliaUnityPINVOKE.SWIGPendingException.Pending) throw BelleliaUnityPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
-  public vx_resp_sessiongroup_remove_session_t() : this(BelleliaUnityInternalsPINVOKE.new_vx_resp_sessiongroup_remove_session_t(), true) {
+  public vx_resp_sessiongroup_remove_session_t() : this(BelleliaUnityPINVOKE.new_vx_resp_sessiongroup_remove_session_t(), true) {
   }
 
 }

@@ -18,6 +18,12 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
 		public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(pointer);
 
+		/// <summary>The native object, for a call on it; a proxy always has one.</summary>
+		public IntPtr NativeObjectNotNull()
+		{
+			return IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		}
+
 		public Il2CppObjectBase(IntPtr pointer)
 		{
 			if (pointer == IntPtr.Zero)

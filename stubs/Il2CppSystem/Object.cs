@@ -47,6 +47,11 @@ namespace Il2CppSystem
 			return Pointer.GetHashCode();
 		}
 
+		public virtual bool Equals(Object obj)
+		{
+			return obj != null && obj.Pointer == Pointer;
+		}
+
 		public static implicit operator Object(string value)
 		{
 			return value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));

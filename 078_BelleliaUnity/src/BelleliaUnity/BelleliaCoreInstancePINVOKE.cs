@@ -375,4 +375,59 @@ public partial class BelleliaCoreInstancePINVOKE : Il2CppSystem.Object
         // does not copy it. It stays usable only while the caller keeps that response alive.
         return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
+
+    /// <summary>
+    /// Binds the class and every native cast it calls; the casts are looked up by name and signature,
+    /// since this piece holds no tokens.
+    /// </summary>
+    static BelleliaCoreInstancePINVOKE()
+    {
+        Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr = IL2CPP.GetIl2CppClass("BelleliaUnity.dll", "BelleliaUnity", "BelleliaCoreInstancePINVOKE");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr);
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_list_buddies_and_groups_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_account_list_buddies_and_groups", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_session_send_message_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_session_send_message", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_session_delete_message_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_session_delete_message", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_session_edit_message_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_session_edit_message", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_session_archive_query_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_session_archive_query", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_session_chat_history_query_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_session_chat_history_query", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_chat_history_get_last_read_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_account_chat_history_get_last_read", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_set_presence_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_account_set_presence", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_send_subscription_reply_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_account_send_subscription_reply", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_session_send_notification_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_session_send_notification", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_session_send_dtmf_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_session_send_dtmf", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_create_block_rule_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_account_create_block_rule", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_delete_block_rule_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_account_delete_block_rule", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_list_block_rules_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_account_list_block_rules", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_create_auto_accept_rule_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_account_create_auto_accept_rule", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_delete_auto_accept_rule_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_account_delete_auto_accept_rule", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_list_auto_accept_rules_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_account_list_auto_accept_rules", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_update_account_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_account_update_account", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_get_account_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_account_get_account", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_send_sms_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_account_send_sms", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_aux_connectivity_info_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_aux_connectivity_info", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+        NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_aux_get_render_devices_Public_Static_IntPtr_HandleRef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BelleliaCoreInstancePINVOKE>.NativeClassPtr, false, "vx_resp_base_t_as_vx_resp_aux_get_render_devices", "System.IntPtr", "System.Runtime.InteropServices.HandleRef");
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_list_buddies_and_groups_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_session_send_message_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_session_delete_message_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_session_edit_message_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_session_archive_query_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_session_chat_history_query_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_chat_history_get_last_read_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_set_presence_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_send_subscription_reply_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_session_send_notification_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_session_send_dtmf_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_create_block_rule_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_delete_block_rule_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_list_block_rules_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_create_auto_accept_rule_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_delete_auto_accept_rule_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_list_auto_accept_rules_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_update_account_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_get_account_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_account_send_sms_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_aux_connectivity_info_Public_Static_IntPtr_HandleRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_vx_resp_base_t_as_vx_resp_aux_get_render_devices_Public_Static_IntPtr_HandleRef_0;
 }

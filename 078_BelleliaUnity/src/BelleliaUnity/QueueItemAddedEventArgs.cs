@@ -30,7 +30,7 @@ public sealed class QueueItemAddedEventArgs<T> : Il2CppSystem.EventArgs
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime boxes a value-type result of an invoke, so the value is unboxed here.
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, returnNewInstance: false, valueTypeWasBoxed: true);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 		}
 	}
 
@@ -41,7 +41,7 @@ public sealed class QueueItemAddedEventArgs<T> : Il2CppSystem.EventArgs
 			// Reads the field straight from object memory at its runtime offset, without calling
 			// the getter.
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Value_k__BackingField));
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, returnNewInstance: true, valueTypeWasBoxed: false);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, true, false);
 		}
 	}
 

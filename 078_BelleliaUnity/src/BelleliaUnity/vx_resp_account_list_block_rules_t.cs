@@ -177,7 +177,7 @@ public class vx_resp_account_list_block_rules_t : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint ret;
 			nint* args = stackalloc nint[1];
-			*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_block_rules_Public_set_Void_SWIGTYPE_p_p_vx_block_rule_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out ret);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
 		}

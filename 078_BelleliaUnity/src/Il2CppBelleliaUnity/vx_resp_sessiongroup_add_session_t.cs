@@ -30,7 +30,7 @@ public class vx_resp_sessiongroup_add_session_t : Il2CppSystem.Object
     [CallerCount(0)]
     public static unsafe Il2CppSystem.Runtime.InteropServices.HandleRef getCPtr(vx_resp_sessiongroup_add_session_t obj)
     {
-        var __exception = default(Il2CppException);
+        var __exception = default(IntPtr);
         // One slot per argument: the single parameter goes in as its native object pointer.
         IntPtr* __vtParams = stackalloc IntPtr[1];
         *__vtParams = obj != null ? obj.Pointer : default;
@@ -46,7 +46,7 @@ public class vx_resp_sessiongroup_add_session_t : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Finalize()
     {
-        var __exception = default(Il2CppException);
+        var __exception = default(IntPtr);
         // No arguments, so a null argument array is passed.
         var __vtParams = (void**)null;
         // Finalize is resolved through the object's virtual table so a subclass override runs; the
@@ -60,7 +60,7 @@ public class vx_resp_sessiongroup_add_session_t : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1359878, XrefRangeEnd = 1359882, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public virtual unsafe void Dispose()
     {
-        var __exception = default(Il2CppException);
+        var __exception = default(IntPtr);
         var __params = (void**)null;
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, this.Pointer, __params, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -72,7 +72,7 @@ public class vx_resp_sessiongroup_add_session_t : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1359897, XrefRangeEnd = 1359903, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-            var __exception = default(Il2CppException);
+            var __exception = default(IntPtr);
             var __params = (void**)null;
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_base__Public_get_vx_resp_base_t_0, this.Pointer, __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -86,7 +86,7 @@ public class vx_resp_sessiongroup_add_session_t : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1359891, XrefRangeEnd = 1359897, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         set
         {
-            var __exception = default(Il2CppException);
+            var __exception = default(IntPtr);
             IntPtr* __params = stackalloc IntPtr[1];
             *__params = value != null ? value.Pointer : default;
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_base__Public_set_Void_vx_resp_base_t_0, this.Pointer, (void**)__params, out __exception);
@@ -100,7 +100,7 @@ public class vx_resp_sessiongroup_add_session_t : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1359908, XrefRangeEnd = 1359913, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-            var __exception = default(Il2CppException);
+            var __exception = default(IntPtr);
             var __params = (void**)null;
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_session_handle_Public_get_String_0, this.Pointer, __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -112,7 +112,7 @@ public class vx_resp_sessiongroup_add_session_t : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1359903, XrefRangeEnd = 1359908, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         set
         {
-            var __exception = default(Il2CppException);
+            var __exception = default(IntPtr);
             IntPtr* __params = stackalloc IntPtr[1];
             *__params = IL2CPP.ManagedStringToIl2Cpp(value);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_session_handle_Public_set_Void_String_0, this.Pointer, (void**)__params, out __exception);
@@ -124,7 +124,7 @@ public class vx_resp_sessiongroup_add_session_t : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1359913, XrefRangeEnd = 1359919, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe vx_resp_sessiongroup_add_session_t() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<vx_resp_sessiongroup_add_session_t>.NativeClassPtr))
     {
-        var __exception = default(Il2CppException);
+        var __exception = default(IntPtr);
         var __params = (void**)null;
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, __params, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);

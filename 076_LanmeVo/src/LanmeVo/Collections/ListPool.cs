@@ -79,7 +79,7 @@ public unsafe class ListPool<TKey, TValue> : Il2CppSystem.Object
       // The offset is looked up from the native field handle on every access. The handle is
       // resolved once in the static constructor, so that constructor must have run before any
       // field access.
-      nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ListSystem);
+      nint intPtr = (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ListSystem);
       // This uses the NotNull conversion, so reading the property on a proxy whose native object
       // is gone fails here instead of reading from address zero.
       nint intPtr2 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + intPtr);
@@ -104,7 +104,7 @@ public unsafe class ListPool<TKey, TValue> : Il2CppSystem.Object
     set
     {
       // The offset is resolved for each write from the same field handle the getter uses.
-      nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ListSystem);
+      nint intPtr = (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ListSystem);
       nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The field address is the native object's base pointer plus the field offset. A null value
       // is converted to a zero pointer, which clears the native field.
@@ -122,7 +122,7 @@ public unsafe class ListPool<TKey, TValue> : Il2CppSystem.Object
     {
       // As with _ListSystem, the offset comes from the field handle set up in the static
       // constructor.
-      nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Data);
+      nint intPtr = (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Data);
       // The NotNull conversion rejects a proxy without a native object before any pointer
       // arithmetic happens.
       nint intPtr2 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + intPtr);
@@ -146,7 +146,7 @@ public unsafe class ListPool<TKey, TValue> : Il2CppSystem.Object
     set
     {
       // The offset is resolved for each write from the handle set in the static constructor.
-      nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Data);
+      nint intPtr = (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Data);
       nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The field address is the native base pointer plus the offset. Assigning null stores zero,
       // which the getter reads back as null.

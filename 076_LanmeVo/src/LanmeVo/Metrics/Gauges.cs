@@ -32,7 +32,7 @@ public class Gauges : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** obj = stackalloc void*[1];
-		*obj = IL2CPP.Il2CppObjectBaseToPtr(registry);
+		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(registry);
 		// The native constructor runs on an object allocated above but not yet initialised; a
 		// native exception comes back through intPtr, not as a managed throw.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_MetricRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);

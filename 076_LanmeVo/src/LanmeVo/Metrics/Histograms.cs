@@ -31,7 +31,7 @@ public class Histograms : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** obj = stackalloc void*[1];
-		*obj = IL2CPP.Il2CppObjectBaseToPtr(registry);
+		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(registry);
 		// A native exception comes back through intPtr and is raised on the next line, not thrown
 		// directly.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_MetricRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);

@@ -34,7 +34,7 @@ public class Meters : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** obj = stackalloc void*[1];
-		*obj = IL2CPP.Il2CppObjectBaseToPtr(registry);
+		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(registry);
 		// Runs the native constructor on the fresh object; any native exception is returned in
 		// intPtr.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_MetricRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);

@@ -37,7 +37,7 @@ public class Timers : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj = stackalloc void*[1];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(result);
+			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -109,7 +109,7 @@ public class Timers : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** obj = stackalloc void*[1];
-		*obj = IL2CPP.Il2CppObjectBaseToPtr(registry);
+		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(registry);
 		// A native exception comes back through intPtr, not as a managed throw.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_MetricRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -1,3 +1,5 @@
+using Il2CppSystem.Collections.Generic;
+
 namespace BelleliaUnity.Private {
     public partial class PresenceSubscription : Il2CppSystem.Object {
         [System.Runtime.CompilerServices.SpecialName]
