@@ -18,9 +18,18 @@ public class vx_resp_account_create_auto_accept_rule_t : IDisposable {
   }
 
   ~vx_resp_account_create_auto_accept_rule_t() {
+    Dispose();
   }
 
   public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+        swigCMemOwn = false;
+        BelleliaUnityPINVOKE.delete_vx_resp_account_create_auto_accept_rule_t(swigCPtr);
+      }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+      GC.SuppressFinalize(this);
+    }
   }
 
   public vx_resp_base_t base_ {

@@ -153,6 +153,8 @@ public static class BelleliaUnityPINVOKE
 	public static void delete_vx_device_t(HandleRef self) => Delete(self.Handle);
 	public static void delete_vx_evt_user_app_data_t(Il2CppHandleRef self) => Delete(self.Handle);
 	public static void delete_vx_req_sessiongroup_set_tx_all_sessions_t(HandleRef self) => Delete(self.Handle);
+	public static void delete_vx_resp_account_create_auto_accept_rule_t(HandleRef self) => Delete(self.Handle);
+	public static void delete_vx_resp_account_create_block_rule_t(HandleRef self) => Delete(self.Handle);
 	public static void delete_vx_resp_account_send_message_t(HandleRef self) => Delete(self.Handle);
 	public static void delete_vx_resp_account_send_sms_t(HandleRef self) => Delete(self.Handle);
 	public static void delete_vx_resp_account_update_account_t(HandleRef self) => Delete(self.Handle);
