@@ -42,6 +42,12 @@ namespace Il2CppSystem
 			return obj is Object other && other.Pointer == Pointer;
 		}
 
+		/// <summary>The game's virtual Object.Equals, which proxies override.</summary>
+		public virtual bool Equals(Object obj)
+		{
+			return Equals((object)obj);
+		}
+
 		public override int GetHashCode()
 		{
 			return Pointer.GetHashCode();

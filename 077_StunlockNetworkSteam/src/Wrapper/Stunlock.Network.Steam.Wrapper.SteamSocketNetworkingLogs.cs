@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Collections.Generic;
 using Stunlock.Network.Steam.Wrapper;
-using Stunlock.Network.Steam.Native;
 
 namespace Stunlock.Network.Steam.Wrapper;
 
@@ -67,7 +66,7 @@ public abstract class SteamSocketNetworkingLogs : Il2CppSystem.Object
     {
     }
 
-    public unsafe static global::Stunlock.Network.Steam.Native.LogOutputCallback _OnLog
+    public unsafe static global::Stunlock.Network.Steam.Wrapper.Native.LogOutputCallback _OnLog
     {
         get
         {
@@ -75,7 +74,7 @@ public abstract class SteamSocketNetworkingLogs : Il2CppSystem.Object
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__OnLog, (void*)&__result);
             var ___objectPointer = __result;
             // A zero pointer comes back as null, not as a wrapper around nothing.
-            return ___objectPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Stunlock.Network.Steam.Native.LogOutputCallback>(___objectPointer);
+            return ___objectPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Stunlock.Network.Steam.Wrapper.Native.LogOutputCallback>(___objectPointer);
         }
         set
         {

@@ -1,0 +1,7 @@
+// Stand-in for the Steam API wrapper's enum Steamworks.ESteamNetworkingSocketsDebugOutputType: a 4-byte value the parts only hold and hand on.
+namespace Steamworks
+{
+	public enum ESteamNetworkingSocketsDebugOutputType
+	{
+	}
+}
