@@ -86,4 +86,16 @@ public sealed class BitSerializationException : Il2CppSystem.Exception
 	public BitSerializationException(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// Raises this exception when the condition does not hold, the way a native throw reaches
+	/// managed code.
+	/// </summary>
+	public static void Assert(bool condition, string message)
+	{
+		if (!condition)
+		{
+			throw new Il2CppException(IL2CPP.Il2CppObjectBaseToPtr(new BitSerializationException(message)));
+		}
+	}
 }

@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
+using Unity.Collections;
 
 namespace Stunlock.Network;
 
@@ -114,5 +115,38 @@ public abstract class NetBitWriter : Il2CppSystem.Object
 	public NetBitWriter(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	/// <summary>
+	/// Reads numberOfBits (1 to 8) starting at bit readBitOffset; bits are counted from the low
+	/// bit of each byte, so a value may span two bytes.
+	/// </summary>
+	public static byte ReadByte(NativeArray<byte> fromBuffer, int numberOfBits, int readBitOffset)
+	{
+		int index = readBitOffset >> 3;
+		int shift = readBitOffset & 7;
+		int value = fromBuffer[index] >> shift;
+		if (shift + numberOfBits > 8)
+		{
+			value |= fromBuffer[index + 1] << (8 - shift);
+		}
+		return (byte)(value & (0xFF >> (8 - numberOfBits)));
+	}
+
+	/// <summary>
+	/// Writes the low numberOfBits (1 to 8) of source starting at bit destBitOffset, keeping the
+	/// bits around them.
+	/// </summary>
+	public static void WriteByte(byte source, int numberOfBits, NativeArray<byte> destination, int destBitOffset)
+	{
+		int index = destBitOffset >> 3;
+		int shift = destBitOffset & 7;
+		int mask = 0xFF >> (8 - numberOfBits);
+		int value = source & mask;
+		destination[index] = (byte)((destination[index] & ~(mask << shift)) | (value << shift));
+		if (shift + numberOfBits > 8)
+		{
+			destination[index + 1] = (byte)((destination[index + 1] & ~(mask >> (8 - shift))) | (value >> (8 - shift)));
+		}
 	}
 }

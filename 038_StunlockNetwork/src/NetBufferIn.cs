@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Collections;
+using Unity.Collections.LowLevel.Unsafe;
 using UnityEngine;
 
 namespace Stunlock.Network;
@@ -80,16 +81,33 @@ public struct NetBufferIn
     }
 
     /// <summary>
-    /// This getter never calls native code and always returns a default, empty span, whatever the
-    /// buffer holds.
+    /// The bytes that hold the buffer's bits, read in place from _Data; the span stays valid only
+    /// as long as _Data does.
     /// </summary>
-    public Il2CppSystem.ReadOnlySpan<byte> DataSpan
+    public unsafe Il2CppSystem.ReadOnlySpan<byte> DataSpan
     {
         [CallerCount(732)]
         [CachedScanResults(RefRangeStart = 2394939, RefRangeEnd = 2395671, XrefRangeStart = 2394935, XrefRangeEnd = 2394939, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            return default(Il2CppSystem.ReadOnlySpan<byte>);
+            return new Il2CppSystem.ReadOnlySpan<byte>(_Data.GetUnsafeReadOnlyPtr(), (_BitLength + 7) >> 3);
         }
+    }
+
+    /// <summary>
+    /// Reads a value from bit _ReadPosition on, as NetBufferOut.Write wrote it, and moves the
+    /// position past it; fewer bits left than the value takes raise a BitSerializationException.
+    /// </summary>
+    public unsafe T Read<T>() where T : unmanaged
+    {
+        BitSerializationException.Assert(_ReadPosition + sizeof(T) * 8 <= _BitLength, "NetBufferIn has too few bits left for " + typeof(T).Name);
+        T value;
+        byte* bytes = (byte*)&value;
+        for (int i = 0; i < sizeof(T); i++)
+        {
+            bytes[i] = NetBitWriter.ReadByte(_Data, 8, _ReadPosition);
+            _ReadPosition += 8;
+        }
+        return value;
     }
 }

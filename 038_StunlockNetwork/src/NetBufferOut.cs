@@ -77,4 +77,19 @@ public struct NetBufferOut
         NativeMethodInfoPtr_EnsureCapacityForAdditionalBits_Public_Virtual_Final_New_Boolean_Int32_byref_Span_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663668);
         NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663669);
     }
+
+    /// <summary>
+    /// Writes the bytes of value from bit LengthBits on and moves LengthBits past them; a buffer
+    /// without room for them raises a BitSerializationException.
+    /// </summary>
+    public unsafe void Write<T>(T value) where T : unmanaged
+    {
+        BitSerializationException.Assert(_BitLength + sizeof(T) * 8 <= _Data.Length * 8, "NetBufferOut has no room for " + typeof(T).Name);
+        byte* bytes = (byte*)&value;
+        for (int i = 0; i < sizeof(T); i++)
+        {
+            NetBitWriter.WriteByte(bytes[i], 8, _Data, _BitLength);
+            _BitLength += 8;
+        }
+    }
 }
