@@ -5,7 +5,7 @@ namespace Stunlock.Network.Steam.Wrapper.Extras;
 
 public abstract partial class DllLoadUtils
 {
-	public static bool IsWindows { get; private set; }
+	public static bool IsWindows { get; private set; } = RuntimeInformation.IsOSPlatform(OSPlatform.Windows);
 	public static string SelectByPlatformAndArchitecture(string x86_win, string x64_win, string x86_linux, string x64_linux)
 	{
 		return SelectByPlatform(SelectByArchitecture(x86_win, x64_win), SelectByArchitecture(x86_linux, x64_linux));
@@ -32,5 +32,12 @@ public abstract partial class DllLoadUtils
 
 		[DllImport("libdl")]
 		public static extern IntPtr dlerror();
+
+		/// <summary>Resolve every symbol when the library loads.</summary>
+		public const int RTLD_NOW = 2;
+
+		/// <summary>The C library holds dlopen on current glibc, where no plain libdl.so is installed.</summary>
+		[DllImport("libc")]
+		public static extern IntPtr dlopen(string fileName, int flags);
 	}
 }
