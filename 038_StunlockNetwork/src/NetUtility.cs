@@ -45,10 +45,11 @@ public class NetUtility : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// A static method is invoked with a zero instance pointer; the managed string is converted
 		// to a native string first.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NetUtility.NativeMethodInfoPtr_ToByteArray_Public_Static_Il2CppStructArray_1_Byte_String_0, (IntPtr)0, (void**)stackalloc IntPtr[1]
+		IntPtr* args = stackalloc IntPtr[1]
 		{
 			IL2CPP.ManagedStringToIl2Cpp(hexString)
-		}, ref exc);
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NetUtility.NativeMethodInfoPtr_ToByteArray_Public_Static_Il2CppStructArray_1_Byte_String_0, (IntPtr)0, (void**)args, ref exc);
 		// A native exception is rethrown as a managed one before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
