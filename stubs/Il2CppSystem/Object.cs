@@ -42,14 +42,15 @@ namespace Il2CppSystem
 			return obj is Object other && other.Pointer == Pointer;
 		}
 
+		/// <summary>The game's virtual Object.Equals, which proxies override.</summary>
+		public virtual bool Equals(Object obj)
+		{
+			return Equals((object)obj);
+		}
+
 		public override int GetHashCode()
 		{
 			return Pointer.GetHashCode();
-		}
-
-		public virtual bool Equals(Object obj)
-		{
-			return obj != null && obj.Pointer == Pointer;
 		}
 
 		public static implicit operator Object(string value)
