@@ -357,6 +357,25 @@ namespace Engine.Console
 		{
 		}
 
+		public unsafe ConsoleCommand(string command, int argumentCount) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConsoleCommand>.NativeClassPtr))
+		{
+			IntPtr* ptr = stackalloc IntPtr[2];
+			*ptr = IL2CPP.ManagedStringToIl2Cpp(command);
+			ptr[1] = (IntPtr)(&argumentCount);
+			IL2CPP.il2cpp_runtime_invoke(ConsoleCommand.NativeMethodInfoPtr__ctor_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe ConsoleCommand(string command, string description, int argumentCount) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConsoleCommand>.NativeClassPtr))
+		{
+			IntPtr* ptr = stackalloc IntPtr[3];
+			*ptr = IL2CPP.ManagedStringToIl2Cpp(command);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(description);
+			ptr[2] = (IntPtr)(&argumentCount);
+			IL2CPP.il2cpp_runtime_invoke(ConsoleCommand.NativeMethodInfoPtr__ctor_Public_Void_String_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		/// <summary>
 		/// Field and method pointers are read-only after the static constructor sets them, and are
 		/// shared by all instances.

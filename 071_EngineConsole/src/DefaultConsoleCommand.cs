@@ -14,16 +14,25 @@ namespace Engine.Console;
 
 public partial class DefaultConsoleCommand : ConsoleCommand
 {
-    public DefaultConsoleCommand(string command, string commandDescription, Delegate commandDelegate) : base(command, commandDescription, commandDelegate)
+    public DefaultConsoleCommand(string command, string commandDescription, Delegate commandDelegate) : base(command, commandDescription, commandDelegate.Method.GetParameters().Length)
+    {
+        _CommandDelegate = commandDelegate;
+        // Typed arguments are parsed only when every parameter can be parsed from text.
+        _ProperDelegate = commandDelegate.Method.GetParameters().All(parameter => IsParseableType(parameter.ParameterType));
+        InitializeDelegate(command);
+    }
+
+    public DefaultConsoleCommand(IntPtr pointer) : base(pointer)
     {
     }
 
     public bool _ProperDelegate { get; set; }
     public Delegate _CommandDelegate { get; set; }
-    public List<Type> _DelegateArgumentTypes { get; set; }
-    public List<string> _DelegateArgumentTypeNames { get; set; }
-    public Dictionary<int, Object> _OptionalArguments { get; set; }
+    public List<Type> _DelegateArgumentTypes { get; set; } = new List<Type>();
+    public List<string> _DelegateArgumentTypeNames { get; set; } = new List<string>();
+    public Dictionary<int, Object> _OptionalArguments { get; set; } = new Dictionary<int, Object>();
     public int _RequiredArgumentCount { get; set; }
+    public List<IConsoleSuggestion> Suggestions { get; set; }
 
     /// <summary>
     /// Builds one suggestion per parameter. When the delegate is not proper, only placeholders and
@@ -31,7 +40,7 @@ public partial class DefaultConsoleCommand : ConsoleCommand
     /// </summary>
     public void InitializeDelegate(string command)
     {
-        ArgumentSuggestionCollection args = new ArgumentSuggestionCollection();
+        List<IConsoleSuggestion> args = new List<IConsoleSuggestion>();
         // The parameter array is captured by the filter closures below, which read names from it
         // every time they run.
         ParameterInfo[] delegateParameterInfos = _CommandDelegate.Method.GetParameters().ToArray();
@@ -42,7 +51,7 @@ public partial class DefaultConsoleCommand : ConsoleCommand
             foreach (var par in delegateParameterInfos)
             {
                 string fancyName = "<" + par.Name + ">";
-                args.Suggestions.Add(new ArgumentSuggestion(new Func<string, string, bool>((arg, input) =>
+                args.Add(new ArgumentSuggestion(new Func<string, string, bool>((arg, input) =>
                 {
                     // Default filter for improper delegates is "always show", so we return true.
 
@@ -56,7 +65,7 @@ public partial class DefaultConsoleCommand : ConsoleCommand
 
                 delegateArguments += $" {fancyName}";
             }
-            CommandDescription = $"{command} - Usage: {command}{delegateArguments}";
+            Description = $"{command} - Usage: {command}{delegateArguments}";
             return;
         }
 
@@ -70,7 +79,7 @@ public partial class DefaultConsoleCommand : ConsoleCommand
 
             var Suggestion = new ArgumentSuggestion();
 
-            args.Suggestions.Add(Suggestion);
+            args.Add(Suggestion);
 
             Suggestion.DisplayName = parameterInfo.Name;
             Suggestion.ParameterInfo = parameterInfo;
@@ -121,8 +130,7 @@ public partial class DefaultConsoleCommand : ConsoleCommand
                 Suggestion.DisplayName = $"(optional: can be null) {Suggestion.DisplayName}";
             }
 
-            // The lists are created lazily, so for a delegate without parameters they remain null,
-            // and the execution paths that read Count depend on them being set.
+            // The lists exist from construction, so a delegate without parameters leaves them empty.
             _DelegateArgumentTypeNames ??= new List<string>();
             _DelegateArgumentTypeNames.Add(paramType.FullName);
             _DelegateArgumentTypes ??= new List<Type>();
@@ -144,16 +152,15 @@ public partial class DefaultConsoleCommand : ConsoleCommand
     public void UpdateRequiredArgumentCount()
     {
         // Find the first optional argument's index
-        int firstOptionalArgumentIndex = _OptionalArguments.Count == 0
-            ? Suggestions.Suggestions.Count
-            : _OptionalArguments.Min(x => x.Key);
+        int firstOptionalArgumentIndex = 0;
+        while (firstOptionalArgumentIndex < Suggestions.Count && !_OptionalArguments.ContainsKey(firstOptionalArgumentIndex)) firstOptionalArgumentIndex++;
 
         // If there is no optional argument, all arguments are required.
         // That means the required arguments are from 0 to n,
         // and the required argument count is n + 1.
         if (_OptionalArguments.Count == 0)
         {
-            _RequiredArgumentCount = Suggestions.Suggestions.Count;
+            _RequiredArgumentCount = Suggestions.Count;
             return;
         }
 
@@ -168,7 +175,7 @@ public partial class DefaultConsoleCommand : ConsoleCommand
         else
         {
             // Check if all the following arguments are optional and have the same type.
-            for (int i = firstOptionalArgumentIndex; i < Suggestions.Suggestions.Count; i++)
+            for (int i = firstOptionalArgumentIndex; i < Suggestions.Count; i++)
             {
                 // A required parameter after an optional one is only logged. The count still stops
                 // at the first optional index, so later required parameters can be left out of the
@@ -189,6 +196,16 @@ public partial class DefaultConsoleCommand : ConsoleCommand
         // Errors above do not stop this assignment, so the count is always the first optional
         // index once any defaults exist.
         _RequiredArgumentCount = firstOptionalArgumentIndex;
+    }
+
+    /// <summary>
+    /// The default value of the delegate's parameter at the index, when it declares one.
+    /// </summary>
+    public bool TryGetDefaultValue(int index, out Object defaultValue)
+    {
+        ParameterInfo parameter = _CommandDelegate.Method.GetParameters()[index];
+        defaultValue = parameter.HasDefaultValue ? parameter.DefaultValue : null;
+        return parameter.HasDefaultValue;
     }
 
     public bool IsParseableType(Type type)

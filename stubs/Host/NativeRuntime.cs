@@ -139,6 +139,22 @@ public static unsafe class NativeRuntime
 		}
 	}
 
+	/// <summary>A class the host already knows, by its full name; zero if it knows none.</summary>
+	public static IntPtr FindClass(string fullName)
+	{
+		lock (Gate)
+		{
+			foreach (ClassInfo info in Classes.Values)
+			{
+				if (info.FullName == fullName)
+				{
+					return info.Handle;
+				}
+			}
+			return IntPtr.Zero;
+		}
+	}
+
 	public static string ClassName(IntPtr klass)
 	{
 		return Class(klass)?.FullName;

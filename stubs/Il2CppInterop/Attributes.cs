@@ -17,12 +17,12 @@ namespace Il2CppInterop.Common.Attributes
 	[AttributeUsage(AttributeTargets.All, Inherited = false)]
 	public class CachedScanResultsAttribute : Attribute
 	{
-		public int RefRangeStart;
-		public int RefRangeEnd;
-		public int XrefRangeStart;
-		public int XrefRangeEnd;
-		public long MetadataInitTokenRva;
-		public long MetadataInitFlagRva;
+		public ulong RefRangeStart;
+		public ulong RefRangeEnd;
+		public ulong XrefRangeStart;
+		public ulong XrefRangeEnd;
+		public ulong MetadataInitTokenRva;
+		public ulong MetadataInitFlagRva;
 	}
 
 	[AttributeUsage(AttributeTargets.All, Inherited = false)]

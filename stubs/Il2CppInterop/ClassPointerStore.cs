@@ -28,6 +28,16 @@ public abstract class Il2CppClassPointerStore<T>
 		{
 			NativeClassPtr = NativeRuntime.GetClass("mscorlib.dll", "System", system);
 		}
+		else if (type.IsEnum)
+		{
+			// An enum proxy has no type initializer: it is bound by its name, within its declaring class if nested.
+			NativeClassPtr = type.IsNested ? NativeRuntime.GetNestedClass(NativeRuntime.ClassPointerOf(type.DeclaringType), type.Name)
+				: NativeRuntime.GetClass(null, type.Namespace?.StartsWith("Il2CppSystem", StringComparison.Ordinal) == true ? type.Namespace.Substring(6) : type.Namespace, type.Name);
+		}
+		else if (Nullable.GetUnderlyingType(type) is Type underlying)
+		{
+			NativeClassPtr = NativeRuntime.MakeGenericClass(NativeRuntime.GetClass("mscorlib.dll", "System", "Nullable`1"), new[] { NativeRuntime.ClassPointerOf(underlying) });
+		}
 		else if (!type.ContainsGenericParameters)
 		{
 			RuntimeHelpers.RunClassConstructor(type.TypeHandle);
@@ -36,7 +46,7 @@ public abstract class Il2CppClassPointerStore<T>
 
 	private static string SystemName(Type type)
 	{
-		if (type.IsPrimitive || type == typeof(string) || type == typeof(void) || type == typeof(decimal))
+		if (type.IsPrimitive || type == typeof(string) || type == typeof(void) || type == typeof(decimal) || type == typeof(object))
 		{
 			return type.Name;
 		}

@@ -105,7 +105,7 @@ namespace Il2CppSystem
 			return result;
 		}
 
-		private static object ToManaged(object value, System.Type type)
+		internal static object ToManaged(object value, System.Type type)
 		{
 			if (value == null || type.IsInstanceOfType(value))
 			{
@@ -128,14 +128,29 @@ namespace Il2CppSystem
 
 		public Object DynamicInvoke(params Object[] args)
 		{
-			object result = InvokeManaged(args ?? Array.Empty<Object>());
-			return result switch
+			return ToNative(InvokeManaged(args ?? Array.Empty<Object>()));
+		}
+
+		/// <summary>A managed value as a native object: itself for a proxy, a native string, else a boxed value.</summary>
+		internal static Object ToNative(object value)
+		{
+			return value switch
 			{
 				null => null,
 				Object native => native,
 				string text => text,
-				_ => new Object(IL2CPP.il2cpp_value_box(NativeRuntime.ClassPointerOf(result.GetType()), BoxedAddress(result)))
+				_ => new Object(IL2CPP.il2cpp_value_box(NativeRuntime.ClassPointerOf(value.GetType()), BoxedAddress(value)))
 			};
+		}
+
+		/// <summary>The method of the managed delegate held (of the last one, for a combined delegate).</summary>
+		public Reflection.MethodInfo Method
+		{
+			get
+			{
+				IntPtr[] parts = PartsOf(this);
+				return NativeRuntime.ManagedTarget(parts[parts.Length - 1]) is System.Delegate managed ? Reflection.MethodInfo.FromManaged(managed.Method) : null;
+			}
 		}
 
 		private static unsafe IntPtr BoxedAddress(object value)

@@ -77,6 +77,11 @@ namespace Il2CppSystem
 		{
 			Il2CppClassPointerStore<Enum>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Enum");
 		}
+
+		public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray GetNames(Type enumType)
+		{
+			return new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(System.Enum.GetNames(NativeRuntime.ManagedType(enumType.Class)));
+		}
 	}
 
 	public sealed class String : Object

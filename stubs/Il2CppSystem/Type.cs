@@ -46,7 +46,7 @@ namespace Il2CppSystem
 
 		public unsafe RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__impl)) };
 
-		private IntPtr Class => IL2CPP.il2cpp_class_from_type(TypeHandle.value);
+		internal IntPtr Class => IL2CPP.il2cpp_class_from_type(TypeHandle.value);
 
 		public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
 		{
@@ -59,6 +59,25 @@ namespace Il2CppSystem
 		}
 
 		public string FullName => NativeRuntime.ClassName(Class);
+
+		/// <summary>A type the host already knows, by its full name; null if it knows none.</summary>
+		public static Type GetType(string typeName)
+		{
+			return internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeRuntime.FindClass(typeName)));
+		}
+
+		public bool IsEnum => NativeRuntime.ManagedType(Class)?.IsEnum == true;
+
+		public bool IsPrimitive => System.Type.GetType(FullName ?? "")?.IsPrimitive == true;
+
+		public bool IsClass => NativeRuntime.ManagedType(Class) is System.Type managed && !managed.IsValueType && !managed.IsInterface && !typeof(ValueType).IsAssignableFrom(managed);
+
+		public bool IsGenericType => NativeRuntime.Class(Class)?.GenericDefinition != null;
+
+		public Type GetGenericTypeDefinition()
+		{
+			return internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeRuntime.Class(Class)?.GenericDefinition?.Handle ?? IntPtr.Zero));
+		}
 
 		public override string Name => NativeRuntime.Class(Class)?.Name;
 
@@ -117,7 +136,36 @@ namespace Il2CppSystem
 				return obj == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)(obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mhandle));
 			}
 
-			public override string Name => NativeRuntime.MethodName(HandleOf(Pointer));
+			public override string Name => NativeRuntime.MethodName(HandleOf(Pointer)) ?? Managed?.Name;
+
+			// The managed method behind a reflection object made for a managed delegate.
+			private System.Reflection.MethodInfo Managed => NativeRuntime.ManagedTarget(Pointer) as System.Reflection.MethodInfo;
+
+			/// <summary>The reflection object of a managed method, which a managed delegate calls.</summary>
+			internal static MethodInfo FromManaged(System.Reflection.MethodInfo method)
+			{
+				IntPtr obj = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MethodInfo>.NativeClassPtr);
+				NativeRuntime.SetManagedTarget(obj, method);
+				return new MethodInfo(obj);
+			}
+
+			public virtual Il2CppReferenceArray<ParameterInfo> GetParameters()
+			{
+				System.Reflection.ParameterInfo[] parameters = Managed?.GetParameters() ?? Array.Empty<System.Reflection.ParameterInfo>();
+				return new Il2CppReferenceArray<ParameterInfo>(Array.ConvertAll(parameters, ParameterInfo.FromManaged));
+			}
+
+			public virtual Object Invoke(Object obj, Il2CppReferenceArray<Object> parameters)
+			{
+				System.Reflection.MethodInfo method = Managed;
+				System.Reflection.ParameterInfo[] types = method.GetParameters();
+				object[] args = new object[parameters?.Length ?? 0];
+				for (int i = 0; i < args.Length && i < types.Length; i++)
+				{
+					args[i] = Delegate.ToManaged(parameters[i], types[i].ParameterType);
+				}
+				return Delegate.ToNative(method.Invoke(method.IsStatic ? null : Delegate.ToManaged(obj, method.DeclaringType), args));
+			}
 
 			public virtual MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)
 			{

@@ -38,6 +38,7 @@ namespace Engine.Console.Settings
         private static readonly IntPtr NativeMethodInfoPtr_GetValue_Public_Object_0;
         private static readonly IntPtr NativeMethodInfoPtr_TryParseAndSetSetting_Public_Boolean_String_byref_Object_byref_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_InvokeSettingChanged_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SaveSetting_Public_Void_0;
 
         /// <summary>
         /// Wraps an existing native object; no native constructor runs here, so the pointer must
@@ -177,6 +178,12 @@ namespace Engine.Console.Settings
             return obj;
         }
 
+        public unsafe void SaveSetting()
+        {
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConsoleSetting.NativeMethodInfoPtr_SaveSetting_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         [CallerCount(0)]
         public unsafe void InvokeSettingChanged()
         {
@@ -224,6 +231,7 @@ namespace Engine.Console.Settings
             ConsoleSetting.NativeMethodInfoPtr_GetValue_Public_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConsoleSetting>.NativeClassPtr, 100663773);
             ConsoleSetting.NativeMethodInfoPtr_TryParseAndSetSetting_Public_Boolean_String_byref_Object_byref_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConsoleSetting>.NativeClassPtr, 100663774);
             ConsoleSetting.NativeMethodInfoPtr_InvokeSettingChanged_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConsoleSetting>.NativeClassPtr, 100663775);
+            ConsoleSetting.NativeMethodInfoPtr_SaveSetting_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConsoleSetting>.NativeClassPtr, false, "SaveSetting", "System.Void");
         }
 
         /// <summary>

@@ -2,16 +2,14 @@ using System;
 using System.Collections.Generic;
 
 using Engine.Console;
-using Engine.Console.Collections;
 using Engine.Console.Commands;
-using Engine.Console.Suggestions;
 
 using UnityEngine;
 using System.IO;
 
 namespace Engine.Console.Settings
 {
-	public class DefaultSettingManager : ConsoleSettingManager
+	public class DefaultSettingManager : ConsoleSettingManager, ISettingManager
 	{
 		#region Variables
 
@@ -72,6 +70,15 @@ namespace Engine.Console.Settings
 		{
 			return GetSetting<String>(optionName, defaultValue);
 		}
+
+		public virtual void SetBooleanSetting(string optionName, bool value) => _Settings[optionName] = value.ToString();
+		public virtual void SetFloatSetting(string optionName, float value) => _Settings[optionName] = value.ToString();
+		public virtual void SetIntegerSetting(string optionName, int value) => _Settings[optionName] = value.ToString();
+		public virtual void SetDoubleSetting(string optionName, double value) => _Settings[optionName] = value.ToString();
+		public virtual bool GetBooleanSetting(string optionName, bool defaultValue) => GetSetting(optionName, defaultValue);
+		public virtual float GetFloatSetting(string optionName, float defaultValue) => GetSetting(optionName, defaultValue);
+		public virtual int GetIntegerSetting(string optionName, int defaultValue) => GetSetting(optionName, defaultValue);
+		public virtual double GetDoubleSetting(string optionName, double defaultValue) => GetSetting(optionName, defaultValue);
 
 		#endregion Methods
 

@@ -1,6 +1,4 @@
 using System;
-using Engine.Console.Collections;
-using Engine.Console.Suggestions;
 using UnityEngine;
 
 
@@ -19,7 +17,7 @@ namespace Engine.Console.Settings
         /// <summary>
         /// The command name is the prefix joined directly to the setting ID, with no separator.
         /// </summary>
-        public GenericSettingCommand(string settingCommandPrefix, ConsoleSetting setting) : base(settingCommandPrefix + setting.SettingID)
+        public GenericSettingCommand(string settingCommandPrefix, ConsoleSetting setting) : base(settingCommandPrefix + setting.SettingName, 1)
         {
             _Setting = setting;
         }
@@ -31,7 +29,7 @@ namespace Engine.Console.Settings
         public override void ExecuteCommand(string fullCommand, string argumentString)
         {
             // Surrounding whitespace is removed before the setting parses the argument.
-            _Setting.SetSetting(argumentString
+            _Setting.SetValue(argumentString
                 .Trim());
             _Setting.SaveSetting();
             if(_Setting is ResetStateSetting<bool> boolSetting)

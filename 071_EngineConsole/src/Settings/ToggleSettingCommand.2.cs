@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 
 namespace Engine.Console.Settings
@@ -8,7 +9,16 @@ namespace Engine.Console.Settings
     /// </summary>
     public class ToggleSettingCommand : ConsoleCommand
     {
-        public ToggleSettingCommand() : base()
+        static ToggleSettingCommand()
+        {
+            Il2CppClassPointerStore<ToggleSettingCommand>.NativeClassPtr = IL2CPP.GetIl2CppClass("Stunlock.Console.dll", "Engine.Console.Settings", "ToggleSettingCommand");
+        }
+
+        public ToggleSettingCommand() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ToggleSettingCommand>.NativeClassPtr))
+        {
+        }
+
+        public ToggleSettingCommand(IntPtr pointer) : base(pointer)
         {
         }
 

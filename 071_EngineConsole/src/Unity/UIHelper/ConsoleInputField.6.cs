@@ -27,66 +27,6 @@ public partial class ConsoleInputField : UnityEngine.UI.Selectable
     {
     }
 
-    /// <summary>
-    /// Handle of the native field. Each accessor below turns it into an offset or a static slot;
-    /// none of these are plain managed fields.
-    /// </summary>
-    private static readonly IntPtr NativeFieldInfoPtr_kSeparators;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_TextComponent;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_Placeholder;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_CharacterLimit;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_EndEdit;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_OnValueChange;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_OnValidateInput;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_SelectionColor;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_Text;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_CaretBlinkRate;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_CaretPosition;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_CaretSelectPosition;
-
-    private static readonly IntPtr NativeFieldInfoPtr_caretRectTrans;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_CursorVerts;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_InputTextCache;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_CachedInputRenderer; 
-     
-    private static readonly IntPtr NativeFieldInfoPtr_m_PreventFontCallback;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_Vbo;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_AllowInput;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_ShouldActivateNextUpdate;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_UpdateDrag;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_DragPositionOutOfBounds;
-
-    private static readonly IntPtr NativeFieldInfoPtr_kHScrollSpeed;
-
-    private static readonly IntPtr NativeFieldInfoPtr_kVScrollSpeed;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_CaretVisible;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_BlinkCoroutine;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_BlinkStartTime;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_DrawStart;
-
     public unsafe static Il2CppStructArray<char> kSeparators
     {
         get

@@ -13,6 +13,18 @@ public partial class ConsoleInputField : Selectable
 {
     public sealed partial class _MouseDragOutsideRect_d__102 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_eventData;
+
+        static _MouseDragOutsideRect_d__102()
+        {
+            Il2CppClassPointerStore<_MouseDragOutsideRect_d__102>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConsoleInputField>.NativeClassPtr, "<MouseDragOutsideRect>d__102");
+            NativeFieldInfoPtr_eventData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MouseDragOutsideRect_d__102>.NativeClassPtr, "eventData");
+        }
+
+        public _MouseDragOutsideRect_d__102(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public unsafe PointerEventData eventData
         {
             get
