@@ -9,7 +9,7 @@ namespace Il2CppSystem
 		public static Object ChangeType(Object value, Type conversionType)
 		{
 			System.Type type = System.Type.GetType(conversionType.FullName ?? "") ?? NativeRuntime.ManagedType(conversionType.Class);
-			return Delegate.ToNative(System.Convert.ChangeType(value is String text ? text.ToString() : value, type));
+			return Delegate.ToNative(System.Convert.ChangeType(value is String text ? (object)text.ToString() : value, type));
 		}
 	}
 }

@@ -34,7 +34,9 @@ namespace Il2CppSystem
 
 		public override string ToString()
 		{
-			return NativeRuntime.ClassName(ObjectClass);
+			// A boxed value reads as the value, as the runtime's own ToString gives it.
+			System.Type type = System.Type.GetType(NativeRuntime.ClassName(ObjectClass) ?? "") ?? NativeRuntime.ManagedType(ObjectClass);
+			return type != null && type.IsValueType ? Delegate.ToManaged(this, type)?.ToString() : NativeRuntime.ClassName(ObjectClass);
 		}
 
 		public override bool Equals(object obj)
