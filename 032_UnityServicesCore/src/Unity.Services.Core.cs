@@ -265,20 +265,3 @@ namespace Unity.Services.Core
 
 }
 
-[ObfuscatedName("<Module>")]
-public class _Module_ : Il2CppObjectBase
-{
-    static _Module_()
-    {
-        // The module type has an empty namespace and is looked up only so its class pointer is
-        // available like the other types.
-        Il2CppClassPointerStore<_Module_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Core.dll", "", "<Module>");
-    }
-
-	public _Module_(IntPtr pointer) : base(pointer)
-	{
-	}
-
-	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<_Module_>.NativeClassPtr));
-}

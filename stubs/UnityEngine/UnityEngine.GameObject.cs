@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
-	public class GameObject : Il2CppSystem.Object
+	public class GameObject : Object
 	{
 		public GameObject(IntPtr pointer) : base(pointer) { }
 
