@@ -93,6 +93,15 @@ public class ConsoleTests
 	}
 
 	[Fact]
+	public void ADelegateWithoutParametersRunsOnItsCommandLine()
+	{
+		DefaultConsoleCommand command = new DefaultConsoleCommand("ping", "pings", DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(new Action(() => Runs.Add("ping"))));
+		Runs.Clear();
+		command.ExecuteCommand("ping", "");
+		Assert.Equal(new[] { "ping" }, Runs);
+	}
+
+	[Fact]
 	public void ALineWithTooFewOrUnparseableArgumentsIsReportedNotRun()
 	{
 		DefaultConsoleCommand command = Command(new Action<int, string, double>(Summon));
