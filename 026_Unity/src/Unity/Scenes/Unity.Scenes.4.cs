@@ -60,7 +60,7 @@ namespace Unity.Scenes
         
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 3322538, RefRangeEnd = 3322539, XrefRangeStart = 3322477, XrefRangeEnd = 3322538, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void ApplyPatch(LiveLinkChangeSet changeSet)
+        public unsafe void ApplyPatch(LiveConversionChangeSet changeSet)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = IntPtr.Zero;

@@ -182,12 +182,12 @@ namespace Unity.Entities
             /// is only valid while that object stays alive and unmoved, and writes through it
             /// change the baker state directly.
             /// </summary>
-            public unsafe Unity.Entities.Baking.BakerState* BakerState
+            public unsafe Unity.Entities.BakerState* BakerState
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BakerState));
-                    return (Unity.Entities.Baking.BakerState*)(void*)intPtr;
+                    return (Unity.Entities.BakerState*)(void*)intPtr;
                 }
             }
 
@@ -195,12 +195,12 @@ namespace Unity.Entities
             /// Address into the native object; the same lifetime rule as the other pointer
             /// properties applies.
             /// </summary>
-            public unsafe Unity.Entities.Baking.BakerEntityUsage* Usage
+            public unsafe Unity.Entities.BakerEntityUsage* Usage
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Usage));
-                    return (Unity.Entities.Baking.BakerEntityUsage*)(void*)intPtr;
+                    return (Unity.Entities.BakerEntityUsage*)(void*)intPtr;
                 }
             }
 
@@ -234,12 +234,12 @@ namespace Unity.Entities
             /// Address into the native object; the same lifetime rule as the other pointer
             /// properties applies.
             /// </summary>
-            public unsafe Unity.Entities.Baking.BakedEntityData* BakedEntityData
+            public unsafe Unity.Entities.BakedEntityData* BakedEntityData
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BakedEntityData));
-                    return (Unity.Entities.Baking.BakedEntityData*)(void*)intPtr;
+                    return (Unity.Entities.BakedEntityData*)(void*)intPtr;
                 }
             }
 

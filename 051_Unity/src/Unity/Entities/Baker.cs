@@ -1,0 +1,25 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Unity.Entities
+{
+    /// <summary>
+    /// Base of the bakers of one authoring component type; each subclass's Bake runs the native
+    /// method of its own class.
+    /// </summary>
+    public abstract class Baker<TAuthoringType> : IBaker where TAuthoringType : UnityEngine.Component
+    {
+        static Baker()
+        {
+            // The open native definition closed over the authoring type's native class.
+            Il2CppClassPointerStore<Baker<TAuthoringType>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Unity.Entities.Hybrid.dll", "Unity.Entities", "Baker`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TAuthoringType>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Baker<TAuthoringType>>.NativeClassPtr);
+        }
+
+        public Baker(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public abstract void Bake(TAuthoringType authoring);
+    }
+}
