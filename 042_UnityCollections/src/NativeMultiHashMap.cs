@@ -17,5 +17,30 @@ namespace Unity.Collections
         public NativeMultiHashMap(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>Allocates the boxed native map and runs its constructor.</summary>
+        public unsafe NativeMultiHashMap(int capacity, Allocator allocator) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeMultiHashMap<TKey, TValue>>.NativeClassPtr))
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&capacity);
+            args[1] = (IntPtr)(&allocator);
+            Invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeMultiHashMap<TKey, TValue>>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32", "Unity.Collections.Allocator"), (void**)args);
+        }
+
+        public unsafe bool IsCreated => *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeMultiHashMap<TKey, TValue>>.NativeClassPtr, false, "get_IsCreated", "System.Boolean"), null));
+
+        public unsafe void Dispose()
+        {
+            Invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeMultiHashMap<TKey, TValue>>.NativeClassPtr, false, "Dispose", "System.Void"), null);
+        }
+
+        // The methods run on the boxed value.
+        private unsafe IntPtr Invoke(IntPtr method, void** args)
+        {
+            IntPtr exception = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result;
+        }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the engine's UnityEngine.Application (UnityEngine.CoreModule.dll): the persistent data folder is a
 // folder on this machine, the one the environment variable UNITY_PERSISTENT_DATA_PATH names, else the user's local
-// application data folder; it is made when asked for, as the engine does.
+// application data folder; it is made when asked for, as the engine does. The game's data folder is the folder
+// the program runs from.
 using System;
 using System.IO;
 using Il2CppInterop.Runtime;
@@ -18,6 +19,8 @@ namespace UnityEngine
 			: base(pointer)
 		{
 		}
+
+		public static string dataPath => AppContext.BaseDirectory;
 
 		public static string persistentDataPath
 		{

@@ -289,6 +289,19 @@ namespace Unity.Entities {
         [System.Runtime.InteropServices.FieldOffset(0)]
         public long m_Align8Union;
 
+        /// <summary>A reference is created once it points at blob data.</summary>
+        public bool IsCreated => m_Ptr != 0;
+
+        public static BlobAssetReferenceData CreateFrom<T>(BlobAssetReference<T> blobAsset) => blobAsset.m_data;
+
+        /// <summary>Frees the blob through the native method; the reference is not cleared.</summary>
+        public unsafe void Dispose() {
+            nint exception = 0;
+            nint self = m_Ptr;
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Void_0, (nint)(&self), null, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType {
             get {

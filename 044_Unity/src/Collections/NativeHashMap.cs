@@ -44,6 +44,9 @@ public struct NativeHashMap<TKey, TValue> : IDisposable where TKey : struct wher
 
 	public int Count => Entries.Count;
 
+	/// <summary>How many entries the map holds room for before it grows.</summary>
+	public int Capacity => Entries.EnsureCapacity(0);
+
 	public TValue this[TKey key]
 	{
 		get => Entries.TryGetValue(key, out TValue value) ? value : throw new ArgumentException($"Key: {key} is not present.");
@@ -81,6 +84,12 @@ public struct NativeHashMap<TKey, TValue> : IDisposable where TKey : struct wher
 	public void Clear()
 	{
 		Entries.Clear();
+	}
+
+	/// <summary>Walks the entries as key and value pairs.</summary>
+	public Dictionary<TKey, TValue>.Enumerator GetEnumerator()
+	{
+		return Entries.GetEnumerator();
 	}
 
 	public NativeArray<TKey> GetKeyArray(Allocator allocator)

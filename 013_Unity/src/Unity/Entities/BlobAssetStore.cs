@@ -1,4 +1,5 @@
 using System;
+using UnhollowerBaseLib;
 using Unity.Collections;
 using UnityEngine;
 using Object = UnityEngine.Object;
@@ -9,13 +10,32 @@ namespace Unity.Entities
     /// Collection of BlobAssets, used to deduplicate BlobAssets when GameObjectConversionUtility.ConvertGameObjectHierarchy is invoked.
     /// BlobAsset returned by TryGet must be cloned if used for the entirety of a conversion.
     /// </summary>
-    public partial class BlobAssetStore : System.IDisposable
+    public partial class BlobAssetStore : Il2CppSystem.Object, System.IDisposable
     {
         private NativeHashMap<Hash128, BlobAssetReferenceData> m_BlobAssets;
         private NativeHashMap<Hash128, int> m_RefCounterPerBlobHash;
         private NativeMultiHashMap<int, Hash128> m_HashByOwner;
         private int m_CacheHit;
         private int m_CacheMiss;
+
+        static BlobAssetStore()
+        {
+            Il2CppClassPointerStore<BlobAssetStore>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.Hybrid.dll", "Unity.Entities", "BlobAssetStore");
+        }
+
+        /// <summary>
+        /// Wraps a store the native side holds; its caches are the ones of the store made here.
+        /// </summary>
+        public BlobAssetStore(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public BlobAssetStore() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BlobAssetStore>.NativeClassPtr))
+        {
+            m_BlobAssets = new NativeHashMap<Hash128, BlobAssetReferenceData>(128, Allocator.Persistent);
+            m_RefCounterPerBlobHash = new NativeHashMap<Hash128, int>(128, Allocator.Persistent);
+            m_HashByOwner = new NativeMultiHashMap<int, Hash128>(128, Allocator.Persistent);
+        }
 
         /// <summary>
         /// Reset cache. Use main thread.
@@ -43,7 +63,7 @@ namespace Unity.Entities
             
             // Logs the statistics gathered since the last reset, then zeroes both counters so the
             // next period starts fresh.
-            Debug.Log($"Blob asset store size it {m_BlobAssets.Length}. Cache hit [{m_CacheHit}] - Miss [{m_CacheMiss}]");
+            Debug.Log($"Blob asset store size it {m_BlobAssets.Count}. Cache hit [{m_CacheHit}] - Miss [{m_CacheMiss}]");
             m_CacheHit = 0;
             m_CacheMiss = 0;
         }
@@ -57,7 +77,7 @@ namespace Unity.Entities
             {
                 // The returned reference shares the stored header pointer; it is not a copy, which
                 // is why callers must clone it to keep it through a whole conversion.
-                blobAsset = new BlobAssetReference<T> {m_Ptr = (BlobAssetData*) rd.HeaderBlobPtr};
+                blobAsset = new BlobAssetReference<T> {m_data = rd};
                 ++m_CacheHit;
                 return true;
             }
@@ -79,6 +99,51 @@ namespace Unity.Entities
         public bool TryAdd<T>(Hash128 key, BlobAssetReference<T> blobAsset) where T : struct
         {
             return TryAdd(key, BlobAssetReferenceData.CreateFrom(blobAsset));
+        }
+
+        /// <summary>
+        /// Tracks a blob under its key with one reference. A blob already tracked under the key keeps
+        /// its place and gains a reference; the one handed in is then not stored.
+        /// </summary>
+        /// <returns>True if the blob was added.</returns>
+        public bool TryAdd(Hash128 key, BlobAssetReferenceData blobAsset)
+        {
+            if (m_RefCounterPerBlobHash.TryGetValue(key, out var count))
+            {
+                m_RefCounterPerBlobHash[key] = count + 1;
+                return false;
+            }
+
+            m_BlobAssets.Add(key, blobAsset);
+            m_RefCounterPerBlobHash.Add(key, 1);
+            return true;
+        }
+
+        /// <summary>
+        /// Releases one reference to the blob and removes it once none is left, or at once if forced.
+        /// </summary>
+        /// <returns>True if the store tracked the blob.</returns>
+        public bool Remove(Type type, Hash128 key, bool force)
+        {
+            if (!m_RefCounterPerBlobHash.TryGetValue(key, out var count))
+                return false;
+
+            if (force || count <= 1)
+                RemoveWithoutRefCount(key);
+            else
+                m_RefCounterPerBlobHash[key] = count - 1;
+            return true;
+        }
+
+        /// <summary>
+        /// Stops tracking the blob whatever its reference count, and frees it unless told not to.
+        /// </summary>
+        private void RemoveWithoutRefCount(Hash128 key, bool releaseBlobAsset = true)
+        {
+            if (releaseBlobAsset && m_BlobAssets.TryGetValue(key, out var blobAsset) && blobAsset.IsCreated)
+                blobAsset.Dispose();
+            m_BlobAssets.Remove(key);
+            m_RefCounterPerBlobHash.Remove(key);
         }
         
         /// <summary>

@@ -15,4 +15,9 @@ public class AssetObjectManifest : ScriptableObject
 	public RuntimeGlobalObjectId[] GlobalObjectIds;
 
 	public UnityEngine.Object[] Objects;
+
+	public AssetObjectManifest(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 }

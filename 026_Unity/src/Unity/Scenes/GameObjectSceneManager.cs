@@ -132,14 +132,13 @@ namespace Unity.Scenes
         }
 
         /// <summary>
-        /// Write only; the value is unboxed and its bytes are copied into the native static field,
-        /// so a null value throws before any write takes place.
+        /// Write only; the map's bytes are copied into the native static field.
         /// </summary>
         public unsafe static NativeHashMap<SceneEquatable, IntPtr> s_LoadedScenes
         {
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(GameObjectSceneManager.NativeFieldInfoPtr_s_LoadedScenes, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+                IL2CPP.il2cpp_field_static_set_value(GameObjectSceneManager.NativeFieldInfoPtr_s_LoadedScenes, &value);
             }
         }
 

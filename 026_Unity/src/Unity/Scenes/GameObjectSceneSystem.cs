@@ -77,30 +77,28 @@ namespace Unity.Scenes
         {
             get {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int)IL2CPP.il2cpp_field_get_offset(GameObjectSceneSystem.NativeFieldInfoPtr_m_SceneSystem);
-                // The field holds a reference, so the slot is read as a raw object pointer; a zero
-                // pointer becomes null instead of a wrapper around address zero.
+                // The field holds a reference to the boxed scene system, so the slot is read as a raw
+                // object pointer; a zero pointer gives the default value.
                 IntPtr num = *(IntPtr*) intPtr;
                 SceneSystem result;
                 if (num == IntPtr.Zero)
                 {
-                    result = (SceneSystem) null;
+                    result = default(SceneSystem);
                 }
                 else
                 {
-                    // A fresh wrapper is made on every read, so two reads give distinct managed
-                    // objects for the same native object.
-                    result = new SceneSystem(num);
+                    // The value is copied out of the box, so changing it leaves the field as it is.
+                    result = *(SceneSystem*) IL2CPP.il2cpp_object_unbox(num);
                 }
                 return result;
             }
             set {
-                // Passing null as value stores a zero pointer, since the plain conversion is used
-                // for the value and only the owner must be non-null.
+                // The value is boxed afresh and the field points at the new box.
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 // Reference stores go through the runtime's write barrier so the native garbage
                 // collector sees the new reference; a plain pointer write here could let the
                 // target be collected while still referenced.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(GameObjectSceneSystem.NativeFieldInfoPtr_m_SceneSystem), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(GameObjectSceneSystem.NativeFieldInfoPtr_m_SceneSystem), IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SceneSystem>.NativeClassPtr, (IntPtr) (&value)));
             }
         }
         
@@ -213,17 +211,17 @@ namespace Unity.Scenes
             public unsafe SceneSystem sceneSystem
             {
                 get {
-                    // Same null-to-zero-pointer rule as the outer scene system field.
+                    // Same unboxing rule as the outer scene system field.
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int)IL2CPP.il2cpp_field_get_offset(GameObjectSceneSystem.__c__DisplayClass8_0.NativeFieldInfoPtr_sceneSystem);
                     IntPtr num = *(IntPtr*) intPtr;
                     SceneSystem result;
                     if (num == IntPtr.Zero)
                     {
-                        result = (SceneSystem) null;
+                        result = default(SceneSystem);
                     }
                     else
                     {
-                        result = new SceneSystem(num);
+                        result = *(SceneSystem*) IL2CPP.il2cpp_object_unbox(num);
                     }
                     return result;
                 }
@@ -231,7 +229,7 @@ namespace Unity.Scenes
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                     // Also stored through the write barrier so the collector tracks the captured
                     // reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(GameObjectSceneSystem.__c__DisplayClass8_0.NativeFieldInfoPtr_sceneSystem), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(GameObjectSceneSystem.__c__DisplayClass8_0.NativeFieldInfoPtr_sceneSystem), IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SceneSystem>.NativeClassPtr, (IntPtr) (&value)));
                 }
             }
             

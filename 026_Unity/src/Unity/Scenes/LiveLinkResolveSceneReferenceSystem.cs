@@ -228,12 +228,12 @@ namespace Unity.Scenes
         {
           IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this).ToPointer() + (int) IL2CPP.il2cpp_field_get_offset(LiveLinkResolveSceneReferenceSystem.__c__DisplayClass5_0.NativeFieldInfoPtr_sceneSystem));
           IntPtr valuePtr = *(IntPtr*) fieldPtr.ToPointer();
-          return valuePtr == IntPtr.Zero ? null : new SceneSystem(valuePtr);
+          return valuePtr == IntPtr.Zero ? default(SceneSystem) : *(SceneSystem*) IL2CPP.il2cpp_object_unbox(valuePtr);
         }
         set
         {
           IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr.ToPointer() + (int) IL2CPP.il2cpp_field_get_offset(LiveLinkResolveSceneReferenceSystem.__c__DisplayClass5_0.NativeFieldInfoPtr_sceneSystem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr.ToPointer() + (int) IL2CPP.il2cpp_field_get_offset(LiveLinkResolveSceneReferenceSystem.__c__DisplayClass5_0.NativeFieldInfoPtr_sceneSystem)), IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SceneSystem>.NativeClassPtr, (IntPtr) (&value)));
         }
       }
 
