@@ -27,6 +27,7 @@ namespace Unity.Properties
             NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_String_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "get_Name", "System.String");
             NativeMethodInfoPtr_get_IsReadOnly_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "get_IsReadOnly", "System.Boolean");
             NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_TValue_byref_TContainer_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "GetValue", "TValue", "TContainer&");
+            NativeMethodInfoPtr_SetValue_Public_Abstract_Virtual_New_Void_byref_TContainer_TValue_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "SetValue", "System.Void", "TContainer&", "TValue");
         }
 
         public Property(IntPtr pointer) : base(pointer)
@@ -69,6 +70,17 @@ namespace Unity.Properties
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_TValue_byref_TContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<TValue>(result, false, true);
+        }
+
+        [CallerCount(0)]
+        public virtual unsafe void SetValue(ref TContainer container, TValue value)
+        {
+            IntPtr exception = default;
+            IntPtr* arguments = stackalloc IntPtr[2];
+            arguments[0] = container is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase proxy ? IL2CPP.Il2CppObjectBaseToPtrNotNull(proxy) : (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref container);
+            arguments[1] = value is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase valueProxy ? IL2CPP.Il2CppObjectBaseToPtr(valueProxy) : (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetValue_Public_Abstract_Virtual_New_Void_byref_TContainer_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 

@@ -8,6 +8,15 @@ namespace Unity.Entities
     {
         public partial struct EnabledMaskMatchingArchetypeState
         {
+            private static readonly IntPtr NativeFieldInfoPtr_ArchetypeEnabledBits;
+            private static readonly IntPtr NativeFieldInfoPtr_ArchetypeEnabledBitsPerChunkOffset;
+            private static readonly IntPtr NativeFieldInfoPtr_MatchingArchetype;
+            private static readonly IntPtr NativeFieldInfoPtr_MatchingArchetypeAllComponentMemoryOrderIndices;
+            private static readonly IntPtr NativeFieldInfoPtr_MatchingArchetypeAnyComponentMemoryOrderIndices;
+            private static readonly IntPtr NativeFieldInfoPtr_MatchingArchetypeDisabledComponentMemoryOrderIndices;
+            private static readonly IntPtr NativeFieldInfoPtr_MatchingArchetypeNoneComponentMemoryOrderIndices;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ptr_MatchingArchetype_0;
+
             static EnabledMaskMatchingArchetypeState()
             {
                 // The nested type is resolved through the outer class pointer, so the outer static

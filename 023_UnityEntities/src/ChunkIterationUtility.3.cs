@@ -13,6 +13,14 @@ public partial struct ChunkIterationUtility
 {
 	public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;
+		private static readonly IntPtr NativeFieldInfoPtr_Pointer;
+		private static readonly IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_ptr_Entity_byref_EntityQueryFilter_byref_UnsafeCachedChunkList_byref_UnsafeMatchingArchetypePtrList_0;
+
 		/// <summary>
 		/// Reads the native static Pointer field of the GatherEntitiesWithFilter direct-call class;
 		/// the value can change after Initialize or Constructor run natively.

@@ -8,6 +8,14 @@ namespace Unity.Entities
     {
         public abstract partial class CopyComponentArrayToChunksWithFilterBurstDirectCall : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_DeferredCompilation;
+            private static readonly nint NativeFieldInfoPtr_Pointer;
+            private static readonly nint NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly nint NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+            private static readonly nint NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly nint NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+            private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Void_ptr_Byte_TypeIndex_byref_UnsafeMatchingArchetypePtrList_byref_EntityQueryFilter_byref_UnsafeCachedChunkList_UInt32_0;
+
             /// <summary>
             /// Resolves the native nested class and its members once, before any static member of
             /// this wrapper is used. The nested type name must match the native metadata exactly,

@@ -6,6 +6,14 @@ namespace Unity.Entities
     {
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;
+            private static readonly IntPtr NativeFieldInfoPtr_Pointer;
+            private static readonly IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Int32_byref_UnsafeCachedChunkList_byref_UnsafeMatchingArchetypePtrList_byref_EntityQueryFilter_Int32_0;
+
             static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7()
             {
                 // Resolves the native class as a nested type of ChunkIterationUtility by its exact

@@ -1,12 +1,12 @@
 namespace Unity.Entities
 {
-    public static partial class ChunkIterationUtility
+    public partial struct ChunkIterationUtility
     {
         /// <summary>
         /// Per-archetype state for building a chunk's enabled mask; it holds raw pointers, so it
         /// must not outlive the archetype data it points into.
         /// </summary>
-        public unsafe struct EnabledMaskMatchingArchetypeState
+        public unsafe partial struct EnabledMaskMatchingArchetypeState
         {
             public MatchingArchetype* MatchingArchetype;
             public int* MatchingArchetypeAllComponentMemoryOrderIndices;

@@ -5,7 +5,7 @@ namespace Unity.Entities
 {
     public partial struct EntityCommandBuffer
     {
-        internal unsafe partial struct PlaybackWithTraceProcessor
+        public unsafe partial struct PlaybackWithTraceProcessor
         {
             /// <summary>
             /// Fallback trace label used when the origin system cannot be resolved to a
@@ -13,32 +13,17 @@ namespace Unity.Entities
             /// </summary>
             static readonly string kMsgUnknownSystem = "UnknownSystem";
 
-            PlaybackProcessor playbackProcessor;
-            /// <summary>
-            /// NativeDisableUnsafePtrRestriction lets this raw pointer field sit in a struct used
-            /// by jobs without the safety system rejecting it. The store is not owned here and is
-            /// never freed.
-            /// </summary>
-            [NativeDisableUnsafePtrRestriction] EntityComponentStore* mgr;
-            SystemHandle originSystem;
-            /// <summary>
-            /// Holds up to the capacity of FixedString128Bytes, set once in Init from the resolved
-            /// system state.
-            /// </summary>
-            FixedString128Bytes originSystemDebugName;
-            FixedString128Bytes currentSystemDebugName;
-
             public void Init(EntityDataAccess* entityDataAccess, EntityCommandBufferData* ecbData, in SystemHandle originSystem)
             {
                 // The inner processor gets the same arguments and does all real replay work. This
                 // wrapper only adds the system name to log calls.
                 this.playbackProcessor.Init(entityDataAccess, ecbData, in originSystem);
-                this.mgr = entityDataAccess->EntityComponentStore;
+                this.mgr = entityDataAccess;
                 this.originSystem = originSystem;
                 // ResolveSystemState can yield null (ExtractDebugName_Internal checks for it), and
                 // then the name becomes "UnknownSystem". mgr must be assigned on the line above
                 // first, because this line dereferences it.
-                ExtractDebugName_Internal(mgr->WorldUnmanaged.ResolveSystemState(originSystem), ref this.originSystemDebugName);
+                ExtractDebugName_Internal(mgr->m_WorldUnmanaged.ResolveSystemState(originSystem), ref this.originSystemDebugName);
                 // Every Log* method passes currentSystemDebugName, so it starts as the recording
                 // system's name. Nothing shown here changes it after Init, so each trace line
                 // carries the origin system's name.

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace Unity.Entities
 {
-    [StructLayout(LayoutKind.Explicit)]
     public unsafe partial struct EntityCommandBuffer
     {
         [StructLayout(LayoutKind.Explicit)]

@@ -11,6 +11,30 @@ namespace Unity.Entities;
 
 public partial struct EntityComponentStore
 {
+    private static readonly IntPtr NativeFieldInfoPtr_DefaultChunkAddressSpaceInBytes;
+    private static readonly IntPtr NativeFieldInfoPtr_InitialNameChangeBitsSequenceNum;
+    private static readonly IntPtr NativeFieldInfoPtr_kDefaultCapacity;
+    private static readonly IntPtr NativeFieldInfoPtr_kMaxSharedComponentCount;
+    private static readonly IntPtr NativeFieldInfoPtr_kMaximumEmptyChunksInPool;
+    private static readonly IntPtr NativeFieldInfoPtr_kUnmanagedSharedComponentIndexFlag;
+    private static readonly IntPtr NativeFieldInfoPtr_kUnmanagedSharedElementIndexMask;
+    private static readonly IntPtr NativeFieldInfoPtr_kUnmanagedSharedTypeIndexBitOffset;
+    private static readonly IntPtr NativeFieldInfoPtr_k_JournalingDisabledMsg;
+    private static readonly IntPtr NativeFieldInfoPtr_k_MaximumEntitiesPerWorld;
+    private static readonly IntPtr NativeFieldInfoPtr_s_TotalChunkAddressSpaceInBytes;
+    private static readonly IntPtr NativeFieldInfoPtr_s_chunkStore;
+    private static readonly IntPtr NativeMethodInfoPtr_AggregateArchetypeComponentTypes_Private_Static_String_ptr_Archetype_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AssertAllEntitiesCopied_Public_Static_Void_ptr_EntityComponentStore_ptr_EntityComponentStore_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AssertArchetypeDoesNotRemoveCleanupComponents_Public_Static_Void_ptr_Archetype_ptr_Archetype_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AssertEnabledBitsHierarchyIsCorrectForArchetype_Public_Static_Void_ptr_Archetype_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AssertPaddingBitsAreZeroForArchetype_Public_Static_Void_ptr_Archetype_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AssertValidEntityQuery_Public_Static_Void_ptr_EntityComponentStore_ptr_EntityComponentStore_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ChunkAllocate_Private_Void_ptr_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Static_Void_ptr_EntityComponentStore_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetAllUniqueSharedComponents_Unmanaged_Internal_Void_byref_UnsafeList_1_T_AllocatorHandle_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetChunkComponent_Public_Void_NativeArray_1_ArchetypeChunk_T_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_TotalChunkAddressSpaceInBytes_Public_Static_get_UInt64_0;
+
     public static unsafe int kUnmanagedSharedComponentIndexFlag
     {
         get

@@ -1,7 +1,5 @@
 using CallerCountAttribute = Il2CppInterop.Common.Attributes.CallerCountAttribute;
 using CachedScanResultsAttribute = Il2CppInterop.Common.Attributes.CachedScanResultsAttribute;
-using DoNotSaveAttribute = Il2CppInterop.Common.Attributes.DoNotSaveAttribute;
-using DoNotResolveAttribute = Il2CppInterop.Common.Attributes.DoNotResolveAttribute;
 using ObfuscatedNameAttribute = Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;

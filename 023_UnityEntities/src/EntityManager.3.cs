@@ -6,6 +6,64 @@ namespace Unity.Entities
 {
     public partial struct EntityManager
     {
+        private static readonly IntPtr NativeFieldInfoPtr_k_ProfileMoveEntitiesFrom;
+        private static readonly IntPtr NativeFieldInfoPtr_k_ProfileMoveManagedComponents;
+        private static readonly IntPtr NativeFieldInfoPtr_k_ProfileMoveSharedComponents;
+        private static readonly IntPtr NativeMethodInfoPtr_AddBuffer_Public_DynamicBuffer_1_T_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddSharedComponentData_Public_Boolean_Entity_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddSharedComponentData_Public_Void_EntityQuery_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddSharedComponentManaged_Public_Boolean_Entity_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddSharedComponentManaged_Public_Void_EntityQuery_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddSharedComponentManaged_Public_Void_NativeArray_1_Entity_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddSharedComponent_Public_Void_EntityQuery_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddUnmanagedSharedComponentData_Public_Boolean_Entity_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CompleteDependencyBeforeRO_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CompleteDependencyBeforeRW_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateEntityManagerInUninitializedState_Internal_Static_EntityManager_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAllUniqueSharedComponentData_Public_Void_List_1_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAllUniqueSharedComponentData_Public_Void_List_1_T_List_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAllUniqueSharedComponentData_Public_Void_List_1_T_List_1_Int32_List_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAllUniqueSharedComponentsManaged_Public_Void_List_1_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAllUniqueSharedComponentsManaged_Public_Void_List_1_T_List_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAllUniqueSharedComponentsManaged_Public_Void_List_1_T_List_1_Int32_List_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAllUniqueSharedComponents_Public_Void_byref_NativeList_1_T_AllocatorHandle_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAspect_Public_T_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetBufferLookup_Internal_BufferLookup_1_T_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetBufferTypeHandle_Public_BufferTypeHandle_1_T_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentLookup_Internal_ComponentLookup_1_T_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentLookup_Internal_ComponentLookup_1_T_TypeIndex_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentOrderVersion_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentTypeHandle_Public_ComponentTypeHandle_1_T_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSharedComponentDataIndex_Public_Int32_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSharedComponentData_Public_T_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSharedComponentData_Public_T_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSharedComponentIndexManaged_Public_Int32_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSharedComponentIndex_Public_Int32_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSharedComponentManaged_Public_T_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSharedComponentManaged_Public_T_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSharedComponentTypeHandle_Public_SharedComponentTypeHandle_1_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSharedComponent_Public_T_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSharedComponent_Public_T_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUnmanagedSharedComponentDataIndex_Public_Int32_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUnmanagedSharedComponentData_Public_T_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUnmanagedSharedComponentData_Public_T_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HasBuffer_Public_Boolean_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HasChunkComponent_Public_Boolean_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HasComponent_Public_Boolean_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HasComponent_Public_Boolean_SystemHandle_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsComponentEnabled_Public_Boolean_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsComponentEnabled_Public_Boolean_SystemHandle_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetComponentEnabled_Public_Void_EntityQuery_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetComponentEnabled_Public_Void_Entity_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetComponentEnabled_Public_Void_SystemHandle_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetSharedComponentData_Public_Void_EntityQuery_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetSharedComponentManaged_Public_Void_EntityQuery_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetSharedComponent_Public_Void_EntityQuery_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetSharedComponent_Public_Void_Entity_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetSharedComponent_Public_Void_NativeArray_1_Entity_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetUnmanagedSharedComponentData_Public_Void_Entity_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_TotalChunkAddressSpaceInBytes_Public_Static_get_UInt64_0;
+
         #region Generics Wrapper Methods
 
         /// <summary>

@@ -10,7 +10,7 @@ using Unity.Mathematics;
 using Unity.Profiling;
 using UnityEngine;
 using UnityEngine.Scripting;
-using Hash128 = Unity.Core.Hash128;
+using Hash128 = Unity.Entities.Hash128;
 
 namespace Unity.Entities
 {

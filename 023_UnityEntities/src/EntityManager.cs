@@ -38,28 +38,5 @@ namespace Unity.Entities
             // The native struct is copied out of its box by value into the managed EntityManager.
             return *(EntityManager*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
-
-        public Entity CreateEntity(params ComponentType[] types)
-        {
-            // Copies the managed params array into a native struct array so the overload taking
-            // Il2CppStructArray is chosen.
-            return CreateEntity(new Il2CppStructArray<ComponentType>(types));
-        }
-
-        public EntityArchetype CreateArchetype(params ComponentType[] types)
-        {
-            return CreateArchetype(new Il2CppStructArray<ComponentType>(types));
-        }
-
-        public EntityQuery CreateEntityQuery(params ComponentType[] requiredComponents)
-        {
-            return CreateEntityQuery(new Il2CppStructArray<ComponentType>(requiredComponents));
-        }
-
-        public EntityQuery CreateEntityQuery(params EntityQueryDesc[] queriesDesc)
-        {
-            // Query descriptions are reference types, so they go through a reference array.
-            return CreateEntityQuery(new Il2CppReferenceArray<EntityQueryDesc>(queriesDesc));
-        }
     }
 }

@@ -11,14 +11,7 @@ namespace Unity.Entities;
 
 public abstract partial class EntityPatcher : Il2CppSystem.Object
 {
-	/// <summary>
-	/// Explicit layout must match the native struct byte for byte, because native code reads these
-	/// fields at fixed offsets. ComponentTypeHandle spans bytes 0 to 39 (40 bytes) and
-	/// EntityTypeHandle spans bytes 40 to 47 (8 bytes). Moving or resizing a field without matching
-	/// the native side shifts every later field.
-	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
-	public struct BuildComponentToEntityMultiHashMap
+	public partial struct BuildComponentToEntityMultiHashMap
 	{
 		// Fields
 		private static readonly IntPtr NativeFieldInfoPtr_ComponentTypeHandle;
@@ -30,19 +23,6 @@ public abstract partial class EntityPatcher : Il2CppSystem.Object
 		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Unity_Entities_IJobChunk_Execute_Private_Virtual_Final_New_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0;
-
-		[FieldOffset(0)]
-		public ComponentTypeHandle<EntityGuid> ComponentTypeHandle;
-
-		[FieldOffset(40)]
-		public EntityTypeHandle EntityTypeHandle;
-
-		/// <summary>
-		/// Held as a raw pointer rather than a managed map. Copying this struct copies only the
-		/// address, so all copies refer to the same native map.
-		/// </summary>
-		[FieldOffset(48)]
-		public IntPtr ComponentToEntity;
 	}
 
 	public static unsafe string s_ApplyChangeSetProfilerMarkerStr

@@ -10,7 +10,7 @@ namespace Unity.Entities
     public abstract partial class EntityPatcher
     {
         [BurstCompile]
-        unsafe struct BuildComponentToEntityMultiHashMap : IJobChunk
+        unsafe partial struct BuildComponentToEntityMultiHashMap : IJobChunk
         {
             [ReadOnly]
             public ComponentTypeHandle<EntityGuid> ComponentTypeHandle;
@@ -232,7 +232,7 @@ namespace Unity.Entities
         }
         
         [BurstCompile]
-        unsafe struct ApplyAddComponentsJob : IJobParallelFor
+        unsafe partial struct ApplyAddComponentsJob : IJobParallelFor
         {
             [NativeDisableUnsafePtrRestriction]
             public EntityComponentStore* store;
@@ -257,11 +257,11 @@ namespace Unity.Entities
             
             public void Execute(int index)
             {
-                // EntityGuidIndex indexes both PackedEntityGuids and PackedEntities, so the two
+                // PackedEntityIndex indexes both PackedEntityGuids and PackedEntities, so the two
                 // arrays must be aligned, which the packed entity lookup provides when it writes
                 // from StartIndex zero.
-                var entityGuid = PackedEntityGuids[AddComponents[index].EntityGuidIndex];
-                var entity = PackedEntities[AddComponents[index].EntityGuidIndex];
+                var entityGuid = PackedEntityGuids[AddComponents[index].PackedEntityIndex];
+                var entity = PackedEntities[AddComponents[index].PackedEntityIndex];
                 var componentType = PackedTypes[AddComponents[index].PackedTypeIndex];
 
                 // A type the entity already has is not added again; its guid is recorded instead,

@@ -2,7 +2,7 @@ using System;
 
 namespace Unity.Entities
 {
-    public class IJobChunk : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    public interface IJobChunk
     {
         static IJobChunk()
         {
@@ -12,10 +12,6 @@ namespace Unity.Entities
             // The token identifies Execute inside that class; if the native assembly changes, the
             // lookup will not find it.
             IJobChunk.NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IJobChunk>.NativeClassPtr, 100666740);
-        }
-
-        public IJobChunk(IntPtr pointer) : base(pointer)
-        {
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0;

@@ -3,7 +3,7 @@ using System;
 // ReSharper disable once CheckNamespace
 namespace Unity.Entities
 {
-    public class IJobEntity : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    public interface IJobEntity
     {
         static IJobEntity()
         {
@@ -11,8 +11,5 @@ namespace Unity.Entities
             Il2CppInterop.Runtime.Il2CppClassPointerStore<IJobEntity>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "IJobEntity");
         }
 
-        public IJobEntity(IntPtr pointer) : base(pointer)
-        {
-        }
     }
 }

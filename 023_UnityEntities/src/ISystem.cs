@@ -11,7 +11,7 @@ namespace Unity.Entities
     /// Native systems are structs implementing this interface; the wrapper keeps handles for their
     /// three lifecycle callbacks.
     /// </summary>
-    public class ISystem : Il2CppObjectBase
+    public interface ISystem
     {
         // Constructors
         static ISystem()
@@ -24,14 +24,6 @@ namespace Unity.Entities
             ISystem.NativeMethodInfoPtr_OnCreate_Public_Virtual_New_Void_byref_SystemState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISystem>.NativeClassPtr, 100666795);
             ISystem.NativeMethodInfoPtr_OnDestroy_Public_Virtual_New_Void_byref_SystemState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISystem>.NativeClassPtr, 100666796);
             ISystem.NativeMethodInfoPtr_OnUpdate_Public_Virtual_New_Void_byref_SystemState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISystem>.NativeClassPtr, 100666797);
-        }
-
-        /// <summary>
-        /// Wraps a native pointer to an object that implements the interface.
-        /// </summary>
-        public ISystem(nint pointer) : base(pointer)
-        {
-
         }
 
         // Fields

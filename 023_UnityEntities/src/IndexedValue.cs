@@ -40,18 +40,6 @@ namespace Unity.Entities
     }
     
     [StructLayout(LayoutKind.Explicit)]
-    public unsafe struct IndexedInt
-    {
-        /// <summary>
-        /// Value sits at offset 0 and Index at 4, so the pair occupies eight bytes.
-        /// </summary>
-        [FieldOffset(0)]
-        public int Value;
-        [FieldOffset(4)]
-        public int Index;
-    }
-    
-    [StructLayout(LayoutKind.Explicit)]
     public unsafe struct CopyIndexedInt
     {
         [FieldOffset(0)]

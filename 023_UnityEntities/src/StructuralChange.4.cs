@@ -8,6 +8,14 @@ namespace Unity.Entities
     {
         public abstract partial class RemoveComponentChunksBurstDirectCall : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_DeferredCompilation;
+            private static readonly nint NativeFieldInfoPtr_Pointer;
+            private static readonly nint NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly nint NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+            private static readonly nint NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly nint NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+            private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Void_ptr_EntityComponentStore_ptr_ArchetypeChunk_Int32_TypeIndex_0;
+
             static RemoveComponentChunksBurstDirectCall()
             {
                 // The nested type is looked up under the outer class pointer, so

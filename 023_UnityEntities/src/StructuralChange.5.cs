@@ -13,6 +13,11 @@ public abstract partial class StructuralChange : Il2CppSystem.Object
 {
 	public sealed partial class MulticastDelegateNPublicSealedVoObInObTyObUnique : Il2CppSystem.MulticastDelegate
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_ptr_EntityComponentStore_ptr_ArchetypeChunk_Int32_ptr_Void_TypeIndex_AsyncCallback_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ptr_EntityComponentStore_ptr_ArchetypeChunk_Int32_ptr_Void_TypeIndex_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
 		static MulticastDelegateNPublicSealedVoObInObTyObUnique()
 		{
 			// The nested type must be resolved first, because every method lookup below is made

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Jobs;
-using Unity.IL2CPP.CompilerServices;
 using Unity.Entities.LowLevel.Unsafe;
 using Hash128 = Unity.Entities.Hash128;
 namespace Unity.Entities

@@ -11,7 +11,6 @@ using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities.LowLevel.Unsafe;
 using Unity.Mathematics;
 using TypeInfo = Unity.Entities.TypeManager.TypeInfo;
-using BitField32 = Unity.Entities.Ecs.BitField32;
 using Hash128 = Unity.Entities.Hash128;
 using Unity.Entities.Exceptions;
 using Unity.Entities.Serialization;

@@ -11,6 +11,10 @@ namespace Unity.Entities
     {
         public partial class BuildComponentCache : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_AllowedComponentCache;
+            private static readonly nint NativeFieldInfoPtr_CalculateFieldOffsetsUnmanagedCache;
+            private static readonly nint NativeFieldInfoPtr_ChunkSerializableCache;
+
             /// <summary>
             /// Maps a component type to a pair of flags; the getter never throws on an unset field
             /// and returns null instead, so callers must check for null before use.

@@ -28,6 +28,16 @@ namespace Unity.Entities
     {
         public partial struct ApplyAddComponentsJob
         {
+            private static readonly nint NativeFieldInfoPtr_AddComponents;
+            private static readonly nint NativeFieldInfoPtr_ComponentAlreadyExists;
+            private static readonly nint NativeFieldInfoPtr_LinkedEntityGroupTypeIndex;
+            private static readonly nint NativeFieldInfoPtr_PackedEntities;
+            private static readonly nint NativeFieldInfoPtr_PackedEntityGuids;
+            private static readonly nint NativeFieldInfoPtr_PackedTypes;
+            private static readonly nint NativeFieldInfoPtr_ecb;
+            private static readonly nint NativeFieldInfoPtr_store;
+            private static readonly nint NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0;
+
             static ApplyAddComponentsJob()
             {
                 // The nested type is found by name under the outer class pointer, so the static
@@ -110,7 +120,7 @@ namespace Unity.Entities
             public int offset;
 
             [FieldOffset(0x4)]
-            public Unity.Entities.EntityPatcher.PackedComponent packedComponent;
+            public Unity.Entities.PackedComponent packedComponent;
 
             static UnmanagedPackedComponentData()
             {
@@ -261,7 +271,7 @@ namespace Unity.Entities
             public EntityManager EntityManager;
 
             [FieldOffset(0x10)]
-            public NativeArray<Unity.Entities.EntityPatcher.PackedComponentDataChange> Changes;
+            public NativeArray<Unity.Entities.PackedComponentDataChange> Changes;
 
             /// <summary>
             /// Raw bytes that the entries in Changes refer to.

@@ -6,6 +6,9 @@ namespace Unity.Entities {
         // Nested type
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;
+            private static readonly IntPtr NativeFieldInfoPtr_Pointer;
+
             // Constructors
             public ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13(IntPtr pointer) : base(pointer)
             {

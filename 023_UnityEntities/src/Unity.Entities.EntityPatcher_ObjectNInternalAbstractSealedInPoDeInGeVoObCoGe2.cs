@@ -11,6 +11,14 @@ namespace Unity.Entities
     {
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe2 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;
+            private static readonly IntPtr NativeFieldInfoPtr_Pointer;
+            private static readonly IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_EntityManager_byref_NativeArray_1_PackedComponent_byref_NativeArray_1_EntityGuid_byref_NativeParallelMultiHashMap_2_Int32_Entity_byref_NativeArray_1_ComponentType_0;
+
             static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe2()
             {
                 // The static constructor runs before any member is used, so every field and method

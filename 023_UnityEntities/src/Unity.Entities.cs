@@ -11,34 +11,6 @@ using Type = Il2CppSystem.Type;
 
 namespace Unity.Entities
 {
-    /// <summary>
-    /// Explicit layout with Size = 1 gives a one-byte, fieldless marker struct like the native tag
-    /// type.
-    /// </summary>
-    [StructLayout(LayoutKind.Explicit, Size = 1)]
-	public struct SpawnTag
-	{
-        /// <summary>
-        /// Binds this struct to its native class and runs that class's initializer once, before any
-        /// member is used.
-        /// </summary>
-        static SpawnTag()
-        {
-            Il2CppClassPointerStore<SpawnTag>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "SpawnTag");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpawnTag>.NativeClassPtr);
-        }
-	}
-
-    [StructLayout(LayoutKind.Explicit, Size = 1)]
-	public struct DestroyTag
-	{
-        static DestroyTag()
-        {
-            Il2CppClassPointerStore<DestroyTag>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "DestroyTag");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DestroyTag>.NativeClassPtr);
-        }
-	}
-
     [StructLayout(LayoutKind.Explicit, Size = 1)]
 	public struct StaticSceneTag
 	{

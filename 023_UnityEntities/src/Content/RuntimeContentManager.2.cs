@@ -9,6 +9,11 @@ namespace Unity.Entities.Content
     {
         public sealed partial class ProcessQueuedCommandsPostfixBurstDelegate : Il2CppSystem.MulticastDelegate
         {
+            private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0;
+            private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+            private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
             static ProcessQueuedCommandsPostfixBurstDelegate()
             {
                 // The nested type is resolved through the outer class pointer, so

@@ -11,6 +11,11 @@ namespace Unity.Entities.Content
     {
         public sealed unsafe partial class MulticastDelegateNPublicSealedVoObInVopOObInco1 : Il2CppSystem.MulticastDelegate
         {
+            private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_ptr_UntypedWeakReferenceId_Int32_AsyncCallback_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ptr_UntypedWeakReferenceId_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
             static MulticastDelegateNPublicSealedVoObInVopOObInco1()
             {
                 // Stores the native class pointer for this delegate type; it must be set before

@@ -7,6 +7,12 @@ namespace Unity.Entities
     [StructLayout(LayoutKind.Explicit)]
     public partial struct ComponentTypeHash
     {
+        private static readonly IntPtr NativeFieldInfoPtr_Flags;
+        private static readonly IntPtr NativeFieldInfoPtr_StableTypeHash;
+        private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_ComponentTypeHash_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+
         static ComponentTypeHash()
         {
             // Found by assembly file, namespace and class name. If any of the three changes, every

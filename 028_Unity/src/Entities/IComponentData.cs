@@ -7,19 +7,14 @@ using UnhollowerRuntimeLib;
 namespace Unity.Entities
 {
   /// <summary>
-  /// Marker wrapper for the native IComponentData type. It exposes nothing beyond the class pointer
-  /// and the pointer constructor.
+  /// Marker interface for the native IComponentData type; component structs implement it. It
+  /// exposes nothing beyond the class pointer.
   /// </summary>
-  public class IComponentData : Il2CppObjectBase
+  public interface IComponentData
   {
     static IComponentData()
     {
       Il2CppClassPointerStore<IComponentData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "IComponentData");
-    }
-    
-    public IComponentData(IntPtr pointer) : base(pointer)
-    {
-      
     }
     
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

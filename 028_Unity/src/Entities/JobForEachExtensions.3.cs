@@ -9,7 +9,6 @@ namespace Unity.Entities
 
     public static partial class JobForEachExtensions
     {
-        [StructLayout(LayoutKind.Sequential)]
         public sealed partial class JobStruct_Process_CC<T, T0, T1> : Il2CppSystem.ValueType where T : new() where T0 : new() where T1 : new()
         {
             public sealed partial class ExecuteJobFunction : Il2CppSystem.MulticastDelegate

@@ -6,8 +6,6 @@ using UnhollowerBaseLib;
 
 #pragma warning disable 1591
 
-[assembly: System.Reflection.AssemblyVersionAttribute("0.0.0.0")]
-
 namespace Unity.Entities {
     public static partial class JobForEachExtensions {
         public sealed partial class JobStruct_Process_BB<T, T0, T1> : Il2CppSystem.ValueType  where T : new() where T0 : new() where T1 : new()

@@ -10,18 +10,6 @@ namespace Unity.Entities
 {
     public static partial class JobForEachExtensions
     {
-        public sealed partial class JobStruct_Process_EBBBCCC<T, T0, T1, T2, T3, T4, T5> : Il2CppSystem.ValueType where T : new() where T0 : new() where T1 : new() where T2 : new() where T3 : new() where T4 : new() where T5 : new()
-        {
-            public sealed partial class ExecuteJobFunction : Il2CppSystem.MulticastDelegate
-            {
-                [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-                public new static Il2CppSystem.Type Il2CppType
-                {
-                    get => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ExecuteJobFunction>.NativeClassPtr));
-                }
-            }
-        }
-
         public class IBaseJobForEach_BBBBCC : Il2CppObjectBase
         {
             /// <summary>

@@ -381,5 +381,21 @@ namespace Unity.Entities
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<IRefCounted>.NativeClassPtr));
+
+        /// <summary>
+        /// The retain or release callback of a ref-counted shared component, as the type manager
+        /// keeps it.
+        /// </summary>
+        public sealed class RefCountDelegate : Il2CppSystem.MulticastDelegate
+        {
+            static RefCountDelegate()
+            {
+                Il2CppClassPointerStore<RefCountDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<IRefCounted>.NativeClassPtr, "RefCountDelegate");
+            }
+
+            public RefCountDelegate(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 }

@@ -173,7 +173,7 @@ namespace Unity.Entities.Serialization
 		
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 3305605, RefRangeEnd = 3305606, XrefRangeStart = 3305601, XrefRangeEnd = 3305605, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe static void WriteList<T>(this BinaryWriter writer, Unity.Collections.NativeList<T> data) where T : new()
+		public unsafe static void WriteList<T>(this BinaryWriter writer, Unity.Collections.NativeList<T> data) where T : unmanaged
 		{
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[2];

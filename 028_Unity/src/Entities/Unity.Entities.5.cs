@@ -5,21 +5,13 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Unity.Entities
 {
-    public class IBufferElementData : Il2CppObjectBase
+    public interface IBufferElementData
     {
         static IBufferElementData()
         {
             // This only stores the class pointer. Unlike the attribute and struct wrappers, it
             // never runs the native class initializer.
             Il2CppClassPointerStore<IBufferElementData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "IBufferElementData");
-        }
-
-        /// <summary>
-        /// This wraps an existing native object and never allocates one. The caller must pass a
-        /// pointer to an instance of this native class.
-        /// </summary>
-        public IBufferElementData(IntPtr pointer) : base(pointer)
-        {
         }
 
         /// <summary>
@@ -184,15 +176,11 @@ namespace Unity.Entities
     /// <summary>
     /// This only marks the shared component interface. It has no members beyond type lookup.
     /// </summary>
-    public class ISharedComponentData : Il2CppObjectBase
+    public interface ISharedComponentData
     {
         static ISharedComponentData()
         {
             Il2CppClassPointerStore<ISharedComponentData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "ISharedComponentData");
-        }
-
-        public ISharedComponentData(IntPtr pointer) : base(pointer)
-        {
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -202,15 +190,11 @@ namespace Unity.Entities
         }
     }
 
-    public class ISystemStateComponentData : Il2CppObjectBase
+    public interface ISystemStateComponentData
     {
         static ISystemStateComponentData()
         {
             Il2CppClassPointerStore<ISystemStateComponentData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "ISystemStateComponentData");
-        }
-
-        public ISystemStateComponentData(IntPtr pointer) : base(pointer)
-        {
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -220,15 +204,11 @@ namespace Unity.Entities
         }
     }
 
-    public class ISystemStateBufferElementData : Il2CppObjectBase
+    public interface ISystemStateBufferElementData
     {
         static ISystemStateBufferElementData()
         {
             Il2CppClassPointerStore<ISystemStateBufferElementData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "ISystemStateBufferElementData");
-        }
-
-        public ISystemStateBufferElementData(IntPtr pointer) : base(pointer)
-        {
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -238,15 +218,11 @@ namespace Unity.Entities
         }
     }
 
-    public class ISystemStateSharedComponentData : Il2CppObjectBase
+    public interface ISystemStateSharedComponentData
     {
         static ISystemStateSharedComponentData()
         {
             Il2CppClassPointerStore<ISystemStateSharedComponentData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "ISystemStateSharedComponentData");
-        }
-
-        public ISystemStateSharedComponentData(IntPtr pointer) : base(pointer)
-        {
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

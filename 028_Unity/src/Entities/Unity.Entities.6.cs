@@ -258,16 +258,16 @@ namespace Unity.Entities
                 }
             }
             
-            public unsafe UnsafeIntList PrebuiltBatchListMatchingArchetypeIndices
+            public unsafe Unity.Collections.LowLevel.Unsafe.UnsafeList<int> PrebuiltBatchListMatchingArchetypeIndices
             {
                 get
                 {
                     // Returns a copy of the index list header. Write it back after changing it.
-                    return *(UnsafeIntList*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JobEntityBatchExtensions.JobEntityBatchWrapper<T>.NativeFieldInfoPtr_PrebuiltBatchListMatchingArchetypeIndices));
+                    return *(Unity.Collections.LowLevel.Unsafe.UnsafeList<int>*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JobEntityBatchExtensions.JobEntityBatchWrapper<T>.NativeFieldInfoPtr_PrebuiltBatchListMatchingArchetypeIndices));
                 }
                 set
                 {
-                    *(UnsafeIntList*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JobEntityBatchExtensions.JobEntityBatchWrapper<T>.NativeFieldInfoPtr_PrebuiltBatchListMatchingArchetypeIndices)) = value;
+                    *(Unity.Collections.LowLevel.Unsafe.UnsafeList<int>*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JobEntityBatchExtensions.JobEntityBatchWrapper<T>.NativeFieldInfoPtr_PrebuiltBatchListMatchingArchetypeIndices)) = value;
                 }
             }
             

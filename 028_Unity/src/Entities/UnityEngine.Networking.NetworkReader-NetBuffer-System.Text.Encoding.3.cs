@@ -32,7 +32,7 @@ namespace Unity.Entities
         private static readonly System.IntPtr NativeFieldInfoPtr_PrebuiltBatches;
         
         [System.Runtime.InteropServices.FieldOffset(56)]
-        public Unity.Entities.UnsafeIntList PerBatchMatchingArchetypeIndex;
+        public Unity.Collections.LowLevel.Unsafe.UnsafeList<int> PerBatchMatchingArchetypeIndex;
         
         private static readonly System.IntPtr NativeFieldInfoPtr_PerBatchMatchingArchetypeIndex;
         

@@ -11,6 +11,11 @@ namespace ProjectM
         [StructLayout(LayoutKind.Explicit)]
         public partial struct FailedRemapping
         {
+            private static readonly IntPtr NativeFieldInfoPtr_ComponentType;
+            private static readonly IntPtr NativeFieldInfoPtr_EntityOwner;
+            private static readonly IntPtr NativeFieldInfoPtr_FailedEntityLink;
+            private static readonly IntPtr NativeFieldInfoPtr_FieldOffset;
+
             /// <summary>
             /// The nested type is found through the outer class handle, so this setup depends on
             /// that handle being resolved first.
@@ -41,6 +46,11 @@ namespace ProjectM
         [StructLayout(LayoutKind.Explicit)]
         public partial struct EntityReference
         {
+            private static readonly IntPtr NativeFieldInfoPtr_ComponentType;
+            private static readonly IntPtr NativeFieldInfoPtr_EntityOwner;
+            private static readonly IntPtr NativeFieldInfoPtr_EntityTarget;
+            private static readonly IntPtr NativeFieldInfoPtr_FieldOffset;
+
             /// <summary>
             /// Same setup as FailedRemapping, but this record carries the link's target entity
             /// where that one carries the failed link.

@@ -1,0 +1,8 @@
+namespace Unity.Entities;
+
+/// <summary>
+/// Whether a system is known to run in the current update; the world's system states keep it.
+/// </summary>
+public enum ShouldRunSystemState
+{
+}
