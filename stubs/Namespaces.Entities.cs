@@ -9,7 +9,6 @@ namespace System.Runtime.InteropServices.CustomMarshalers { }
 namespace Unity.Entities.Conversion { }
 namespace Unity.Entities.Exceptions { }
 namespace Unity.Entities.Exposed { }
-namespace Unity.Entities.Unsafe { }
 namespace Unity.Jobs.LowLevel.Unsafe.LifeTime { }
 namespace Unity.Loading { }
 namespace Unity.Scenes { }

@@ -13,6 +13,7 @@ namespace Unity.Properties
         private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_IsReadOnly_Public_Abstract_Virtual_New_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_TValue_byref_TContainer_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetValue_Public_Abstract_Virtual_New_Void_byref_TContainer_TValue_0;
 
         /// <summary>
         /// The native class is Property`2 closed over the classes of TContainer and TValue, so both

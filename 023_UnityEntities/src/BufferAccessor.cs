@@ -68,5 +68,18 @@ namespace Unity.Entities
         private static readonly nint NativeMethodInfoPtr_AssertIndexInRange_Private_Void_Int32_0;
         private static readonly nint NativeMethodInfoPtr_get_Item_Public_get_DynamicBuffer_1_T_Int32_0;
         private static readonly nint NativeMethodInfoPtr_ToFixedString_Public_FixedString512Bytes_0;
+
+        /// <summary>The buffer of the entity at the index in the chunk.</summary>
+        public unsafe DynamicBuffer<T> this[int index]
+        {
+            get
+            {
+                void** args = stackalloc void*[1];
+                args[0] = &index;
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_DynamicBuffer_1_T_Int32_0, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out nint exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(DynamicBuffer<T>*)IL2CPP.il2cpp_object_unbox(ret);
+            }
+        }
     }
 }

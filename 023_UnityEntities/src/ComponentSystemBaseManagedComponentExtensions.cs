@@ -35,7 +35,7 @@ public static class ComponentSystemBaseManagedComponentExtensions
 		// pointer.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// T is constrained to a class, so the result is treated as a reference and not unboxed.
-		return IL2CPP.PointerToValueGeneric<T>(obj, isValueType: false, valueTypeWasBoxed: true);
+		return IL2CPP.PointerToValueGeneric<T>(obj, false, true);
 	}
 
 	[CallerCount(0)]
@@ -47,7 +47,7 @@ public static class ComponentSystemBaseManagedComponentExtensions
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(sys);
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetSingletonRW_Public_Static_T_ComponentSystemBase_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
-		return IL2CPP.PointerToValueGeneric<T>(obj, isValueType: false, valueTypeWasBoxed: true);
+		return IL2CPP.PointerToValueGeneric<T>(obj, false, true);
 	}
 
 	/// <summary>

@@ -23,6 +23,30 @@ public struct DynamicBuffer<T>
 
 	public int m_InternalCapacity;
 
+	/// <summary>The element at the index.</summary>
+	public unsafe T this[int index]
+	{
+		get
+		{
+			void** args = stackalloc void*[1];
+			args[0] = &index;
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_T_Int32_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return IL2CPP.PointerToValueGeneric<T>(ret, false, true);
+		}
+	}
+
+	/// <summary>The number of elements in the buffer.</summary>
+	public unsafe int Length
+	{
+		get
+		{
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_Virtual_Final_New_get_Int32_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(int*)IL2CPP.il2cpp_object_unbox(ret);
+		}
+	}
+
 	private static readonly IntPtr NativeFieldInfoPtr_m_Buffer;
 
 	private static readonly IntPtr NativeFieldInfoPtr_m_InternalCapacity;

@@ -12,6 +12,14 @@ namespace Unity.Entities
     public partial struct EntityCommandBuffer
     {
         /// <summary>
+        /// The per-T store for ProcessManagedCommand, closed over the processor type.
+        /// </summary>
+        private sealed class MethodInfoStoreGeneric_ProcessManagedCommand_Internal_Static_Void_ptr_T_ptr_BasicCommand_0<T>
+        {
+            internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ProcessManagedCommand_Internal_Static_Void_ptr_T_ptr_BasicCommand_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<EntityCommandBuffer>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        /// <summary>
         /// This class is nested and generic so that each component type keeps its own Pointer. C#
         /// holds a separate static for every closed generic type, so ...&lt;A&gt; and ...&lt;B&gt;
         /// cache two different native methods.

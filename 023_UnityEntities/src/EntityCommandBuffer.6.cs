@@ -174,6 +174,20 @@ namespace Unity.Entities
             public int m_ThreadIndex;
 
             /// <summary>
+            /// Records adding the component to the entity; the sort key orders the commands of
+            /// parallel writers at playback.
+            /// </summary>
+            public void AddComponent(int sortKey, Entity e, ComponentType componentType)
+            {
+                void** args = stackalloc void*[3];
+                args[0] = &sortKey;
+                args[1] = &e;
+                args[2] = &componentType;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddComponent_Public_Void_Int32_Entity_ComponentType_0, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out nint exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            /// <summary>
             /// Static constructor runs before any member of ParallelWriter is touched, so every
             /// native field and method pointer below is resolved once per process; the nested class
             /// pointer must be resolved first because every lookup after it is keyed on classPtr.

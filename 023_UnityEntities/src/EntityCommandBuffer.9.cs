@@ -1,5 +1,4 @@
 using Unity.Collections;
-using Unity.Entities.Unsafe;
 using Unity.Mathematics;
 using Unity.Burst.Intrinsics;
 using System.Runtime.CompilerServices;

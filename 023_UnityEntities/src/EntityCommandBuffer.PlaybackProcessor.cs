@@ -10,6 +10,14 @@ public partial struct EntityCommandBuffer
 {
     public partial struct PlaybackProcessor
     {
+        private static readonly IntPtr NativeMethodInfoPtr_LogEntitiesAndComponentsCommand;
+        private static readonly IntPtr NativeMethodInfoPtr_LogEntitiesAndComponentCommand;
+        private static readonly IntPtr NativeMethodInfoPtr_LogEntityAndComponentsCommand;
+        private static readonly IntPtr NativeMethodInfoPtr_LogEntityAndComponentCommand;
+        private static readonly IntPtr NativeMethodInfoPtr_LogEntitiesOnlyCommand;
+        private static readonly IntPtr NativeMethodInfoPtr_LogEntityOnlyCommand;
+        private static readonly IntPtr NativeMethodInfoPtr_LogLinkedEntityGroupCommand;
+
         /// <summary>
         /// Resolves every native handle once, before any member of this struct is used. Later calls
         /// rely on these handles being set, so nothing here may be moved out of the static
@@ -35,6 +43,14 @@ public partial struct EntityCommandBuffer
             NativeFieldInfoPtr_bufferCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaybackProcessor>.NativeClassPtr, "bufferCount");
             NativeFieldInfoPtr_originSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaybackProcessor>.NativeClassPtr, "originSystem");
             NativeFieldInfoPtr_trackStructuralChanges = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaybackProcessor>.NativeClassPtr, "trackStructuralChanges");
+            // The Log methods are bound by name.
+            NativeMethodInfoPtr_LogEntitiesAndComponentsCommand = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlaybackProcessor>.NativeClassPtr, false, "LogEntitiesAndComponentsCommand", "System.Void", "Unity.Entities.Entity*", "System.Int32", "Unity.Entities.ComponentTypeSet&", "Unity.Collections.FixedString128Bytes&", "Unity.Collections.FixedString64Bytes&");
+            NativeMethodInfoPtr_LogEntitiesAndComponentCommand = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlaybackProcessor>.NativeClassPtr, false, "LogEntitiesAndComponentCommand", "System.Void", "Unity.Entities.Entity*", "System.Int32", "Unity.Entities.TypeIndex", "Unity.Collections.FixedString128Bytes&", "Unity.Collections.FixedString64Bytes&");
+            NativeMethodInfoPtr_LogEntityAndComponentsCommand = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlaybackProcessor>.NativeClassPtr, false, "LogEntityAndComponentsCommand", "System.Void", "Unity.Entities.Entity", "Unity.Entities.ComponentTypeSet&", "Unity.Collections.FixedString128Bytes&", "Unity.Collections.FixedString64Bytes&");
+            NativeMethodInfoPtr_LogEntityAndComponentCommand = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlaybackProcessor>.NativeClassPtr, false, "LogEntityAndComponentCommand", "System.Void", "Unity.Entities.Entity", "Unity.Entities.TypeIndex", "Unity.Collections.FixedString128Bytes&", "Unity.Collections.FixedString64Bytes&");
+            NativeMethodInfoPtr_LogEntitiesOnlyCommand = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlaybackProcessor>.NativeClassPtr, false, "LogEntitiesOnlyCommand", "System.Void", "Unity.Entities.Entity*", "System.Int32", "Unity.Collections.FixedString128Bytes&", "Unity.Collections.FixedString64Bytes&");
+            NativeMethodInfoPtr_LogEntityOnlyCommand = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlaybackProcessor>.NativeClassPtr, false, "LogEntityOnlyCommand", "System.Void", "Unity.Entities.Entity", "Unity.Collections.FixedString128Bytes&", "Unity.Collections.FixedString64Bytes&");
+            NativeMethodInfoPtr_LogLinkedEntityGroupCommand = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlaybackProcessor>.NativeClassPtr, false, "LogLinkedEntityGroupCommand", "System.Void", "Unity.Entities.Entity", "Unity.Entities.TypeIndex", "Unity.Entities.EntityQueryMask", "Unity.Collections.FixedString128Bytes&", "Unity.Collections.FixedString64Bytes&");
             // Methods are resolved by metadata token, not by name. The tokens here run
             // consecutively, one per method: 100663851 to 100663903 is 53 handles for the 53
             // lookups. They are valid only for the native binary they were taken from.

@@ -256,6 +256,20 @@ namespace Unity.Entities
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        private static readonly nint NativeMethodInfoPtr_CreateEntityQuery_Public_EntityQuery_Il2CppReferenceArray_1_EntityQueryDesc_0;
+
+        /// <summary>
+        /// The query descriptions are reference types natively, so they cross as a reference array.
+        /// </summary>
+        public EntityQuery CreateEntityQuery(EntityQueryDesc[] queriesDesc)
+        {
+            var args = stackalloc nint[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(new Il2CppReferenceArray<EntityQueryDesc>(queriesDesc));
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateEntityQuery_Public_EntityQuery_Il2CppReferenceArray_1_EntityQueryDesc_0, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)args, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(EntityQuery*)IL2CPP.il2cpp_object_unbox(ret);
+        }
+
         /// <summary>
         /// This resolves every native field and method handle once. All the accessors below depend
         /// on this having run, so the order inside it matters.
@@ -269,6 +283,7 @@ namespace Unity.Entities
             // Running the native class initializer first makes sure the native static fields hold
             // their values before the static getters read them.
             IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_CreateEntityQuery_Public_EntityQuery_Il2CppReferenceArray_1_EntityQueryDesc_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateEntityQuery", "Unity.Entities.EntityQuery", "Unity.Entities.EntityQueryDesc[]");
 
             // Fields are looked up by name, so renaming a native field breaks the matching lookup.
             NativeFieldInfoPtr_FASTER_TO_BATCH_THRESHOLD = IL2CPP.GetIl2CppField(classPtr, "FASTER_TO_BATCH_THRESHOLD");

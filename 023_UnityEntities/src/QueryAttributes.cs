@@ -29,6 +29,14 @@ namespace Unity.Entities
 
         }
 
+        public unsafe WithChangeFilterAttribute(Il2CppReferenceArray<Il2CppSystem.Type> types) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WithChangeFilterAttribute>.NativeClassPtr))
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(types);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         /// <summary>
         /// Wraps an existing native object; the pointer must refer to an instance of this attribute
         /// class.
@@ -67,6 +75,14 @@ namespace Unity.Entities
 
         }
 
+        public unsafe WithEntityQueryOptionsAttribute(Il2CppStructArray<EntityQueryOptions> options) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WithEntityQueryOptionsAttribute>.NativeClassPtr))
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(options);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_EntityQueryOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         /// <summary>
         /// Used when the native side already owns the attribute object.
         /// </summary>
@@ -100,6 +116,14 @@ namespace Unity.Entities
         public WithOptionsAttribute(params EntityQueryOptions[] options) : this(new Il2CppStructArray<EntityQueryOptions>(options))
         {
 
+        }
+
+        public unsafe WithOptionsAttribute(Il2CppStructArray<EntityQueryOptions> options) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WithOptionsAttribute>.NativeClassPtr))
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(options);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_EntityQueryOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public WithOptionsAttribute(nint pointer) : base(pointer)

@@ -18,7 +18,7 @@ namespace Unity.Entities
         public SystemDebugView(ComponentSystemBase mManagedSystem)
         {
             m_World = mManagedSystem.World;
-            m_unmanagedSystem = mManagedSystem.m_SystemHandle;
+            m_unmanagedSystem = mManagedSystem.SystemHandle;
             UserData = mManagedSystem;
         }
         
@@ -30,7 +30,7 @@ namespace Unity.Entities
         /// <summary>
         /// Resolved on every access; the handle must still belong to this world.
         /// </summary>
-        public SystemState_ SystemState => m_World.Unmanaged.ResolveSystemStateRef(m_unmanagedSystem);
+        public ref SystemState SystemState => ref m_World.Unmanaged.ResolveSystemStateRef(m_unmanagedSystem);
 
         public unsafe Il2CppSystem.Type Type => m_World.Unmanaged.ResolveSystemState(m_unmanagedSystem)->SystemType;
 
@@ -39,7 +39,7 @@ namespace Unity.Entities
         /// </summary>
         public override string ToString()
         {
-            return this.SystemState.DebugSystemName.ToString();
+            return this.SystemState.DebugName.ToString();
         }
     }
 }

@@ -27,4 +27,14 @@ public struct SystemHandle
 	{
 		Il2CppClassPointerStore<SystemHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "SystemHandle");
 	}
+
+	internal unsafe SystemState* ToState(WorldUnmanagedImpl world) => world.ResolveSystemState(this);
+
+	public static bool operator ==(SystemHandle a, SystemHandle b) => a.m_Entity.Index == b.m_Entity.Index && a.m_Entity.Version == b.m_Entity.Version && a.m_Index == b.m_Index && a.m_Generation == b.m_Generation && a.Version == b.Version;
+
+	public static bool operator !=(SystemHandle a, SystemHandle b) => !(a == b);
+
+	public override bool Equals(object obj) => obj is SystemHandle other && this == other;
+
+	public override int GetHashCode() => HashCode.Combine(m_Entity.Index, m_Index, m_Generation, Version);
 }

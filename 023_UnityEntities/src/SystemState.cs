@@ -105,6 +105,11 @@ namespace Unity.Entities
         private static readonly IntPtr NativeMethodInfoPtr_BeforeOnUpdate_Internal_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_AfterOnUpdate_Internal_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_ShouldRunSystem_Public_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CallOnCreateForTypeFlags_Internal_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CallOnStopRunningForTypeFlags_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CallOnDestroyAndShutdown_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RevertInForEachCount_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_SystemType_Internal_get_Type_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetEntityQueryInternal_Internal_EntityQuery_ptr_ComponentType_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_AddReaderWriter_Internal_Void_ComponentType_0;
         private static readonly IntPtr NativeMethodInfoPtr_AddReaderWriters_Internal_Void_EntityQuery_0;
@@ -239,6 +244,101 @@ namespace Unity.Entities
         /// </summary>
         [FieldOffset(240)]
         public Unity.Collections.NativeText.ReadOnly m_DebugName;
+
+        /// <summary>
+        /// The allocator the world took this state's memory from; the world hands the memory back
+        /// to it when the system's slot is freed.
+        /// </summary>
+        [FieldOffset(248)]
+        public AllocatorManager.AllocatorHandle m_DisposeAllocator;
+
+        public SystemHandle SystemHandleUntyped
+        {
+            get => m_Handle;
+            set => m_Handle = value;
+        }
+
+        public uint LastSystemVersion => m_LastSystemVersion;
+
+        /// <summary>
+        /// The system's name, copied out of its native text: its UTF-8 bytes, as long as a
+        /// FixedString128Bytes holds.
+        /// </summary>
+        public FixedString128Bytes DebugName
+        {
+            get
+            {
+                UnsafeText* text = m_DebugName.m_Data;
+                if (text == null)
+                    return default;
+                return System.Text.Encoding.UTF8.GetString(text->m_UntypedListData.Ptr, text->m_UntypedListData.Length);
+            }
+        }
+
+        /// <summary>
+        /// What kind of system this state belongs to: a system with no managed object is an
+        /// unmanaged one.
+        /// </summary>
+        public SystemExecutionFlags ExecutionFlagsEn => new SystemExecutionFlags { IsUnmanagedSystem = m_ManagedSystem.handle == IntPtr.Zero };
+
+        public struct SystemExecutionFlags
+        {
+            public bool IsUnmanagedSystem;
+        }
+
+        public unsafe Il2CppSystem.Type SystemType
+        {
+            get
+            {
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SystemType_Internal_get_Type_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out IntPtr exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return ret == IntPtr.Zero ? null : new Il2CppSystem.Type(ret);
+            }
+        }
+
+        public unsafe bool ShouldRunSystem()
+        {
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldRunSystem_Public_Boolean_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+        }
+
+        /// <summary>
+        /// Runs the system's OnCreate, on the managed system or on the unmanaged system's struct,
+        /// whichever the state holds.
+        /// </summary>
+        public unsafe void CallOnCreateForTypeFlags(bool useCloned)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &useCloned;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallOnCreateForTypeFlags_Internal_Void_Boolean_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void CallOnStopRunningForTypeFlags()
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallOnStopRunningForTypeFlags_Internal_Void_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
+        /// Runs the system's OnDestroy and then releases what the state holds.
+        /// </summary>
+        public unsafe void CallOnDestroyAndShutdown()
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallOnDestroyAndShutdown_Internal_Void_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
+        /// Closes any Entities.ForEach the system left open, so the store allows structural
+        /// changes again.
+        /// </summary>
+        public unsafe void RevertInForEachCount()
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RevertInForEachCount_Internal_Void_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
         /// <summary>
         /// The params array is copied into a new native struct array on every call. Callers who
         /// query often pay for an allocation and a copy each time.
@@ -366,6 +466,12 @@ namespace Unity.Entities
             NativeMethodInfoPtr_BeforeOnUpdate_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SystemState>.NativeClassPtr, 100668883);
             NativeMethodInfoPtr_AfterOnUpdate_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SystemState>.NativeClassPtr, 100668884);
             NativeMethodInfoPtr_ShouldRunSystem_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SystemState>.NativeClassPtr, 100668885);
+            // These are bound by name: the state's lifecycle calls that the world makes.
+            NativeMethodInfoPtr_CallOnCreateForTypeFlags_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemState>.NativeClassPtr, false, "CallOnCreateForTypeFlags", "System.Void", "System.Boolean");
+            NativeMethodInfoPtr_CallOnStopRunningForTypeFlags_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemState>.NativeClassPtr, false, "CallOnStopRunningForTypeFlags", "System.Void");
+            NativeMethodInfoPtr_CallOnDestroyAndShutdown_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemState>.NativeClassPtr, false, "CallOnDestroyAndShutdown", "System.Void");
+            NativeMethodInfoPtr_RevertInForEachCount_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemState>.NativeClassPtr, false, "RevertInForEachCount", "System.Void");
+            NativeMethodInfoPtr_get_SystemType_Internal_get_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemState>.NativeClassPtr, false, "get_SystemType", "System.Type");
             // The overloads of GetEntityQueryInternal and GetEntityQuery share a name and differ
             // only in their parameter types. Each overload keeps its own token and its own pointer
             // field, so they cannot be swapped.

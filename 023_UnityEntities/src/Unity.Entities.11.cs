@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
@@ -17,6 +18,15 @@ namespace Unity.Entities
 	/// </summary>
 	public class TimeableComponentSystemGroup : ComponentSystemGroup
 	{
+		static TimeableComponentSystemGroup()
+		{
+			Il2CppClassPointerStore<TimeableComponentSystemGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "TimeableComponentSystemGroup");
+		}
+
+		public TimeableComponentSystemGroup(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		private Stopwatch _Timer;
 
 		private double _NextUpdate;

@@ -372,6 +372,10 @@ namespace Unity.Entities {
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, self, (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
+
+            public MulticastDelegateNPublicSealedVoObInObVoenObIn0(IntPtr pointer) : base(pointer)
+            {
+            }
         }
     }
 }

@@ -215,5 +215,32 @@ namespace Unity.Entities
 
         [FieldOffset(528)]
         public UnsafeBitArray m_NameChangeBitsByEntity;
+
+        /// <summary>
+        /// How deep the running system is inside Entities.ForEach calls that forbid structural
+        /// changes; the world saves and clears it around a system's OnCreate.
+        /// </summary>
+        [FieldOffset(544)]
+        public int IsInForEachDisallowStructuralChange;
+
+        private static readonly IntPtr NativeMethodInfoPtr_HasComponent_Public_Boolean_Entity_TypeIndex_0;
+
+        static EntityComponentStore()
+        {
+            Il2CppClassPointerStore<EntityComponentStore>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "EntityComponentStore");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EntityComponentStore>.NativeClassPtr);
+            NativeMethodInfoPtr_HasComponent_Public_Boolean_Entity_TypeIndex_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityComponentStore>.NativeClassPtr, false, "HasComponent", "System.Boolean", "Unity.Entities.Entity", "Unity.Entities.TypeIndex");
+        }
+
+        /// <summary>Whether the entity's archetype holds the component type.</summary>
+        public unsafe bool HasComponent(Entity entity, TypeIndex type)
+        {
+            void** args = stackalloc void*[2];
+            args[0] = &entity;
+            args[1] = &type;
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasComponent_Public_Boolean_Entity_TypeIndex_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+        }
     }
 }

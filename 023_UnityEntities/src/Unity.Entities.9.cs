@@ -301,6 +301,39 @@ namespace Unity.Entities
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
         }
+
+        /// <summary>
+        /// The aspect type the type manager registered under the index; null when it registered
+        /// none.
+        /// </summary>
+        [CallerCount(0)]
+        public static unsafe Il2CppSystem.Type GetAspectType(int typeIndex)
+        {
+            var il2cppException = default(IntPtr);
+            var array = stackalloc IntPtr[] { (IntPtr)(&typeIndex) };
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAspectType_Internal_Static_Type_Int32_0, IntPtr.Zero, (void**)array, out il2cppException);
+            Il2CppException.RaiseExceptionIfNecessary(il2cppException);
+            return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Type(intPtr);
+        }
+
+        [CallerCount(0)]
+        public static unsafe TypeIndex GetTypeIndex<T>()
+        {
+            var il2cppException = default(IntPtr);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetTypeIndex_Public_Static_TypeIndex_0<T>.Pointer, IntPtr.Zero, null, out il2cppException);
+            Il2CppException.RaiseExceptionIfNecessary(il2cppException);
+            return *(TypeIndex*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        [CallerCount(0)]
+        public static unsafe TypeIndex GetTypeIndexFromStableTypeHash(ulong stableTypeHash)
+        {
+            var il2cppException = default(IntPtr);
+            var array = stackalloc IntPtr[] { (IntPtr)(&stableTypeHash) };
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTypeIndexFromStableTypeHash_Public_Static_TypeIndex_UInt64_0, IntPtr.Zero, (void**)array, out il2cppException);
+            Il2CppException.RaiseExceptionIfNecessary(il2cppException);
+            return *(TypeIndex*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
         
         /// <summary>
         /// The result is an enum read straight out of the box. SystemAttributeKind must have the

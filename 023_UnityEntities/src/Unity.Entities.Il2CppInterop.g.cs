@@ -173,7 +173,8 @@ public class DuplicateEntityGuidException : Il2CppSystem.Exception
         [CachedScanResults(RefRangeStart = 190127, RefRangeEnd = 190135, XrefRangeStart = 190127, XrefRangeEnd = 190135, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DuplicateEntityGuids_Private_set_Void_Il2CppStructArray_1_DuplicateEntityGuid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) }, out var ___il2cpp_exception);
+            IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DuplicateEntityGuids_Private_set_Void_Il2CppStructArray_1_DuplicateEntityGuid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ___il2cpp_exception);
             Il2CppException.RaiseExceptionIfNecessary(___il2cpp_exception);
         }
     }
@@ -208,7 +209,8 @@ public class DuplicateEntityGuidException : Il2CppSystem.Exception
     public unsafe DuplicateEntityGuidException(Il2CppStructArray<DuplicateEntityGuid> duplicates)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DuplicateEntityGuidException>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_DuplicateEntityGuid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(duplicates) }, out var ___il2cpp_exception);
+        IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(duplicates) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_DuplicateEntityGuid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ___il2cpp_exception);
         Il2CppException.RaiseExceptionIfNecessary(___il2cpp_exception);
     }
 
@@ -216,7 +218,8 @@ public class DuplicateEntityGuidException : Il2CppSystem.Exception
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1023871, XrefRangeEnd = 1023883, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static string CreateMessage(Il2CppStructArray<DuplicateEntityGuid> duplicates)
     {
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMessage_Private_Static_String_Il2CppStructArray_1_DuplicateEntityGuid_0, IntPtr.Zero, (void**)stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(duplicates) }, out var ___il2cpp_exception);
+        IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(duplicates) };
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMessage_Private_Static_String_Il2CppStructArray_1_DuplicateEntityGuid_0, IntPtr.Zero, (void**)args, out var ___il2cpp_exception);
         Il2CppException.RaiseExceptionIfNecessary(___il2cpp_exception);
         return IL2CPP.Il2CppStringToManaged(intPtr);
     }

@@ -9,7 +9,7 @@ namespace Unity.Entities;
 /// Explicit offsets reproduce the native field layout, one byte per field.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct WorldSystemState
+public unsafe struct WorldSystemState
 {
 	private static readonly IntPtr NativeFieldInfoPtr_ShouldRunSystemState;
 
@@ -28,6 +28,12 @@ public struct WorldSystemState
 
 	[FieldOffset(2)]
 	public bool PreviouslyEnabled;
+
+	/// <summary>
+	/// The state this entry caches; the world allocated it and frees it when it is disposed.
+	/// </summary>
+	[FieldOffset(8)]
+	public SystemState* ptrToSystemState;
 
 	static WorldSystemState()
 	{

@@ -203,6 +203,47 @@ namespace Unity.Entities
             InvalidateSlot(index);
         }
 
+        /// <summary>
+        /// Frees the slot: its bit is free again, its version moves on so that handles made for it
+        /// no longer resolve, and it holds no system type.
+        /// </summary>
+        void InvalidateSlot(ushort index)
+        {
+            _stateMemory.m_FreeBits |= 1ul << index;
+            StateAllocator.IncVersion(ref _stateMemory.m_Level1->Version[index]);
+            _stateMemory.m_Level1->TypeHash[index] = 0;
+        }
+
+        /// <summary>
+        /// A handle resolves while its slot is taken and still has the version the handle was made
+        /// with; otherwise the result is null.
+        /// </summary>
+        internal SystemState* ResolveSystemState(SystemHandle id)
+        {
+            if (_stateMemory.m_Level1 == null || id.m_Index >= k_StateAllocLevel1_StateCount)
+                return null;
+            if ((_stateMemory.m_FreeBits & (1ul << id.m_Index)) != 0 || _stateMemory.m_Level1->Version[id.m_Index] != id.m_Generation)
+                return null;
+            return _stateMemory.GetState(id.m_Index);
+        }
+
+        internal ref SystemState AsUntypedSystem(ushort index) => ref *_stateMemory.GetState(index);
+
+        /// <summary>
+        /// The state of the world's unmanaged system of type T: the taken slot that holds T's type
+        /// hash.
+        /// </summary>
+        internal ref SystemState GetExistingSystemState<T>() where T : unmanaged, ISystem
+        {
+            long typeHash = TypeManager.GetSystemTypeHash<T>();
+            for (ushort i = 0; _stateMemory.m_Level1 != null && i < k_StateAllocLevel1_StateCount; i++)
+            {
+                if ((_stateMemory.m_FreeBits & (1ul << i)) == 0 && _stateMemory.GetTypeHashNoCheck(i) == typeHash)
+                    return ref *_stateMemory.GetState(i);
+            }
+            throw new InvalidOperationException($"No system of type {typeof(T)} exists in this world.");
+        }
+
         internal SystemHandle GetExistingUnmanagedSystem<T>() where T : unmanaged, ISystem
         {
             return GetExistingSystemState<T>().SystemHandleUntyped;

@@ -1,16 +1,16 @@
-// Stand-in for the engine's UnityEngine.LowLevel.PlayerLoopSystem: one entry of the engine's frame loop,
-// with its marker type, its update callback and its sub-entries.
+// Stand-in for the engine's UnityEngine.LowLevel.PlayerLoopSystem: one entry of the engine's frame
+// loop. The engine's struct holds managed references, so the interop hands it on boxed, as an object
+// of its native class; the parts only pass it to native methods.
 using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 
 namespace UnityEngine.LowLevel
 {
-	public struct PlayerLoopSystem
+	public class PlayerLoopSystem : Il2CppObjectBase
 	{
-		public Type type;
-		public PlayerLoopSystem[] subSystemList;
-		public UpdateFunction updateDelegate;
-		public Func<bool> loopConditionFunction;
+		static PlayerLoopSystem() { Il2CppClassPointerStore<PlayerLoopSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.LowLevel", "PlayerLoopSystem"); }
 
-		public delegate void UpdateFunction();
+		public PlayerLoopSystem(IntPtr pointer) : base(pointer) { }
 	}
 }

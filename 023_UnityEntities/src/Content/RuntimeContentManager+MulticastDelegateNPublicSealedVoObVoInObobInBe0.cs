@@ -33,5 +33,9 @@ public abstract partial class RuntimeContentManager : Il2CppSystem.Object
             // surfaces at this point.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
+
+        public MulticastDelegateNPublicSealedVoObVoInObobInBe0(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

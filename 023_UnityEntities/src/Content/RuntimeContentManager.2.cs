@@ -320,6 +320,10 @@ namespace Unity.Entities.Content
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
+
+            public LoadObjectsAsyncPostfixBurstDelegate(IntPtr pointer) : base(pointer)
+            {
+            }
         }
     }
 }

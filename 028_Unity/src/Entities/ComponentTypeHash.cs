@@ -13,6 +13,15 @@ namespace Unity.Entities
         private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_ComponentTypeHash_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
 
+        /// <summary>
+        /// The type's hash that stays the same from build to build, by which patches name it.
+        /// </summary>
+        [FieldOffset(0)]
+        public ulong StableTypeHash;
+
+        [FieldOffset(8)]
+        public int Flags;
+
         static ComponentTypeHash()
         {
             // Found by assembly file, namespace and class name. If any of the three changes, every

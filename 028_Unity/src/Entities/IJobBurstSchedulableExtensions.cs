@@ -60,7 +60,7 @@ namespace Unity.Entities
             {
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_jobReflectionData, (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_jobReflectionData, (void*) (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value));
                 }
             }
             

@@ -58,7 +58,7 @@ namespace Unity.Entities
                 {
                     // The value is unboxed and its raw contents written into the native static
                     // field; a null value throws here instead of writing zero.
-                    IL2CPP.il2cpp_field_static_set_value(ParallelForJobStructBurstSchedulable<T>.NativeFieldInfoPtr_jobReflectionData, (void*)IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+                    IL2CPP.il2cpp_field_static_set_value(ParallelForJobStructBurstSchedulable<T>.NativeFieldInfoPtr_jobReflectionData, (void*)(IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value));
                 }
             }
             

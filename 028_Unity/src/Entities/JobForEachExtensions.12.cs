@@ -44,7 +44,7 @@ namespace Unity.Entities
                     IntPtr valuePointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
                     // For a value type T this yields a copy; for a reference type it yields a
                     // wrapper around the object the field points to.
-                    return IL2CPP.PointerToValueGeneric<T>(valuePointer, isFieldPointer: true, valueTypeWasBoxed: false);
+                    return IL2CPP.PointerToValueGeneric<T>(valuePointer, true, false);
                 }
             }
 
@@ -205,7 +205,7 @@ namespace Unity.Entities
                 {
                     // Reads the user job data inline from the boxed struct.
                     IntPtr valuePointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
-                    return IL2CPP.PointerToValueGeneric<T>(valuePointer, isFieldPointer: true, valueTypeWasBoxed: false);
+                    return IL2CPP.PointerToValueGeneric<T>(valuePointer, true, false);
                 }
             }
 
@@ -293,7 +293,7 @@ namespace Unity.Entities
                 {
                     // Reads the user job data from its field inside the boxed struct.
                     IntPtr valuePointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
-                    return IL2CPP.PointerToValueGeneric<T>(valuePointer, isFieldPointer: true, valueTypeWasBoxed: false);
+                    return IL2CPP.PointerToValueGeneric<T>(valuePointer, true, false);
                 }
             }
 
@@ -425,7 +425,7 @@ namespace Unity.Entities
                 {
                     // Data is read straight from the boxed job struct at its field offset.
                     IntPtr valuePointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
-                    return IL2CPP.PointerToValueGeneric<T>(valuePointer, isFieldPointer: true, valueTypeWasBoxed: false);
+                    return IL2CPP.PointerToValueGeneric<T>(valuePointer, true, false);
                 }
             }
 

@@ -203,7 +203,7 @@ namespace Unity.Entities
             return (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
         }
 
-        private unsafe void SetReferenceField(nint fieldInfo, Il2CppObjectBase value)
+        private unsafe void SetReferenceField(nint fieldInfo, Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase value)
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the runtime's write barrier rather than a plain pointer
@@ -598,7 +598,7 @@ namespace Unity.Entities
                 {
                     // SharedStatic is a value type, so its payload is unboxed and copied into the
                     // static field. A null value throws instead of being stored.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Ref, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Ref, (void*)(IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value));
                 }
             }
         }

@@ -242,13 +242,11 @@ namespace Unity.Entities
             get
             {
                 IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Debug);
-                IntPtr valuePtr = *(IntPtr*)fieldAddress;
-                return valuePtr == IntPtr.Zero ? null : new EntityManager.EntityManagerDebug(valuePtr);
+                return *(EntityManager.EntityManagerDebug*)fieldAddress;
             }
             set
             {
-                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Debug), IL2CPP.Il2CppObjectBaseToPtr(value));
+                *(EntityManager.EntityManagerDebug*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Debug)) = value;
             }
         }
 

@@ -91,7 +91,7 @@ namespace Unity.Entities
                 // field, so a null value throws before anything is written. There is no getter, so
                 // the current value cannot be read back through this property.
                 IL2CPP.il2cpp_field_static_set_value(SystemBaseRegistry.NativeFieldInfoPtr_s_Data,
-                    (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+                    (void*) (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value));
             }
         }
 

@@ -314,7 +314,7 @@ namespace Unity.Entities
             {
                 // The value is unboxed and its raw bytes are copied into the static field. A null
                 // wrapper throws before any write because of the not-null conversion.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LastSubNode, (void*)(IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LastSubNode, (void*)(IntPtr)(IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value));
             }
         }
 

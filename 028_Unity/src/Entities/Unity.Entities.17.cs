@@ -24,7 +24,7 @@ namespace Unity.Entities {
 			nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyBag_Private_IPropertyBag_Object_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result maps to null, so callers must check for null before using the bag.
-			return result == 0 ? null : new Unity.Properties.Internal.IPropertyBag(result);
+			return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Unity.Properties.Internal.IPropertyBag>(result);
 		}
 
 		[UnhollowerBaseLib.Attributes.CallerCountAttribute(3476)]

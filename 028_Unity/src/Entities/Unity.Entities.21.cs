@@ -67,6 +67,14 @@ namespace Unity.Entities
 		public EntityManager m_EntityManager;
 
 		/// <summary>
+		/// The world's systems live in its unmanaged part, so a handle is resolved there; null when
+		/// the handle no longer names a system.
+		/// </summary>
+		internal unsafe SystemState* ResolveSystemState(SystemHandle id) => ((WorldUnmanagedImpl*)m_Impl)->ResolveSystemState(id);
+
+		public unsafe ref SystemState ResolveSystemStateRef(SystemHandle id) => ref *((WorldUnmanagedImpl*)m_Impl)->ResolveSystemStateChecked(id);
+
+		/// <summary>
 		/// The order matters. The class pointer must be stored first because every later lookup
 		/// takes it. il2cpp_runtime_class_init runs the native static constructor before any field
 		/// or method handle is fetched, so static fields such as ms_NextSequenceNumber exist when
@@ -114,7 +122,7 @@ namespace Unity.Entities
             // SharedStatic is a struct. The setter unboxes the boxed copy and hands the runtime a
             // pointer to its data, which is copied into the native static field. Only a setter is
             // exposed.
-            set{ IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ms_NextSequenceNumber, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            set{ IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ms_NextSequenceNumber, (void*)(IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value)); }
         }
     }
 }
@@ -179,7 +187,7 @@ namespace Unity.Entities.Serialization
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(writer);
 			// As in WriteArray, the list struct is passed as a pointer to its unboxed data.
-			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+			args[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref data);
 			IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_WriteList_Public_Static_Void_BinaryWriter_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}

@@ -231,7 +231,7 @@ namespace Unity.Entities
             {
                 set
                 {
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_ReflectionData, (void*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_ReflectionData, System.Runtime.CompilerServices.Unsafe.AsPointer(ref value));
                 }
             }
             

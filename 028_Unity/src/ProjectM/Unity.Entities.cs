@@ -204,7 +204,7 @@ namespace ProjectM {
 					var __this__ = (Unity.Collections.NativeHashSet<Unity.Entities.Entity>*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntitiesToFind));
 					// Same pattern as AllArchetypes: the returned set wraps a boxed value built
 					// from the field's bytes.
-					return new Unity.Collections.NativeHashSet<Unity.Entities.Entity>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Collections.NativeHashSet<Unity.Entities.Entity>>.NativeClassPtr, (IntPtr) (void*) __this__));
+					return *__this__;
 				}
 			}
 			
@@ -213,7 +213,7 @@ namespace ProjectM {
 					var __this__ = (Unity.Collections.NativeQueue<LORMETROEntityRemapping.EntityReference>.ParallelWriter*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Result));
 					// The parallel writer is returned the same way, as a wrapper over a boxed
 					// value built from the field's bytes.
-					return new Unity.Collections.NativeQueue<LORMETROEntityRemapping.EntityReference>.ParallelWriter(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Collections.NativeQueue<LORMETROEntityRemapping.EntityReference>.ParallelWriter>.NativeClassPtr, (IntPtr) (void*) __this__));
+					return *__this__;
 				}
 			}
 			

@@ -21,6 +21,13 @@ public struct NativeParallelHashMap<TKey, TValue>
 	/// native storage shared, not duplicated.
 	/// </summary>
 	public UnsafeParallelHashMap<TKey, TValue> m_HashMapData;
+
+	public NativeParallelHashMap(int capacity, AllocatorManager.AllocatorHandle allocator)
+	{
+		m_HashMapData = new UnsafeParallelHashMap<TKey, TValue>(capacity, allocator);
+	}
+
+	public void Clear() => m_HashMapData.Clear();
 	
 	private static readonly IntPtr NativeFieldInfoPtr_m_HashMapData;
 	
@@ -262,6 +269,8 @@ public struct NativeParallelHashMap<TKey, TValue>
 			NativeMethodInfoPtr_TryAdd_Public_Boolean_TKey_TValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeParallelHashMap<TKey, TValue>.ParallelWriter>.NativeClassPtr, 100665364);
 			NativeMethodInfoPtr_TryAdd_Internal_Boolean_TKey_TValue_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeParallelHashMap<TKey, TValue>.ParallelWriter>.NativeClassPtr, 100665365);
 		}
+
+		public bool TryAdd(TKey key, TValue item) => m_Writer.TryAdd(key, item);
 	}
 	
 	/// <summary>

@@ -410,10 +410,10 @@ namespace Unity.Entities.Serialization
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero out-pointer is turned into null rather than wrapped, so callers must check
 			// for null before using either returned array.
-			sharedComponentArrays = sharedComponentArraysPtr == 0 ? null : new NativeArray<int>(sharedComponentArraysPtr);
+			sharedComponentArrays = sharedComponentArraysPtr == 0 ? default : new NativeArray<int>(sharedComponentArraysPtr);
 			// Same rule as the line above: the record array is only wrapped when the native side
 			// wrote a non-zero pointer into the slot.
-			sharedComponentRecordArray = sharedComponentRecordArrayPtr == 0 ? null : new NativeArray<global::Unity.Entities.Serialization.SerializeUtility.SharedComponentRecord>(sharedComponentRecordArrayPtr);
+			sharedComponentRecordArray = sharedComponentRecordArrayPtr == 0 ? default : new NativeArray<global::Unity.Entities.Serialization.SerializeUtility.SharedComponentRecord>(sharedComponentRecordArrayPtr);
 			// The native int return comes back boxed, so it is unboxed and read as a raw int. With
 			// no exception, ret is expected to point at a boxed Int32.
 			return *(int*)IL2CPP.il2cpp_object_unbox(ret);

@@ -74,8 +74,8 @@ public unsafe abstract class UnsafeChunkUtility : Il2CppSystem.Object
     void** __args = stackalloc void*[2];
     // il2cpp_runtime_invoke expects a value-type argument as a pointer to its data. The wrapped
     // list is therefore unboxed, not passed as an object pointer.
-    __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(chunks));
-    __args[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(same));
+    __args[0] = (void*)(IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref chunks);
+    __args[1] = (void*)(IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref same);
     // Static target, so the instance argument is IntPtr.Zero.
     IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindAllOfTheSameAsFirstChunk_Public_Static_Void_NativeList_1_ArchetypeChunk_NativeList_1_Int32_0, IntPtr.Zero, (void**)__args, ref exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);

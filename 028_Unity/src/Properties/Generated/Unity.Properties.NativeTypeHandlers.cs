@@ -122,7 +122,7 @@ namespace Unity.Properties.Generated
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = IntPtr.Zero;
-                IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container);
+                IntPtr intPtr1 = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref container);
                 // The container goes through the not-null conversion, so a null container throws
                 // before the native call.
                 IntPtr intPtr0 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), Unity_Entities_EditorRenderData_PropertyBag.SceneCullingMask_Property.NativeMethodInfoPtr_GetValue_Public_Virtual_UInt64_byref_EditorRenderData_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &intPtr1, ref intPtr2);
@@ -223,7 +223,7 @@ namespace Unity.Properties.Generated
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = IntPtr.Zero;
-                IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container);
+                IntPtr intPtr1 = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref container);
                 // The container's pointer is stored in a local, and the address of that local is
                 // passed as a one-slot argument array. That local must stay in scope until the
                 // invoke returns.
@@ -247,7 +247,7 @@ namespace Unity.Properties.Generated
                 // array in the native parameter order: the container first, then the value.
                 // Swapping the slots would pass the wrong objects to the runtime.
                 IntPtr* intPtr1 = stackalloc IntPtr[2];
-                *intPtr1 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container);
+                *intPtr1 = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref container);
                 // Unlike the container, the value is converted without the not-null check. A null
                 // GameObject therefore reaches the native setter as a zero pointer instead of
                 // throwing here.

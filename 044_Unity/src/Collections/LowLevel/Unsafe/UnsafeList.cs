@@ -36,6 +36,12 @@ public unsafe struct UnsafeList<T> : IDisposable where T : unmanaged
 
 	public int Length => m_length;
 
+	public T this[int index]
+	{
+		get => ElementAt(index);
+		set => ElementAt(index) = value;
+	}
+
 	public ref T ElementAt(int index)
 	{
 		if ((uint)index >= (uint)m_length)

@@ -132,6 +132,12 @@ namespace Unity.Collections.LowLevel.Unsafe
 
             public int m_ThreadIndex;
 
+            /// <summary>
+            /// The stand-in host runs jobs one at a time, so adding from a writer is adding to the
+            /// map; the writer keeps no allocator, so the map it writes to must have room.
+            /// </summary>
+            public unsafe bool TryAdd(TKey key, TValue value) => UnsafeParallelHashMapBase<TKey, TValue>.TryAdd(m_Buffer, key, value, false, default);
+
             static ParallelWriter()
             {
                 Il2CppClassPointerStore<UnsafeParallelHashMap<TKey, TValue>.ParallelWriter>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnsafeParallelHashMap<TKey, TValue>>.NativeClassPtr, "ParallelWriter"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) })).TypeHandle.value);
@@ -179,5 +185,23 @@ namespace Unity.Collections.LowLevel.Unsafe
         public unsafe UnsafeParallelHashMapData* m_Buffer;
 
         public AllocatorManager.AllocatorHandle m_AllocatorLabel;
+
+        public unsafe UnsafeParallelHashMap(int capacity, AllocatorManager.AllocatorHandle allocator)
+        {
+            m_AllocatorLabel = allocator;
+            m_Buffer = UnsafeParallelHashMapBase<TKey, TValue>.Allocate(capacity, allocator);
+        }
+
+        public unsafe bool TryAdd(TKey key, TValue value) => UnsafeParallelHashMapBase<TKey, TValue>.TryAdd(m_Buffer, key, value, false, m_AllocatorLabel);
+
+        public void Add(TKey key, TValue value)
+        {
+            if (!TryAdd(key, value))
+                throw new ArgumentException($"An item with the same key has already been added: {key}");
+        }
+
+        public unsafe bool TryGetValue(TKey key, out TValue item) => UnsafeParallelHashMapBase<TKey, TValue>.TryGetFirstValue(m_Buffer, key, out item);
+
+        public unsafe void Clear() => UnsafeParallelHashMapBase<TKey, TValue>.Clear(m_Buffer);
     }
 }
