@@ -3,8 +3,8 @@ using System.Collections.Generic;
 
 namespace Start;
 
-/// <summary>The program's start: brings up the stand-in host, binds every class of the build to it
-/// and prints, per part, how many classes bound and which threw.</summary>
+/// <summary>The program's start: brings up the stand-in host, binds every class of the build to it,
+/// prints, per part, how many classes bound and which threw, and creates the default world.</summary>
 public static class Program
 {
 	public static int Main()
@@ -20,6 +20,9 @@ public static class Program
 			}
 			threw += part.Threw.Count;
 		}
+		// Then the world starts as the engine starts it: the default world, made by the native side.
+		Unity.Entities.World world = Unity.Entities.DefaultWorldInitialization.Initialize("Default World");
+		Console.WriteLine(world == null ? "DefaultWorldInitialization.Initialize(\"Default World\"): the host created no world" : $"DefaultWorldInitialization.Initialize(\"Default World\"): created the world '{world.Name}'");
 		return threw == 0 ? 0 : 1;
 	}
 }

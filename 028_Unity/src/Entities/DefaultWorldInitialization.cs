@@ -186,10 +186,26 @@ namespace Unity.Entities
 		}
 		
 		/// <summary>
-		/// Only the handle is resolved for Initialize, and no managed wrapper uses it here. The
-		/// same applies to the internal add helper and GetAllSystems below.
+		/// Only the handle is resolved for the internal add helper and GetAllSystems below; no
+		/// managed wrapper uses them here.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Static_World_String_Boolean_0;
+
+		/// <summary>
+		/// Creates the default world as the engine does at startup: the world with its systems
+		/// created and added to the player loop. A null result means the native side made none.
+		/// </summary>
+		[CallerCount(0)]
+		public static Unity.Entities.World Initialize(string defaultWorldName, bool editorWorld = false)
+		{
+			IntPtr __exception = IntPtr.Zero;
+			IntPtr* __args = stackalloc IntPtr[2];
+			__args[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(defaultWorldName);
+			__args[1] = (IntPtr)(&editorWorld);
+			IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Static_World_String_Boolean_0, IntPtr.Zero, (void**)__args, ref __exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
+			return __result == IntPtr.Zero ? null : new Unity.Entities.World(__result);
+		}
 
 		
 		private static readonly IntPtr NativeMethodInfoPtr_AddSystemsToRootLevelSystemGroups_Public_Static_Void_World_IEnumerable_1_Type_0;
