@@ -57,14 +57,12 @@ namespace Unity.Entities
 
 		/// <summary>
 		/// The field offsets must match the native struct layout byte for byte. m_Impl is a
-		/// pointer, so on a 64-bit runtime it fills bytes 0–7, and m_EntityManager starts at 8.
-		/// Changing either offset makes reads see the wrong native memory.
+		/// pointer, so on a 64-bit runtime it fills bytes 0–7, the whole struct as the structs
+		/// that hold one inline lay it out. Changing the offset makes reads see the wrong native
+		/// memory.
 		/// </summary>
 		[FieldOffset(0)]
 		public IntPtr m_Impl;
-
-		[FieldOffset(8)]
-		public EntityManager m_EntityManager;
 
 		/// <summary>
 		/// The world's systems live in its unmanaged part, so a handle is resolved there; null when
