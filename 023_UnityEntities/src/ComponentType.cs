@@ -24,7 +24,14 @@ public struct ComponentType
 
 	public static ComponentType ReadWrite<T>() => FromTypeIndex(TypeManager.GetTypeIndex<T>());
 
+	public static ComponentType ReadOnly<T>() => new ComponentType { TypeIndex = TypeManager.GetTypeIndex<T>(), AccessModeType = AccessMode.ReadOnly };
+
+	public static ComponentType Exclude<T>() => new ComponentType { TypeIndex = TypeManager.GetTypeIndex<T>(), AccessModeType = AccessMode.Exclude };
+
 	public static ComponentType FromTypeIndex(TypeIndex typeIndex) => new ComponentType { TypeIndex = typeIndex, AccessModeType = AccessMode.ReadWrite };
+
+	/// <summary>A managed type names its component for reading and writing.</summary>
+	public static implicit operator ComponentType(Type type) => FromTypeIndex(TypeManager.GetTypeIndex(Il2CppType.From(type)));
 
 	public enum AccessMode
 	{

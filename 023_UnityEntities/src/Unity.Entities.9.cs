@@ -326,6 +326,16 @@ namespace Unity.Entities
         }
 
         [CallerCount(0)]
+        public static unsafe TypeIndex GetTypeIndex(Il2CppSystem.Type type)
+        {
+            var il2cppException = default(IntPtr);
+            var array = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(type) };
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTypeIndex_Public_Static_TypeIndex_Type_0, IntPtr.Zero, (void**)array, out il2cppException);
+            Il2CppException.RaiseExceptionIfNecessary(il2cppException);
+            return *(TypeIndex*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        [CallerCount(0)]
         public static unsafe TypeIndex GetTypeIndexFromStableTypeHash(ulong stableTypeHash)
         {
             var il2cppException = default(IntPtr);
