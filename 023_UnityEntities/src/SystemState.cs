@@ -366,6 +366,33 @@ namespace Unity.Entities
         {
             RequireAnyForUpdate(new Il2CppStructArray<Unity.Entities.EntityQuery>(queries));
         }
+
+        /// <summary>
+        /// The native overloads take the arrays as native arrays, passed by their objects.
+        /// </summary>
+        public unsafe Unity.Entities.EntityQuery GetEntityQuery(Il2CppStructArray<Unity.Entities.ComponentType> componentTypes)
+        {
+            return *(Unity.Entities.EntityQuery*)IL2CPP.il2cpp_object_unbox(InvokeWithArray(NativeMethodInfoPtr_GetEntityQuery_Public_EntityQuery_Il2CppStructArray_1_ComponentType_0, componentTypes));
+        }
+
+        public unsafe Unity.Entities.EntityQuery GetEntityQuery(Il2CppReferenceArray<Unity.Entities.EntityQueryDesc> queryDesc)
+        {
+            return *(Unity.Entities.EntityQuery*)IL2CPP.il2cpp_object_unbox(InvokeWithArray(NativeMethodInfoPtr_GetEntityQuery_Public_EntityQuery_Il2CppReferenceArray_1_EntityQueryDesc_0, queryDesc));
+        }
+
+        public void RequireAnyForUpdate(Il2CppStructArray<Unity.Entities.EntityQuery> queries)
+        {
+            InvokeWithArray(NativeMethodInfoPtr_RequireAnyForUpdate_Public_Void_Il2CppStructArray_1_EntityQuery_0, queries);
+        }
+
+        private unsafe IntPtr InvokeWithArray(IntPtr method, Il2CppObjectBase array)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(array);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(method, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return ret;
+        }
         
         /// <summary>
         /// The static constructor resolves the native class first, because every field and method
