@@ -57,14 +57,20 @@ namespace Unity.Entities
 
 		/// <summary>
 		/// The field offsets must match the native struct layout byte for byte. m_Impl is a
-		/// pointer, so on a 64-bit runtime it fills bytes 0–7, and m_EntityManager starts at 8.
-		/// Changing either offset makes reads see the wrong native memory.
+		/// pointer, so on a 64-bit runtime it fills bytes 0–7, the whole struct as the structs
+		/// that hold one inline lay it out. Changing the offset makes reads see the wrong native
+		/// memory.
 		/// </summary>
 		[FieldOffset(0)]
 		public IntPtr m_Impl;
 
-		[FieldOffset(8)]
-		public EntityManager m_EntityManager;
+		/// <summary>
+		/// The world's systems live in its unmanaged part, so a handle is resolved there; null when
+		/// the handle no longer names a system.
+		/// </summary>
+		internal unsafe SystemState* ResolveSystemState(SystemHandle id) => ((WorldUnmanagedImpl*)m_Impl)->ResolveSystemState(id);
+
+		public unsafe ref SystemState ResolveSystemStateRef(SystemHandle id) => ref *((WorldUnmanagedImpl*)m_Impl)->ResolveSystemStateChecked(id);
 
 		/// <summary>
 		/// The order matters. The class pointer must be stored first because every later lookup
@@ -114,7 +120,7 @@ namespace Unity.Entities
             // SharedStatic is a struct. The setter unboxes the boxed copy and hands the runtime a
             // pointer to its data, which is copied into the native static field. Only a setter is
             // exposed.
-            set{ IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ms_NextSequenceNumber, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            set{ IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ms_NextSequenceNumber, (void*)(IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value)); }
         }
     }
 }
@@ -173,13 +179,13 @@ namespace Unity.Entities.Serialization
 		
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 3305605, RefRangeEnd = 3305606, XrefRangeStart = 3305601, XrefRangeEnd = 3305605, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe static void WriteList<T>(this BinaryWriter writer, Unity.Collections.NativeList<T> data) where T : new()
+		public unsafe static void WriteList<T>(this BinaryWriter writer, Unity.Collections.NativeList<T> data) where T : unmanaged
 		{
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(writer);
 			// As in WriteArray, the list struct is passed as a pointer to its unboxed data.
-			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+			args[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref data);
 			IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_WriteList_Public_Static_Void_BinaryWriter_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
