@@ -7,7 +7,9 @@ using StandInHost;
 
 namespace Il2CppInterop.Runtime.InteropTypes
 {
-	/// <summary>A managed handle over a native object of the host.</summary>
+	/// <summary>A managed handle over a native object of the host. Laid out in sequence, as are the proxy bases
+	/// deriving from it, so that the parts' boxed value types declared so can derive from them.</summary>
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
 	public class Il2CppObjectBase
 	{
 		private readonly IntPtr pointer;

@@ -5,6 +5,7 @@ using StandInHost;
 
 namespace Il2CppSystem
 {
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
 	public class Object : UnhollowerBaseLib.Il2CppObjectBase
 	{
 		public Object(IntPtr pointer)
@@ -61,6 +62,7 @@ namespace Il2CppSystem
 		}
 	}
 
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
 	public class ValueType : Object
 	{
 		public ValueType(IntPtr pointer)

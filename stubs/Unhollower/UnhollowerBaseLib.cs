@@ -13,6 +13,7 @@ namespace UnhollowerBaseLib
 	{
 	}
 
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
 	public class Il2CppObjectBase : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 	{
 		public Il2CppObjectBase(IntPtr pointer)

@@ -16,10 +16,12 @@ public class HybridTests
 	[Fact]
 	public void TheStartBindsEveryClassOfTheHybridParts()
 	{
-		var parts = Start.Binder.BindAll();
-		foreach (string part in new[] { "004_UnityTransforms", "013_Unity", "019_Unity", "021_StunlockSequencer", "026_Unity", "036_UnityEntities", "051_Unity", "073_StunlockCoreAnimation" })
+		var parts = Start.Binder.BindAll().ToDictionary(p => p.Part);
+		// Classes per part: a class that fails to load is not bound, so it lowers its part's count.
+		foreach ((string part, int classes) in new[] { ("004_UnityTransforms", 2), ("013_Unity", 29), ("019_Unity", 67), ("021_StunlockSequencer", 7), ("026_Unity", 54), ("036_UnityEntities", 11), ("051_Unity", 55), ("073_StunlockCoreAnimation", 36) })
 		{
-			Assert.Contains(parts, p => p.Part == part && p.Bound > 0 && p.Threw.Count == 0);
+			Assert.Equal(classes, parts[part].Bound);
+			Assert.Empty(parts[part].Threw);
 		}
 	}
 
@@ -39,7 +41,7 @@ public class HybridTests
 		Assert.False(missing.m_data.IsCreated);
 
 		string logged = null;
-		IntPtr log = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Debug>.NativeClassPtr, false, "Log", "System.Void", "System.Object");
+		IntPtr log = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Debug>.NativeClassPtr, 100663368);
 		NativeRuntime.SetMethodBody(log, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
 		{
 			logged = IL2CPP.Il2CppStringToManaged(*(IntPtr*)args);
