@@ -426,6 +426,68 @@ public sealed partial class LocalizedString : Il2CppSystem.ValueType
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	[CallerCount(0)]
+	public unsafe static LocalizedString Create(LocalizationKey key, [Optional] Il2CppReferenceArray<LocalizedKeyValue> values)
+	{
+		nint exc = default(nint);
+		nint* intPtr = stackalloc nint[2];
+		*intPtr = (nint)(&key);
+		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_LocalizedString_LocalizationKey_Il2CppReferenceArray_1_LocalizedKeyValue_0, 0, (void**)intPtr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new LocalizedString(ptr);
+	}
+
+	[CallerCount(0)]
+	public unsafe static LocalizedString Create(AssetGuid guid, [Optional] Il2CppReferenceArray<LocalizedKeyValue> values)
+	{
+		nint exc = default(nint);
+		nint* intPtr = stackalloc nint[2];
+		*intPtr = (nint)(&guid);
+		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_LocalizedString_AssetGuid_Il2CppReferenceArray_1_LocalizedKeyValue_0, 0, (void**)intPtr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new LocalizedString(ptr);
+	}
+
+	[CallerCount(0)]
+	public unsafe bool Set(LocalizationKey key, [Optional] Il2CppReferenceArray<LocalizedKeyValue> values)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exc = default(nint);
+		nint* intPtr = stackalloc nint[2];
+		*intPtr = (nint)(&key);
+		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Set_Public_Boolean_LocalizationKey_Il2CppReferenceArray_1_LocalizedKeyValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ptr);
+	}
+
+	[CallerCount(0)]
+	public unsafe bool Set(AssetGuid guid, [Optional] Il2CppReferenceArray<LocalizedKeyValue> values)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exc = default(nint);
+		nint* intPtr = stackalloc nint[2];
+		*intPtr = (nint)(&guid);
+		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Set_Public_Boolean_AssetGuid_Il2CppReferenceArray_1_LocalizedKeyValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ptr);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetStringValues(AssetGuid guid, Il2CppStringArray values)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exc = default(nint);
+		nint* intPtr = stackalloc nint[2];
+		*intPtr = (nint)(&guid);
+		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStringValues_Public_Void_AssetGuid_Il2CppStringArray_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Each call copies values into a newly allocated native array. Later changes to the managed
 	/// array do not affect the created entry.

@@ -6,7 +6,6 @@ using System;
 using System.Reflection;
 using Stunlock.Core;
 
-[assembly: AssemblyVersion("0.0.0.0")]
 namespace Stunlock.Localization
 {
     /// <summary>
