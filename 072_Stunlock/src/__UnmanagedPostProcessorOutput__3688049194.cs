@@ -88,35 +88,3 @@ public class __JobReflectionRegistrationOutput__3688049194 : Il2CppSystem.Object
 	{
 	}
 }
-
-/// <summary>
-/// The native class name begins with '$', which is not valid in a C# identifier, so the mapping
-/// attribute supplies the real name.
-/// </summary>
-[ObfuscatedName("$BurstDirectCallInitializer")]
-public abstract class BurstDirectCallInitializer : Il2CppSystem.Object
-{
-	private static readonly IntPtr NativeMethodInfoPtr_Initialize_Private_Static_Void_0;
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2000375, XrefRangeEnd = 2000390, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void Initialize()
-	{
-		// The native method is private, but the runtime invoke goes through it regardless of
-		// access.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(BurstDirectCallInitializer.NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, null, out IntPtr ex);
-		Il2CppException.RaiseExceptionIfNecessary(ex);
-	}
-
-	static BurstDirectCallInitializer()
-	{
-		Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Stunlock.Core.dll", "", "$BurstDirectCallInitializer");
-		// Forces the native static initialiser to run before the method is resolved or called.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr);
-		BurstDirectCallInitializer.NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr, 100664337);
-	}
-
-	public BurstDirectCallInitializer(IntPtr pointer) : base(pointer)
-	{
-	}
-}

@@ -73,7 +73,30 @@ namespace Stunlock.Core
             return *(ChunkRange*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
+        /// <summary>
+        /// A range over all of a query's chunks at once: the slice starts at chunk 0 and covers
+        /// the total.
+        /// </summary>
+        public static ChunkRange Create(int totalChunkCount)
+        {
+            return new ChunkRange { _StartIndex = 0, _Count = totalChunkCount, _TotalChunkCount = totalChunkCount };
+        }
+
         #endregion
+
+        /// <summary>
+        /// Whether a chunk index falls in the current slice; a slice that runs past the last chunk
+        /// wraps around to chunk 0.
+        /// </summary>
+        public bool Contains(int chunkIndex)
+        {
+            int offset = chunkIndex - _StartIndex;
+            if (offset < 0)
+            {
+                offset += _TotalChunkCount;
+            }
+            return offset >= 0 && offset < _Count;
+        }
 
         #region Statics
 

@@ -14,7 +14,6 @@ namespace Stunlock.Core;
 
 public abstract partial class ReflectionUtil : Object
 {
-	[ObfuscatedName("Stunlock.Core.ReflectionUtil/<GetAllFields>d__15")]
 	public sealed partial class _GetAllFields_d__15 : Object
 	{
 		public int __1__state

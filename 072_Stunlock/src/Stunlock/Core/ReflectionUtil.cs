@@ -194,7 +194,6 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         }
     }
 
-    [ObfuscatedName("Stunlock.Core.ReflectionUtil/<GetAllFields>d__14`1")]
     public sealed partial class _GetAllFields_d__14<T> : Il2CppSystem.Object
     {
         [CallerCount(6)]

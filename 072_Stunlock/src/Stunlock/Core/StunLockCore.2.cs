@@ -67,6 +67,22 @@ public struct PrefabGUID
 	[FieldOffset(0)]
 	public int _Value;
 
+	/// <summary>
+	/// The hash this GUID holds; it is kept in _Value, so it is read and written there without a
+	/// native call.
+	/// </summary>
+	public int GuidHash
+	{
+		get
+		{
+			return _Value;
+		}
+		set
+		{
+			_Value = value;
+		}
+	}
+
 	public unsafe static PrefabGUID Empty
 	{
 		[CallerCount(7)]
