@@ -9,6 +9,11 @@ namespace Unity.Entities.Content
     {
         public sealed partial class ProcessQueuedCommandsPostfixBurstDelegate : Il2CppSystem.MulticastDelegate
         {
+            private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0;
+            private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+            private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
             static ProcessQueuedCommandsPostfixBurstDelegate()
             {
                 // The nested type is resolved through the outer class pointer, so
@@ -314,6 +319,10 @@ namespace Unity.Entities.Content
                 // null check.
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
+
+            public LoadObjectsAsyncPostfixBurstDelegate(IntPtr pointer) : base(pointer)
+            {
             }
         }
     }

@@ -242,13 +242,11 @@ namespace Unity.Entities
             get
             {
                 IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Debug);
-                IntPtr valuePtr = *(IntPtr*)fieldAddress;
-                return valuePtr == IntPtr.Zero ? null : new EntityManager.EntityManagerDebug(valuePtr);
+                return *(EntityManager.EntityManagerDebug*)fieldAddress;
             }
             set
             {
-                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Debug), IL2CPP.Il2CppObjectBaseToPtr(value));
+                *(EntityManager.EntityManagerDebug*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Debug)) = value;
             }
         }
 
@@ -264,74 +262,6 @@ namespace Unity.Entities
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ManagedComponentStore), IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
-    }
-    
-    /// <summary>
-    /// Holds native method pointers for the managed-component accessors on EntityDataAccess.
-    /// </summary>
-    public static class EntityDataAccessManagedComponentExtensions
-    {
-        private static readonly IntPtr NativeMethodInfoPtr_GetManagedComponentIndex_Internal_Static_ptr_Int32_byref_EntityDataAccess_Entity_Int32_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetComponentData_Public_Static_T_byref_EntityDataAccess_Entity_ManagedComponentStore_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetComponentObject_Public_Static_T_byref_EntityDataAccess_Entity_ComponentType_ManagedComponentStore_0;
-        private static readonly IntPtr NativeMethodInfoPtr_SetComponentObject_Public_Static_Void_byref_EntityDataAccess_Entity_ComponentType_Object_ManagedComponentStore_0;
-
-        /// <summary>
-        /// Each closed generic type has its own static Pointer, which gives one cached method
-        /// pointer per T.
-        /// </summary>
-        private sealed class MethodInfoStoreGeneric_GetComponentData_Public_Static_T_byref_EntityDataAccess_Entity_ManagedComponentStore_0<T>
-        {
-            internal static IntPtr Pointer;
-        }
-
-        private sealed class MethodInfoStoreGeneric_GetComponentObject_Public_Static_T_byref_EntityDataAccess_Entity_ComponentType_ManagedComponentStore_0<T>
-        {
-            internal static IntPtr Pointer;
-        }
-    }
-    
-    /// <summary>
-    /// Wrapper for the native attribute. Construction allocates and initialises a native instance.
-    /// </summary>
-    public class MonoPInvokeCallbackAttribute : Il2CppSystem.Attribute
-    {
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Type_0;
-
-        [CallerCount(1497)]
-        public unsafe MonoPInvokeCallbackAttribute(Il2CppSystem.Type type) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoPInvokeCallbackAttribute>.NativeClassPtr))
-        {
-            IntPtr exception = default;
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(type);
-            // The Type argument is passed as its native pointer, and the native constructor runs
-            // on the object that was just allocated.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-
-        static MonoPInvokeCallbackAttribute()
-        {
-            Il2CppClassPointerStore<MonoPInvokeCallbackAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "MonoPInvokeCallbackAttribute");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MonoPInvokeCallbackAttribute>.NativeClassPtr);
-            NativeMethodInfoPtr__ctor_Internal_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonoPInvokeCallbackAttribute>.NativeClassPtr, 100664492);
-        }
-
-        /// <summary>
-        /// Wraps an existing native attribute object without running its native constructor.
-        /// </summary>
-        public MonoPInvokeCallbackAttribute(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-        public static Il2CppSystem.Type Il2CppType
-        {
-            get
-            {
-                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MonoPInvokeCallbackAttribute>.NativeClassPtr));
             }
         }
     }
