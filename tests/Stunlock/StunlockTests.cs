@@ -51,4 +51,38 @@ public class StunlockTests
 			NativeRuntime.SetMethodBody(setStrings, null);
 		}
 	}
+
+	[Fact]
+	public unsafe void APrefabGuidFromTheHostReadsItsHashAndAHashSetOnItIsWhatTheHostGets()
+	{
+		IntPtr klass = IL2CPP.GetIl2CppClass("Stunlock.Core.dll", "Stunlock.Core", "PrefabGUID");
+		IntPtr parse = IL2CPP.GetIl2CppMethodByToken(klass, 100663827);
+		PrefabGUID stored = default;
+		stored.GuidHash = -1021407417;
+		IntPtr boxed = IL2CPP.il2cpp_value_box(klass, (IntPtr)(&stored));
+		NativeRuntime.SetMethodBody(parse, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => boxed);
+		try
+		{
+			PrefabGUID parsed = PrefabGUID.Parse("-1021407417");
+
+			Assert.Equal(-1021407417, parsed.GuidHash);
+			Assert.Equal(-1021407417, *(int*)IL2CPP.il2cpp_object_unbox(boxed));
+		}
+		finally
+		{
+			NativeRuntime.SetMethodBody(parse, null);
+		}
+	}
+
+	[Fact]
+	public void AChunkRangeCreatedForAllChunksHoldsEachOfThemAndASliceWrapsPastTheLast()
+	{
+		ChunkRange all = ChunkRange.Create(10);
+		ChunkRange slice = new ChunkRange { _StartIndex = 8, _Count = 4, _TotalChunkCount = 10 };
+
+		Assert.True(all.Contains(0) && all.Contains(9));
+		Assert.False(all.Contains(10));
+		Assert.True(slice.Contains(9) && slice.Contains(1));
+		Assert.False(slice.Contains(2) || slice.Contains(7));
+	}
 }

@@ -373,6 +373,16 @@ public partial class StunTagsAttribute : Il2CppSystem.Attribute
 	{
 	}
 
+	[CallerCount(0)]
+	public unsafe StunTagsAttribute(Il2CppStringArray tags)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StunTagsAttribute>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(tags);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public unsafe Il2CppStringArray Tags
 	{
 		get

@@ -54,6 +54,24 @@ public partial class BehaviourExcludeFilterAttribute : Il2CppSystem.Attribute
 	{
 	}
 
+	[CallerCount(0)]
+	public unsafe BehaviourExcludeFilterAttribute(Il2CppReferenceArray<Il2CppSystem.Type> types) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BehaviourExcludeFilterAttribute>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(types);
+		IL2CPP.il2cpp_runtime_invoke(BehaviourExcludeFilterAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe BehaviourExcludeFilterAttribute(Il2CppStringArray typesViaReflection) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BehaviourExcludeFilterAttribute>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(typesViaReflection);
+		IL2CPP.il2cpp_runtime_invoke(BehaviourExcludeFilterAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public unsafe Il2CppReferenceArray<Il2CppSystem.Type> Types
 	{
 		get

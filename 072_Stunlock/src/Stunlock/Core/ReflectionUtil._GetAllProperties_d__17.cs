@@ -8,6 +8,24 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
 {
     public sealed partial class _GetAllProperties_d__17 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___2__current;
+        private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+        private static readonly nint NativeFieldInfoPtr_obj;
+        private static readonly nint NativeFieldInfoPtr___3__obj;
+        private static readonly nint NativeFieldInfoPtr_bindingFlags;
+        private static readonly nint NativeFieldInfoPtr___3__bindingFlags;
+        private static readonly nint NativeFieldInfoPtr__properties_5__2;
+        private static readonly nint NativeFieldInfoPtr__i_5__3;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Object__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Object_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
         /// <summary>
         /// Returns the non-generic enumerator from the native iterator; a zero pointer comes back
         /// as null rather than as a wrapper around address zero.
@@ -96,13 +114,13 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
             {
                 // The address is the object pointer plus the field's offset, read fresh on each
                 // access, so it tracks the object's current location.
-                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                return *(int*)field;
+                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                return *(int*)@field;
             }
             set
             {
-                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                *(int*)field = value;
+                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                *(int*)@field = value;
             }
         }
 
@@ -114,8 +132,8 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                nint pointer = *(nint*)field;
+                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                nint pointer = *(nint*)@field;
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
             }
             set
@@ -136,13 +154,13 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
-                return *(int*)field;
+                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+                return *(int*)@field;
             }
             set
             {
-                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
-                *(int*)field = value;
+                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+                *(int*)@field = value;
             }
         }
 
@@ -154,8 +172,8 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_obj);
-                nint pointer = *(nint*)field;
+                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_obj);
+                nint pointer = *(nint*)@field;
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
             }
             set
@@ -169,8 +187,8 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__obj);
-                nint pointer = *(nint*)field;
+                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__obj);
+                nint pointer = *(nint*)@field;
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
             }
             set
@@ -188,13 +206,13 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingFlags);
-                return *(Il2CppSystem.Reflection.BindingFlags*)field;
+                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingFlags);
+                return *(Il2CppSystem.Reflection.BindingFlags*)@field;
             }
             set
             {
-                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingFlags);
-                *(Il2CppSystem.Reflection.BindingFlags*)field = value;
+                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingFlags);
+                *(Il2CppSystem.Reflection.BindingFlags*)@field = value;
             }
         }
 
@@ -202,13 +220,13 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__bindingFlags);
-                return *(Il2CppSystem.Reflection.BindingFlags*)field;
+                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__bindingFlags);
+                return *(Il2CppSystem.Reflection.BindingFlags*)@field;
             }
             set
             {
-                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__bindingFlags);
-                *(Il2CppSystem.Reflection.BindingFlags*)field = value;
+                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__bindingFlags);
+                *(Il2CppSystem.Reflection.BindingFlags*)@field = value;
             }
         }
 
@@ -220,8 +238,8 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__properties_5__2);
-                nint pointer = *(nint*)field;
+                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__properties_5__2);
+                nint pointer = *(nint*)@field;
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppSystem.Reflection.PropertyInfo>>(pointer);
             }
             set
@@ -239,13 +257,13 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
-                return *(int*)field;
+                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
+                return *(int*)@field;
             }
             set
             {
-                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
-                *(int*)field = value;
+                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
+                *(int*)@field = value;
             }
         }
     }

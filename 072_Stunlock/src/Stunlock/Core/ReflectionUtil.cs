@@ -167,6 +167,11 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
     {
     }
 
+    private sealed class MethodInfoStoreGeneric_GetNestedObject_Public_Static_T_Object_String_0<T>
+    {
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetNestedObject_Public_Static_T_Object_String_0, Il2CppClassPointerStore<ReflectionUtil>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+    }
+
     public unsafe static Il2CppReferenceArray<Il2CppSystem.Reflection.Assembly> _allAssemblies
     {
         get

@@ -83,7 +83,7 @@ public static class EnumerableExtensions
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The runtime returns Current boxed, so the value is read past the object header.
 				// This differs from the field getters below, which read inline storage.
-				return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, includesIl2CppObjectHeader: true);
+				return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 			}
 		}
 
@@ -191,7 +191,7 @@ public static class EnumerableExtensions
 				// isFieldPointer is true because the value sits inline in the object. A
 				// reference-type T is stored as a pointer, and a value-type T as raw bytes with no
 				// header.
-				return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, includesIl2CppObjectHeader: false);
+				return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
 		}
 
@@ -212,7 +212,7 @@ public static class EnumerableExtensions
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
-				return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, includesIl2CppObjectHeader: false);
+				return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
 		}
 
@@ -221,7 +221,7 @@ public static class EnumerableExtensions
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__value));
-				return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, includesIl2CppObjectHeader: false);
+				return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
 		}
 	}
@@ -264,7 +264,7 @@ public static class EnumExtensions
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAttributeOfType_Public_Static_T_Enum_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The attribute comes back as an object reference, so it is read with its header included.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, includesIl2CppObjectHeader: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	private sealed class MethodInfoStoreGeneric_GetAttributeOfType_Public_Static_T_Enum_0<T>
@@ -344,7 +344,7 @@ public abstract class Enum<TEnum> : Il2CppSystem.Object where TEnum : Il2CppSyst
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AllExistingFlags, (void*)(&value));
-			return IL2CPP.PointerToValueGeneric<TEnum>(value, isFieldPointer: false, includesIl2CppObjectHeader: false);
+			return IL2CPP.PointerToValueGeneric<TEnum>(value, isFieldPointer: false, valueTypeWouldBeBoxed: false);
 		}
 	}
 
