@@ -63,7 +63,7 @@ namespace Unity.Entities
             
             // Logs the statistics gathered since the last reset, then zeroes both counters so the
             // next period starts fresh.
-            Debug.Log($"Blob asset store size it {m_BlobAssets.Count}. Cache hit [{m_CacheHit}] - Miss [{m_CacheMiss}]");
+            UnityEngine.Debug.Log($"Blob asset store size it {m_BlobAssets.Count}. Cache hit [{m_CacheHit}] - Miss [{m_CacheMiss}]");
             m_CacheHit = 0;
             m_CacheMiss = 0;
         }
