@@ -6,9 +6,9 @@ using Unity.Entities;
 namespace Unity.Physics;
 
 /// <summary>
-/// Managed handle around a native object pointer; the wrapped pointer is supplied by the caller.
+/// A job over body pairs: the native interface, which the managed jobs implement.
 /// </summary>
-public class IBodyPairsJobBase : Il2CppObjectBase
+public interface IBodyPairsJobBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_Void_byref_ModifiableBodyPair_0;
 
@@ -18,23 +18,15 @@ public class IBodyPairsJobBase : Il2CppObjectBase
 		NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_Void_byref_ModifiableBodyPair_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBodyPairsJobBase>.NativeClassPtr, 100665293);
 	}
 
-	public IBodyPairsJobBase(IntPtr pointer)
-		: base(pointer)
-	{
-	}
+	void Execute(ref ModifiableBodyPair pair);
 }
 /// <summary>
-/// Only the class pointer is resolved here, so this type exposes no native members.
+/// Only the class pointer is resolved here; the job's Execute comes from IBodyPairsJobBase.
 /// </summary>
-public class IBodyPairsJob : Il2CppObjectBase
+public interface IBodyPairsJob : IBodyPairsJobBase
 {
 	static IBodyPairsJob()
 	{
 		Il2CppClassPointerStore<IBodyPairsJob>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Physics.dll", "Unity.Physics", "IBodyPairsJob");
-	}
-
-	public IBodyPairsJob(IntPtr pointer)
-		: base(pointer)
-	{
 	}
 }

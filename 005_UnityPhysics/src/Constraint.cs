@@ -52,6 +52,12 @@ namespace Unity.Physics
             DefaultMaxImpulseField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Constraint>.NativeClassPtr, "DefaultMaxImpulse");
         }
 
+        // The one constrained axis of a 1D constraint: z if it is constrained, else x if it is, else y.
+        public int ConstrainedAxis1D => ConstrainedAxes.z ? 2 : (ConstrainedAxes.x ? 0 : 1);
+
+        // The one free axis of a 2D constraint: x or y when z is constrained (y if x is constrained too), else z.
+        public int FreeAxis2D => ConstrainedAxes.z ? (ConstrainedAxes.x ? 1 : 0) : 2;
+
         public static unsafe float DefaultSpringFrequency
         {
             get

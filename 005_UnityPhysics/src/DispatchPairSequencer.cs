@@ -151,14 +151,14 @@ namespace Unity.Physics
                 // Fields are OR-ed into a zeroed value, so each mask must not overlap the others.
                 DispatchPair pair = new DispatchPair();
                 {
-                    UInt64 val = (ulong)bodyPair.BodyAIndex << k_BodyIndexAShift;
+                    UInt64 val = (ulong)bodyPair.BodyIndexA << k_BodyIndexAShift;
                     pair.m_Data |= val & k_BodyAMask;
                 }
 
                 {
                     // A negative body index, such as -1 for a joint with one body, sign-extends
                     // and masks to the invalid marker.
-                    UInt64 val = (ulong)bodyPair.BodyBIndex << k_BodyIndexBShift;
+                    UInt64 val = (ulong)bodyPair.BodyIndexB << k_BodyIndexBShift;
                     pair.m_Data |= val & k_BodyBMask;
                 }
 
@@ -346,7 +346,7 @@ namespace Unity.Physics
                         // A joint is kept if at least one body index is non-negative. This must
                         // match the estimate in CreateDispatchPairsJobST, or writes could exceed
                         // the capacity.
-                        if ((j.BodyPair.BodyAIndex >= 0) || (j.BodyPair.BodyBIndex >= 0))
+                        if ((j.BodyPair.BodyIndexA >= 0) || (j.BodyPair.BodyIndexB >= 0))
                         {
                             // The joint index stored here is the position in the joints array.
                             // Skipped joints leave gaps in the numbering, not shifts.
@@ -385,8 +385,8 @@ namespace Unity.Physics
             {
                 // Every broadphase pair produces exactly one dispatch pair, so the stream counts
                 // are exact, not approximate.
-                int contactPairsEstimate = DynamicVsDynamicBroadphasePairsStream.Count();
-                contactPairsEstimate += StaticVsDynamicBroadphasePairsStream.Count();
+                int contactPairsEstimate = DynamicVsDynamicBroadphasePairsStream.AsReader().Count();
+                contactPairsEstimate += StaticVsDynamicBroadphasePairsStream.AsReader().Count();
                 int jointPairsEstimate = 0;
 
                 for (int i = 0, ci = Joints.Length; i < ci; ++i)
@@ -394,7 +394,7 @@ namespace Unity.Physics
                     var pair = Joints[i].BodyPair;
                     // This uses the same rule as the filter in ExecuteImpl: a joint with no valid
                     // body produces no pair.
-                    jointPairsEstimate += ((pair.BodyAIndex < 0) && (pair.BodyBIndex < 0)) ? 0 : 1;
+                    jointPairsEstimate += ((pair.BodyIndexA < 0) && (pair.BodyIndexB < 0)) ? 0 : 1;
                 }
 
                 int dispatchPairCapacity = (contactPairsEstimate + jointPairsEstimate);

@@ -38,5 +38,12 @@ namespace Unity.Physics
             // Returns a reference into the stream rather than a copy.
             return ref Read<JacobianHeader>();
         }
+
+        // Reads the next item of the work item as a T, in place in the stream.
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private unsafe ref T Read<T>() where T : unmanaged
+        {
+            return ref *(T*)m_Reader.ReadUnsafePtr(sizeof(T));
+        }
     }
 }

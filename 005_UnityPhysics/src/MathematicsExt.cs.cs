@@ -238,6 +238,20 @@ namespace Unity.Physics
         /// Rigid transform as matrix and translation; offsets mirror the native type exactly,
         /// because ScaledMTransform embeds it at offset 0 and both are copied through raw pointers.
         /// </summary>
+        // Two unit vectors perpendicular to v and to each other, for a unit v.
+        public static void CalculatePerpendicularNormalized(float3 v, out float3 p, out float3 q)
+        {
+            float3 vSquared = v * v;
+            // y is the squared length of (-v.y, v.x, 0), z that of (-v.z, 0, v.x); the longer one is taken.
+            float3 lengthsSquared = vSquared + vSquared.xxx;
+            float3 invLengths = math.rsqrt(lengthsSquared);
+            bool useY = lengthsSquared.y > lengthsSquared.z;
+            float3 dir = useY ? new float3(-v.y, v.x, 0.0f) : new float3(-v.z, 0.0f, v.x);
+            float invLength = useY ? invLengths.y : invLengths.z;
+            p = dir * invLength;
+            q = math.cross(v, dir) * invLength;
+        }
+
         [StructLayout(LayoutKind.Explicit)]
         public struct MTransform
         {

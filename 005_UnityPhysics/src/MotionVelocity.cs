@@ -73,6 +73,25 @@ namespace Unity.Physics
             NativeMethodInfoPtr_CalculateExpansion_Internal_MotionExpansion_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665262);
         }
 
+        // Changes the angular velocity by an impulse given in motion space.
+        public void ApplyAngularImpulse(float3 impulse)
+        {
+            AngularVelocity += impulse * InverseInertia;
+        }
+
+        // The inverse of the effective mass about an axis given in motion space.
+        internal float ComputeAngularEffectiveMass(float3 axis)
+        {
+            return math.csum(axis * axis * InverseInertia);
+        }
+
+        // Moves and turns the motion by this velocity over the time step.
+        internal void IntegrateVelocity(ref MotionData motionData, float timeStep)
+        {
+            Integrator.IntegratePosition(ref motionData.WorldFromMotion.pos, LinearVelocity, timeStep);
+            Integrator.IntegrateOrientation(ref motionData.WorldFromMotion.rot, AngularVelocity, timeStep);
+        }
+
         /// <summary>
         /// The static constructor runs before the first access here, so the Zero field pointer is
         /// already set.

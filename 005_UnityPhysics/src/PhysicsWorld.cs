@@ -376,6 +376,21 @@ namespace Unity.Physics
         }))));
         }
 
+        public int NumBodies => CollisionWorld.NumBodies;
+        public int NumStaticBodies => CollisionWorld.NumStaticBodies;
+        public int NumSuperStaticBodies => CollisionWorld.NumSuperStaticBodies;
+        public int NumDynamicBodies => CollisionWorld.NumDynamicBodies;
+        public int NumJoints => DynamicsWorld.NumJoints;
+        public NativeArray<RigidBody> Bodies => CollisionWorld.Bodies;
+        public NativeArray<RigidBody> StaticBodies => CollisionWorld.StaticBodies;
+        public NativeArray<RigidBody> SuperStaticBodies => CollisionWorld.SuperStaticBodies;
+        public NativeArray<RigidBody> DynamicBodies => CollisionWorld.DynamicBodies;
+        public NativeArray<MotionData> MotionDatas => DynamicsWorld.MotionDatas;
+        public NativeArray<MotionVelocity> MotionVelocities => DynamicsWorld.MotionVelocities;
+        public NativeArray<Joint> Joints => DynamicsWorld.Joints;
+        public int GetRigidBodyIndex(Entity entity) => CollisionWorld.GetRigidBodyIndex(entity);
+        public int GetJointIndex(Entity entity) => DynamicsWorld.GetJointIndex(entity);
+
         /// <summary>
         /// CollisionWorld starts at byte 0 and runs up to DynamicsWorld at 344, so it may take up
         /// at most 344 bytes. If its managed size grows past that, it overlaps DynamicsWorld.

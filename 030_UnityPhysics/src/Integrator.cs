@@ -23,9 +23,9 @@ namespace Unity.Physics
                 // Velocities are damped before they move the body, so the change in pose for this
                 // step already uses the damped speed.
                 mv.IntegrateVelocity(ref md, timeStep);
-                // The NativeArray indexer returns a copy, so the updated struct must be written
-                // back or the damping is lost. The MotionData passed by ref is a local copy and is
-                // never stored.
+                // The NativeArray indexer returns copies, so both updated structs must be written
+                // back, or the damping and the new pose are lost.
+                motionDatas[i] = md;
                 motionVelocities[i] = mv;
             }
         }
@@ -33,8 +33,8 @@ namespace Unity.Physics
         // Schedule a set of jobs to integrate motions
         internal static JobHandle ScheduleIntegrateJobs(ref DynamicsWorld world, float timeStep, JobHandle inputDeps, bool multiThreaded)
         {
-            NativeArray<MotionData> motionDatas = world.MotionDatas.AsNativeArray();
-            NativeArray<MotionVelocity> motionVelocities = world.MotionVelocities.AsNativeArray();
+            NativeArray<MotionData> motionDatas = world.MotionDatas;
+            NativeArray<MotionVelocity> motionVelocities = world.MotionVelocities;
 
             JobHandle handle = inputDeps;
 
@@ -126,6 +126,7 @@ namespace Unity.Physics
                 mv.LinearVelocity *= md.LinearDamping;
                 mv.AngularVelocity *= md.AngularDamping;
                 mv.IntegrateVelocity(ref md, timeStep);
+                motionDatas[motionIndex] = md;
                 motionVelocities[motionIndex] = mv;
             }
         }
@@ -146,6 +147,7 @@ namespace Unity.Physics
                     mv.LinearVelocity *= md.LinearDamping;
                     mv.AngularVelocity *= md.AngularDamping;
                     mv.IntegrateVelocity(ref md, TimeStep);
+                    MotionDatas[i] = md;
                     MotionVelocities[i] = mv;
                 }
             }

@@ -62,6 +62,16 @@ namespace Unity.Collections
 
 		public int Length => m_Length;
 
+		/// <summary>A view of length elements from start on, over the same memory; it owns none of it.</summary>
+		public NativeArray<T> GetSubArray(int start, int length)
+		{
+			if (start < 0 || length < 0 || start + length > m_Length)
+			{
+				throw new ArgumentOutOfRangeException(nameof(start), "The sub-array lies outside the array");
+			}
+			return new NativeArray<T> { m_Buffer = (byte*)m_Buffer + (long)start * UnsafeUtility.SizeOf<T>(), m_Length = length, m_AllocatorLabel = Allocator.None };
+		}
+
 		public bool IsCreated => m_Buffer != null;
 
 		public T this[int index]
