@@ -12,7 +12,7 @@ namespace Unity.Physics
     /// raw memory.
     /// </summary>
     [StructLayout(LayoutKind.Sequential)]
-    unsafe struct ConvexHullBuilder
+    public unsafe struct ConvexHullBuilder
     {
         ElementPoolBase m_Vertices;
         ElementPoolBase m_Triangles;

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Unity.Entities;
 using Unity.Mathematics;
-using Unity.Physics.Math;
+using static Unity.Physics.Math;
 
 namespace Unity.Physics
 {

@@ -482,6 +482,13 @@ namespace Unity.Physics
             }
         }
 
+        // The box around all four boxes.
+        public Aabb GetCompoundAabb() => new Aabb
+        {
+            Min = new float3(math.cmin(Lx), math.cmin(Ly), math.cmin(Lz)),
+            Max = new float3(math.cmax(Hx), math.cmax(Hy), math.cmax(Hz))
+        };
+
         static FourTransposedAabbs()
         {
             // The class pointer must be stored before any field or method lookup below, since

@@ -49,6 +49,23 @@ public struct Plane
 
 	private static readonly nint NativeMethodInfoPtr_op_Implicit_Public_Static_float4_Plane_0;
 
+	public float3 Normal
+	{
+		get => m_NormalAndDistance.xyz;
+		set => m_NormalAndDistance = new float4(value, m_NormalAndDistance.w);
+	}
+
+	public float Distance
+	{
+		get => m_NormalAndDistance.w;
+		set => m_NormalAndDistance.w = value;
+	}
+
+	public Plane(float3 normal, float distance)
+	{
+		m_NormalAndDistance = new float4(normal, distance);
+	}
+
 	static Plane()
 	{
 		// The class pointer must be stored before anything else, because the runtime init and

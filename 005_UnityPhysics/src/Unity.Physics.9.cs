@@ -4,12 +4,25 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Unity.Collections;
+using Unity.Mathematics;
+using Unity.Physics.Aspects;
 
 namespace Unity.Physics
 {
-    // Unity.Physics.IAspectQueryable
-    public class IAspectQueryable : Il2CppObjectBase
+    // Unity.Physics.IAspectQueryable: the native interface of the queries one aspect makes against
+    // another, which the aspects implement; its static part binds the native interface's methods.
+    public interface IAspectQueryable
     {
+        bool CastCollider(ref ColliderAspect other, float3 direction, float maxDistance, QueryInteraction interaction);
+        bool CastCollider(ref ColliderAspect other, float3 direction, float maxDistance, out ColliderCastHit closestHit, QueryInteraction interaction);
+        bool CastCollider(ref ColliderAspect other, float3 direction, float maxDistance, out NativeList<ColliderCastHit> allHits, QueryInteraction interaction);
+        bool CastCollider<T>(ref ColliderAspect other, float3 direction, float maxDistance, out T allHits, QueryInteraction interaction) where T : unmanaged, IQueryResult;
+        bool CalculateDistance(ref ColliderAspect other, float maxDistance, QueryInteraction interaction);
+        bool CalculateDistance(ref ColliderAspect other, float maxDistance, out DistanceHit closestHit, QueryInteraction interaction);
+        bool CalculateDistance(ref ColliderAspect other, float maxDistance, out NativeList<DistanceHit> allHits, QueryInteraction interaction);
+        bool CalculateDistance<T>(ref ColliderAspect other, float maxDistance, out T allHits, QueryInteraction interaction) where T : unmanaged, IQueryResult;
+
         /// <summary>
         /// Resolves the native class and every query method once, the first time this type is
         /// touched, so later calls don't repeat the lookups.
@@ -34,10 +47,6 @@ namespace Unity.Physics
         /// <summary>
         /// Wraps an existing native object at the given address and creates no new one.
         /// </summary>
-        public IAspectQueryable(System.IntPtr pointer) : base(pointer)
-        {
-        }
-
         /// <summary>
         /// These handles are assigned only in the static constructor. Each name records its
         /// overload's parameter list, which keeps the overloads apart.

@@ -234,6 +234,31 @@ namespace Unity.Physics
 			}
 		}
 
+		public float3 Extents => Max - Min;
+
+		public float3 Center => (Max + Min) * 0.5f;
+
+		public float SurfaceArea
+		{
+			get
+			{
+				float3 diff = Max - Min;
+				return 2 * math.dot(diff, diff.yzx);
+			}
+		}
+
+		public void Include(float3 point)
+		{
+			Min = math.min(Min, point);
+			Max = math.max(Max, point);
+		}
+
+		public void Include(Aabb aabb)
+		{
+			Min = math.min(Min, aabb.Min);
+			Max = math.max(Max, aabb.Max);
+		}
+
 		static Aabb()
 		{
 			// The native class is looked up by assembly, namespace and name, so renaming either

@@ -45,6 +45,14 @@ namespace Unity.Mathematics
 
 		public static float sqrt(float x) => MathF.Sqrt(x);
 
+		public static float3 rsqrt(float3 x) => new float3(1f / MathF.Sqrt(x.x), 1f / MathF.Sqrt(x.y), 1f / MathF.Sqrt(x.z));
+
+		public static float csum(float3 x) => x.x + x.y + x.z;
+
+		public static float cmin(float4 x) => MathF.Min(MathF.Min(x.x, x.y), MathF.Min(x.z, x.w));
+
+		public static float cmax(float4 x) => MathF.Max(MathF.Max(x.x, x.y), MathF.Max(x.z, x.w));
+
 		public static float atan2(float y, float x) => MathF.Atan2(y, x);
 
 		public static float3 round(float3 x) => new float3(MathF.Round(x.x, MidpointRounding.ToEven), MathF.Round(x.y, MidpointRounding.ToEven), MathF.Round(x.z, MidpointRounding.ToEven));

@@ -20,7 +20,7 @@ namespace Unity.Physics.Systems
         /// only if DummySimulation needs no alignment above one byte.
         /// </summary>
         [FieldOffset(1)]
-        public Unity.Physics.Systems.DummySimulation m_Simulation;
+        public Unity.Physics.DummySimulation m_Simulation;
 
         private static readonly nint NativeMethodInfoPtr_DisableSystemChain_Internal_Void_byref_SystemState_0;
         private static readonly nint NativeMethodInfoPtr_EnableSystemChain_Internal_Void_byref_SystemState_0;

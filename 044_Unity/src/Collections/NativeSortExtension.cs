@@ -135,6 +135,14 @@ public static class NativeSortExtension
     private static readonly nint NativeMethodInfoPtr_CheckComparer_Private_Static_Void_ptr_T_Int32_U_0;
 
     /// <summary>
+    /// Sorts the length elements from array on, in place, in the order comp gives.
+    /// </summary>
+    public unsafe static void Sort<T, U>(T* array, int length, U comp) where T : unmanaged where U : System.Collections.Generic.IComparer<T>
+    {
+        new Span<T>(array, length).Sort(comp);
+    }
+
+    /// <summary>
     /// Nothing is cached. Every get makes a fresh native read of the static field, so frequent
     /// callers may want to keep the value themselves.
     /// </summary>
