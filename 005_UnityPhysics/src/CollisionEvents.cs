@@ -109,6 +109,33 @@ public struct CollisionEvents
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_0;
 
+	internal CollisionEvents(Unity.Collections.NativeStream eventDataStream, Unity.Collections.NativeArray<Velocity> inputVelocities, float timeStep)
+	{
+		m_EventDataStream = eventDataStream;
+		m_InputVelocities = inputVelocities;
+		m_TimeStep = timeStep;
+	}
+
+	// The number of events, counted by the engine.
+	public unsafe int NumEvents => *(int*)Invoke("get_NumEvents", "System.Int32");
+
+	// The event at an index, read by the engine.
+	public unsafe CollisionEvent this[int index] => *(CollisionEvent*)Invoke("get_Item", "Unity.Physics.CollisionEvent", (IntPtr)(&index));
+
+	private unsafe IntPtr Invoke(string name, string returnType, params IntPtr[] args)
+	{
+		IntPtr method = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CollisionEvents>.NativeClassPtr, false, name, returnType, args.Length == 0 ? Array.Empty<string>() : new[] { "System.Int32" });
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result;
+		fixed (CollisionEvents* self = &this)
+		fixed (IntPtr* argv = args)
+		{
+			result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, (IntPtr)self, (void**)argv, ref exception);
+		}
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	/// <summary>
 	/// Lookup and class init must run before the field and method lookups, which all take the class
 	/// pointer as input.

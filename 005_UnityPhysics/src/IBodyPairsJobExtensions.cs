@@ -56,34 +56,29 @@ namespace Unity.Physics
 			public delegate void ExecuteJobFunction(ref BodyPairsJobData<T> jobData, System.IntPtr additionalPtr, System.IntPtr bufferRangePatchData, ref JobRanges ranges, int jobIndex);
 
 			/// <summary>
-			/// Each job index walks the phase slots jobIndex, jobIndex + ThreadIndexCount, and so
-			/// on, so with 8 slots and 4 threads, index 1 handles slots 1 and 5. Slots are never
-			/// shared, and ranges is not used.
+			/// Each job index walks the dispatch pairs jobIndex, jobIndex + ThreadIndexCount, and so
+			/// on, so with 8 pairs and 4 threads, index 1 handles pairs 1 and 5. Pairs are never
+			/// shared, and ranges is not used. Joints and invalid pairs are skipped; each body pair is
+			/// handed to the user job with its entities.
 			/// </summary>
 			public unsafe static void Execute(ref BodyPairsJobData<T> jobData, System.IntPtr additionalPtr, System.IntPtr bufferRangePatchData, ref JobRanges ranges, int jobIndex)
 			{
 				CheckReflectionDataCorrect(jobReflectionData.Data);
-				while (true)
+				var phasedDispatchPairs = (NativeArray<DispatchPairSequencer.DispatchPair>*)jobData.PhasedDispatchPairs;
+				var bodies = (NativeArray<RigidBody>*)jobData.Bodies;
+				for (int i = jobIndex; i < phasedDispatchPairs->Length; i += JobsUtility.ThreadIndexCount)
 				{
-					var phasedDispatchPairs = (Simulation.Context.PhasedDispatchPair*)jobData.PhasedDispatchPairs;
-					for (int phasedPairsIndex = jobIndex; phasedPairsIndex < Solver.k_NumPhases * Solver.k_NumSubPhases; phasedPairsIndex += JobsUtility.ThreadIndexCount)
+					var dispatchPair = (*phasedDispatchPairs)[i];
+					if (!dispatchPair.IsValid || dispatchPair.IsJoint)
 					{
-						var pairsStream = phasedDispatchPairs->bodyPairs[phasedPairsIndex];
-						for (int i = 0; i < pairsStream.Length; ++i)
-						{
-							// Without an isNew table every pair counts as not new, and without
-							// event states every pair is treated as Enable.
-							var isNew = phasedDispatchPairs->isNew != null && phasedDispatchPairs->isNew[phasedPairsIndex][i];
-							var eventState = phasedDispatchPairs->eventStates != null
-								? phasedDispatchPairs->eventStates[phasedPairsIndex][i]
-								: PhasedDispatchPairSequencer.PhasedDispatchPairState.Enable;
-							var pair = pairsStream[i];
-							jobData.UserJobData.Execute(pair, isNew, eventState);
-						}
+						continue;
 					}
-					// The loop body runs once; all of this job index's slots are done in a single
-					// pass.
-					return;
+					var pair = new ModifiableBodyPair
+					{
+						BodyIndexPair = new BodyIndexPair { BodyIndexA = dispatchPair.BodyIndexA, BodyIndexB = dispatchPair.BodyIndexB },
+						EntityPair = new EntityPair { EntityA = (*bodies)[dispatchPair.BodyIndexA].Entity, EntityB = (*bodies)[dispatchPair.BodyIndexB].Entity }
+					};
+					jobData.UserJobData.Execute(ref pair);
 				}
 			}
 		}
@@ -107,10 +102,18 @@ namespace Unity.Physics
 		internal unsafe static JobHandle ScheduleUnityPhysicsBodyPairsJob<T>(this T jobData, Simulation simulation, ref PhysicsWorld world, JobHandle inputDeps)
 			where T : unmanaged, IBodyPairsJob
 		{
-			// The reflection data is read as is, so EarlyJobInit must have run for T, or Execute
-			// throws.
+			// The job runs over the simulation's phased dispatch pairs and the world's bodies. The
+			// reflection data is read as is, so EarlyJobInit must have run for T, or Execute throws.
+			NativeArray<DispatchPairSequencer.DispatchPair> phasedDispatchPairs = simulation.StepContext.PhasedDispatchPairs.AsArray();
+			NativeArray<RigidBody> bodies = world.Bodies;
+			var data = new BodyPairsJobData<T>
+			{
+				UserJobData = jobData,
+				PhasedDispatchPairs = (System.IntPtr)UnsafeUtility.AddressOf(ref phasedDispatchPairs),
+				Bodies = (System.IntPtr)UnsafeUtility.AddressOf(ref bodies)
+			};
 			JobsUtility.JobScheduleParameters scheduleParams = new JobsUtility.JobScheduleParameters(
-				UnsafeUtility.AddressOf(ref jobData),
+				UnsafeUtility.AddressOf(ref data),
 				BodyPairsJobProcess<T>.jobReflectionData.Data,
 				inputDeps,
 				ScheduleMode.Batched);

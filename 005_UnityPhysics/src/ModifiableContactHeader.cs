@@ -3,7 +3,6 @@ using Unity.Entities;
 using Unity.Mathematics;
 using Unity.Physics.Collections;
 using Unity.Physics.Utilities;
-using static Unity.Physics.PhasedDispatchPairSequencer;
 
 namespace Unity.Physics
 {
@@ -30,59 +29,59 @@ namespace Unity.Physics
         /// The read-only accessors below pass straight through to the body pair data and leave
         /// Modified unchanged.
         /// </summary>
-        public Entity EntityB => ContactHeader.BodyPair.EntityB;
-        public Entity EntityA => ContactHeader.BodyPair.EntityA;
+        public Entity EntityB => EntityPair.EntityB;
+        public Entity EntityA => EntityPair.EntityA;
 
         public int BodyIndexB => ContactHeader.BodyPair.BodyIndexB;
         public int BodyIndexA => ContactHeader.BodyPair.BodyIndexA;
 
-        public byte CustomTagsB => ContactHeader.BodyPair.CustomTagsB;
-        public byte CustomTagsA => ContactHeader.BodyPair.CustomTagsA;
+        public byte CustomTagsB => ContactHeader.BodyCustomTags.CustomTagsB;
+        public byte CustomTagsA => ContactHeader.BodyCustomTags.CustomTagsA;
 
-        public ColliderKey ColliderKeyB => ContactHeader.BodyPair.ColliderKeyB;
-        public ColliderKey ColliderKeyA => ContactHeader.BodyPair.ColliderKeyA;
+        public ColliderKey ColliderKeyB => ContactHeader.ColliderKeys.ColliderKeyB;
+        public ColliderKey ColliderKeyA => ContactHeader.ColliderKeys.ColliderKeyA;
 
-        public int NumContacts => ContactHeader.BodyPair.NumContacts;
+        public int NumContacts => ContactHeader.NumContacts;
 
         public JacobianFlags JacobianFlags
         {
-            get => ContactHeader.BodyPair.JacobianFlags;
+            get => ContactHeader.JacobianFlags;
             // Every setter sets Modified before it writes, even when the new value equals the old
             // one.
             set
             {
                 Modified = true;
-                ContactHeader.BodyPair.JacobianFlags = value;
+                ContactHeader.JacobianFlags = value;
             }
         }
 
         public float3 Normal
         {
-            get => ContactHeader.BodyPair.Normal;
+            get => ContactHeader.Normal;
             set
             {
                 Modified = true;
-                ContactHeader.BodyPair.Normal = value;
+                ContactHeader.Normal = value;
             }
         }
 
         public float CoefficientOfFriction
         {
-            get => ContactHeader.BodyPair.CoefficientOfFriction;
+            get => ContactHeader.CoefficientOfFriction;
             set
             {
                 Modified = true;
-                ContactHeader.BodyPair.CoefficientOfFriction = value;
+                ContactHeader.CoefficientOfFriction = value;
             }
         }
 
         public float CoefficientOfRestitution
         {
-            get => ContactHeader.BodyPair.CoefficientOfRestitution;
+            get => ContactHeader.CoefficientOfRestitution;
             set
             {
                 Modified = true;
-                ContactHeader.BodyPair.CoefficientOfRestitution = value;
+                ContactHeader.CoefficientOfRestitution = value;
             }
         }
     }

@@ -53,5 +53,8 @@ namespace Unity.Physics
 
         /// Create a simulation.
         public static Simulation Create() => new Simulation();
+
+        // The collision events of the last step, read from its output stream.
+        public CollisionEvents CollisionEvents => new CollisionEvents(SimulationContext.CollisionEventDataStream, SimulationContext.m_InputVelocities, SimulationContext.TimeStep);
     }
 }

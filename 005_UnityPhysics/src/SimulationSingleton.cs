@@ -31,6 +31,9 @@ public struct SimulationSingleton
 	[FieldOffset(8)]
 	public unsafe void* m_SimulationPtr;
 
+	// The simulation this singleton points at.
+	public unsafe Simulation AsSimulation() => *(Simulation*)m_SimulationPtr;
+
 	static SimulationSingleton()
 	{
 		Il2CppClassPointerStore<SimulationSingleton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Physics.dll", "Unity.Physics", "SimulationSingleton");

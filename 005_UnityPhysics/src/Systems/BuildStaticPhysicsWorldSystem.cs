@@ -202,7 +202,7 @@ namespace Unity.Physics.Systems
                 // entities makes no structural change. Removing by query strips the tag from every
                 // matching entity at once, which invalidates existing chunk iterators and must not
                 // overlap jobs touching these entities.
-                state.EntityManager.RemoveComponent(query, ComponentType.ReadWrite<StaticPhysicsWorldIndex>());
+                state.EntityManager.RemoveComponent(query, ComponentType.ReadWrite<StaticPhysicsWorldBodyIndex>());
             }
         }
     }
