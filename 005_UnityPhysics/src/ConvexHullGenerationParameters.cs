@@ -45,6 +45,10 @@ namespace Unity.Physics
         [System.Runtime.InteropServices.FieldOffset(8)]
         public float m_MinimumAngle;
 
+        public float SimplificationTolerance { get => m_SimplificationTolerance; set => m_SimplificationTolerance = value; }
+        public float BevelRadius { get => m_BevelRadius; set => m_BevelRadius = value; }
+        public float MinimumAngle { get => m_MinimumAngle; set => m_MinimumAngle = value; }
+
         public static string k_BevelRadiusTooltip
         {
             get

@@ -45,6 +45,10 @@ public struct CapsuleGeometry
 	[FieldOffset(24)]
 	public float m_Radius;
 
+	public float3 Vertex0 { get => m_Vertex0; set => m_Vertex0 = value; }
+	public float3 Vertex1 { get => m_Vertex1; set => m_Vertex1 = value; }
+	public float Radius { get => m_Radius; set => m_Radius = value; }
+
 	static CapsuleGeometry()
 	{
 		// The class pointer has to be stored before anything else, because every field and method

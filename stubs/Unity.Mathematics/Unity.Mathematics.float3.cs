@@ -47,6 +47,10 @@ namespace Unity.Mathematics
 
 		public static implicit operator float3(float v) => new float3(v);
 
+		public static implicit operator float3(UnityEngine.Vector3 v) => new float3(v.x, v.y, v.z);
+
+		public static implicit operator UnityEngine.Vector3(float3 v) => new UnityEngine.Vector3 { x = v.x, y = v.y, z = v.z };
+
 		public static float3 operator +(float3 a, float3 b) => new float3(a.x + b.x, a.y + b.y, a.z + b.z);
 		public static float3 operator -(float3 a, float3 b) => new float3(a.x - b.x, a.y - b.y, a.z - b.z);
 		public static float3 operator *(float3 a, float3 b) => new float3(a.x * b.x, a.y * b.y, a.z * b.z);

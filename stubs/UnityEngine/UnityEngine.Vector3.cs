@@ -6,5 +6,7 @@ namespace UnityEngine
 		public float x;
 		public float y;
 		public float z;
+
+		public static Vector3 up => new Vector3 { y = 1 };
 	}
 }
