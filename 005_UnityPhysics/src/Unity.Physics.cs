@@ -234,7 +234,8 @@ namespace Unity.Physics
 			}
 		}
 
-		public float3 Extents => Max - Min;
+		// Half the size of the box along each axis.
+		public float3 Extents => (Max - Min) * 0.5f;
 
 		public float3 Center => (Max + Min) * 0.5f;
 

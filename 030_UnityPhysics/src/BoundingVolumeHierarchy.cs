@@ -186,7 +186,7 @@ namespace Unity.Physics
                 leftChild = new Range
                 {
                     Start = parent.Start,
-                    Length = parent.Length & 0x7fffffff,
+                    Length = parent.Length >> 1,
                     Domain = new Aabb { Min = new float3(float.MaxValue), Max = new float3(float.MinValue) }
                 };
 
