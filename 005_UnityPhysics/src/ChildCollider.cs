@@ -55,6 +55,15 @@ namespace Unity.Physics
         [FieldOffset(228)]
         public Entity Entity;
 
+        // The child collider itself.
+        public readonly unsafe Collider* Collider => m_Collider;
+
+        internal unsafe ChildCollider(Collider* collider)
+        {
+            this = default;
+            m_Collider = collider;
+        }
+
         /// <summary>
         /// Caches the handles for every native constructor and accessor. None of them is invoked by
         /// the members in this struct.

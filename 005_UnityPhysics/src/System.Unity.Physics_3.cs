@@ -26,6 +26,9 @@ public struct PhysicsCollider
 	[FieldOffset(0)]
 	public BlobAssetReference<Collider> Value;
 
+	// The collider in the blob this component references.
+	public unsafe Collider* ColliderPtr => (Collider*)Value.m_data.m_Ptr;
+
 	/// <summary>
 	/// Every handle is resolved once per process, when this type is first used.
 	/// </summary>

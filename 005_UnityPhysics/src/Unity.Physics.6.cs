@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace Unity.Physics {
     // Qualified name: Unity.Physics.Collider
     [StructLayout(LayoutKind.Explicit)]
-    public struct Collider {
+    public partial struct Collider {
         // Fields
         [FieldOffset(0)] public ColliderHeader m_Header;
     }
