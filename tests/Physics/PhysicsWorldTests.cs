@@ -1,0 +1,111 @@
+using System;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+using StandInHost;
+using Unity.Collections;
+using Unity.Entities;
+using Unity.Mathematics;
+using Unity.Physics;
+using Unity.Physics.Aspects;
+using Unity.Transforms;
+using Xunit;
+
+namespace Tests.Physics;
+
+public unsafe class PhysicsWorldTests
+{
+	// An aspect over a convex collider in a blob of its own, and over a transform when one is given.
+	private static ColliderAspect Aspect(LocalTransform* transform, PhysicsCollider* collider)
+	{
+		object aspect = new ColliderAspect();
+		typeof(ColliderAspect).GetField("m_Transform", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(aspect, new RefRW<LocalTransform>((byte*)transform));
+		typeof(ColliderAspect).GetField("m_Collider", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(aspect, new RefRW<PhysicsCollider>((byte*)collider));
+		return (ColliderAspect)aspect;
+	}
+
+	private static PhysicsCollider ConvexCollider(float friction)
+	{
+		var header = (ConvexColliderHeader*)NativeMemory.AllocZeroed(256);
+		header->Type = ColliderType.Sphere;
+		header->CollisionType = CollisionType.Convex;
+		header->Material.Friction = friction;
+		var collider = new PhysicsCollider();
+		collider.Value.m_data.m_Ptr = (IntPtr)header;
+		return collider;
+	}
+
+	[Fact]
+	public void MaterialEditsThroughTheAspectReachTheSharedColliderBlob()
+	{
+		PhysicsCollider collider = ConvexCollider(0.5f);
+		PhysicsCollider sharing = collider;
+		ColliderAspect aspect = Aspect(null, &collider);
+
+		Assert.Equal(0.5f, aspect.GetFriction());
+		aspect.SetFriction(0.25f);
+		aspect.SetRestitution(0.75f, ColliderKey.Empty);
+		aspect.SetCollisionResponse(CollisionResponsePolicy.RaiseTriggerEvents);
+		Assert.Equal(0.25f, sharing.ColliderPtr->Material.Friction);
+		Assert.Equal(0.75f, aspect.GetRestitution());
+		Assert.Equal(CollisionResponsePolicy.RaiseTriggerEvents, aspect.GetCollisionResponse(ColliderKey.Empty));
+		Assert.Equal(1, aspect.GetNumberOfChildren());
+		NativeMemory.Free(collider.ColliderPtr);
+	}
+
+	[Fact]
+	public void WorldSpaceQueriesReachTheColliderInItsOwnSpace()
+	{
+		PhysicsCollider collider = ConvexCollider(0f);
+		var transform = new LocalTransform { Position = new float3(1, 0, 0), Rotation = quaternion.identity, Scale = 2 };
+		float3 received = default;
+		IntPtr checkSphere = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider>.NativeClassPtr, false, "CheckSphere", "System.Boolean", "float3", "float", "CollisionFilter", "QueryInteraction");
+		// The engine's answer: true, read where the host unboxes it.
+		var hit = (bool*)NativeMemory.AllocZeroed(NativeRuntime.HeaderSize + 8);
+		hit[NativeRuntime.HeaderSize] = true;
+		NativeRuntime.SetMethodBody(checkSphere, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+		{
+			received = *(float3*)args[0];
+			return (IntPtr)hit;
+		});
+		try
+		{
+			Assert.True(Aspect(&transform, &collider).CheckSphere(new float3(3, 0, 0), 1f, default));
+			Assert.Equal(new float3(1, 0, 0), received);
+			// Without a transform the collider sits at the origin: the point reaches it as it is.
+			Assert.True(Aspect(null, &collider).CheckSphere(new float3(3, 0, 0), 1f, default));
+			Assert.Equal(new float3(3, 0, 0), received);
+		}
+		finally
+		{
+			NativeRuntime.SetMethodBody(checkSphere, null);
+			NativeMemory.Free(hit);
+			NativeMemory.Free(collider.ColliderPtr);
+		}
+	}
+
+	[Fact]
+	public void TheWorldSingletonForwardsToItsCollisionAndDynamicsWorlds()
+	{
+		var bodies = new NativeArray<RigidBody>(3, Allocator.TempJob);
+		bodies[2] = new RigidBody { Entity = new Entity { Index = 7, Version = 1 } };
+		var joints = new NativeArray<Joint>(1, Allocator.TempJob);
+		joints[0] = new Joint { Entity = new Entity { Index = 9, Version = 2 } };
+		var singleton = new PhysicsWorldSingleton();
+		singleton.PhysicsWorld.CollisionWorld = new CollisionWorld { m_Bodies = bodies, NumDynamicBodies = 1, NumStaticBodies = 2 };
+		singleton.PhysicsWorld.DynamicsWorld = new DynamicsWorld { m_Joints = joints, m_NumJoints = 1 };
+
+		Assert.Equal(3, singleton.NumBodies);
+		Assert.Equal(1, singleton.DynamicBodies.Length);
+		Assert.Equal(2, singleton.StaticBodies.Length);
+		Assert.Equal(2, singleton.GetRigidBodyIndex(new Entity { Index = 7, Version = 1 }));
+		Assert.Equal(-1, singleton.GetRigidBodyIndex(new Entity { Index = 7, Version = 2 }));
+		Assert.Equal(0, singleton.GetJointIndex(new Entity { Index = 9, Version = 2 }));
+
+		IntPtr castRay = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CollisionWorld>.NativeClassPtr, false, "CastRay", "System.Boolean", "RaycastInput");
+		int before = NativeRuntime.CallCount(castRay);
+		Assert.False(singleton.CastRay(new RaycastInput()));
+		Assert.Equal(before + 1, NativeRuntime.CallCount(castRay));
+		bodies.Dispose();
+		joints.Dispose();
+	}
+}
