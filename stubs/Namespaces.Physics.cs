@@ -9,3 +9,4 @@ namespace Il2CppInterop.Runtime.Startup { }
 namespace Il2CppSystem.Runtime.Remoting { }
 namespace Unity.Physics.Utilities { }
 namespace Unity.Physics.Collections { }
+namespace Unity.Physics.Authoring { }
