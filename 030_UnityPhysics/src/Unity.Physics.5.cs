@@ -491,11 +491,11 @@ namespace Unity.Physics
                 get { return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ParallelBuildJacobiansJob>.NativeClassPtr)); }
             }
 
-            public PhysicsWorld World
+            public unsafe PhysicsWorld World
             {
                 // World is boxed as a copy, so changes made through the returned wrapper never
                 // reach this job's World field.
-                get { return new PhysicsWorld(BoxField<PhysicsWorld>(this, NativeFieldInfoPtr_World)); }
+                get { return *(PhysicsWorld*)FieldAddress(this, NativeFieldInfoPtr_World); }
             }
 
             public unsafe NativeStream.Reader ContactsReader
@@ -545,10 +545,10 @@ namespace Unity.Physics
                 set { *(float*)FieldAddress(this, NativeFieldInfoPtr_GravityAcceleration) = value; }
             }
 
-            public DispatchPairSequencer.SolverSchedulerInfo SolverSchedulerInfo
+            public unsafe DispatchPairSequencer.SolverSchedulerInfo SolverSchedulerInfo
             {
-                // The scheduler info is returned as a boxed snapshot and has no setter.
-                get { return new DispatchPairSequencer.SolverSchedulerInfo(BoxField<DispatchPairSequencer.SolverSchedulerInfo>(this, NativeFieldInfoPtr_SolverSchedulerInfo)); }
+                // The scheduler info is returned as a snapshot and has no setter.
+                get { return *(DispatchPairSequencer.SolverSchedulerInfo*)FieldAddress(this, NativeFieldInfoPtr_SolverSchedulerInfo); }
             }
         }
 
@@ -596,9 +596,9 @@ namespace Unity.Physics
                 get { return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<BuildJacobiansJob>.NativeClassPtr)); }
             }
 
-            public PhysicsWorld World
+            public unsafe PhysicsWorld World
             {
-                get { return new PhysicsWorld(BoxField<PhysicsWorld>(this, NativeFieldInfoPtr_World)); }
+                get { return *(PhysicsWorld*)FieldAddress(this, NativeFieldInfoPtr_World); }
             }
 
             public unsafe NativeStream.Reader ContactsReader

@@ -41,6 +41,10 @@ namespace Unity.Mathematics
 
 		public static int max(int a, int b) => Math.Max(a, b);
 
+		public static float3 min(float3 a, float3 b) => new float3(MathF.Min(a.x, b.x), MathF.Min(a.y, b.y), MathF.Min(a.z, b.z));
+
+		public static float3 max(float3 a, float3 b) => new float3(MathF.Max(a.x, b.x), MathF.Max(a.y, b.y), MathF.Max(a.z, b.z));
+
 		public static float clamp(float x, float a, float b) => max(a, min(b, x));
 
 		public static float sqrt(float x) => MathF.Sqrt(x);

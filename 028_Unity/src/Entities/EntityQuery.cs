@@ -161,6 +161,19 @@ public struct EntityQuery
 	/// pointer would be 4 bytes and __seqno would no longer follow it directly.
 	/// </summary>
 	[FieldOffset(0)]
+	// The number of entities the query matches, counted by the engine.
+	public unsafe int CalculateEntityCount()
+	{
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result;
+		fixed (EntityQuery* self = &this)
+		{
+			result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateEntityCount_Public_Int32_0, (IntPtr)self, null, ref exception);
+		}
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	public IntPtr __impl;
 	/// <summary>
 	/// __seqno sits right after the pointer, so the struct is 16 bytes in all (8 + 8).

@@ -21,6 +21,28 @@ public struct NativeParallelHashMap<TKey, TValue>
 	/// native storage shared, not duplicated.
 	/// </summary>
 	public UnsafeParallelHashMap<TKey, TValue> m_HashMapData;
+
+	// A map with room for capacity items, made by the engine.
+	public unsafe NativeParallelHashMap(int capacity, AllocatorManager.AllocatorHandle allocator)
+	{
+		m_HashMapData = default;
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&capacity);
+		args[1] = (IntPtr)(&allocator);
+		Invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_AllocatorHandle_0, args);
+	}
+
+	public unsafe void Dispose() => Invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, null);
+
+	private unsafe void Invoke(IntPtr method, IntPtr* args)
+	{
+		IntPtr exception = IntPtr.Zero;
+		fixed (NativeParallelHashMap<TKey, TValue>* self = &this)
+		{
+			IL2CPP.il2cpp_runtime_invoke(method, (IntPtr)self, (void**)args, ref exception);
+		}
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
 	
 	private static readonly IntPtr NativeFieldInfoPtr_m_HashMapData;
 	
