@@ -156,11 +156,6 @@ public struct EntityQuery
 	private static readonly IntPtr NativeMethodInfoPtr__GetImpl_Internal_ptr_EntityQueryImpl_0;
 	private static readonly IntPtr NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_EntityQuery_EntityQuery_0;
 	private static readonly IntPtr NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_EntityQuery_EntityQuery_0;
-	/// <summary>
-	/// An 8-byte pointer at offset 0 means the layout below assumes a 64-bit process; on 32-bit the
-	/// pointer would be 4 bytes and __seqno would no longer follow it directly.
-	/// </summary>
-	[FieldOffset(0)]
 	// The number of entities the query matches, counted by the engine.
 	public unsafe int CalculateEntityCount()
 	{
@@ -174,6 +169,11 @@ public struct EntityQuery
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
+	/// <summary>
+	/// An 8-byte pointer at offset 0 means the layout below assumes a 64-bit process; on 32-bit the
+	/// pointer would be 4 bytes and __seqno would no longer follow it directly.
+	/// </summary>
+	[FieldOffset(0)]
 	public IntPtr __impl;
 	/// <summary>
 	/// __seqno sits right after the pointer, so the struct is 16 bytes in all (8 + 8).
