@@ -6,6 +6,9 @@ namespace Unity.Entities {
         // Nested type
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;
+            private static readonly IntPtr NativeFieldInfoPtr_Pointer;
+
             // Constructors
             public ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13(IntPtr pointer) : base(pointer)
             {
@@ -368,6 +371,10 @@ namespace Unity.Entities {
                 IntPtr exception;
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, self, (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
+
+            public MulticastDelegateNPublicSealedVoObInObVoenObIn0(IntPtr pointer) : base(pointer)
+            {
             }
         }
     }

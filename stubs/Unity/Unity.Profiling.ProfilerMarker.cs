@@ -1,12 +1,29 @@
-// Stand-in for the engine's Unity.Profiling.ProfilerMarker (UnityEngine.CoreModule): the handle of a
-// profiler sample, which the game's systems keep in static fields; the stand-in host has no profiler,
-// so it is the handle alone.
+// Stand-in for the engine's Unity.Profiling.ProfilerMarker (UnityEngine.CoreModule): a named profiler
+// sample, kept in the game's static fields and native objects as its handle. The stand-in host has no
+// profiler, so a marker keeps its name as a native string and a sample records nothing.
 using System;
+using StandInHost;
 
 namespace Unity.Profiling
 {
 	public struct ProfilerMarker
 	{
 		internal IntPtr m_Ptr;
+
+		public ProfilerMarker(string name)
+		{
+			m_Ptr = NativeRuntime.NewString(name);
+		}
+
+		public void Begin() { }
+
+		public void End() { }
+
+		public AutoScope Auto() => default;
+
+		public struct AutoScope : IDisposable
+		{
+			public void Dispose() { }
+		}
 	}
 }

@@ -22,26 +22,27 @@ public struct NativeParallelHashMap<TKey, TValue>
 	/// </summary>
 	public UnsafeParallelHashMap<TKey, TValue> m_HashMapData;
 
-	// A map with room for capacity items, made by the engine.
-	public unsafe NativeParallelHashMap(int capacity, AllocatorManager.AllocatorHandle allocator)
+	public NativeParallelHashMap(int capacity, AllocatorManager.AllocatorHandle allocator)
 	{
-		m_HashMapData = default;
-		IntPtr* args = stackalloc IntPtr[2];
-		args[0] = (IntPtr)(&capacity);
-		args[1] = (IntPtr)(&allocator);
-		Invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_AllocatorHandle_0, args);
+		m_HashMapData = new UnsafeParallelHashMap<TKey, TValue>(capacity, allocator);
 	}
 
-	public unsafe void Dispose() => Invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, null);
+	public void Clear() => m_HashMapData.Clear();
 
-	private unsafe void Invoke(IntPtr method, IntPtr* args)
+	// Frees the map's memory; the map is not created after.
+	public unsafe void Dispose()
 	{
-		IntPtr exception = IntPtr.Zero;
-		fixed (NativeParallelHashMap<TKey, TValue>* self = &this)
+		UnsafeParallelHashMapData* data = m_HashMapData.m_Buffer;
+		if (data == null)
 		{
-			IL2CPP.il2cpp_runtime_invoke(method, (IntPtr)self, (void**)args, ref exception);
+			return;
 		}
-		Il2CppException.RaiseExceptionIfNecessary(exception);
+		AllocatorManager.Free(m_HashMapData.m_AllocatorLabel, data->keys);
+		AllocatorManager.Free(m_HashMapData.m_AllocatorLabel, data->values);
+		AllocatorManager.Free(m_HashMapData.m_AllocatorLabel, data->next);
+		AllocatorManager.Free(m_HashMapData.m_AllocatorLabel, data->buckets);
+		AllocatorManager.Free(m_HashMapData.m_AllocatorLabel, data);
+		m_HashMapData.m_Buffer = null;
 	}
 	
 	private static readonly IntPtr NativeFieldInfoPtr_m_HashMapData;
@@ -284,6 +285,8 @@ public struct NativeParallelHashMap<TKey, TValue>
 			NativeMethodInfoPtr_TryAdd_Public_Boolean_TKey_TValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeParallelHashMap<TKey, TValue>.ParallelWriter>.NativeClassPtr, 100665364);
 			NativeMethodInfoPtr_TryAdd_Internal_Boolean_TKey_TValue_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeParallelHashMap<TKey, TValue>.ParallelWriter>.NativeClassPtr, 100665365);
 		}
+
+		public bool TryAdd(TKey key, TValue item) => m_Writer.TryAdd(key, item);
 	}
 	
 	/// <summary>
