@@ -2,12 +2,13 @@
 // entity's position, uniform scale and rotation, and the transforms of points, directions and
 // rotations between its space and its parent's, computed for real with Unity.Mathematics.
 using System.Runtime.InteropServices;
+using Unity.Entities;
 using Unity.Mathematics;
 
 namespace Unity.Transforms
 {
 	[StructLayout(LayoutKind.Explicit)]
-	public struct LocalTransform
+	public struct LocalTransform : IComponentData
 	{
 		[FieldOffset(0)]
 		public float3 Position;
