@@ -156,6 +156,19 @@ public struct EntityQuery
 	private static readonly IntPtr NativeMethodInfoPtr__GetImpl_Internal_ptr_EntityQueryImpl_0;
 	private static readonly IntPtr NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_EntityQuery_EntityQuery_0;
 	private static readonly IntPtr NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_EntityQuery_EntityQuery_0;
+	// The number of entities the query matches, counted by the engine.
+	public unsafe int CalculateEntityCount()
+	{
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result;
+		fixed (EntityQuery* self = &this)
+		{
+			result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateEntityCount_Public_Int32_0, (IntPtr)self, null, ref exception);
+		}
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	/// <summary>
 	/// An 8-byte pointer at offset 0 means the layout below assumes a 64-bit process; on 32-bit the
 	/// pointer would be 4 bytes and __seqno would no longer follow it directly.
