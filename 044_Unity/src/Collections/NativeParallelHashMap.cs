@@ -28,6 +28,22 @@ public struct NativeParallelHashMap<TKey, TValue>
 	}
 
 	public void Clear() => m_HashMapData.Clear();
+
+	// Frees the map's memory; the map is not created after.
+	public unsafe void Dispose()
+	{
+		UnsafeParallelHashMapData* data = m_HashMapData.m_Buffer;
+		if (data == null)
+		{
+			return;
+		}
+		AllocatorManager.Free(m_HashMapData.m_AllocatorLabel, data->keys);
+		AllocatorManager.Free(m_HashMapData.m_AllocatorLabel, data->values);
+		AllocatorManager.Free(m_HashMapData.m_AllocatorLabel, data->next);
+		AllocatorManager.Free(m_HashMapData.m_AllocatorLabel, data->buckets);
+		AllocatorManager.Free(m_HashMapData.m_AllocatorLabel, data);
+		m_HashMapData.m_Buffer = null;
+	}
 	
 	private static readonly IntPtr NativeFieldInfoPtr_m_HashMapData;
 	
