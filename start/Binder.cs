@@ -31,9 +31,19 @@ public static class Binder
 	public static IReadOnlyList<PartBinding> BindAll()
 	{
 		Dictionary<int, string> files = TypeInitializerFiles(Program, out HashSet<string> built);
+		Dictionary<string, string> classFiles = ClassFiles(Program, files);
+		List<Type> loaded = Types(Program, out List<(string, string)> unloadable);
 		// Every part with a file in the build is printed, also one whose classes have no initializer.
 		Dictionary<string, PartBinding> parts = built.ToDictionary(p => p, p => new PartBinding { Part = p });
-		foreach (Type type in Types(Program))
+		foreach ((string name, string error) in unloadable)
+		{
+			// A class whose type can't even be loaded is reported with the part of its file.
+			if (classFiles.TryGetValue(name, out string file) && PartFolder.Match(file) is { Success: true } where && parts.TryGetValue(where.Groups[2].Value, out PartBinding owner))
+			{
+				owner.Threw.Add(name + ": " + error);
+			}
+		}
+		foreach (Type type in loaded)
 		{
 			ConstructorInfo init = type.TypeInitializer;
 			if (init == null || type.ContainsGenericParameters)
@@ -77,16 +87,54 @@ public static class Binder
 		return null;
 	}
 
-	private static IEnumerable<Type> Types(Assembly assembly)
+	private static List<Type> Types(Assembly assembly, out List<(string, string)> unloadable)
 	{
+		unloadable = new List<(string, string)>();
 		try
 		{
-			return assembly.GetTypes();
+			return assembly.GetTypes().ToList();
 		}
 		catch (ReflectionTypeLoadException e)
 		{
-			return e.Types.Where(t => t != null);
+			foreach (TypeLoadException failure in e.LoaderExceptions.OfType<TypeLoadException>())
+			{
+				unloadable.Add((failure.TypeName, failure.Message));
+			}
+			return e.Types.Where(t => t != null).ToList();
 		}
+	}
+
+	// The file of one method of each class, by the class's full name, from the program's metadata.
+	private static Dictionary<string, string> ClassFiles(Assembly assembly, Dictionary<int, string> files)
+	{
+		Dictionary<string, string> classes = new();
+		using FileStream stream = File.OpenRead(assembly.Location);
+		using System.Reflection.PortableExecutable.PEReader pe = new(stream);
+		MetadataReader reader = pe.GetMetadataReader();
+		foreach (TypeDefinitionHandle handle in reader.TypeDefinitions)
+		{
+			TypeDefinition type = reader.GetTypeDefinition(handle);
+			foreach (MethodDefinitionHandle method in type.GetMethods())
+			{
+				if (files.TryGetValue(MetadataTokens.GetToken(method), out string file))
+				{
+					classes[FullName(reader, type)] = file;
+					break;
+				}
+			}
+		}
+		return classes;
+	}
+
+	private static string FullName(MetadataReader reader, TypeDefinition type)
+	{
+		string name = reader.GetString(type.Name);
+		if (type.GetDeclaringType() is { IsNil: false } outer)
+		{
+			return FullName(reader, reader.GetTypeDefinition(outer)) + "+" + name;
+		}
+		string ns = reader.GetString(type.Namespace);
+		return ns.Length == 0 ? name : ns + "." + name;
 	}
 
 	// The source file of every method, and the parts with a file in the build, from the program's
