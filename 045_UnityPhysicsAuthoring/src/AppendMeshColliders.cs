@@ -51,6 +51,17 @@ namespace Unity.Physics.Authoring
             public static UnityMesh ReferenceCube { get { return GetReferenceMesh(ref _cachedReferenceCube, PrimitiveType.Cube, false); } }
 
             /// <summary>
+            /// The cached mesh, built on first use from the debug mesh cache: the simple sphere is
+            /// its icosahedron.
+            /// </summary>
+            static UnityMesh GetReferenceMesh(ref UnityMesh reference, PrimitiveType type, bool simple)
+            {
+                if (reference == null)
+                    reference = simple ? DebugMeshCache.GetMesh(MeshType.Icosahedron) : DebugMeshCache.GetMesh(type);
+                return reference;
+            }
+
+            /// <summary>
             /// Destroy cached reference meshes.
             /// </summary>
             public static void ClearReferenceMeshes()

@@ -15,6 +15,10 @@ namespace Unity.Physics.Authoring
             {
                 public partial struct TypeHandle
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr___Unity_Physics_Authoring_PhysicsColliderBakedData_RO_ComponentTypeHandle;
+                    private static readonly IntPtr NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0;
+
                     static TypeHandle()
                     {
                         // Nested types are resolved through their parent's class pointer, so
@@ -69,6 +73,15 @@ namespace Unity.Physics.Authoring
 
 				[FieldOffset(88)]
                 public EntityQuery DefaultQuery;
+
+				/// <summary>
+				/// The job's type handles: the 88 bytes before DefaultQuery, as the native layout
+				/// has them.
+				/// </summary>
+				[StructLayout(LayoutKind.Explicit, Size = 88)]
+				public struct TypeHandle
+				{
+				}
 
 				private static readonly IntPtr NativeFieldInfoPtr___TypeHandle;
 

@@ -180,6 +180,35 @@ namespace Unity.Physics.Authoring
             {
                 private static readonly IntPtr NativeMethodInfoPtr_CheckForErrors_Public_Static_Void_Int32_0;
             }
+            private static readonly IntPtr NativeFieldInfoPtr_deduplicationHashMap;
+            private static readonly IntPtr NativeFieldInfoPtr_deferredCompoundResults;
+            private static readonly IntPtr NativeFieldInfoPtr___TypeHandle;
+            private static readonly IntPtr NativeMethodInfoPtr_Execute_Private_Void_byref_DynamicBuffer_1_PhysicsColliderKeyEntityPair_byref_PhysicsCollider_byref_PhysicsCompoundData_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0;
+            private static readonly IntPtr NativeMethodInfoPtr___ThrowCodeGenException_Private_JobHandle_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Run_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_RunByRef_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Run_Public_Void_EntityQuery_0;
+            private static readonly IntPtr NativeMethodInfoPtr_RunByRef_Public_Void_EntityQuery_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Schedule_Public_JobHandle_JobHandle_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ScheduleByRef_Public_JobHandle_JobHandle_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Schedule_Public_JobHandle_EntityQuery_JobHandle_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ScheduleByRef_Public_JobHandle_EntityQuery_JobHandle_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Schedule_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ScheduleByRef_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Schedule_Public_Void_EntityQuery_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ScheduleByRef_Public_Void_EntityQuery_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallel_Public_JobHandle_JobHandle_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallelByRef_Public_JobHandle_JobHandle_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallel_Public_JobHandle_EntityQuery_JobHandle_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallelByRef_Public_JobHandle_EntityQuery_JobHandle_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallel_Public_JobHandle_EntityQuery_JobHandle_NativeArray_1_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallelByRef_Public_JobHandle_EntityQuery_JobHandle_NativeArray_1_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallel_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallelByRef_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallel_Public_Void_EntityQuery_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallelByRef_Public_Void_EntityQuery_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Unity_Entities_IJobChunk_Execute_Private_Virtual_Final_New_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0;
             /// <summary>
             /// Root of the initialisation chain for this job's types. It needs the outer system's
             /// class pointer to be set already, and the nested types above rely on the pointer set

@@ -315,17 +315,17 @@ namespace Unity.Physics.Authoring
                 }
             }
 
-            protected override void OnCreate()
+            public override void OnCreate()
             {
                 base.OnCreate();
             }
 
-            protected override void OnStartRunning()
+            public override void OnStartRunning()
             {
                 base.OnStartRunning();
             }
 
-            protected override void OnStopRunning()
+            public override void OnStopRunning()
             {
                 base.OnStopRunning();
             }

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
 using JetBrains.Annotations;
 using Unity.Collections;
 using Unity.Entities;
@@ -22,6 +24,22 @@ namespace Unity.Physics.Authoring
         public float Mass;
         public bool OverrideDefaultMassDistribution;
         public MassDistribution CustomMassDistribution;
+    }
+
+    /// <summary>
+    /// The authoring component of a rigid body; its baker reads it natively.
+    /// </summary>
+    public class PhysicsBodyAuthoring : MonoBehaviour
+    {
+        static PhysicsBodyAuthoring()
+        {
+            Il2CppClassPointerStore<PhysicsBodyAuthoring>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Physics.Hybrid.dll", "Unity.Physics.Authoring", "PhysicsBodyAuthoring");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PhysicsBodyAuthoring>.NativeClassPtr);
+        }
+
+        public PhysicsBodyAuthoring(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 
     [TemporaryBakingType]

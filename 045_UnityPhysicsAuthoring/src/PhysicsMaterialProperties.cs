@@ -29,7 +29,7 @@ namespace Unity.Physics.Authoring
     /// otherwise the reference to the Physics Material is used.
     /// </summary>
     [Serializable]
-    public class OverridableValue<T>
+    public class OverridableValue<T> : Il2CppSystem.Object
         where T : struct
     {
         /// <summary>
@@ -75,6 +75,11 @@ namespace Unity.Physics.Authoring
         /// can supply its own OnValidate(ref T) to adjust m_Value in place.
         /// </summary>
         protected OverridableValue() { }
+
+        /// <summary>
+        /// Wraps the native object of a derived proxy.
+        /// </summary>
+        public OverridableValue(IntPtr pointer) : base(pointer) { }
 
         /// <summary>
         /// Callback for changes

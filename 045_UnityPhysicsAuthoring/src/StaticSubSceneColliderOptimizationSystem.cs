@@ -22,7 +22,7 @@ namespace Unity.Physics.Authoring
 
             _IgnoreStaticBakingOfColliderQuery = new EntityQueryBuilder(state.WorldUpdateAllocator)
                 .WithAll<PhysicsColliderBakedData, Parent>()
-                .WithNone<IgnoreStaticBakingOfColliderTag>()
+                .WithNone<IgnoreStaticBakingOfCollider>()
                 .Build(ref state);
 
             _NonStaticCollidersQuery = new EntityQueryBuilder(state.WorldUpdateAllocator)

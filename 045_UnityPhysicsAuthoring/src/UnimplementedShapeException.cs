@@ -9,7 +9,7 @@ namespace Unity.Physics.Authoring
         /// The message names the requested shape type; it subclasses NotImplementedException, so
         /// handlers for that also catch it.
         /// </summary>
-        public UnimplementedShapeException(PhysicsShapeAuthoring.ShapeType shapeType)
+        public UnimplementedShapeException(ShapeType shapeType)
             : base($"Shape creation for shape type {shapeType} is not yet implemented") { }
     }
 }

@@ -217,6 +217,32 @@ namespace Unity.Physics.Authoring
             return meshPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Mesh>(meshPtr);
         }
 
+        /// <summary>
+        /// The cached mesh of an engine primitive, built by the native cache on first use.
+        /// </summary>
+        public static unsafe UnityEngine.Mesh GetMesh(UnityEngine.PrimitiveType type)
+        {
+            nint exception = 0;
+            void** args = stackalloc void*[1];
+            args[0] = &type;
+            nint meshPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMesh_Public_Static_Mesh_PrimitiveType_0, 0, args, ref exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            return meshPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Mesh>(meshPtr);
+        }
+
+        /// <summary>
+        /// The cached mesh of a debug-display shape, built by the native cache on first use.
+        /// </summary>
+        public static unsafe UnityEngine.Mesh GetMesh(MeshType type)
+        {
+            nint exception = 0;
+            void** args = stackalloc void*[1];
+            args[0] = &type;
+            nint meshPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMesh_Public_Static_Mesh_MeshType_0, 0, args, ref exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            return meshPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Mesh>(meshPtr);
+        }
+
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1894415, XrefRangeEnd = 1894435, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe UnityEngine.Mesh CreateSphere()

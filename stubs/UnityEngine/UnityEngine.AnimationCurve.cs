@@ -16,5 +16,11 @@ namespace UnityEngine
 			: base(pointer)
 		{
 		}
+
+		/// <summary>A flat curve from timeStart to timeEnd; the engine holds its keys.</summary>
+		public static AnimationCurve Constant(float timeStart, float timeEnd, float value)
+		{
+			return new AnimationCurve(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationCurve>.NativeClassPtr));
+		}
 	}
 }

@@ -1,7 +1,8 @@
 // Stand-in for the engine's UnityEngine.Component (UnityEngine.CoreModule.dll): a proxy bound to the native class, for the parts' proxies
-// that derive from it or pass it.
+// that derive from it or pass it. GetComponent asks the engine, through its generic method closed over the type.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace UnityEngine
 {
@@ -15,6 +16,19 @@ namespace UnityEngine
 		public Component(IntPtr pointer)
 			: base(pointer)
 		{
+		}
+
+		private sealed class MethodInfoStoreGeneric_GetComponent_Public_T_0<T>
+		{
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, true, "GetComponent", "T"), Il2CppClassPointerStore<Component>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
+		public T GetComponent<T>() where T : Component
+		{
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetComponent_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<T>(result);
 		}
 	}
 }

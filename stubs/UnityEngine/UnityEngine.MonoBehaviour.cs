@@ -16,5 +16,11 @@ namespace UnityEngine
 			: base(pointer)
 		{
 		}
+
+		/// <summary>A behaviour written in managed code: its own native object.</summary>
+		public MonoBehaviour()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
+		{
+		}
 	}
 }

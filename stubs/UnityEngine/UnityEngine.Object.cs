@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.Object (UnityEngine.CoreModule.dll): a proxy bound to the native class, for the parts' proxies
-// that derive from it or pass it.
+// that derive from it or pass it. DestroyImmediate hands the object to the engine's method.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -15,6 +15,15 @@ namespace UnityEngine
 		public Object(IntPtr pointer)
 			: base(pointer)
 		{
+		}
+
+		public static unsafe void DestroyImmediate(Object obj)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "DestroyImmediate", "System.Void", "UnityEngine.Object"), IntPtr.Zero, (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

@@ -1,0 +1,10 @@
+// Stand-in for the engine's UnityEngine.SimulationMode (UnityEngine.PhysicsModule): when the engine's physics steps.
+namespace UnityEngine
+{
+	public enum SimulationMode
+	{
+		FixedUpdate = 0,
+		Update = 1,
+		Script = 2
+	}
+}
