@@ -16,6 +16,58 @@ namespace UnityEngine.Rendering.HighDefinition
         [ObfuscatedName("UnityEngine.Rendering.HighDefinition.HDRenderPipeline/<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr__DirGenRTGI_b__1373_0_Internal_Void_DirGenRTGIPassData_RenderGraphContext_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__UpscaleRTGI_b__1375_0_Internal_Void_UpscaleRTGIPassData_RenderGraphContext_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__QualityRTGI_b__1379_0_Internal_Void_TraceQualityRTGIPassData_RenderGraphContext_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__RaytracingRecursiveRender_b__1391_0_Internal_Void_RecursiveRenderingPassData_RenderGraphContext_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__DirGenRTR_b__1409_0_Internal_Void_DirGenRTRPassData_RenderGraphContext_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__AdjustWeightRTR_b__1411_0_Internal_Void_AdjustWeightRTRPassData_RenderGraphContext_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__UpscaleRTR_b__1413_0_Internal_Void_UpscaleRTRPassData_RenderGraphContext_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__QualityRTR_b__1418_0_Internal_Void_TraceQualityRTRPassData_RenderGraphContext_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__TraceRTSSS_b__1433_0_Internal_Void_TraceRTSSSPassData_RenderGraphContext_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__CombineRTSSS_b__1436_0_Internal_Void_ComposeRTSSSPassData_RenderGraphContext_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__RenderWaterSurfaceGBuffer_b__1495_0_Internal_Void_WaterRenderingGBufferData_RenderGraphContext_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__RenderWaterGBuffer_b__1498_0_Internal_Void_WaterRenderingSSRData_RenderGraphContext_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__RenderWaterLighting_b__1501_0_Internal_Void_WaterRenderingDeferredData_RenderGraphContext_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__RenderUnderWaterVolume_b__1524_0_Internal_Void_UnderWaterRenderingData_RenderGraphContext_0;
+
+            static __c()
+            {
+                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HDRenderPipeline>.NativeClassPtr, "<>c");
+                NativeMethodInfoPtr__DirGenRTGI_b__1373_0_Internal_Void_DirGenRTGIPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DirGenRTGI>b__1373_0", "System.Void", "UnityEngine.Rendering.HighDefinition.HDRenderPipeline+DirGenRTGIPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext");
+                NativeMethodInfoPtr__UpscaleRTGI_b__1375_0_Internal_Void_UpscaleRTGIPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpscaleRTGI>b__1375_0", "System.Void", "UnityEngine.Rendering.HighDefinition.HDRenderPipeline+UpscaleRTGIPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext");
+                NativeMethodInfoPtr__QualityRTGI_b__1379_0_Internal_Void_TraceQualityRTGIPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<QualityRTGI>b__1379_0", "System.Void", "UnityEngine.Rendering.HighDefinition.HDRenderPipeline+TraceQualityRTGIPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext");
+                NativeMethodInfoPtr__RaytracingRecursiveRender_b__1391_0_Internal_Void_RecursiveRenderingPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RaytracingRecursiveRender>b__1391_0", "System.Void", "UnityEngine.Rendering.HighDefinition.HDRenderPipeline+RecursiveRenderingPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext");
+                NativeMethodInfoPtr__DirGenRTR_b__1409_0_Internal_Void_DirGenRTRPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DirGenRTR>b__1409_0", "System.Void", "UnityEngine.Rendering.HighDefinition.HDRenderPipeline+DirGenRTRPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext");
+                NativeMethodInfoPtr__AdjustWeightRTR_b__1411_0_Internal_Void_AdjustWeightRTRPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<AdjustWeightRTR>b__1411_0", "System.Void", "UnityEngine.Rendering.HighDefinition.HDRenderPipeline+AdjustWeightRTRPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext");
+                NativeMethodInfoPtr__UpscaleRTR_b__1413_0_Internal_Void_UpscaleRTRPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpscaleRTR>b__1413_0", "System.Void", "UnityEngine.Rendering.HighDefinition.HDRenderPipeline+UpscaleRTRPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext");
+                NativeMethodInfoPtr__QualityRTR_b__1418_0_Internal_Void_TraceQualityRTRPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<QualityRTR>b__1418_0", "System.Void", "UnityEngine.Rendering.HighDefinition.HDRenderPipeline+TraceQualityRTRPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext");
+                NativeMethodInfoPtr__TraceRTSSS_b__1433_0_Internal_Void_TraceRTSSSPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<TraceRTSSS>b__1433_0", "System.Void", "UnityEngine.Rendering.HighDefinition.HDRenderPipeline+TraceRTSSSPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext");
+                NativeMethodInfoPtr__CombineRTSSS_b__1436_0_Internal_Void_ComposeRTSSSPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CombineRTSSS>b__1436_0", "System.Void", "UnityEngine.Rendering.HighDefinition.HDRenderPipeline+ComposeRTSSSPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext");
+                NativeMethodInfoPtr__RenderWaterSurfaceGBuffer_b__1495_0_Internal_Void_WaterRenderingGBufferData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RenderWaterSurfaceGBuffer>b__1495_0", "System.Void", "UnityEngine.Rendering.HighDefinition.HDRenderPipeline+WaterRenderingGBufferData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext");
+                NativeMethodInfoPtr__RenderWaterGBuffer_b__1498_0_Internal_Void_WaterRenderingSSRData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RenderWaterGBuffer>b__1498_0", "System.Void", "UnityEngine.Rendering.HighDefinition.HDRenderPipeline+WaterRenderingSSRData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext");
+                NativeMethodInfoPtr__RenderWaterLighting_b__1501_0_Internal_Void_WaterRenderingDeferredData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RenderWaterLighting>b__1501_0", "System.Void", "UnityEngine.Rendering.HighDefinition.HDRenderPipeline+WaterRenderingDeferredData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext");
+                NativeMethodInfoPtr__RenderUnderWaterVolume_b__1524_0_Internal_Void_UnderWaterRenderingData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RenderUnderWaterVolume>b__1524_0", "System.Void", "UnityEngine.Rendering.HighDefinition.HDRenderPipeline+UnderWaterRenderingData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext");
+            }
+
+            public __c(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Each method here forwards one render pass's data and render-graph context to the
             /// native method of the same name and re-raises any native exception as a managed one.

@@ -8,6 +8,43 @@ namespace UnityEngine.Rendering.HighDefinition
 {
 	public partial class SkyManager : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_RequestEnvironmentUpdate_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RequestStaticEnvironmentUpdate_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateEnvironment_Private_Void_RenderGraph_HDCamera_SkyUpdateContext_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateEnvironment_Public_Void_RenderGraph_HDCamera_Light_DebugDisplaySettings_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RequiresPreRenderSky_Private_Boolean_HDCamera_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetStaticLightingSky_Public_Static_StaticLightingSky_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RegisterStaticLightingSky_Public_Static_Void_StaticLightingSky_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_UnRegisterStaticLightingSky_Public_Static_Void_StaticLightingSky_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExportSkyToTexture_Public_Texture2D_Camera_0;
+
+		static SkyManager()
+		{
+			Il2CppClassPointerStore<SkyManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.HighDefinition.Runtime.dll", "UnityEngine.Rendering.HighDefinition", "SkyManager");
+			NativeMethodInfoPtr_RequestEnvironmentUpdate_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkyManager>.NativeClassPtr, false, "RequestEnvironmentUpdate", "System.Void");
+			NativeMethodInfoPtr_RequestStaticEnvironmentUpdate_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkyManager>.NativeClassPtr, false, "RequestStaticEnvironmentUpdate", "System.Void");
+			NativeMethodInfoPtr_UpdateEnvironment_Private_Void_RenderGraph_HDCamera_SkyUpdateContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkyManager>.NativeClassPtr, false, "UpdateEnvironment", "System.Void", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraph", "UnityEngine.Rendering.HighDefinition.HDCamera", "UnityEngine.Rendering.HighDefinition.SkyUpdateContext");
+			NativeMethodInfoPtr_UpdateEnvironment_Public_Void_RenderGraph_HDCamera_Light_DebugDisplaySettings_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkyManager>.NativeClassPtr, false, "UpdateEnvironment", "System.Void", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraph", "UnityEngine.Rendering.HighDefinition.HDCamera", "UnityEngine.Light", "UnityEngine.Rendering.HighDefinition.DebugDisplaySettings");
+			NativeMethodInfoPtr_RequiresPreRenderSky_Private_Boolean_HDCamera_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkyManager>.NativeClassPtr, false, "RequiresPreRenderSky", "System.Boolean", "UnityEngine.Rendering.HighDefinition.HDCamera");
+			NativeMethodInfoPtr_GetStaticLightingSky_Public_Static_StaticLightingSky_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkyManager>.NativeClassPtr, false, "GetStaticLightingSky", "UnityEngine.Rendering.HighDefinition.StaticLightingSky");
+			NativeMethodInfoPtr_RegisterStaticLightingSky_Public_Static_Void_StaticLightingSky_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkyManager>.NativeClassPtr, false, "RegisterStaticLightingSky", "System.Void", "UnityEngine.Rendering.HighDefinition.StaticLightingSky");
+			NativeMethodInfoPtr_UnRegisterStaticLightingSky_Public_Static_Void_StaticLightingSky_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkyManager>.NativeClassPtr, false, "UnRegisterStaticLightingSky", "System.Void", "UnityEngine.Rendering.HighDefinition.StaticLightingSky");
+			NativeMethodInfoPtr_ExportSkyToTexture_Public_Texture2D_Camera_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkyManager>.NativeClassPtr, false, "ExportSkyToTexture", "UnityEngine.Texture2D", "UnityEngine.Camera");
+		}
+
+		public SkyManager(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public unsafe void RequestEnvironmentUpdate()
 		{
 			// Throws before any native work if this wrapper has no native object behind it; the

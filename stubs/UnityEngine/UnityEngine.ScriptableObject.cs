@@ -8,6 +8,8 @@ namespace UnityEngine
 	{
 		public ScriptableObject(IntPtr pointer) : base(pointer) { }
 
+		public ScriptableObject() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScriptableObject>.NativeClassPtr)) { }
+
 		static ScriptableObject() { Il2CppClassPointerStore<ScriptableObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "ScriptableObject"); }
 	}
 }
