@@ -8,5 +8,13 @@ namespace Unity.Burst
 	public class BurstCompileAttribute : Attribute
 	{
 		public bool CompileSynchronously { get; set; }
+
+		public FloatMode FloatMode { get; set; }
+
+		public FloatPrecision FloatPrecision { get; set; }
+
+		public bool DisableSafetyChecks { get; set; }
+
+		public OptimizeFor OptimizeFor { get; set; }
 	}
 }
