@@ -1,4 +1,5 @@
-// Stand-in for the engine's UnityEngine.Shader (UnityEngine.CoreModule.dll): a proxy bound to the native class; the parts only name it or hand it on.
+// Stand-in for the engine's UnityEngine.Shader (UnityEngine.CoreModule.dll): a proxy bound to the native class, for the parts' proxies
+// that hold it in a field.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -6,8 +7,14 @@ namespace UnityEngine
 {
 	public class Shader : Object
 	{
-		public Shader(IntPtr pointer) : base(pointer) { }
+		static Shader()
+		{
+			Il2CppClassPointerStore<Shader>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Shader");
+		}
 
-		static Shader() { Il2CppClassPointerStore<Shader>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Shader"); }
+		public Shader(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }
