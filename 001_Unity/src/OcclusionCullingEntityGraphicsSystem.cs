@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Unity.Entities;
+using Unity.Entities.Graphics;
 using Unity.Rendering;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -5,7 +5,7 @@ using UnhollowerBaseLib;
 /// Managed proxy for the native base of the conversion systems; the subclasses forward their
 /// lifecycle methods to native code.
 /// </summary>
-public abstract class GameObjectConversionSystem : Unity.Entities.ComponentSystem
+public class GameObjectConversionSystem : Unity.Entities.ComponentSystem
 {
     static GameObjectConversionSystem()
     {

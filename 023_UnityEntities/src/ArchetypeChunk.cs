@@ -12,7 +12,7 @@ namespace Unity.Entities;
 /// chunk's own bytes.
 /// </summary>
 [StructLayout(LayoutKind.Explicit, Size = 16)]
-public unsafe struct ArchetypeChunk
+public unsafe partial struct ArchetypeChunk
 {
 	[FieldOffset(0)]
 	public Chunk* m_Chunk;

@@ -43,6 +43,9 @@ namespace Unity.Entities
         /// </summary>
         public BlobAssetReferenceData m_data;
 
+        // The blob's root value, in place.
+        public unsafe ref T Value => ref System.Runtime.CompilerServices.Unsafe.AsRef<T>((void*)m_data.m_Ptr);
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1019300, XrefRangeEnd = 1019304, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe BlobAssetReference<T> Create(Il2CppStructArray<byte> data)
@@ -204,6 +207,8 @@ namespace Unity.Entities
         /// Element count, kept next to the offset so the length is known without dereferencing.
         /// </summary>
         public int m_Length;
+
+        public int Length => m_Length;
 
         /// <summary>
         /// The native method is private; this wrapper exposes it publicly and forwards the call.

@@ -24,6 +24,12 @@ namespace Unity.Entities
         public readonly byte m_IsReadOnly;
         public readonly byte m_IsZeroSized;
         public readonly int m_Length;
+
+        /// <summary>Copies the handle out of a native object that holds it boxed.</summary>
+        public unsafe ComponentTypeHandle(System.IntPtr pointer)
+        {
+            this = pointer == System.IntPtr.Zero ? default : System.Runtime.CompilerServices.Unsafe.Read<ComponentTypeHandle<T>>((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(pointer));
+        }
         private static readonly nint NativeFieldInfoPtr_m_LookupCache;
         private static readonly nint NativeFieldInfoPtr_m_TypeIndex;
         private static readonly nint NativeFieldInfoPtr_m_SizeInChunk;
@@ -193,6 +199,12 @@ namespace Unity.Entities
     public struct SharedComponentTypeHandle<T>
     {
         public readonly TypeIndex m_TypeIndex;
+
+        /// <summary>Copies the handle out of a native object that holds it boxed.</summary>
+        public unsafe SharedComponentTypeHandle(System.IntPtr pointer)
+        {
+            this = pointer == System.IntPtr.Zero ? default : System.Runtime.CompilerServices.Unsafe.Read<SharedComponentTypeHandle<T>>((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(pointer));
+        }
         private static readonly nint NativeFieldInfoPtr_m_TypeIndex;
         /// <summary>
         /// This constructor takes only a bool, and the struct keeps no version field, which matches

@@ -26,6 +26,16 @@ public struct ComponentType
 
 	public static ComponentType FromTypeIndex(TypeIndex typeIndex) => new ComponentType { TypeIndex = typeIndex, AccessModeType = AccessMode.ReadWrite };
 
+	public static ComponentType ReadOnly<T>() => new ComponentType { TypeIndex = TypeManager.GetTypeIndex<T>(), AccessModeType = AccessMode.ReadOnly };
+
+	public static ComponentType Exclude<T>() => new ComponentType { TypeIndex = TypeManager.GetTypeIndex<T>(), AccessModeType = AccessMode.Exclude };
+
+	/// <summary>The chunk component of type T, read only: its type index with the chunk component flag.</summary>
+	public static ComponentType ChunkComponentReadOnly<T>() => new ComponentType { TypeIndex = new TypeIndex { Value = TypeManager.GetTypeIndex<T>().Value | TypeManager.ChunkComponentTypeFlag }, AccessModeType = AccessMode.ReadOnly };
+
+	/// <summary>A component type named by its managed type, read-write, as queries given types take it.</summary>
+	public static implicit operator ComponentType(Type type) => (ComponentType)typeof(ComponentType).GetMethod(nameof(ReadWrite)).MakeGenericMethod(type).Invoke(null, null);
+
 	public enum AccessMode
 	{
 		ReadWrite,

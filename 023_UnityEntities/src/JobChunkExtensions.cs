@@ -186,5 +186,27 @@ namespace Unity.Entities
         {
             internal static IntPtr Pointer;
         }
+
+        /// <summary>Schedules the job over the query's chunks, one after another, after dependsOn.</summary>
+        public static Unity.Jobs.JobHandle Schedule<T>(this T jobData, EntityQuery query, Unity.Jobs.JobHandle dependsOn) where T : struct, IJobChunk => ScheduleNative("Schedule", ref jobData, query, dependsOn);
+
+        /// <summary>Schedules the job over the query's chunks, spread over the worker threads, after dependsOn.</summary>
+        public static Unity.Jobs.JobHandle ScheduleParallel<T>(this T jobData, EntityQuery query, Unity.Jobs.JobHandle dependsOn) where T : struct, IJobChunk => ScheduleNative("ScheduleParallel", ref jobData, query, dependsOn);
+
+        // The engine's job system runs the job over the chunks: the call goes to its method of the name, closed over the job type.
+        private static unsafe Unity.Jobs.JobHandle ScheduleNative<T>(string name, ref T jobData, EntityQuery query, Unity.Jobs.JobHandle dependsOn)
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "JobChunkExtensions");
+            IntPtr definition = IL2CPP.GetIl2CppMethod(classPtr, true, name, "Unity.Jobs.JobHandle", "T", "Unity.Entities.EntityQuery", "Unity.Jobs.JobHandle");
+            IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(definition, classPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            void** args = stackalloc void*[3];
+            args[0] = System.Runtime.CompilerServices.Unsafe.AsPointer(ref jobData);
+            args[1] = &query;
+            args[2] = &dependsOn;
+            IntPtr exception = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(Unity.Jobs.JobHandle*)IL2CPP.il2cpp_object_unbox(result);
+        }
     }
 }

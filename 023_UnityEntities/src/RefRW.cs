@@ -40,6 +40,19 @@ namespace Unity.Entities
         private static readonly nint NativeMethodInfoPtr_get_ValueRW_Public_get_byref_T_0;
         private static readonly nint NativeMethodInfoPtr_get_ValueRO_Public_get_byref_T_0;
         
+        public unsafe RefRW(byte* ptr)
+        {
+            _Data = ptr;
+        }
+
+        // Whether the reference points at a component at all: an optional component that the
+        // entity lacks gives none.
+        public unsafe bool IsValid => _Data != null;
+
+        public unsafe ref T ValueRW => ref System.Runtime.CompilerServices.Unsafe.AsRef<T>(_Data);
+
+        public unsafe ref T ValueRO => ref System.Runtime.CompilerServices.Unsafe.AsRef<T>(_Data);
+
         static RefRW()
         {
             // Closes RefRW`1 over T the same way RefRO does; T must already have its native class

@@ -546,6 +546,20 @@ namespace Unity.Entities
             InvokeNative(MethodInfoStoreGeneric_RequireForUpdate_Public_Void_0<T>.Pointer, null);
         }
 
+        public unsafe void RequireForUpdate(Unity.Entities.EntityQuery query)
+        {
+            void** arguments = stackalloc void*[1];
+            arguments[0] = &query;
+            InvokeNative(NativeMethodInfoPtr_RequireForUpdate_Public_Void_EntityQuery_0, arguments);
+        }
+
+        public unsafe Unity.Entities.ComponentTypeHandle<T> GetComponentTypeHandle<T>(bool isReadOnly = false)
+        {
+            void** arguments = stackalloc void*[1];
+            arguments[0] = &isReadOnly;
+            return System.Runtime.CompilerServices.Unsafe.Read<Unity.Entities.ComponentTypeHandle<T>>((void*)IL2CPP.il2cpp_object_unbox(InvokeNative(MethodInfoStoreGeneric_GetComponentTypeHandle_Public_ComponentTypeHandle_1_T_Boolean_0<T>.Pointer, arguments)));
+        }
+
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 978247, XrefRangeEnd = 978248, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void RequireSingletonForUpdate<T>()

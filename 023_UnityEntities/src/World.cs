@@ -415,6 +415,16 @@ namespace Unity.Entities {
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    /// <summary>The world's allocator for memory that lives one update, in the engine's world.</summary>
+    public unsafe ref Unity.Collections.RewindableAllocator UpdateAllocator {
+      get {
+        IntPtr exc;
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(World.NativeMethodInfoPtr_get_UpdateAllocator_Public_get_byref_RewindableAllocator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return ref *(Unity.Collections.RewindableAllocator*) num;
+      }
+    }
+
     public unsafe bool UpdateAllocatorEnableBlockFree {
       [CallerCount(0)]
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1007785, XrefRangeEnd = 1007789, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -27,5 +27,14 @@ namespace Unity.Collections
             NativeFieldInfoPtr_utf8LengthInBytes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FixedString512Bytes>.NativeClassPtr, "utf8LengthInBytes");
             NativeFieldInfoPtr_bytes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FixedString512Bytes>.NativeClassPtr, "bytes");
         }
+
+        /// <summary>The text the UTF-8 bytes hold.</summary>
+        public override unsafe string ToString()
+        {
+            fixed (FixedBytes510* text = &bytes)
+            {
+                return System.Text.Encoding.UTF8.GetString((byte*)text, utf8LengthInBytes);
+            }
+        }
     }
 }

@@ -42,5 +42,18 @@ namespace Unity.Collections
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }
+
+        /// <summary>The map's writer for parallel jobs, boxed as the older bindings hold it.</summary>
+        public sealed class ParallelWriter : Il2CppSystem.ValueType
+        {
+            static ParallelWriter()
+            {
+                Il2CppClassPointerStore<ParallelWriter>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeMultiHashMap<TKey, TValue>>.NativeClassPtr, "ParallelWriter");
+            }
+
+            public ParallelWriter(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnhollowerBaseLib;
+using Attributes = UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using Unity.Entities;

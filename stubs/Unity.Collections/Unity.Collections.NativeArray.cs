@@ -78,6 +78,12 @@ namespace Unity.Collections
 			}
 		}
 
+		public ref T ElementAt(int index)
+		{
+			CheckIndex(index);
+			return ref Unsafe.AsRef<T>((byte*)m_Buffer + (long)index * Unsafe.SizeOf<T>());
+		}
+
 		private void CheckIndex(int index)
 		{
 			if ((uint)index >= (uint)m_Length)

@@ -1,7 +1,18 @@
-// Stand-in for the engine's UnityEngine.Assertions.Assert: the parts import it by name and call none of it.
+// Stand-in for the engine's UnityEngine.Assertions.Assert: its checks, like the engine's, are compiled only where
+// UNITY_ASSERTIONS is defined, and a failed one is logged as an error.
+using System.Diagnostics;
+
 namespace UnityEngine.Assertions
 {
 	public static class Assert
 	{
+		[Conditional("UNITY_ASSERTIONS")]
+		public static void IsTrue(bool condition)
+		{
+			if (!condition)
+			{
+				Debug.LogError("Assertion failed. Value was False");
+			}
+		}
 	}
 }

@@ -12,7 +12,7 @@ namespace Unity.Rendering
         public EntityQuery m_MissingWorldRenderBounds;
         public EntityQuery m_MissingWorldChunkRenderBounds;
 
-        protected override void OnCreate()
+        public override void OnCreate()
         {
             // Entities lacking either bounds component match here; FilterWriteGroup leaves out
             // entities whose write-group components override these bounds.
@@ -33,7 +33,7 @@ namespace Unity.Rendering
             m_MissingWorldChunkRenderBounds = GetEntityQuery(ComponentType.ReadOnly<WorldRenderBounds>(),
                 ComponentType.Exclude<ChunkWorldRenderBounds>(), ComponentType.ReadOnly<MaterialMeshInfo>());
         }
-        protected override void OnUpdate()
+        public override void OnUpdate()
         {
             // This runs first so that entities given WorldRenderBounds here can match the second
             // query in the same update and also get ChunkWorldRenderBounds when they have

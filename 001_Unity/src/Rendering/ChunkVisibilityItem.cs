@@ -31,6 +31,41 @@ public struct ChunkVisibilityItem
     [FieldOffset(16)]
     public unsafe ChunkVisibility* Visibility;
 
+    /// <summary>
+    /// The batch the chunk draws in; its top bit (DrawStream.TagBits.NeedsMotionVectorPassMask)
+    /// asks for the motion vector pass.
+    /// </summary>
+    [FieldOffset(24)]
+    public int BatchIndex;
+
+    [FieldOffset(28)]
+    public int FilterIndex;
+
+    /// <summary>How many filter changes the chunk's instances hold; with none, instances that share a value index draw once.</summary>
+    [FieldOffset(32)]
+    public int ChangedVersionFilterCount;
+
+    [FieldOffset(36)]
+    public Unity.Mathematics.float3 ChunkWorldAABBCenter;
+
+    [FieldOffset(48)]
+    public EntitiesGraphicsRenderMeshArraysInfo EntitiesGraphicsRenderMeshArraysInfo;
+
+    /// <summary>The value indices of the chunk's visible instances.</summary>
+    [FieldOffset(56)]
+    public Unity.Collections.LowLevel.Unsafe.UnsafeList<int> ValueIndicesPtr;
+
+    /// <summary>The value index of each instance of the chunk, sorted, 128 of them.</summary>
+    [FieldOffset(80)]
+    public _ValueIndices_e__FixedBuffer ValueIndices;
+
+    [StructLayout(LayoutKind.Explicit, Size = 128 * sizeof(int))]
+    public struct _ValueIndices_e__FixedBuffer
+    {
+        [FieldOffset(0)]
+        public int FixedElementField;
+    }
+
     static ChunkVisibilityItem()
     {
         Il2CppClassPointerStore<ChunkVisibilityItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.Graphics.dll", "Unity.Rendering", "ChunkVisibilityItem");

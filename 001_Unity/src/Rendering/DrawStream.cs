@@ -183,3 +183,13 @@ public struct DrawStream<T> where T : unmanaged
         }
     }
 }
+
+public static class DrawStream
+{
+    /// <summary>Bits a batch index carries beside the index itself.</summary>
+    public static class TagBits
+    {
+        /// <summary>The top bit: the batch's draws also go to the motion vector pass.</summary>
+        public const int NeedsMotionVectorPassMask = 1 << 31;
+    }
+}

@@ -5,6 +5,7 @@ using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
 using Unity.Entities.Content;
+using Unity.Entities.Graphics;
 using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Profiling;

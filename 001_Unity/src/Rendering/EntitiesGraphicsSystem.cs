@@ -9,6 +9,7 @@ using Unity.Mathematics;
 using Unity.Transforms;
 using UnityEngine;
 using UnityEngine.Rendering;
+using static Unity.Rendering.HybridRendererSystem;
 
 namespace Unity.Rendering
 {
@@ -170,7 +171,7 @@ namespace Unity.Rendering
             }
         }
 
-        protected override void OnCreate()
+        public override void OnCreate()
         {
             // Ids are reset before the BatchRendererGroup exists so that new batches start from a
             // clean id space.

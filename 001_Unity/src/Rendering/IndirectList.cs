@@ -9,7 +9,7 @@ namespace Unity.Rendering;
 /// Managed view of the native IndirectList&lt;T&gt;. Its only instance field is a pointer, so
 /// copies of this struct share one underlying list.
 /// </summary>
-public struct IndirectList<T>
+public struct IndirectList<T> where T : unmanaged
 {
 	private static readonly nint NativeFieldInfoPtr_List;
 
@@ -39,6 +39,10 @@ public struct IndirectList<T>
 	/// its allocator.
 	/// </summary>
 	public unsafe Unity.Collections.LowLevel.Unsafe.UnsafeList<T>* List;
+
+	public unsafe int Length => List->Length;
+
+	public unsafe T this[int index] => List->ElementAt(index);
 
 	/// <summary>
 	/// The native class must be set before the field and method lookups below, because they all

@@ -5,12 +5,13 @@ using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
 using Unity.Jobs;
 using Unity.Mathematics;
+using Unity.Scenes;
 
 namespace Unity.Rendering
 {
     public partial class UpdateSceneBoundingVolumeFromRendererBounds : SystemBase
     {
-        protected override void OnUpdate()
+        public override void OnUpdate()
         {
             var renderBounds = GetEntityQuery(ComponentType.ReadOnly<WorldRenderBounds>());
             

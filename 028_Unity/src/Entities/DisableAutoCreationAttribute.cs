@@ -11,25 +11,12 @@ using UnityEngine.Serialization;
 namespace Unity.Entities
 {
     /// <summary>
-    /// Wrapper over the native attribute; all state lives in the native object this instance points
-    /// to.
+    /// Marks a system that the default world does not create on its own. Code marks systems with it
+    /// as an attribute, so it is one; its native class is still bound.
     /// </summary>
-    public sealed class DisableAutoCreationAttribute : global::Il2CppSystem.Attribute
+    public sealed class DisableAutoCreationAttribute : global::System.Attribute
     {
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-        /// <summary>
-        /// Allocates the native object first through the pointer constructor, then runs the native
-        /// parameterless constructor on it.
-        /// </summary>
-        [global::UnhollowerBaseLib.Attributes.CallerCount(1497)]
-        public unsafe DisableAutoCreationAttribute() : this(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.DisableAutoCreationAttribute>.NativeClassPtr))
-        {
-            global::System.IntPtr exception = default;
-            // The native constructor takes no arguments, so a null argument array is passed.
-            global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
 
         /// <summary>
         /// The class pointer must be stored and the class initialised before the method lookup,
@@ -40,13 +27,6 @@ namespace Unity.Entities
             global::UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.DisableAutoCreationAttribute>.NativeClassPtr = global::UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "DisableAutoCreationAttribute");
             global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(global::UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.DisableAutoCreationAttribute>.NativeClassPtr);
             NativeMethodInfoPtr__ctor_Public_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.DisableAutoCreationAttribute>.NativeClassPtr, 100666818);
-        }
-
-        /// <summary>
-        /// Wraps an existing native object without running any native constructor.
-        /// </summary>
-        public DisableAutoCreationAttribute(global::System.IntPtr pointer) : base(pointer)
-        {
         }
 
         /// <summary>

@@ -49,6 +49,14 @@ namespace Unity.Entities
                 // system's dependency are not reflected in the handle returned here.
                 return *(JobHandle*)IL2CPP.il2cpp_object_unbox(retPtr);
             }
+            set
+            {
+                IntPtr exc = default;
+                void** args = stackalloc void*[1];
+                args[0] = &value;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Dependency_Protected_Void_JobHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
         }
 
         public unsafe Unity.Entities.CodeGeneratedJobForEach.ForEachLambdaJobDescription Entities { 

@@ -134,6 +134,12 @@ public struct NativeHashSet<T>
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_AllocatorHandle_0;
 
+	/// <summary>Copies the set out of a native object that holds it boxed.</summary>
+	public unsafe NativeHashSet(IntPtr pointer)
+	{
+		this = pointer == IntPtr.Zero ? default : System.Runtime.CompilerServices.Unsafe.Read<NativeHashSet<T>>((void*)IL2CPP.il2cpp_object_unbox(pointer));
+	}
+
 	private static readonly IntPtr NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_get_Count_Public_get_Int32_0;

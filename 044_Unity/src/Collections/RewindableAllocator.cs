@@ -1,3 +1,5 @@
+using Il2CppInterop.Runtime;
+
 namespace Unity.Collections;
 
 /// <summary>
@@ -7,4 +9,26 @@ namespace Unity.Collections;
 public struct RewindableAllocator
 {
 	public bool EnableBlockFree;
+
+	static RewindableAllocator()
+	{
+		Il2CppClassPointerStore<RewindableAllocator>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "RewindableAllocator");
+	}
+
+	/// <summary>The allocator's handle as containers take it, which the engine assigns.</summary>
+	public unsafe AllocatorManager.AllocatorHandle ToAllocator
+	{
+		get
+		{
+			System.IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RewindableAllocator>.NativeClassPtr, false, "get_ToAllocator", "Unity.Collections.Allocator");
+			System.IntPtr exception = System.IntPtr.Zero;
+			System.IntPtr result;
+			fixed (RewindableAllocator* self = &this)
+			{
+				result = IL2CPP.il2cpp_runtime_invoke(method, (System.IntPtr)self, null, ref exception);
+			}
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(Allocator*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
 }

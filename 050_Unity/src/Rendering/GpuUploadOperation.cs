@@ -11,6 +11,14 @@ namespace Unity.Rendering
     [StructLayout(LayoutKind.Explicit)]
     public partial struct GpuUploadOperation
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_Kind;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Src;
+        private static readonly System.IntPtr NativeFieldInfoPtr_DstOffset;
+        private static readonly System.IntPtr NativeFieldInfoPtr_DstOffsetInverse;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Size;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Stride;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BytesRequiredInUploadBuffer_Public_Int32_0;
+
         /// <summary>
         /// Runs once, before the first use of this type. The class pointer must be stored first,
         /// because every field and method lookup below reads it.

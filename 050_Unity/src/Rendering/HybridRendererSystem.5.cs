@@ -18,12 +18,21 @@ namespace Unity.Rendering
     public partial class HybridRendererSystem
     {
 
-        [StructLayout(LayoutKind.Sequential)]
         public sealed partial class BatchInfo : Il2CppSystem.ValueType
         {
             [StructLayout(LayoutKind.Explicit)]
             public partial struct BatchProperty
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_MetadataOffset;
+                private static readonly System.IntPtr NativeFieldInfoPtr_SizeBytesCPU;
+                private static readonly System.IntPtr NativeFieldInfoPtr_SizeBytesGPU;
+                private static readonly System.IntPtr NativeFieldInfoPtr_CbufferIndex;
+                private static readonly System.IntPtr NativeFieldInfoPtr_OverrideComponentsIndex;
+                private static readonly System.IntPtr NativeFieldInfoPtr_OverrideSharedComponentsIndex;
+                private static readonly System.IntPtr NativeFieldInfoPtr_OverrideStatus;
+                private static readonly System.IntPtr NativeFieldInfoPtr_GPUAllocation;
+                private static readonly System.IntPtr NativeFieldInfoPtr_DefaultValue;
+
                 /// <summary>
                 /// Runs once, before the first use of BatchProperty. The class pointer must be
                 /// stored first, because every field lookup below reads it.

@@ -38,6 +38,10 @@ namespace Unity.Rendering
         {
         }
 
+        public PushMeshDataSystemBase(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public class ResizeBuffersSystem : SystemBase
         {
             public static readonly ProfilerMarker k_ChangesMarker = new ProfilerMarker("Changes");
@@ -55,20 +59,20 @@ namespace Unity.Rendering
 
             public NativeHashMap<int, SharedMeshData> m_MeshHashToSharedMeshData;
 
-            protected override void OnCreate()
+            public override void OnCreate()
             {
                 // The system only updates while at least one entity matches the RenderMesh query.
                 RequireForUpdate(m_RenderMeshQuery);
             }
 
-            protected override void OnDestroy()
+            public override void OnDestroy()
             {
                 // The parent owns and disposes this map in its own OnDestroy; this only checks
                 // that the parent was torn down first.
                 UnityEngine.Assertions.Assert.IsTrue(!m_MeshHashToSharedMeshData.IsCreated);
             }
 
-            protected override void OnUpdate()
+            public override void OnUpdate()
             {
                 var changeDetected = false;
 
@@ -141,7 +145,7 @@ namespace Unity.Rendering
             }
         }
 
-        protected override void OnCreate()
+        public override void OnCreate()
         {
             UniqueSharedMeshData = new List<SharedMeshData>();
             SkinningBufferManager = new SkinningBufferManager();
@@ -187,14 +191,14 @@ namespace Unity.Rendering
             MeshHashToSkinMatrixIndex = new NativeHashMap<int, int>(10, Allocator.Persistent);
             MeshHashToInstanceCount = new NativeHashMap<int, int>(10, Allocator.Persistent);
 
-            m_ResizeBuffersSystem = World.GetOrCreateSystem<ResizeBuffersSystem>();
+            m_ResizeBuffersSystem = World.GetOrCreateSystemManaged<ResizeBuffersSystem>();
             m_ResizeBuffersSystem.Parent = this;
             // The parent allocates the child's map and later disposes it, so the child must not
             // outlive or free it itself.
             m_ResizeBuffersSystem.m_MeshHashToSharedMeshData = new NativeHashMap<int, SharedMeshData>(10, Allocator.Persistent);
         }
 
-        protected override void OnDestroy()
+        public override void OnDestroy()
         {
             SkinningBufferManager.DisposeBuffersAndChunks();
             SkinningBufferManager = null;
@@ -211,7 +215,7 @@ namespace Unity.Rendering
             UniqueSharedMeshData = null;
         }
 
-        protected override void OnUpdate()
+        public override void OnUpdate()
         {
             // Chunks are gathered and processed synchronously with Run before any job below is
             // scheduled, so removed entities are gone from the buffers first.

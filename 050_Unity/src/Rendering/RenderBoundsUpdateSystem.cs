@@ -42,13 +42,13 @@ namespace Unity.Rendering
             {
                 // The query is copied out by value; changing the copy has no effect on the native
                 // system unless it is written back through the setter.
-                byte* field = (byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_WorldRenderBounds);
-                return *(Unity.Entities.EntityQuery*)field;
+                byte* fieldAddress = (byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_WorldRenderBounds);
+                return *(Unity.Entities.EntityQuery*)fieldAddress;
             }
             set
             {
-                byte* field = (byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_WorldRenderBounds);
-                *(Unity.Entities.EntityQuery*)field = value;
+                byte* fieldAddress = (byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_WorldRenderBounds);
+                *(Unity.Entities.EntityQuery*)fieldAddress = value;
             }
         }
 
@@ -127,10 +127,10 @@ namespace Unity.Rendering
                 {
                     // Offsets are read from the boxed object, so they already include the object
                     // header.
-                    byte* field = (byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RendererBounds);
+                    byte* fieldAddress = (byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RendererBounds);
                     // Each read boxes a new copy of the handle; changing the returned handle
                     // leaves the field inside the job unchanged, and there is no setter.
-                    return new Unity.Entities.ComponentTypeHandle<Unity.Rendering.RenderBounds>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentTypeHandle<Unity.Rendering.RenderBounds>>.NativeClassPtr, new global::System.IntPtr(field)));
+                    return new Unity.Entities.ComponentTypeHandle<Unity.Rendering.RenderBounds>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentTypeHandle<Unity.Rendering.RenderBounds>>.NativeClassPtr, new global::System.IntPtr(fieldAddress)));
                 }
             }
 
@@ -138,9 +138,9 @@ namespace Unity.Rendering
             {
                 get
                 {
-                    byte* field = (byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LocalToWorld);
+                    byte* fieldAddress = (byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LocalToWorld);
                     // The transform handle is copied and boxed in the same way on every read.
-                    return new Unity.Entities.ComponentTypeHandle<Unity.Transforms.LocalToWorld>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentTypeHandle<Unity.Transforms.LocalToWorld>>.NativeClassPtr, new global::System.IntPtr(field)));
+                    return new Unity.Entities.ComponentTypeHandle<Unity.Transforms.LocalToWorld>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentTypeHandle<Unity.Transforms.LocalToWorld>>.NativeClassPtr, new global::System.IntPtr(fieldAddress)));
                 }
             }
 
@@ -150,8 +150,8 @@ namespace Unity.Rendering
                 {
                     // This is a boxed copy too; writes through the returned handle do not reach
                     // the job struct.
-                    byte* field = (byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WorldRenderBounds);
-                    return new Unity.Entities.ComponentTypeHandle<Unity.Rendering.WorldRenderBounds>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentTypeHandle<Unity.Rendering.WorldRenderBounds>>.NativeClassPtr, new global::System.IntPtr(field)));
+                    byte* fieldAddress = (byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WorldRenderBounds);
+                    return new Unity.Entities.ComponentTypeHandle<Unity.Rendering.WorldRenderBounds>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentTypeHandle<Unity.Rendering.WorldRenderBounds>>.NativeClassPtr, new global::System.IntPtr(fieldAddress)));
                 }
             }
 
@@ -161,8 +161,8 @@ namespace Unity.Rendering
                 {
                     // The chunk bounds handle is a fresh boxed copy each time the property is
                     // read.
-                    byte* field = (byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChunkWorldRenderBounds);
-                    return new Unity.Entities.ComponentTypeHandle<Unity.Rendering.ChunkWorldRenderBounds>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentTypeHandle<Unity.Rendering.ChunkWorldRenderBounds>>.NativeClassPtr, new global::System.IntPtr(field)));
+                    byte* fieldAddress = (byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChunkWorldRenderBounds);
+                    return new Unity.Entities.ComponentTypeHandle<Unity.Rendering.ChunkWorldRenderBounds>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentTypeHandle<Unity.Rendering.ChunkWorldRenderBounds>>.NativeClassPtr, new global::System.IntPtr(fieldAddress)));
                 }
             }
         }

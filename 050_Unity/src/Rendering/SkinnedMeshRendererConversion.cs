@@ -21,5 +21,9 @@ namespace Unity.Rendering
         /// Shader property id for a compute mesh index, stored as an int.
         /// </summary>
         private static readonly int s_ComputeMeshIndexProperty;
+
+        public SkinnedMeshRendererConversion(System.IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

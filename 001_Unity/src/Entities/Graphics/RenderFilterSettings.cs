@@ -73,6 +73,10 @@ public struct RenderFilterSettings
 	[FieldOffset(17)]
 	public bool StaticShadowCaster;
 
+	/// <summary>The cameras of which subscenes see the chunk: 0 for all of them.</summary>
+	[FieldOffset(24)]
+	public ulong SubSceneCullingMask;
+
 	/// <summary>
 	/// Each call invokes the native static getter and copies the result into a fresh managed value.
 	/// </summary>

@@ -28,6 +28,12 @@ public struct EditorRenderData
 	[FieldOffset(0)]
 	public ulong SceneCullingMask;
 
+	/// <summary>Copies the data out of a native object that holds it boxed.</summary>
+	public unsafe EditorRenderData(IntPtr pointer)
+	{
+		this = pointer == IntPtr.Zero ? default : *(EditorRenderData*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(pointer);
+	}
+
 	/// <summary>
 	/// Static native helper called with a null instance; both arguments are raw pointers to struct
 	/// data that the caller must keep valid for the call.

@@ -30,5 +30,17 @@ namespace Unity.Entities.CodeGeneratedJobForEach
             {
             }
         }
+
+        public sealed class Runtime : Il2CppSystem.ValueType
+        {
+            static Runtime()
+            {
+                Il2CppClassPointerStore<Runtime>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LambdaParameterValueProvider_IComponentData<T>>.NativeClassPtr, "Runtime");
+            }
+
+            public Runtime(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 }

@@ -19,6 +19,9 @@ namespace Unity.Collections.LowLevel.Unsafe
         [FieldOffset(0)]
         public IntPtr Counter;
 
+        /// <summary>Adds to the shared count and returns the count before.</summary>
+        public unsafe int Add(int value) => System.Threading.Interlocked.Add(ref *(int*)Counter, value) - value;
+
 
         // Il2Cpp
         

@@ -48,7 +48,7 @@ namespace Unity.Entities.Graphics.Extension
         /// <summary>
         /// Does no work per update.
         /// </summary>
-        protected override void OnUpdate()
+        public override void OnUpdate()
         {
         }
     }
