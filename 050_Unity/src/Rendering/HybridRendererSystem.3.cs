@@ -304,7 +304,6 @@ namespace Unity.Rendering
             public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<HybridRendererSystem.BatchCreateInfoFactory>.NativeClassPtr));
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
         public sealed unsafe partial class BatchCompatibility : Il2CppSystem.ValueType
         {
             /// <summary>

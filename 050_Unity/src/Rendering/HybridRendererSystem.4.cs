@@ -176,7 +176,6 @@ namespace Unity.Rendering
             }
         }
 
-        [StructLayout(LayoutKind.Sequential)]
         public sealed partial class BatchInfo : Il2CppSystem.ValueType
         {
             /// <summary>
