@@ -18,6 +18,11 @@ namespace Unity.Rendering
     {
         [FieldOffset(0)]
         public AABB Value;
+
+        static RenderBounds()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<RenderBounds>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Rendering.Hybrid.dll", "Unity.Rendering", "RenderBounds");
+        }
     }
     
     /// <summary>
@@ -29,6 +34,11 @@ namespace Unity.Rendering
     {
         [FieldOffset(0)]
         public AABB Value;
+
+        static WorldRenderBounds()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<WorldRenderBounds>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Rendering.Hybrid.dll", "Unity.Rendering", "WorldRenderBounds");
+        }
     }
     
     /// <summary>
@@ -40,5 +50,10 @@ namespace Unity.Rendering
     {
         [FieldOffset(0)]
         public AABB Value;
+
+        static ChunkWorldRenderBounds()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<ChunkWorldRenderBounds>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Rendering.Hybrid.dll", "Unity.Rendering", "ChunkWorldRenderBounds");
+        }
     }
 }

@@ -1,0 +1,286 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+using StandInHost;
+using Unity.Collections;
+using Unity.Collections.LowLevel.Unsafe;
+using Unity.Entities;
+using Unity.Jobs;
+using Unity.Mathematics;
+using Unity.Rendering;
+using Unity.Scenes;
+using UnityEngine;
+using UnityEngine.Rendering;
+using Xunit;
+
+namespace Tests.Rendering;
+
+public unsafe class RenderingTests
+{
+	// A native object holding the value boxed: the host unboxes past its 16-byte header.
+	private static IntPtr Boxed<T>(T value) where T : unmanaged
+	{
+		byte* box = (byte*)NativeMemory.AllocZeroed((nuint)(NativeRuntime.HeaderSize + sizeof(T)));
+		*(T*)(box + NativeRuntime.HeaderSize) = value;
+		return (IntPtr)box;
+	}
+
+	private static NativeArray<T> ArrayOf<T>(params T[] values) where T : unmanaged
+	{
+		var array = new NativeArray<T>(values.Length, Allocator.Persistent);
+		for (int i = 0; i < values.Length; i++)
+			array[i] = values[i];
+		return array;
+	}
+
+	private static IntPtr ChunkMethod(string name, string returnType, params string[] args) =>
+		IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ArchetypeChunk>.NativeClassPtr, name != "get_Count", name, returnType, args);
+
+	private static IntPtr GetNativeArrayMethod => ChunkMethod("GetNativeArray", "Unity.Collections.NativeArray<T>", "Unity.Entities.ComponentTypeHandle<T>&");
+
+	[Fact]
+	public void TheStartBindsEveryClassOfTheRenderingParts()
+	{
+		var parts = Start.Binder.BindAll();
+		foreach (string part in new[] { "001_Unity", "049_UnityEngineRenderingHighDefiniti", "050_Unity" })
+		{
+			Assert.Contains(parts, p => p.Part == part && p.Bound > 0 && p.Threw.Count == 0);
+		}
+	}
+
+	[Fact]
+	public void EmitDrawCommandsEmitsOneDrawPerValueIndexAndMaterialMeshSlot()
+	{
+		var visibility = new ChunkVisibility();
+		visibility.VisibleEntities.FixedElementField = 0b111;
+		var item = new ChunkVisibilityItem
+		{
+			Visibility = &visibility,
+			BatchIndex = 5 | DrawStream.TagBits.NeedsMotionVectorPassMask,
+			FilterIndex = 2,
+			ValueIndicesPtr = new UnsafeList<int> { m_length = 3 },
+		};
+		int* values = &item.ValueIndices.FixedElementField;
+		values[0] = 7;
+		values[1] = 7;
+		values[2] = 9;
+		// The job reads items by instance index too, so the list holds one per instance.
+		var items = ArrayOf(item, item, item);
+		var list = new UnsafeList<ChunkVisibilityItem> { Ptr = (ChunkVisibilityItem*)items.GetUnsafePtr(), m_length = 3, m_capacity = 3 };
+
+		var batches = new NativeParallelHashMap<EntitiesGraphicsRenderMeshArraysInfo, int>(4, Allocator.Persistent);
+		batches.m_HashMapData.TryAdd(new EntitiesGraphicsRenderMeshArraysInfo { drawCommandOffset = 10, drawCommandCount = 2 }, 5);
+		var meshInfos = ArrayOf(new MaterialMeshInfo { Material = 3, Mesh = 4 }, new MaterialMeshInfo());
+
+		var draws = new NativeArray<EmittedDraw>(16, Allocator.Persistent);
+		int drawCount = 0;
+		ulong excluded = 0, hybrid = 0, lod = 0;
+		var filtered = new FilteredInstanceIndices
+		{
+			ExcludedMask = new InstanceMask { Bits = &excluded, Length = 64 },
+			IsHybridRenderedMask = new InstanceMask { Bits = &hybrid, Length = 64 },
+			IsLodRenderedMask = new InstanceMask { Bits = &lod, Length = 64 },
+		};
+		var stats = new DrawCommandStats();
+		var job = new EmitDrawCommandsJob
+		{
+			VisibilityItems = new IndirectList<ChunkVisibilityItem> { List = &list },
+			BRGRenderMeshArrays = batches,
+			DrawCommandOutput = new ChunkDrawCommandOutput
+			{
+				BatchEmitter = new BatchDrawEmitter { Draws = (EmittedDraw*)draws.GetUnsafePtr(), Capacity = 16, Count = &drawCount },
+				FilteredInstanceIndicesPtr = &filtered,
+				StatsPtr = &stats,
+			},
+		};
+
+		NativeRuntime.SetMethodBody(GetNativeArrayMethod, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => Boxed(meshInfos));
+		job.Execute(0);
+		NativeRuntime.SetMethodBody(GetNativeArrayMethod, null);
+
+		// Instances 0 and 2 draw; 1 repeats 0's value index. The motion tag bit is stripped from the batch.
+		Assert.Equal(2, drawCount);
+		EmittedDraw draw = draws[10];
+		Assert.Equal(2u, draw.Settings.InstanceIndex);
+		Assert.Equal(5, draw.Settings.BatchIndex);
+		Assert.Equal(2, draw.Settings.FilterIndex);
+		Assert.Equal(-1, draw.Settings.DeformedMeshIndex);
+		Assert.Equal(0b101ul, excluded);
+		Assert.Equal(0b101ul, lod);
+		Assert.True((meshInfos[0].SubMeshInfo & (1u << 31)) != 0);
+		Assert.Equal(3ul, stats.ApproxDrawnInstances);
+		Assert.Equal(0ul, stats.ProcessedButInvisibleInstances);
+	}
+
+	[Fact]
+	public void BatchCompactionCountsOutOfBoundsMeshInfosAndScattersUnreferencedBatches()
+	{
+		var words = new NativeArray<long>(2, Allocator.Persistent);
+		new InitializeUnreferencedIndicesScatterJob { ExistingBatchIndices = ArrayOf(3, 70, 64), UnreferencedBatchIndices = words }.Run(3);
+		Assert.Equal(1L << 3, words[0]);
+		Assert.Equal((1L << 6) | 1L, words[1]);
+
+		var materials = ArrayOf(new BatchMaterialID { value = 11 });
+		var meshes = ArrayOf(new BatchMeshID { value = 12 });
+		var arrays = new BRGRenderMeshArrays
+		{
+			Arrays = new BRGRenderMeshArray
+			{
+				Materials = new UnsafeList<BatchMaterialID> { Ptr = (BatchMaterialID*)materials.GetUnsafePtr(), m_length = 1 },
+				Meshes = new UnsafeList<BatchMeshID> { Ptr = (BatchMeshID*)meshes.GetUnsafePtr(), m_length = 1 },
+			},
+		};
+		var meshInfos = ArrayOf(
+			new MaterialMeshInfo { Material = -1, Mesh = -1 },
+			new MaterialMeshInfo { Material = -2, Mesh = -1 },
+			new MaterialMeshInfo { Material = 5, Mesh = 0 });
+		int outOfBounds = 0;
+		var job = new BoundsCheckMaterialMeshIndexJob { BRGRenderMeshArrays = arrays, EntitiesWithOutOfBoundsMMI = new UnsafeAtomicCounter32 { Counter = (IntPtr)(&outOfBounds) } };
+
+		IntPtr count = ChunkMethod("get_Count", "System.Int32");
+		NativeRuntime.SetMethodBody(GetNativeArrayMethod, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => Boxed(meshInfos));
+		NativeRuntime.SetMethodBody(count, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => Boxed(3));
+		job.Execute(default, 0, false, default);
+		NativeRuntime.SetMethodBody(GetNativeArrayMethod, null);
+		NativeRuntime.SetMethodBody(count, null);
+
+		Assert.Equal(2, outOfBounds);
+	}
+
+	[Fact]
+	public void TheGraphicsSystemRegistersPropertyTypesOnceAndMeshesAndMaterialsWithItsBatchRendererGroup()
+	{
+		EntitiesGraphicsSystem.RegisterMaterialPropertyType<BuiltinMaterialPropertyUnity_DynamicLightmapST>("unity_DynamicLightmapST");
+		Assert.Throws<ArgumentException>(() => EntitiesGraphicsSystem.RegisterMaterialPropertyType(typeof(BuiltinMaterialPropertyUnity_DynamicLightmapST), "_Other", -1));
+
+		var system = new EntitiesGraphicsSystem();
+		system.OnCreate();
+		var material = new Material(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Material>.NativeClassPtr));
+		var mesh = new Mesh(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Mesh>.NativeClassPtr));
+		IntPtr brg = Il2CppClassPointerStore<BatchRendererGroup>.NativeClassPtr;
+		IntPtr registerMaterial = IL2CPP.GetIl2CppMethod(brg, false, "RegisterMaterial", "UnityEngine.Rendering.BatchMaterialID", "UnityEngine.Material");
+		IntPtr registerMesh = IL2CPP.GetIl2CppMethod(brg, false, "RegisterMesh", "UnityEngine.Rendering.BatchMeshID", "UnityEngine.Mesh");
+		var registered = new List<IntPtr>();
+		NativeRuntime.SetMethodBody(registerMaterial, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+		{
+			registered.Add(*(IntPtr*)args);
+			return Boxed(new BatchMaterialID { value = 21 });
+		});
+		NativeRuntime.SetMethodBody(registerMesh, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+		{
+			registered.Add(*(IntPtr*)args);
+			return Boxed(new BatchMeshID { value = 22 });
+		});
+
+		Assert.Equal(21u, system.RegisterMaterial(material).value);
+		Assert.Equal(22u, system.RegisterMesh(mesh).value);
+		NativeRuntime.SetMethodBody(registerMaterial, null);
+		NativeRuntime.SetMethodBody(registerMesh, null);
+		Assert.Equal(new[] { material.Pointer, mesh.Pointer }, registered);
+	}
+
+	[Fact]
+	public void TheBufferPoolReusesFreedIdsBeforeMakingBuffers()
+	{
+		using var pool = new BufferPool(16, 4, ComputeBufferType.Structured, ComputeBufferMode.Immutable);
+		Assert.Equal(0, pool.GetBufferId());
+		Assert.Equal(1, pool.GetBufferId());
+		ComputeBuffer second = pool.GetBufferFromId(1);
+		pool.PutBufferId(1);
+		pool.PutBufferId(0);
+		Assert.Equal(0, pool.GetBufferId());
+		Assert.Equal(1, pool.GetBufferId());
+		Assert.Same(second, pool.GetBufferFromId(1));
+		Assert.Equal(2, pool.GetBufferId());
+	}
+
+	[Fact]
+	public void AMappedBufferMarkerPacksOffsetAndSizeAndUnpacksThem()
+	{
+		long marker = MappedBuffer.PackMarker(0x1234, 0x80000001);
+		MappedBuffer.UnpackMarker(marker, out long offset, out long size);
+		Assert.Equal(0x1234, offset);
+		Assert.Equal(0x80000001, size);
+	}
+
+	[Fact]
+	public void PushingMeshDataRailsTheSkinMatricesToAPowerOfTwoOfAtLeast256()
+	{
+		var world = new World(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<World>.NativeClassPtr));
+		var resize = new PushMeshDataSystemBase.ResizeBuffersSystem();
+		IntPtr getWorld = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentSystemBase>.NativeClassPtr, 100663607);
+		IntPtr getOrCreate = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<World>.NativeClassPtr, 100665073);
+		NativeRuntime.SetMethodBody(getWorld, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => world.Pointer);
+		NativeRuntime.SetMethodBody(getOrCreate, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => resize.Pointer);
+		var system = new PushMeshDataSystemBase(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SystemBase>.NativeClassPtr));
+		system.OnCreate();
+		system.OnUpdate();
+		NativeRuntime.SetMethodBody(getWorld, null);
+		NativeRuntime.SetMethodBody(getOrCreate, null);
+
+		Assert.Same(system, resize.Parent);
+		Assert.True(resize.m_MeshHashToSharedMeshData.IsCreated);
+		Assert.Equal(256, SkinningUtils.BufferSkinMatricesPush.Length);
+	}
+
+	[Fact]
+	public void AddingWorldAndChunkRenderBoundsAddsWorldBoundsBeforeChunkBounds()
+	{
+		IntPtr getTypeIndex = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypeManager>.NativeClassPtr, 100665337);
+		IntPtr addComponent = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityManager>.NativeClassPtr, false, "AddComponent", "System.Void", "Unity.Entities.EntityQuery", "Unity.Entities.ComponentType");
+		var added = new List<string>();
+		var names = new Dictionary<int, string>();
+		NativeRuntime.SetMethodBody(getTypeIndex, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+		{
+			string name = NativeRuntime.Method(method).GenericArguments[0]?.Name ?? "";
+			names[name.GetHashCode()] = name;
+			return Boxed(new TypeIndex { Value = name.GetHashCode() });
+		});
+		NativeRuntime.SetMethodBody(addComponent, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+		{
+			added.Add(names[((ComponentType*)args[1])->TypeIndex.Value]);
+			return IntPtr.Zero;
+		});
+		try
+		{
+			var system = new AddWorldAndChunkRenderBounds();
+			system.OnCreate();
+			system.OnUpdate();
+		}
+		finally
+		{
+			NativeRuntime.SetMethodBody(getTypeIndex, null);
+			NativeRuntime.SetMethodBody(addComponent, null);
+		}
+
+		Assert.Equal(new[] { "WorldRenderBounds", "ChunkWorldRenderBounds" }, added);
+	}
+
+	[Fact]
+	public void TheSceneBoundingVolumeBecomesTheBoxAroundTheRenderedBounds()
+	{
+		var world = new World(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<World>.NativeClassPtr));
+		var bounds = new NativeList<WorldRenderBounds>(2, Allocator.Persistent);
+		bounds.Add(new WorldRenderBounds { Value = new AABB { Center = new float3(0, 0, 0), Extents = new float3(1, 2, 3) } });
+		bounds.Add(new WorldRenderBounds { Value = new AABB { Center = new float3(5, 0, 0), Extents = new float3(1, 1, 1) } });
+		var volume = new SceneBoundingVolume();
+
+		IntPtr getWorld = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentSystemBase>.NativeClassPtr, 100663607);
+		IntPtr toList = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityQuery>.NativeClassPtr, true, "ToComponentDataListAsync", "Unity.Collections.NativeList<T>", "Unity.Collections.AllocatorManager.AllocatorHandle", "Unity.Jobs.JobHandle&");
+		IntPtr systemApi = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "SystemAPI");
+		IntPtr getComponentRW = IL2CPP.GetIl2CppMethod(systemApi, true, "GetComponentRW", "Unity.Entities.RefRW<T>", "Unity.Entities.Entity");
+		NativeRuntime.SetMethodBody(getWorld, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => world.Pointer);
+		NativeRuntime.SetMethodBody(toList, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => Boxed(bounds));
+		IntPtr volumeRef = Boxed(new RefRW<SceneBoundingVolume>((byte*)&volume));
+		NativeRuntime.SetMethodBody(getComponentRW, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => volumeRef);
+		var system = new UpdateSceneBoundingVolumeFromRendererBounds();
+		system.OnUpdate();
+		NativeRuntime.SetMethodBody(getWorld, null);
+		NativeRuntime.SetMethodBody(toList, null);
+		NativeRuntime.SetMethodBody(getComponentRW, null);
+
+		Assert.Equal(new float3(-1, -2, -3), volume.Value.Min);
+		Assert.Equal(new float3(6, 2, 3), volume.Value.Max);
+	}
+}
