@@ -39,7 +39,8 @@ public class HybridTests
 		Assert.False(missing.m_data.IsCreated);
 
 		string logged = null;
-		IntPtr log = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Debug>.NativeClassPtr, false, "Log", "System.Void", "System.Object");
+		// Within Unity.Entities, Debug is Unity.Entities' own Unity.Debug, which logs through its native Log.
+		IntPtr log = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unity.Debug>.NativeClassPtr, 100663368);
 		NativeRuntime.SetMethodBody(log, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
 		{
 			logged = IL2CPP.Il2CppStringToManaged(*(IntPtr*)args);

@@ -314,7 +314,6 @@ namespace Unity.Rendering
         /// This is a native value type wrapped as a reference object. Each property reads through
         /// the boxed object's pointer plus the runtime field offset.
         /// </summary>
-        [StructLayout(LayoutKind.Sequential)]
         public sealed class PropertyMapping : Il2CppSystem.ValueType
         {
             /// <summary>
@@ -475,7 +474,6 @@ namespace Unity.Rendering
             private static readonly IntPtr NativeFieldInfoPtr_SharedOverrideHash;
         }
 
-        [StructLayout(LayoutKind.Sequential)]
         public sealed partial class BatchCreateInfo : Il2CppSystem.ValueType
         {
             /// <summary>

@@ -326,7 +326,6 @@ namespace Unity.Rendering
             }
         }
 
-        [StructLayout(LayoutKind.Sequential)]
         public sealed partial class CullingComponentTypes : Il2CppSystem.ValueType
         {
             /// <summary>

@@ -116,7 +116,6 @@ namespace Unity.Rendering
         /// read at native offsets from the wrapped pointer, not through the declared managed
         /// layout.
         /// </summary>
-        [StructLayout(LayoutKind.Sequential, Size = 1)]
         public sealed class UpdateMatrixPrevious : global::Il2CppSystem.ValueType
         {
             static UpdateMatrixPrevious()

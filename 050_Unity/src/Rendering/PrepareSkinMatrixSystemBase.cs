@@ -384,7 +384,6 @@ namespace Unity.Rendering
         /// Job struct for the ConstructHashMap lambda; its methods run on an unboxed pointer into
         /// this proxy's box, so changes land in that boxed copy.
         /// </summary>
-        [StructLayout(LayoutKind.Sequential)]
         [UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("Unity.Rendering.PrepareSkinMatrixSystemBase/Unity.Rendering.<>c__DisplayClass_ConstructHashMap")]
         public sealed class __c__DisplayClass_ConstructHashMap : Il2CppSystem.ValueType
         {
@@ -487,7 +486,6 @@ namespace Unity.Rendering
             /// <summary>
             /// Providers for the ConstructHashMap lambda's two component parameters.
             /// </summary>
-            [StructLayout(LayoutKind.Sequential)]
             public sealed class LambdaParameterValueProviders : Il2CppSystem.ValueType
             {
                 private static readonly IntPtr NativeFieldInfoPtr_forParameter_index;
@@ -557,7 +555,6 @@ namespace Unity.Rendering
                 /// Per-chunk runtime state for each provider, produced when the job prepares to
                 /// execute on a chunk.
                 /// </summary>
-                [StructLayout(LayoutKind.Sequential)]
                 public sealed class Runtimes : Il2CppSystem.ValueType
                 {
                     private static readonly IntPtr NativeFieldInfoPtr_runtime_index;
@@ -609,7 +606,6 @@ namespace Unity.Rendering
         /// writes into the shared matrix buffer.
         /// </summary>
         [UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("Unity.Rendering.PrepareSkinMatrixSystemBase/Unity.Rendering.<>c__DisplayClass_FlattenSkinMatrices")]
-        [StructLayout(LayoutKind.Sequential)]
         public sealed class
             __c__DisplayClass_FlattenSkinMatrices : Il2CppSystem.ValueType
         {
@@ -759,7 +755,6 @@ namespace Unity.Rendering
             /// Providers for the flatten lambda: the entity's SkinMatrix dynamic buffer and the
             /// entity itself.
             /// </summary>
-            [StructLayout(LayoutKind.Sequential)]
             public sealed class LambdaParameterValueProviders : Il2CppSystem.ValueType
             {
                 private static readonly IntPtr NativeFieldInfoPtr_forParameter_skinMatrices;
@@ -838,7 +833,6 @@ namespace Unity.Rendering
                 /// Per-chunk runtime state for the SkinMatrix buffer provider and the entity
                 /// provider.
                 /// </summary>
-                [StructLayout(LayoutKind.Sequential)]
                 public sealed class Runtimes : Il2CppSystem.ValueType
                 {
                     private static readonly IntPtr NativeFieldInfoPtr_runtime_skinMatrices;

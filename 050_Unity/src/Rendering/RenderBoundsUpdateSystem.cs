@@ -87,7 +87,6 @@ namespace Unity.Rendering
         /// Proxy for a native job struct; because it is a value type, a wrapper instance refers to
         /// one boxed copy and not to the job a running system is using.
         /// </summary>
-        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
         public sealed class BoundsJob : Il2CppSystem.ValueType
         {
             private static readonly global::System.IntPtr NativeFieldInfoPtr_RendererBounds;

@@ -64,7 +64,6 @@ namespace Unity.Rendering
         /// Sequential layout keeps the managed field order matching the native value type this
         /// wraps.
         /// </summary>
-        [StructLayout(LayoutKind.Sequential)]
         public sealed class AABBClearJob : Il2CppSystem.ValueType
         {
             private static readonly IntPtr NativeFieldInfoPtr_BatchAABBs;

@@ -20,7 +20,6 @@ namespace Unity.Rendering
         /// Sequential layout keeps HashMap and JobData in the same order as the native producer
         /// struct.
         /// </summary>
-        [StructLayout(LayoutKind.Sequential)]
         public sealed class JobNativeMultiHashMapVisitKeyMutableValueProducer<TJob, TKey, TValue> : Il2CppSystem.ValueType where TJob : new() where TKey : new() where TValue : new()
 		{
 		    private static readonly IntPtr NativeFieldInfoPtr_HashMap;
