@@ -24,17 +24,17 @@ public struct ComponentType
 
 	public static ComponentType ReadWrite<T>() => FromTypeIndex(TypeManager.GetTypeIndex<T>());
 
-	public static ComponentType FromTypeIndex(TypeIndex typeIndex) => new ComponentType { TypeIndex = typeIndex, AccessModeType = AccessMode.ReadWrite };
-
 	public static ComponentType ReadOnly<T>() => new ComponentType { TypeIndex = TypeManager.GetTypeIndex<T>(), AccessModeType = AccessMode.ReadOnly };
 
 	public static ComponentType Exclude<T>() => new ComponentType { TypeIndex = TypeManager.GetTypeIndex<T>(), AccessModeType = AccessMode.Exclude };
 
+	public static ComponentType FromTypeIndex(TypeIndex typeIndex) => new ComponentType { TypeIndex = typeIndex, AccessModeType = AccessMode.ReadWrite };
+
 	/// <summary>The chunk component of type T, read only: its type index with the chunk component flag.</summary>
 	public static ComponentType ChunkComponentReadOnly<T>() => new ComponentType { TypeIndex = new TypeIndex { Value = TypeManager.GetTypeIndex<T>().Value | TypeManager.ChunkComponentTypeFlag }, AccessModeType = AccessMode.ReadOnly };
 
-	/// <summary>A component type named by its managed type, read-write, as queries given types take it.</summary>
-	public static implicit operator ComponentType(Type type) => (ComponentType)typeof(ComponentType).GetMethod(nameof(ReadWrite)).MakeGenericMethod(type).Invoke(null, null);
+	/// <summary>A managed type names its component for reading and writing.</summary>
+	public static implicit operator ComponentType(Type type) => FromTypeIndex(TypeManager.GetTypeIndex(Il2CppType.From(type)));
 
 	public enum AccessMode
 	{

@@ -41,9 +41,21 @@ namespace Unity.Mathematics
 
 		public static int max(int a, int b) => Math.Max(a, b);
 
+		public static float3 min(float3 a, float3 b) => new float3(MathF.Min(a.x, b.x), MathF.Min(a.y, b.y), MathF.Min(a.z, b.z));
+
+		public static float3 max(float3 a, float3 b) => new float3(MathF.Max(a.x, b.x), MathF.Max(a.y, b.y), MathF.Max(a.z, b.z));
+
 		public static float clamp(float x, float a, float b) => max(a, min(b, x));
 
 		public static float sqrt(float x) => MathF.Sqrt(x);
+
+		public static float3 rsqrt(float3 x) => new float3(1f / MathF.Sqrt(x.x), 1f / MathF.Sqrt(x.y), 1f / MathF.Sqrt(x.z));
+
+		public static float csum(float3 x) => x.x + x.y + x.z;
+
+		public static float cmin(float4 x) => MathF.Min(MathF.Min(x.x, x.y), MathF.Min(x.z, x.w));
+
+		public static float cmax(float4 x) => MathF.Max(MathF.Max(x.x, x.y), MathF.Max(x.z, x.w));
 
 		public static float atan2(float y, float x) => MathF.Atan2(y, x);
 

@@ -1,16 +1,18 @@
 // Stand-in for the engine's Unity.Profiling.ProfilerMarker (UnityEngine.CoreModule): a named profiler
-// sample. The stand-in host has no profiler, so a marker keeps its name and a sample records nothing.
+// sample, kept in the game's static fields and native objects as its handle. The stand-in host has no
+// profiler, so a marker keeps its name as a native string and a sample records nothing.
 using System;
+using StandInHost;
 
 namespace Unity.Profiling
 {
 	public struct ProfilerMarker
 	{
-		private readonly string m_Name;
+		internal IntPtr m_Ptr;
 
 		public ProfilerMarker(string name)
 		{
-			m_Name = name;
+			m_Ptr = NativeRuntime.NewString(name);
 		}
 
 		public void Begin() { }

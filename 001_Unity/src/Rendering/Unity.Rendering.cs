@@ -16,6 +16,11 @@ namespace Unity.Rendering
         [FieldOffset(8)]
         public uint SubMeshInfo;
 
+        static MaterialMeshInfo()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<MaterialMeshInfo>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Entities.Graphics.dll", "Unity.Rendering", "MaterialMeshInfo");
+        }
+
         // SubMeshInfo: the sub-mesh index in the low 16 bits, then flags.
         private const uint kSubMeshMask = 0xFFFF;
         private const uint kHybridRenderedFlag = 1u << 30;

@@ -176,6 +176,7 @@ namespace Unity.Rendering
             }
         }
 
+        [StructLayout(LayoutKind.Sequential)]
         public sealed partial class BatchInfo : Il2CppSystem.ValueType
         {
             /// <summary>
@@ -326,6 +327,7 @@ namespace Unity.Rendering
             }
         }
 
+        [StructLayout(LayoutKind.Sequential)]
         public sealed partial class CullingComponentTypes : Il2CppSystem.ValueType
         {
             /// <summary>
