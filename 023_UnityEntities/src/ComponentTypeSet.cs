@@ -9,7 +9,7 @@ namespace Unity.Entities;
 /// indices after it, 64 bytes.
 /// </summary>
 [StructLayout(LayoutKind.Explicit, Size = 64)]
-public unsafe struct ComponentTypeSet
+public unsafe partial struct ComponentTypeSet
 {
 	[FieldOffset(0)]
 	public int Length;

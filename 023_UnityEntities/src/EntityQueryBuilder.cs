@@ -8,7 +8,7 @@ namespace Unity.Entities;
 /// Builds entity queries; the ForEach callbacks it takes are its nested delegates.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct EntityQueryBuilder
+public partial struct EntityQueryBuilder
 {
 	static EntityQueryBuilder()
 	{

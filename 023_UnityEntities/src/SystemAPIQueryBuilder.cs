@@ -7,7 +7,7 @@ namespace Unity.Entities
     /// A query a system builds through SystemAPI: the component types it asks for are handed to
     /// the engine, which builds the query.
     /// </summary>
-    public struct SystemAPIQueryBuilder
+    public partial struct SystemAPIQueryBuilder
     {
         public IntPtr m_Builder;
 

@@ -118,12 +118,6 @@ namespace Unity.Physics.Authoring
         public Unity.Mathematics.float3 LossyScale;
 
         /// <summary>
-        /// Whether the body is dynamic; the post-processing keeps its motion only then.
-        /// </summary>
-        [System.Runtime.InteropServices.FieldOffset(76)]
-        public bool IsDynamic;
-
-        /// <summary>
         /// A struct's static constructor runs on first access to a static member or an explicit
         /// constructor call, not when a default instance is created.
         /// </summary>

@@ -23,6 +23,11 @@ namespace Unity.Entities
         {
         }
 
+        /// <summary>A baker written in managed code: its own native object.</summary>
+        public Baker() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Baker<TAuthoringType>>.NativeClassPtr))
+        {
+        }
+
         /// <summary>
         /// The native override of the baker's own class runs; a baker written in managed code
         /// overrides it.
