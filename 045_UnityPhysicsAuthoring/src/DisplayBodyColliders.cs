@@ -315,17 +315,17 @@ namespace Unity.Physics.Authoring
                 }
             }
 
-            public override void OnCreate()
+            protected override void OnCreate()
             {
                 base.OnCreate();
             }
 
-            public override void OnStartRunning()
+            protected override void OnStartRunning()
             {
                 base.OnStartRunning();
             }
 
-            public override void OnStopRunning()
+            protected override void OnStopRunning()
             {
                 base.OnStopRunning();
             }
