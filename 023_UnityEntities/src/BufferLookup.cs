@@ -7,7 +7,7 @@ namespace Unity.Entities;
 /// Layout must match the native lookup field for field, since the access pointer is dereferenced
 /// unmanaged.
 /// </summary>
-public struct BufferLookup<T>
+public partial struct BufferLookup<T>
 {
     public readonly unsafe EntityDataAccess* m_Access;
     public LookupCache m_Cache;

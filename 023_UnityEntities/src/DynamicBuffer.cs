@@ -14,7 +14,7 @@ namespace Unity.Entities;
 /// This is a managed mirror of the native struct, so the field order and types must match the
 /// native layout. It is read by copying raw memory from native objects.
 /// </summary>
-public struct DynamicBuffer<T>
+public partial struct DynamicBuffer<T>
 {
 	/// <summary>
 	/// This is a raw pointer into native buffer storage. The wrapper never owns or frees it.

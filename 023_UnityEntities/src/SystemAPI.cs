@@ -7,7 +7,7 @@ namespace Unity.Entities
     /// The entry points a system's code calls on the world it runs in; each runs in the engine,
     /// forwarding to the native method of its name.
     /// </summary>
-    public static class SystemAPI
+    public static partial class SystemAPI
     {
         private static readonly IntPtr NativeMethodInfoPtr_QueryBuilder_Public_Static_SystemAPIQueryBuilder_0;
 

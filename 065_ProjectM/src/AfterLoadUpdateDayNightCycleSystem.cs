@@ -8,8 +8,6 @@ namespace ProjectM
 	using System.Runtime.InteropServices;
 	using System.Runtime.Versioning;
 	using System.Security;
-	using Unity.Baselib.LowLevel;
-	using Unity.Baselib.LowLevel.Binding;
 	using Unity.Burst;
 	using Unity.Burst.Intrinsics;
 	using Unity.Collections;
@@ -19,6 +17,7 @@ namespace ProjectM
 	using Unity.Mathematics;
 	using UnityEngine;
 	using UnityEngine.Assertions;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 	using Il2CppInterop.Runtime;
 	using Il2CppInterop.Common.Attributes;
 	using Il2CppInterop.Runtime.Attributes;

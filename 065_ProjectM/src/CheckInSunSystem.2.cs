@@ -16,7 +16,7 @@ namespace ProjectM;
 [UpdateInGroup(typeof(PostAISimulationSystemGroup))]
 public partial class CheckInSunSystem : SystemBase
 {
-    protected override void OnUpdate()
+    public override void OnUpdate()
     {
         NativeArray<float3> sunBlockingRefinementSurfaceCenterWS;
         NativeArray<float3> sunBlockingRefinementSurfaceExtentWS;
@@ -73,7 +73,7 @@ public partial class CheckInSunSystem : SystemBase
         {
             TakeDamageInSunType = GetComponentTypeHandle<TakeDamageInSun>(false),
             ChunkRange = ChunkRange.Create(
-                GetSingleton<SceneSystemBuffer>()
+                GetSingletonBuffer<SceneSystemBuffer>()
                     .AsNativeArray()[0].SunBlockerChunkRangeWS
                     ) 
         }.ScheduleParallel(
@@ -88,7 +88,7 @@ public partial class CheckInSunSystem : SystemBase
             CollisionWorld = SystemAPI.GetSingleton<PhysicsWorldSingleton>().CollisionWorld,
             SunBlockerRegions = sunBlockerList.AsArray(),
             ChunkRange = ChunkRange.Create(
-                GetSingleton<SceneSystemBuffer>()
+                GetSingletonBuffer<SceneSystemBuffer>()
                     .AsNativeArray()[0].SunBlockerChunkRangeWS
                     )
         }.ScheduleParallel(
@@ -114,10 +114,8 @@ public partial class CheckInSunSystem : SystemBase
     }
 
     [BurstCompile]
-    public unsafe struct ResetIsInSunJob: IJobChunk
+    public unsafe partial struct ResetIsInSunJob: IJobChunk
     {
-        public ChunkRange ChunkRange;
-        public ComponentTypeHandle<TakeDamageInSun> TakeDamageInSunType;
         public void Execute(in ArchetypeChunk chunk, int chunkIndex, bool useEnabledMask, in v128 chunkEnabledMask)
         {
             NativeArray<TakeDamageInSun> takeDamageInSuns =
@@ -161,13 +159,14 @@ public partial class CheckInSunSystem : SystemBase
                 var buffableFlagState = buffableFlagStates[i];
                 var translation = translations[i];
                 // Entities outside the sun-blocker chunk range are left unchanged.
-                if (ChunkRange.Contains(translation.Value))
+                if (ChunkRange.Contains(chunkIndex))
                 {
                     // A negative Time or ComparisonTime means no exposure this frame, so no ray is
                     // cast.
                     if (inSun.Time < 0 || inSun.ComparisonTime < 0)
                     {
                         buffableFlagState.State = 0;
+                        buffableFlagStates[i] = buffableFlagState;
                         continue;
                     }
                     // All mask bits are set and the group is 0, so the ray tests every collision

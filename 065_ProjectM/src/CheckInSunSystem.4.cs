@@ -20,6 +20,7 @@ using Unity.Entities.Internal;
 using Unity.Mathematics;
 using Unity.Physics;
 using UnityEngine;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM;
 

@@ -32,10 +32,6 @@ public partial class CheckInSunSystem : SystemBase
 
   public static readonly float SAFE_IN_CLOUD_THRESHOLD;
 
-  private struct TypeHandle
-  {
-  }
-
   private TypeHandle __TypeHandle;
 
   private EntityQuery __query_1202091800_0;
@@ -94,7 +90,7 @@ public partial class CheckInSunSystem : SystemBase
   public partial struct ResetIsInSunJob
   {
     [FieldOffset(0)]
-    public nint TakeDamageInSunType;
+    public ComponentTypeHandle<TakeDamageInSun> TakeDamageInSunType;
 
     [FieldOffset(40)]
     public ChunkRange ChunkRange;

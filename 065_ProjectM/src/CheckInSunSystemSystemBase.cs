@@ -165,23 +165,6 @@ namespace ProjectM
         }
 
         /// <summary>
-        /// Per-update entry point. It works out sun exposure in native code, and any exception
-        /// raised there comes back out of this call.
-        /// </summary>
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1966482, XrefRangeEnd = 1966581,
-            MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnUpdate()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                                             CheckInSunSystem.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
-        /// <summary>
         /// Dispatched directly through its own method handle rather than looked up on the object's
         /// class, so a native override would not be picked up.
         /// </summary>
@@ -335,6 +318,30 @@ namespace ProjectM
             IL2CPP.il2cpp_runtime_invoke(CheckInSunSystem.NativeMethodInfoPtr_Method_Public_Static_Void_PDM_5, IntPtr.Zero,
                 (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        static CheckInSunSystem()
+        {
+            Il2CppClassPointerStore<CheckInSunSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.Misc.Systems.dll", "ProjectM", "CheckInSunSystem");
+            IntPtr classPtr = Il2CppClassPointerStore<CheckInSunSystem>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnCreate", "System.Void");
+            NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnDestroy", "System.Void");
+            NativeMethodInfoPtr_InitializeSunBlockerRegions_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitializeSunBlockerRegions", "System.Void");
+            NativeMethodInfoPtr_CheckInSunSystem_33931639_LambdaJob_0_Execute_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CheckInSunSystem_33931639_LambdaJob_0_Execute", "System.Void");
+            NativeMethodInfoPtr_CheckInSunSystem_33931639_LambdaJob_1_Execute_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CheckInSunSystem_33931639_LambdaJob_1_Execute", "System.Void");
+            NativeMethodInfoPtr_OnCreateForCompiler_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnCreateForCompiler", "System.Void");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr_Method_Public_Static_Void_PDM_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Public_Static_Void_PDM_0", "System.Void");
+            NativeMethodInfoPtr_Method_Public_Static_Void_PDM_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Public_Static_Void_PDM_1", "System.Void");
+            NativeMethodInfoPtr_Method_Public_Static_Void_PDM_2 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Public_Static_Void_PDM_2", "System.Void");
+            NativeMethodInfoPtr_Method_Public_Static_Void_PDM_3 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Public_Static_Void_PDM_3", "System.Void");
+            NativeMethodInfoPtr_Method_Public_Static_Void_PDM_4 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Public_Static_Void_PDM_4", "System.Void");
+            NativeMethodInfoPtr_Method_Public_Static_Void_PDM_5 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Public_Static_Void_PDM_5", "System.Void");
+        }
+
+        public CheckInSunSystem(IntPtr pointer) : base(pointer)
+        {
         }
     }
 }

@@ -11,7 +11,6 @@ using ProjectM;
 using Unity.Entities.UniversalDelegates;
 using Unity.Entities.Serialization;
 using UnityEngine;
-using ProjectM.Terrain.Compatibility;
 using ProjectM.Terrain;
 namespace ProjectM.Terrain;
 

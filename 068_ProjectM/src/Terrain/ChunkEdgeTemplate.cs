@@ -1,5 +1,6 @@
+using System;
+using Il2CppInterop.Runtime;
 using ProjectM.Shared;
-using ProjectM.Terrain.Tiles;
 using Unity.Entities;
 using Unity.Entities.Serialization;
 using UnityEngine;
@@ -12,5 +13,14 @@ namespace ProjectM.Terrain
     public class ChunkEdgeTemplate : ScriptableObject
     {
         public ChunkEdgeData Data;
+
+        static ChunkEdgeTemplate()
+        {
+            Il2CppClassPointerStore<ChunkEdgeTemplate>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.Terrain.dll", "ProjectM.Terrain", "ChunkEdgeTemplate");
+        }
+
+        public ChunkEdgeTemplate(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

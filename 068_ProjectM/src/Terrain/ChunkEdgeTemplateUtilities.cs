@@ -1,4 +1,3 @@
-using ProjectM.Terrain.Tiles;
 using System;
 using System.Collections.Generic;
 using System.Linq;

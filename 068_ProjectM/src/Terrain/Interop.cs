@@ -86,7 +86,7 @@ public class TerrainSurfaceManager : Unity.Entities.SystemBase
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 1819519, RefRangeEnd = 1819520, XrefRangeStart = 1819471, XrefRangeEnd = 1819519, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void Initialize(global::SurfacePalette surfacePalette)
+    public unsafe void Initialize(SurfacePalette surfacePalette)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);

@@ -18,14 +18,14 @@ public class ManagedWorldAssetData : Il2CppSystem.Object
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    public unsafe global::SurfacePalette SurfacePalette
+    public unsafe SurfacePalette SurfacePalette
     {
         get
         {
             // The palette slot sits at the runtime field offset from the object pointer; a zero
             // slot reads as null.
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SurfacePalette);
-            return (*(IntPtr*)intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<global::SurfacePalette>(*(IntPtr*)intPtr) : null;
+            return (*(IntPtr*)intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<SurfacePalette>(*(IntPtr*)intPtr) : null;
         }
         set
         {

@@ -557,13 +557,13 @@ public class SurfaceTextureManager : MonoBehaviour
 		}
 	}
 
-	public unsafe global::SurfacePalette _SurfacePalette
+	public unsafe SurfacePalette _SurfacePalette
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SurfacePalette));
-			Il2CppObjectBase obj = ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::SurfacePalette>(intPtr));
-			return (global::SurfacePalette)obj;
+			Il2CppObjectBase obj = ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SurfacePalette>(intPtr));
+			return (SurfacePalette)obj;
 		}
 		set
 		{
@@ -749,7 +749,7 @@ public class SurfaceTextureManager : MonoBehaviour
 
 	[CallerCount(3)]
 	[CachedScanResults(RefRangeStart = 1816408, RefRangeEnd = 1816411, XrefRangeStart = 1816366, XrefRangeEnd = 1816408, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void UpdateGlobalShaderVariables(global::SurfacePalette surfacePalette)
+	public unsafe void UpdateGlobalShaderVariables(SurfacePalette surfacePalette)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];

@@ -16,7 +16,7 @@ namespace ProjectM.Terrain;
 /// implementation. No state is kept on the managed side apart from the native pointer held by the
 /// base class.
 /// </summary>
-public class TerrainTileMapData : ScriptableObject
+public partial class TerrainTileMapData : ScriptableObject
 {
     /// <summary>
     /// Approval result with three steps, from fully approved down to not ready.
@@ -348,13 +348,13 @@ public class TerrainTileMapData : ScriptableObject
         }
     }
 
-    public unsafe global::SurfacePalette SurfacePalette
+    public unsafe SurfacePalette SurfacePalette
     {
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SurfacePalette));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<global::SurfacePalette>(intPtr2) : null;
+            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<SurfacePalette>(intPtr2) : null;
         }
         set
         {

@@ -109,6 +109,51 @@ public partial class UpdateUserWorldRegionSystem : SystemBase
 
 		public BufferLookup<WorldRegionPolygonVertex> __ProjectM_Terrain_WorldRegionPolygonVertex_BufferLookup;
 
+		/// <summary>
+		/// The user is in the first cached region whose outline holds its position on the ground
+		/// plane, or in none; a change is recorded as an event entity.
+		/// </summary>
+		private void OriginalLambdaBody(Entity entity, ref CurrentWorldRegion currentWorldRegion, ref User user, ref Translation translation)
+		{
+			WorldRegionType region = WorldRegionType.None;
+			for (int i = 0; i < mapRegions.Length; i++)
+			{
+				if (IsInPolygon(translation.Value.xz, __ProjectM_Terrain_WorldRegionPolygonVertex_BufferLookup[mapRegions[i].Entity]))
+				{
+					region = mapRegions[i].PolygonData.WorldRegion;
+					break;
+				}
+			}
+			if (region != currentWorldRegion.CurrentRegion)
+			{
+				Entity changed = ecb.CreateEntity();
+				ecb.AddComponent(changed, new CurrentWorldRegionChangedEvent
+				{
+					User = entity,
+					PreviousRegion = currentWorldRegion.CurrentRegion,
+					CurrentRegion = region
+				});
+				currentWorldRegion.CurrentRegion = region;
+			}
+		}
+
+		/// <summary>Even-odd rule: a point is inside when a ray from it crosses the outline an odd number of times.</summary>
+		private static bool IsInPolygon(float2 point, DynamicBuffer<WorldRegionPolygonVertex> vertices)
+		{
+			bool inside = false;
+			int count = vertices.Length;
+			for (int i = 0, j = count - 1; i < count; j = i++)
+			{
+				float2 a = vertices[i].VertexPos;
+				float2 b = vertices[j].VertexPos;
+				if ((a.y > point.y) != (b.y > point.y) && point.x < (b.x - a.x) * (point.y - a.y) / (b.y - a.y) + a.x)
+				{
+					inside = !inside;
+				}
+			}
+			return inside;
+		}
+
 		public unsafe void Execute(in ArchetypeChunk chunk, int unfilteredChunkIndex, bool useEnabledMask, in v128 chunkEnabledMask)
 		{
 			UpdateUsersCurrentMapRegions_Job updateUsersCurrentMapRegions_Job = this;

@@ -12,6 +12,7 @@ using Unity.Entities;
 using Unity.Entities.Internal;
 using Unity.Jobs;
 using Unity.Jobs.LowLevel.Unsafe;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM.Pathfinding
 {

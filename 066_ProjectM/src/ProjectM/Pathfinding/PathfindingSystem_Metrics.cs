@@ -14,6 +14,7 @@ using Unity.Entities;
 using Unity.Entities.Internal;
 using Unity.Jobs;
 using Unity.Mathematics;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM.Pathfinding;
 

@@ -9,6 +9,7 @@ using Unity.Entities;
 using Unity.Entities.Internal;
 using Unity.Mathematics;
 using UnityEngine;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace Terrain.Systems
 {

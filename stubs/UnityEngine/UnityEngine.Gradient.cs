@@ -1,0 +1,20 @@
+// Stand-in for the engine's UnityEngine.Gradient (UnityEngine.CoreModule.dll): a proxy bound to the native class, for the parts' proxies
+// that hold it.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+	public class Gradient : Il2CppSystem.Object
+	{
+		static Gradient()
+		{
+			Il2CppClassPointerStore<Gradient>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Gradient");
+		}
+
+		public Gradient(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+}
