@@ -20,10 +20,8 @@ public partial class MoveLoadedTerrainChunkSystem : SystemBase
         public InternalCompilerQueryAndHandleData.TypeHandle __TypeHandle;
     }
 
-    [StructLayout(LayoutKind.Explicit)]
     public partial struct OffsetStaticTransformIndexJob
     {
-        [StructLayout(LayoutKind.Explicit)]
         public partial struct InternalCompilerQueryAndHandleData
         {
             [StructLayout(LayoutKind.Explicit)]

@@ -188,5 +188,19 @@ public partial class MoveLoadedTerrainChunkSystem : SystemBase
 		/// </summary>
 		[FieldOffset(16)]
 		public InternalCompilerQueryAndHandleData.TypeHandle __TypeHandle;
+
+		[StructLayout(LayoutKind.Explicit)]
+		public struct InternalCompilerQueryAndHandleData
+		{
+			[FieldOffset(0)]
+			public TypeHandle __TypeHandle;
+
+			[StructLayout(LayoutKind.Explicit)]
+			public struct TypeHandle
+			{
+				[FieldOffset(0)]
+				public nint __ProjectM_Terrain_ChunkBaseTerrainHeights_RW_BufferTypeHandle;
+			}
+		}
 	}
 }

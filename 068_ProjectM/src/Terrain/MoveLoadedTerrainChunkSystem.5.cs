@@ -14,8 +14,24 @@ public partial class MoveLoadedTerrainChunkSystem : SystemBase
 {
 	public partial struct SetTerrainChunkJob
 	{
+		[StructLayout(LayoutKind.Explicit)]
+		public struct InternalCompilerQueryAndHandleData
+		{
+			[FieldOffset(0)]
+			public TypeHandle __TypeHandle;
+
+			[StructLayout(LayoutKind.Explicit)]
+			public struct TypeHandle
+			{
+				[FieldOffset(0)]
+				public nint __ProjectM_Terrain_TerrainChunk_RW_ComponentTypeHandle;
+			}
+		}
+
 		public partial struct InternalCompiler
 		{
+			private static readonly nint NativeMethodInfoPtr_CheckForErrors_Public_Static_Void_Int32_0;
+
 			static InternalCompiler()
 			{
 				// The nested type is looked up under SetTerrainChunkJob's class pointer, so that

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using ProjectM;
 using ProjectM.Terrain;
-using Malee.List;
 using Stunlock.Core;
 using Stunlock.Localization;
 using Unity.Burst;

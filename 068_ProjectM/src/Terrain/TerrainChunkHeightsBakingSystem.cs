@@ -195,8 +195,8 @@ public class TerrainChunkHeightsBakingSystem : SystemBase
     /// <summary>
     /// The attribute values are scan metadata kept for the interop layer, not used by this code.
     /// </summary>
-    [Attributes.CallerCount(0)]
-    [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1811301, XrefRangeEnd = 1811340, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1811301, XrefRangeEnd = 1811340, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe void OnUpdate()
     {
         // Throws at once on a destroyed or null native object before any invoke is attempted.
@@ -210,8 +210,8 @@ public class TerrainChunkHeightsBakingSystem : SystemBase
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
-    [Attributes.CallerCount(0)]
-    [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1811373, XrefRangeEnd = 1811394, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1811373, XrefRangeEnd = 1811394, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe void OnCreateForCompiler()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -224,8 +224,8 @@ public class TerrainChunkHeightsBakingSystem : SystemBase
     /// Allocates a fresh native object first, then runs the native constructor on it; the pointer
     /// constructor alone skips that second step.
     /// </summary>
-    [Attributes.CallerCount(6)]
-    [Attributes.CachedScanResults(RefRangeStart = 40, RefRangeEnd = 46, XrefRangeStart = 40, XrefRangeEnd = 46, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    [Il2CppInterop.Common.Attributes.CallerCount(6)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 40, RefRangeEnd = 46, XrefRangeStart = 40, XrefRangeEnd = 46, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe TerrainChunkHeightsBakingSystem()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TerrainChunkHeightsBakingSystem>.NativeClassPtr))
     {

@@ -1,9 +1,10 @@
+
 namespace ProjectM.Terrain;
 
 /// <summary>
-/// A region of the world; None where no region's polygon holds a position.
+/// The world Region Type values.
 /// </summary>
 public enum WorldRegionType
 {
-	None = 0
+	None
 }
