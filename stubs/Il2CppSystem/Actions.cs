@@ -184,4 +184,13 @@ namespace Il2CppSystem
 
 		public static implicit operator Func<T, TResult>(System.Func<T, TResult> func) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(func);
 	}
+
+	public sealed class Func<T1, T2, TResult> : MulticastDelegate
+	{
+		public Func(IntPtr pointer) : base(pointer) { }
+
+		static Func() { Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`3"); }
+
+		public TResult Invoke(T1 arg1, T2 arg2) => (TResult)InvokeManaged(arg1, arg2);
+	}
 }

@@ -37,10 +37,10 @@ public struct CalculateDirtyFluffChunksSystem
         public NativeParallelMultiHashMap<Entity, DirtyChunkFluffBounds> _DirtyEventsByEntity;
 
         [FieldOffset(32)]
-        public global::JobHandleManager _InputJobHandle;
+        public JobHandleManager _InputJobHandle;
 
         [FieldOffset(48)]
-        public global::JobHandleManager _OutputJobHandle;
+        public JobHandleManager _OutputJobHandle;
 
         private static readonly IntPtr NativeFieldInfoPtr__DirtyEventsByChunk;
 

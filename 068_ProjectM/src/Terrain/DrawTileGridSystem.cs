@@ -13,6 +13,11 @@ public abstract class DrawTileGridSystem<TGrid, TGridIsActive> : SystemBase
 
 	public abstract void OnUpdateDrawGridSystem();
 
+	/// <summary>A grid that holds nothing beyond the system has nothing to free.</summary>
+	public virtual void OnDestroyDrawGridSystem()
+	{
+	}
+
 	public DrawTileGridSystem(IntPtr pointer)
 		: base(pointer)
 	{

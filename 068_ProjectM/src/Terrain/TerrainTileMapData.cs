@@ -7,6 +7,7 @@ using Stunlock.Core;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Collections.Generic;
 using System;
+using ProjectM.Presentation;
 
 namespace ProjectM.Terrain;
 
