@@ -12,7 +12,7 @@ namespace Unity.Physics;
 /// every later field and corrupts data passed across the boundary.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct RaycastInput
+public partial struct RaycastInput
 {
     [FieldOffset(0)]
     public CollisionFilter Filter;

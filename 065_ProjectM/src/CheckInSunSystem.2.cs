@@ -95,11 +95,11 @@ public partial class CheckInSunSystem : SystemBase
             GetEntityQuery(
                 new EntityQueryDesc
                 {
-                    All = [
+                    All = new[] {
                         ComponentType.ReadOnly<Translation>(),
                         ComponentType.ReadWrite<TakeDamageInSun>(),
                         ComponentType.ReadWrite<BuffableFlagState>()
-                    ]
+                    }
                 }
             ), Dependency);
         // RaycastJob reads this TempJob list, so disposal is chained on Dependency. Disposing it

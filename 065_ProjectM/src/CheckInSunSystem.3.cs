@@ -15,6 +15,8 @@ public partial class CheckInSunSystem : SystemBase
 	{
 		public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr_DeferredCompilation;
+
 			public unsafe static nint DeferredCompilation
 			{
 				get

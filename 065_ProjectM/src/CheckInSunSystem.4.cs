@@ -30,6 +30,8 @@ public partial class CheckInSunSystem : SystemBase
 	{
 		public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation, NativeFieldInfoPtr_Pointer, NativeMethodInfoPtr_Constructor_Public_Static_Void_0, NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0, NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, NativeMethodInfoPtr_Initialize_Public_Static_Void_0, NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_EntityQuery_IntPtr_0;
+
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1966164, XrefRangeEnd = 1966174, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			[CallerCount(0)]
 			public static unsafe void Constructor()

@@ -28,6 +28,19 @@ namespace Unity.Collections.LowLevel.Unsafe
 			NativeMemory.Clear(destination, (nuint)size);
 		}
 
+		/// <summary>The index of the first bit of the 128-bit mask set at or after the index; 128 where none is.</summary>
+		public static int FindNextBitSetBitFromIndex(in Unity.Burst.Intrinsics.v128 mask, int index)
+		{
+			for (int i = Math.Max(index, 0); i < 128; i++)
+			{
+				if (((i < 64 ? mask.ULong0 >> i : mask.ULong1 >> (i - 64)) & 1UL) != 0)
+				{
+					return i;
+				}
+			}
+			return 128;
+		}
+
 		public static int MemCmp(void* ptr1, void* ptr2, long size)
 		{
 			return new ReadOnlySpan<byte>(ptr1, (int)size).SequenceCompareTo(new ReadOnlySpan<byte>(ptr2, (int)size));

@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Stunlock.Localization;
@@ -8,6 +9,10 @@ namespace ProjectM.Terrain;
 
 public class MapRegionNameAuthoring : MonoBehaviour
 {
+	public MapRegionNameAuthoring(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Localization key for the region name, set in the editor.
 	/// </summary>
@@ -15,6 +20,10 @@ public class MapRegionNameAuthoring : MonoBehaviour
 
 	public class Baker : Baker<MapRegionNameAuthoring>
 	{
+		public Baker(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Bake writes nothing, so NameKey does not reach MapRegionNameComponent through this
 		/// baker.

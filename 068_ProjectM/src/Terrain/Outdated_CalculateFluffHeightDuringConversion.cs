@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
@@ -9,4 +10,7 @@ namespace ProjectM.Terrain;
 /// </summary>
 public class Outdated_CalculateFluffHeightDuringConversion : MonoBehaviour
 {
+	public Outdated_CalculateFluffHeightDuringConversion(IntPtr pointer) : base(pointer)
+	{
+	}
 }

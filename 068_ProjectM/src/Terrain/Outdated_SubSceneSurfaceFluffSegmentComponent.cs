@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 namespace ProjectM.Terrain;
@@ -7,4 +8,7 @@ namespace ProjectM.Terrain;
 /// </summary>
 public class Outdated_SubSceneSurfaceFluffSegmentComponent : MonoBehaviour
 {
+	public Outdated_SubSceneSurfaceFluffSegmentComponent(IntPtr pointer) : base(pointer)
+	{
+	}
 }

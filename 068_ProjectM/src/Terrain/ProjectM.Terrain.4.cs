@@ -13,6 +13,8 @@ public unsafe partial class MoveLoadedTerrainChunkSystem : SystemBase
     {
         public partial struct InternalCompiler
         {
+            private static readonly IntPtr NativeMethodInfoPtr_CheckForErrors_Public_Static_Void_Int32_0;
+
             /// <summary>
             /// Static constructor for the nested type. It resolves the class pointer from the
             /// parent job's pointer, so the parent's static setup has to have run first or the
@@ -23,7 +25,7 @@ public unsafe partial class MoveLoadedTerrainChunkSystem : SystemBase
                 Il2CppClassPointerStore<InternalCompiler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RotateBufferJob_ChunkBaseTerrainHeights>.NativeClassPtr, "InternalCompiler");
                 // Runs the native class initializer before any method lookup so that native static
                 // state exists when these pointers are first used.
-                _ = IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InternalCompiler>.NativeClassPtr);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InternalCompiler>.NativeClassPtr);
                 // Methods are looked up by metadata token, not by name. The token only holds for
                 // the exact native binary these bindings match; a different build can resolve to
                 // another method or to none.
@@ -136,7 +138,7 @@ public unsafe partial class MoveLoadedTerrainChunkSystem : SystemBase
             Il2CppClassPointerStore<RotateBufferJob_ChunkCellBaseGameplayHeights>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MoveLoadedTerrainChunkSystem>.NativeClassPtr, "RotateBufferJob_ChunkCellBaseGameplayHeights");
             // Initializes the native class before its fields and methods are resolved, matching
             // the order used for InternalCompiler.
-            _ = IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RotateBufferJob_ChunkCellBaseGameplayHeights>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RotateBufferJob_ChunkCellBaseGameplayHeights>.NativeClassPtr);
             // Fields are resolved by name, so renaming a managed field here does not break this
             // lookup, but the string must keep the native name.
             NativeFieldInfoPtr_ArrayDimensions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RotateBufferJob_ChunkCellBaseGameplayHeights>.NativeClassPtr, "ArrayDimensions");

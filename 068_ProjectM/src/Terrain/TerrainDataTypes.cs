@@ -8,6 +8,9 @@ namespace ProjectM.Terrain;
 
 public class AllowSceneTransfomModifications : MonoBehaviour
 {
+	public AllowSceneTransfomModifications(IntPtr pointer) : base(pointer)
+	{
+	}
 }
 
 [Serializable]

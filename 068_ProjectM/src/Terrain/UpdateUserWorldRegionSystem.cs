@@ -57,7 +57,7 @@ public partial class UpdateUserWorldRegionSystem : SystemBase
 		{
 			BuildMapRegionCache_Job buildMapRegionCache_Job = this;
 			NativeArray<Entity> nativeArray = chunk.GetNativeArray(buildMapRegionCache_Job.__entityTypeHandle);
-			NativeArray<WorldRegionPolygon> nativeArray2 = chunk.GetNativeArray(buildMapRegionCache_Job.__polygonTypeHandle);
+			NativeArray<WorldRegionPolygon> nativeArray2 = chunk.GetNativeArray(ref buildMapRegionCache_Job.__polygonTypeHandle);
 			// Base index of this chunk across the whole query, so each entity's cache slot is base
 			// plus its index within the chunk; this assumes the cache array is at least as long as
 			// the query's entity count.
@@ -158,9 +158,9 @@ public partial class UpdateUserWorldRegionSystem : SystemBase
 		{
 			UpdateUsersCurrentMapRegions_Job updateUsersCurrentMapRegions_Job = this;
 			NativeArray<Entity> nativeArray = chunk.GetNativeArray(updateUsersCurrentMapRegions_Job.__entityTypeHandle);
-			NativeArray<User> nativeArray2 = chunk.GetNativeArray(updateUsersCurrentMapRegions_Job.__userTypeHandle);
-			NativeArray<CurrentWorldRegion> nativeArray3 = chunk.GetNativeArray(updateUsersCurrentMapRegions_Job.__currentWorldRegionTypeHandle);
-			NativeArray<Translation> nativeArray4 = chunk.GetNativeArray(updateUsersCurrentMapRegions_Job.__translationTypeHandle);
+			NativeArray<User> nativeArray2 = chunk.GetNativeArray(ref updateUsersCurrentMapRegions_Job.__userTypeHandle);
+			NativeArray<CurrentWorldRegion> nativeArray3 = chunk.GetNativeArray(ref updateUsersCurrentMapRegions_Job.__currentWorldRegionTypeHandle);
+			NativeArray<Translation> nativeArray4 = chunk.GetNativeArray(ref updateUsersCurrentMapRegions_Job.__translationTypeHandle);
 			int num = 0;
 			while (true)
 			{

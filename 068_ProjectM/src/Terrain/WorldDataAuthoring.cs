@@ -50,7 +50,8 @@ public class WorldDataAuthoring : MonoBehaviour
 		{
 			// Bake is resolved through the object's virtual table rather than called directly, so
 			// an override in a native subclass runs instead of the base method.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bake_Public_Virtual_Void_WorldDataAuthoring_0), Pointer, (void**)stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(authoring) }, out nint exc);
+			nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(authoring) };
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bake_Public_Virtual_Void_WorldDataAuthoring_0), Pointer, (void**)args, out nint exc);
 			// A native exception is reported through exc and rethrown here as a managed exception;
 			// without this line a failure inside the native bake would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,11 +63,12 @@ public class WorldDataAuthoring : MonoBehaviour
 		{
 			// Both arguments are converted to native pointers; a null managed argument is passed
 			// on as a null native pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BakeWarEvents_Private_Void_WorldDataAuthoring_IBaker_0, Pointer, (void**)stackalloc nint[2]
+			nint* args = stackalloc nint[2]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(authoring),
 				IL2CPP.Il2CppObjectBaseToPtr(baker)
-			}, out nint exc);
+			};
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BakeWarEvents_Private_Void_WorldDataAuthoring_IBaker_0, Pointer, (void**)args, out nint exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -74,7 +76,8 @@ public class WorldDataAuthoring : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 1811732L, RefRangeEnd = 1811734L, XrefRangeStart = 1811711L, XrefRangeEnd = 1811732L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SetWarEventUnitDependencies(UnitCompositionAuthoring compositionAuthoring)
 		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWarEventUnitDependencies_Private_Void_UnitCompositionAuthoring_0, Pointer, (void**)stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(compositionAuthoring) }, out nint exc);
+			nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(compositionAuthoring) };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWarEventUnitDependencies_Private_Void_UnitCompositionAuthoring_0, Pointer, (void**)args, out nint exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -82,7 +85,8 @@ public class WorldDataAuthoring : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 1811838L, RefRangeEnd = 1811839L, XrefRangeStart = 1811749L, XrefRangeEnd = 1811838L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void BakeTerritories(WorldDataAuthoring authoring)
 		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BakeTerritories_Private_Void_WorldDataAuthoring_0, Pointer, (void**)stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(authoring) }, out nint exc);
+			nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(authoring) };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BakeTerritories_Private_Void_WorldDataAuthoring_0, Pointer, (void**)args, out nint exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

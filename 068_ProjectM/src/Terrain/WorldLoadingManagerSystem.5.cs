@@ -221,6 +221,8 @@ public partial class WorldLoadingManagerSystem : SystemBase
         [Il2CppInterop.Common.Attributes.ObfuscatedName("ProjectM.Terrain.WorldLoadingManagerSystem/WorldLoadingManagerSystem_16209A2F_LambdaJob_2_Job/RunWithoutJobSystem_000006A5$BurstDirectCall")]
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0, NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1819818, XrefRangeEnd = 1819840, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe static IntPtr GetFunctionPointer()

@@ -19,6 +19,8 @@ public partial class WorldLoadingManagerSystem : SystemBase
 	{
 		public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation, NativeFieldInfoPtr_Pointer, NativeMethodInfoPtr_Constructor_Public_Static_Void_0, NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0, NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, NativeMethodInfoPtr_Initialize_Public_Static_Void_0, NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_EntityQuery_IntPtr_0;
+
 			public ObjectNInternalAbstractSealedInPoDeInUnique(IntPtr pointer) : base(pointer)
 			{
 			}
