@@ -208,6 +208,8 @@ namespace Unity.Entities
         /// </summary>
         public int m_Length;
 
+        public int Length => m_Length;
+
         /// <summary>
         /// The native method is private; this wrapper exposes it publicly and forwards the call.
         /// </summary>

@@ -30,6 +30,9 @@ public struct ComponentType
 
 	public static ComponentType FromTypeIndex(TypeIndex typeIndex) => new ComponentType { TypeIndex = typeIndex, AccessModeType = AccessMode.ReadWrite };
 
+	/// <summary>The chunk component of type T, read only: its type index with the chunk component flag.</summary>
+	public static ComponentType ChunkComponentReadOnly<T>() => new ComponentType { TypeIndex = new TypeIndex { Value = TypeManager.GetTypeIndex<T>().Value | TypeManager.ChunkComponentTypeFlag }, AccessModeType = AccessMode.ReadOnly };
+
 	/// <summary>A managed type names its component for reading and writing.</summary>
 	public static implicit operator ComponentType(Type type) => FromTypeIndex(TypeManager.GetTypeIndex(Il2CppType.From(type)));
 
