@@ -44,7 +44,7 @@ namespace Unity.Mathematics
 		public float3 yzx => new float3(y, z, x);
 		public float3 zxy => new float3(z, x, y);
 		public float3 xxx => new float3(x, x, x);
-		public float2 xz => new float2(x, z);
+		public float2 xz => new float2 { x = x, y = z };
 
 		public static implicit operator float3(float v) => new float3(v);
 
