@@ -29,4 +29,12 @@ public partial struct EntityCommandBuffer
 		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AddComponent_Public_Void_Entity_T_0<T>.Pointer, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
+
+	public unsafe void DestroyEntity(EntityQuery entityQuery)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = &entityQuery;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyEntity_Public_Void_EntityQuery_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
 }

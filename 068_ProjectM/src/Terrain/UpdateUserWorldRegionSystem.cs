@@ -8,7 +8,9 @@ using Unity.Burst;
 using Unity.Burst.Intrinsics;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
+using Il2CppInterop.Runtime;
 using Unity.Entities;
+using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Transforms;
 
@@ -227,4 +229,65 @@ public partial class UpdateUserWorldRegionSystem : SystemBase
 	public EntityQuery __query_1979656140_0;
 
 	public EntityQuery __query_1979656140_1;
+
+	static UpdateUserWorldRegionSystem()
+	{
+		Il2CppClassPointerStore<UpdateUserWorldRegionSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.Terrain.dll", "ProjectM.Terrain", "UpdateUserWorldRegionSystem");
+	}
+
+	public UpdateUserWorldRegionSystem(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public override void OnCreate()
+	{
+		_MapRegionsQuery = GetEntityQuery(ComponentType.ReadOnly<WorldRegionPolygon>(), ComponentType.ReadOnly<WorldRegionPolygonVertex>());
+		_UserQuery = GetEntityQuery(ComponentType.ReadOnly<User>(), ComponentType.ReadWrite<CurrentWorldRegion>(), ComponentType.ReadOnly<Translation>());
+		_CurrentWorldRegionChangedEventQuery = GetEntityQuery(ComponentType.ReadOnly<CurrentWorldRegionChangedEvent>());
+		_PostUpdateBarrier = World.GetOrCreateSystemManaged<PostUpdateBarrier>();
+	}
+
+	/// <summary>
+	/// The cache of the regions is built anew each update, one slot per region, then every user's
+	/// region is worked out against it; last update's change events go at the barrier.
+	/// </summary>
+	public override void OnUpdate()
+	{
+		if (_MapRegionCache.IsCreated)
+		{
+			Dependency = _MapRegionCache.Dispose(Dependency);
+		}
+		_MapRegionCache = new NativeArray<MapRegionCache>(_MapRegionsQuery.CalculateEntityCount(), Allocator.Persistent);
+		NativeArray<int> chunkBaseEntityIndices = _MapRegionsQuery.CalculateBaseEntityIndexArrayAsync(Allocator.TempJob, Dependency, out JobHandle indicesReady);
+		Dependency = new BuildMapRegionCache_Job
+		{
+			__ChunkBaseEntityIndices = chunkBaseEntityIndices,
+			mapRegionCache = _MapRegionCache,
+			__entityTypeHandle = GetEntityTypeHandle(),
+			__polygonTypeHandle = GetComponentTypeHandle<WorldRegionPolygon>(true)
+		}.ScheduleParallel(_MapRegionsQuery, indicesReady);
+		Dependency = chunkBaseEntityIndices.Dispose(Dependency);
+		EntityCommandBuffer ecb = _PostUpdateBarrier.CreateCommandBuffer();
+		ecb.DestroyEntity(_CurrentWorldRegionChangedEventQuery);
+		Dependency = new UpdateUsersCurrentMapRegions_Job
+		{
+			ecb = ecb,
+			mapRegions = _MapRegionCache,
+			__entityTypeHandle = GetEntityTypeHandle(),
+			__currentWorldRegionTypeHandle = GetComponentTypeHandle<CurrentWorldRegion>(false),
+			__userTypeHandle = GetComponentTypeHandle<User>(true),
+			__translationTypeHandle = GetComponentTypeHandle<Translation>(true),
+			__ProjectM_Terrain_WorldRegionPolygonVertex_BufferLookup = GetBufferLookup<WorldRegionPolygonVertex>(true)
+		}.Schedule(_UserQuery, Dependency);
+		_PostUpdateBarrier.AddJobHandleForProducer(Dependency);
+	}
+
+	public override void OnDestroy()
+	{
+		if (_MapRegionCache.IsCreated)
+		{
+			_MapRegionCache.Dispose();
+		}
+	}
 }
