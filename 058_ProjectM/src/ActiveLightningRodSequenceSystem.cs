@@ -9,6 +9,7 @@ using Unity.Burst;
 using Unity.Entities;
 using Unity.Entities.Internal;
 using Stunlock.Core;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM;
 

@@ -21,6 +21,7 @@ using Unity.Jobs;
 using Unity.Jobs.LowLevel.Unsafe;
 using Unity.Mathematics;
 using Unity.Transforms;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM;
 

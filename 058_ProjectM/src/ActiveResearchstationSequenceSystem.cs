@@ -14,6 +14,7 @@ using ProjectM;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Stunlock.Core;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM;
 

@@ -7,8 +7,7 @@ using System.Runtime.InteropServices;
 
 namespace ProjectM;
 
-[StructLayout(LayoutKind.Explicit)]
-public struct AiMoveSystem_Server
+public partial struct AiMoveSystem_Server
 {
     [ObfuscatedName("ProjectM.AiMoveSystem_Server/ProjectM.__codegen__OnUpdate_00001C02$BurstDirectCall")]
     public abstract class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object

@@ -1,6 +1,7 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using ProjectM.Hybrid.ArmorTest;
 using ProjectM.Shared;
 using System.Runtime.InteropServices;
 using Unity.Entities;

@@ -8,6 +8,7 @@ using ProjectM;
 using Unity.Entities;
 using Unity.Entities.Internal;
 using Unity.Mathematics;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM;
 

@@ -9,6 +9,7 @@ using Unity.Jobs.LowLevel.Unsafe;
 using Unity.Entities.Internal;
 using Unity.Burst;
 using Unity.Burst.Intrinsics;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

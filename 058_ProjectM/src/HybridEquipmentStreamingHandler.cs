@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Entities;
+using Unity.Scenes;
 
 namespace ProjectM;
 

@@ -14,7 +14,6 @@ using Newtonsoft.Json;
 using Stunlock.Core;
 using Stunlock.Network;
 using UnityEngine;
-using Random = UnityEngine.Random;
 using RootMotion;
 
 namespace ProjectM

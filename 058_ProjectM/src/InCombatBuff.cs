@@ -15,7 +15,6 @@ using Unity.Transforms;
 using UnityEngine.Scripting;
 using Stunlock.Core;
 using Stunlock.Network;
-using Random = UnityEngine.Random;
 using RootMotion;
 
 namespace ProjectM

@@ -11,7 +11,6 @@ using Unity.Mathematics;
 using Unity.Transforms;
 using UnityEngine.Scripting;
 using UnityEngine;
-using Random = UnityEngine.Random;
 using RootMotion;
 
 namespace ProjectM

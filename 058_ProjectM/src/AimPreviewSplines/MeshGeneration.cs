@@ -219,7 +219,7 @@ namespace ProjectM.AimPreviewSplines
             /// vertices (indices 0 through 65535).
             /// </summary>
             [FieldOffset(0x10)]
-            public global::Unity.Collections.NativeArray<System.UInt16> Indices;
+            public global::Unity.Collections.NativeArray<global::System.UInt16> Indices;
 
             /// <summary>
             /// PointSegment runs from 0x20 to 0x50, where Length begins, so it occupies 0x30 (48)
@@ -229,33 +229,33 @@ namespace ProjectM.AimPreviewSplines
             public global::ProjectM.AimPreviewSplines.PointSegment BezierPoints;
 
             [FieldOffset(0x50)]
-            public System.Single Length;
+            public global::System.Single Length;
 
             [FieldOffset(0x54)]
-            public System.Single UvTileY;
+            public global::System.Single UvTileY;
 
             /// <summary>
             /// Resolution is stored as a signed 32-bit integer, so zero and negative values can be
             /// represented and are not rejected by this struct.
             /// </summary>
             [FieldOffset(0x58)]
-            public System.Int32 Resolution;
+            public global::System.Int32 Resolution;
 
             [FieldOffset(0x5C)]
-            public System.Single Width;
+            public global::System.Single Width;
 
             /// <summary>
             /// GenerateHead occupies one byte at 0x60. HeadWidth sits at 0x64, so bytes 0x61 to
             /// 0x63 are padding and must not be treated as part of either field.
             /// </summary>
             [FieldOffset(0x60)]
-            public System.Boolean GenerateHead;
+            public global::System.Boolean GenerateHead;
 
             [FieldOffset(0x64)]
-            public System.Single HeadWidth;
+            public global::System.Single HeadWidth;
 
             [FieldOffset(0x68)]
-            public System.Single HeadLength;
+            public global::System.Single HeadLength;
 
             /// <summary>
             /// This field is placed at 0x70, not 0x6C straight after HeadLength, so the 8-byte
@@ -268,7 +268,7 @@ namespace ProjectM.AimPreviewSplines
             /// AimPreviewEventIndex follows the 8-byte blob reference, at 0x70 + 0x8 = 0x78.
             /// </summary>
             [FieldOffset(0x78)]
-            public System.Int32 AimPreviewEventIndex;
+            public global::System.Int32 AimPreviewEventIndex;
 
             static AimPreviewArrowMeshCreationJob()
             {
@@ -315,7 +315,7 @@ namespace ProjectM.AimPreviewSplines
             public global::Unity.Collections.NativeArray<global::ProjectM.AimPreviewSplines.MeshGeneration.AimPreviewVertex> Vertices;
 
             [FieldOffset(0x10)]
-            public global::Unity.Collections.NativeArray<System.UInt16> Indices;
+            public global::Unity.Collections.NativeArray<global::System.UInt16> Indices;
 
             /// <summary>
             /// Each CircleDecoration takes 0x10 bytes here: PrimaryDecor covers 0x20 to 0x2F and
@@ -328,17 +328,17 @@ namespace ProjectM.AimPreviewSplines
             public global::ProjectM.AimPreviewSplines.CircleDecoration SecondaryDecor;
 
             [FieldOffset(0x40)]
-            public System.Single Radius;
+            public global::System.Single Radius;
 
             [FieldOffset(0x44)]
-            public System.Single Width;
+            public global::System.Single Width;
 
             /// <summary>
             /// Resolution is the last field, at 0x48, which gives a struct size of at least 0x4C
             /// bytes.
             /// </summary>
             [FieldOffset(0x48)]
-            public System.Int32 Resolution;
+            public global::System.Int32 Resolution;
 
             static AimPreviewCircleMeshCreationJob()
             {
@@ -378,7 +378,7 @@ namespace ProjectM.AimPreviewSplines
             public global::Unity.Collections.NativeArray<global::ProjectM.AimPreviewSplines.MeshGeneration.AimPreviewVertex> Vertices;
 
             [FieldOffset(0x10)]
-            public global::Unity.Collections.NativeArray<System.UInt16> Indices;
+            public global::Unity.Collections.NativeArray<global::System.UInt16> Indices;
 
             [FieldOffset(0x20)]
             public global::ProjectM.AimPreviewSplines.CircleDecoration PrimaryDecor;
@@ -391,19 +391,19 @@ namespace ProjectM.AimPreviewSplines
             /// later than in the circle job. The two layouts cannot be used interchangeably.
             /// </summary>
             [FieldOffset(0x40)]
-            public System.Single Angle;
+            public global::System.Single Angle;
 
             [FieldOffset(0x44)]
-            public System.Single Radius;
+            public global::System.Single Radius;
 
             [FieldOffset(0x48)]
-            public System.Single Width;
+            public global::System.Single Width;
 
             /// <summary>
             /// Resolution ends the layout at 0x4C + 0x4 = 0x50 bytes.
             /// </summary>
             [FieldOffset(0x4C)]
-            public System.Int32 Resolution;
+            public global::System.Int32 Resolution;
 
             static AimPreviewConeMeshCreationJob()
             {

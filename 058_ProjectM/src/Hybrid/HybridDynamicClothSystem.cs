@@ -9,6 +9,7 @@ using Unity.Entities;
 using Unity.Entities.Internal;
 using Unity.Mathematics;
 using ProjectM;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM.Hybrid;
 

@@ -10,6 +10,7 @@ using Unity.Entities.Internal;
 using Unity.Mathematics;
 using Unity.Physics;
 using UnityEngine;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM.AimPreviewSplines.System;
 

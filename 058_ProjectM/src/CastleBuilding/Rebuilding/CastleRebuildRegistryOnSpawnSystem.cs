@@ -10,6 +10,7 @@ using ProjectM.CastleBuilding;
 using ProjectM.CastleBuilding.Rebuilding;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM.CastleBuilding.Rebuilding;
 

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using ProjectM.BuffUtility;
+using static ProjectM.BuffUtility;
 using Unity.Burst;
 using Unity.Entities;
 using Unity.Entities.Internal;

@@ -8,6 +8,7 @@ using ProjectM.Terrain;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using static Il2CppInterop.Runtime.IL2CPP;
 
 namespace ProjectM.Gameplay.WarEvents;

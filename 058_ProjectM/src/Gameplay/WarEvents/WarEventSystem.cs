@@ -9,6 +9,7 @@ using Unity.Entities;
 using Unity.Entities.Internal;
 using Unity.Collections;
 using ProjectM.Shared.WarEvents;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM.Gameplay.WarEvents
 {

@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The animation Layer Enum values.
+/// </summary>
+public enum AnimationLayerEnum
+{
+}

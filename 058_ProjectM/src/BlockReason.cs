@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The block Reason values.
+/// </summary>
+public enum BlockReason
+{
+}

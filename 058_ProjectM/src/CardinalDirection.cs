@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The cardinal Direction values.
+/// </summary>
+public enum CardinalDirection : byte
+{
+}

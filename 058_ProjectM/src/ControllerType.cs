@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The controller Type values.
+/// </summary>
+public enum ControllerType : byte
+{
+}

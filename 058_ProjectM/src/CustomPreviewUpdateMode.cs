@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The custom Preview Update Mode values.
+/// </summary>
+public enum CustomPreviewUpdateMode
+{
+}

@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The event On Death Target values.
+/// </summary>
+public enum EventOnDeathTarget
+{
+}

@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The force Cast Target values.
+/// </summary>
+public enum ForceCastTarget
+{
+}

@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The generic Enemy State values.
+/// </summary>
+public enum GenericEnemyState
+{
+}

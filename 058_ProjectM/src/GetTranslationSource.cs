@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The get Translation Source values.
+/// </summary>
+public enum GetTranslationSource
+{
+}

@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The input Cast Type values.
+/// </summary>
+public enum InputCastType
+{
+}

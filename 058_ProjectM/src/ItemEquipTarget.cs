@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The item Equip Target values.
+/// </summary>
+public enum ItemEquipTarget
+{
+}

@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The placement Log Level values.
+/// </summary>
+public enum PlacementLogLevel : byte
+{
+}

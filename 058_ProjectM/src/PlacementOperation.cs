@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The placement Operation values.
+/// </summary>
+public enum PlacementOperation : byte
+{
+}

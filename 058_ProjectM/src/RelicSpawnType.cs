@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The relic Spawn Type values.
+/// </summary>
+public enum RelicSpawnType
+{
+}

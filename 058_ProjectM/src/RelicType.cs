@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The relic Type values.
+/// </summary>
+public enum RelicType
+{
+}

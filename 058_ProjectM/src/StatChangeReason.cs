@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The stat Change Reason values.
+/// </summary>
+public enum StatChangeReason
+{
+}

@@ -1,0 +1,9 @@
+
+namespace ProjectM.Terrain;
+
+/// <summary>
+/// The world Region Type values.
+/// </summary>
+public enum WorldRegionType
+{
+}
