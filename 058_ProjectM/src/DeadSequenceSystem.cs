@@ -220,11 +220,16 @@ namespace ProjectM
                 /// Non-generic Current exposed through the boxed object path. No caller was
                 /// recorded for it.
                 /// </summary>
-                public Il2CppSystem.Object prop_Object_0
+                public unsafe Il2CppSystem.Object prop_Object_0
                 {
                     [Il2CppInterop.Common.Attributes.CallerCount(0)]
                     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 72453, XrefRangeEnd = 72458, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-                    get;
+                    get
+                    {
+                        IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, out IntPtr exception);
+                        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                        return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+                    }
                 }
 
                 /// <summary>
@@ -480,11 +485,16 @@ namespace ProjectM
                 [global::System.Runtime.InteropServices.FieldOffset(468)]
                 public int _endEntityIndex;
 
-                public Il2CppSystem.Object prop_Object_0
+                public unsafe Il2CppSystem.Object prop_Object_0
                 {
                     [Il2CppInterop.Common.Attributes.CallerCount(0)]
                     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 72548, XrefRangeEnd = 72553, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-                    get;
+                    get
+                    {
+                        IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, out IntPtr exception);
+                        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                        return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+                    }
                 }
 
                 /// <summary>

@@ -150,11 +150,16 @@ namespace ProjectM
 				/// Untyped view of the current element, reached through the IEnumerator-style
 				/// private getter handle listed below.
 				/// </summary>
-				public Il2CppSystem.Object CurrentObject
+				public unsafe Il2CppSystem.Object CurrentObject
 				{
 					[CallerCount(0)]
 					[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 136074, XrefRangeEnd = 136079, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-					get;
+					get
+					{
+						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, out IntPtr exception);
+						Il2CppException.RaiseExceptionIfNecessary(exception);
+						return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+					}
 				}
 
 				private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_EntityQuery_TypeHandle_byref_SystemState_0;

@@ -65,25 +65,40 @@ public class HybridEquipmentStreamingHandler : AssetSubSceneStreamingHandler<Hyb
         [FieldOffset(0)]
         public AssetSubSceneStreamingHandler<HybridEquipmentStreamingHandler.Singleton>.InternalSingleton Internal;
 
-        public bool UseSubScenes
+        public unsafe bool UseSubScenes
         {
             [method: CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 163745, XrefRangeEnd = 163746, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            get;
+            get
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IAssetStreamingSingleton_get_UseSubScenes_Private_Virtual_Final_New_get_Boolean_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
         }
 
-        public Entity SubSceneEntity
+        public unsafe Entity SubSceneEntity
         {
             [method: CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 163746, XrefRangeEnd = 163747, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            get;
+            get
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IAssetStreamingSingleton_get_SubSceneEntity_Private_Virtual_Final_New_get_Entity_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(Entity*)IL2CPP.il2cpp_object_unbox(result);
+            }
         }
 
-        public bool KeepAllAssetsLoaded
+        public unsafe bool KeepAllAssetsLoaded
         {
             [method: CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 163747, XrefRangeEnd = 163748, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            get;
+            get
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IAssetStreamingSingleton_get_KeepAllAssetsLoaded_Private_Virtual_Final_New_get_Boolean_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
         }
 
         static Singleton()

@@ -337,11 +337,16 @@ namespace ProjectM.CastleBuilding.Rebuilding
         /// This is the boxed, non-generic Current. Reading it allocates a managed object on every
         /// call, where the typed Current does not.
         /// </summary>
-        public Il2CppSystem.Object CurrentObject
+        public unsafe Il2CppSystem.Object CurrentObject
         {
           [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 238709, XrefRangeEnd = 238713, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
           [CallerCount(0)]
-          get;
+          get
+          {
+              IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, out IntPtr exception);
+              global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+              return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+          }
         }
         
         /// <summary>
