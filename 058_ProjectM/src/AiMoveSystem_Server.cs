@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 using System.Runtime.InteropServices;
 using Unity.Entities;
 
@@ -7,6 +8,25 @@ namespace ProjectM;
 [StructLayout(LayoutKind.Explicit)]
 public partial struct AiMoveSystem_Server
 {
+    static AiMoveSystem_Server()
+    {
+        Il2CppClassPointerStore<AiMoveSystem_Server>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "AiMoveSystem_Server");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AiMoveSystem_Server>.NativeClassPtr);
+    }
+
+    /// <summary>
+    /// The component handles the system's jobs read, 1184 bytes up to the first query.
+    /// </summary>
+    [StructLayout(LayoutKind.Explicit, Size = 1184)]
+    public struct TypeHandle
+    {
+        static TypeHandle()
+        {
+            Il2CppClassPointerStore<TypeHandle>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AiMoveSystem_Server>.NativeClassPtr, "TypeHandle");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypeHandle>.NativeClassPtr);
+        }
+    }
+
     [StructLayout(LayoutKind.Explicit)]
     public partial struct UpdateJob
     {
