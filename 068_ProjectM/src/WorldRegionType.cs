@@ -6,4 +6,5 @@ namespace ProjectM.Terrain;
 /// </summary>
 public enum WorldRegionType
 {
+	None
 }

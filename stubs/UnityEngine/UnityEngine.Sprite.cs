@@ -1,4 +1,5 @@
-// Stand-in for the engine's UnityEngine.Sprite (a 2D image asset): the parts only name it.
+// Stand-in for the engine's UnityEngine.Sprite (UnityEngine.CoreModule.dll): a proxy bound to the native class, for the parts' proxies
+// that derive from it or pass it.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -6,8 +7,14 @@ namespace UnityEngine
 {
 	public class Sprite : Object
 	{
-		public Sprite(IntPtr pointer) : base(pointer) { }
+		static Sprite()
+		{
+			Il2CppClassPointerStore<Sprite>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Sprite");
+		}
 
-		static Sprite() { Il2CppClassPointerStore<Sprite>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Sprite"); }
+		public Sprite(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }
