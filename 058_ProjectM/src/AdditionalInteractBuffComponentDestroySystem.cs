@@ -47,6 +47,7 @@ public class AdditionalInteractBuffComponentDestroySystem: SystemBase
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Method_Public_Static_Void_PDM_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 82196, XrefRangeEnd = 82199, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public static unsafe void Method_Public_Static_Void_PDM_0()

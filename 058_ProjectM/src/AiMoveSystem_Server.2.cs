@@ -180,6 +180,35 @@ public partial struct AiMoveSystem_Server
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_ModificationsRegistry;
+		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Unity_Entities_IJobChunk_Execute_Private_Virtual_Final_New_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0;
+		private static readonly IntPtr NativeFieldInfoPtr___TypeHandle;
+		private static readonly IntPtr NativeMethodInfoPtr_Execute_Private_Void_Entity_byref_TargetDirection_byref_AiMove_Server_0;
+		private static readonly IntPtr NativeMethodInfoPtr___ThrowCodeGenException_Private_JobHandle_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Run_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RunByRef_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Run_Public_Void_EntityQuery_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RunByRef_Public_Void_EntityQuery_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Schedule_Public_JobHandle_JobHandle_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ScheduleByRef_Public_JobHandle_JobHandle_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Schedule_Public_JobHandle_EntityQuery_JobHandle_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ScheduleByRef_Public_JobHandle_EntityQuery_JobHandle_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Schedule_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ScheduleByRef_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Schedule_Public_Void_EntityQuery_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ScheduleByRef_Public_Void_EntityQuery_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallel_Public_JobHandle_JobHandle_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallelByRef_Public_JobHandle_JobHandle_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallel_Public_JobHandle_EntityQuery_JobHandle_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallelByRef_Public_JobHandle_EntityQuery_JobHandle_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallel_Public_JobHandle_EntityQuery_JobHandle_NativeArray_1_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallelByRef_Public_JobHandle_EntityQuery_JobHandle_NativeArray_1_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallel_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallelByRef_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallel_Public_Void_EntityQuery_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ScheduleParallelByRef_Public_Void_EntityQuery_0;
+
 		static UpdateJob()
 		{
 			// UpdateJob is nested inside AiMoveSystem_Server, so the outer class pointer must be

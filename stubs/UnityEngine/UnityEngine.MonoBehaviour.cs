@@ -16,5 +16,11 @@ namespace UnityEngine
 			: base(pointer)
 		{
 		}
+
+		/// <summary>A managed component the parts write: a native object of the engine's MonoBehaviour class.</summary>
+		public MonoBehaviour()
+			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
+		{
+		}
 	}
 }
