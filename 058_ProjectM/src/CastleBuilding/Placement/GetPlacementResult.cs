@@ -20,8 +20,12 @@ namespace ProjectM.CastleBuilding.Placement;
 /// Bindings for the native placement-result logic, covering its profiler markers, native method
 /// handles and the data layouts passed to those methods.
 /// </summary>
-public static class GetPlacementResult
+public class GetPlacementResult : Il2CppSystem.Object
 {
+    public GetPlacementResult(IntPtr pointer) : base(pointer)
+    {
+    }
+
     private static readonly IntPtr NativeFieldInfoPtr__ProfilerMarker_FetchAllPlacementDatas;
 
     private static readonly IntPtr NativeFieldInfoPtr__ProfilerMarker_SpatialLookup;
@@ -599,6 +603,27 @@ public static class GetPlacementResult
                 *(TileModelSpatialLookupSystemData*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TileModelLookupSystemData)) = value;
             }
         }
+
+        static FullSystemData()
+        {
+            Il2CppClassPointerStore<FullSystemData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "FullSystemData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr);
+            NativeFieldInfoPtr__PrefabCollectionSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, "_PrefabCollectionSystem");
+            NativeFieldInfoPtr__MapZoneCollectionSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, "_MapZoneCollectionSystem");
+            NativeFieldInfoPtr__TravelBuffCollectionSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, "_TravelBuffCollectionSystem");
+            NativeFieldInfoPtr__ApplyPlacementHistory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, "_ApplyPlacementHistory");
+            NativeFieldInfoPtr__CastleRebuildRegistry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, "_CastleRebuildRegistry");
+            NativeFieldInfoPtr__TerrainChunkLookup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, "_TerrainChunkLookup");
+            NativeFieldInfoPtr__ServerGameBalanceSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, "_ServerGameBalanceSettings");
+            NativeFieldInfoPtr__TileWorldAccessor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, "_TileWorldAccessor");
+            NativeFieldInfoPtr__ServerTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, "_ServerTime");
+            NativeFieldInfoPtr__EnableLocalBuildingDebugging = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, "_EnableLocalBuildingDebugging");
+            NativeFieldInfoPtr__TileModelLookupSystemData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, "_TileModelLookupSystemData");
+            NativeMethodInfoPtr_HasLocalBuildingDebuggingSingleton_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, false, "HasLocalBuildingDebuggingSingleton", "Public_Boolean_0");
+            NativeMethodInfoPtr_Create_Public_Static_FullSystemData_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, false, "Create", "Public_Static_FullSystemData_byref_SystemState_0");
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, false, "Dispose", "Public_Virtual_Final_New_Void_0");
+            NativeMethodInfoPtr_CreateFullJobData_Public_FullPlacementJobData_SystemBase_EntityCommandBuffer_EntityCommandBuffer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, false, "CreateFullJobData", "Public_FullPlacementJobData_SystemBase_EntityCommandBuffer_EntityCommandBuffer_0");
+        }
     }
 
     /// <summary>
@@ -705,6 +730,31 @@ public static class GetPlacementResult
                 return result;
             }
         }
+
+        static SystemData()
+        {
+            Il2CppClassPointerStore<SystemData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "SystemData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SystemData>.NativeClassPtr);
+            NativeFieldInfoPtr__ProfilerMarker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_ProfilerMarker");
+            NativeFieldInfoPtr__JobData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_JobData");
+            NativeFieldInfoPtr__TileModelSpatialLookupSystemData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_TileModelSpatialLookupSystemData");
+            NativeFieldInfoPtr__PrefabLookupMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_PrefabLookupMap");
+            NativeFieldInfoPtr__CastleRebuildRegistry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_CastleRebuildRegistry");
+            NativeFieldInfoPtr__MapZoneCollection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_MapZoneCollection");
+            NativeFieldInfoPtr__TravelBuffCollection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_TravelBuffCollection");
+            NativeFieldInfoPtr__ApplyPlacementHistory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_ApplyPlacementHistory");
+            NativeFieldInfoPtr__TerrainChunkLookup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_TerrainChunkLookup");
+            NativeFieldInfoPtr__ServerGameBalanceSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_ServerGameBalanceSettings");
+            NativeFieldInfoPtr__TileWorldAccessor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_TileWorldAccessor");
+            NativeFieldInfoPtr__ServerTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_ServerTime");
+            NativeFieldInfoPtr__EnableLocalBuildingDebugging = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_EnableLocalBuildingDebugging");
+            NativeMethodInfoPtr_HasLocalBuildingDebuggingSingleton_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "HasLocalBuildingDebuggingSingleton", "Public_Boolean_0");
+            NativeMethodInfoPtr_Dispose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "Dispose", "Public_Void_0");
+            NativeMethodInfoPtr__ctor_Private_Void_byref_SystemState_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, ".ctor", "Private_Void_byref_SystemState_Boolean_0");
+            NativeMethodInfoPtr_Create_Public_Static_SystemData_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "Create", "Public_Static_SystemData_byref_SystemState_0");
+            NativeMethodInfoPtr_CreateAndSetRequireForUpdate_Public_Static_SystemData_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "CreateAndSetRequireForUpdate", "Public_Static_SystemData_byref_SystemState_0");
+            NativeMethodInfoPtr_GetUpdatedJobData_Public_JobData_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "GetUpdatedJobData", "Public_JobData_byref_SystemState_0");
+        }
     }
 
     /// <summary>
@@ -794,6 +844,24 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeMethodInfoPtr_PushSecondaryMergedTileModelData_Public_Void_byref_MergedTileModelData_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_PushHeightLevelsList_Public_Void_byref_NativeList_1_TileModelHeightLevels_0;
+
+        static RecycledPerThreadTempCollections()
+        {
+            Il2CppClassPointerStore<RecycledPerThreadTempCollections>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "RecycledPerThreadTempCollections");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RecycledPerThreadTempCollections>.NativeClassPtr);
+            NativeFieldInfoPtr__AllPlacementDatas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecycledPerThreadTempCollections>.NativeClassPtr, "_AllPlacementDatas");
+            NativeFieldInfoPtr__MergedTileModelDataPrimary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecycledPerThreadTempCollections>.NativeClassPtr, "_MergedTileModelDataPrimary");
+            NativeFieldInfoPtr__MergedTileModelDataSecondary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecycledPerThreadTempCollections>.NativeClassPtr, "_MergedTileModelDataSecondary");
+            NativeFieldInfoPtr__HeightLevelsList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecycledPerThreadTempCollections>.NativeClassPtr, "_HeightLevelsList");
+            NativeMethodInfoPtr_PopAllPlacementDatas_Public_AllPlacementDatas_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecycledPerThreadTempCollections>.NativeClassPtr, false, "PopAllPlacementDatas", "Public_AllPlacementDatas_0");
+            NativeMethodInfoPtr_PopPrimaryMergedTileModelData_Public_MergedTileModelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecycledPerThreadTempCollections>.NativeClassPtr, false, "PopPrimaryMergedTileModelData", "Public_MergedTileModelData_0");
+            NativeMethodInfoPtr_PopSecondaryMergedTileModelData_Public_MergedTileModelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecycledPerThreadTempCollections>.NativeClassPtr, false, "PopSecondaryMergedTileModelData", "Public_MergedTileModelData_0");
+            NativeMethodInfoPtr_PopHeightLevelsList_Public_NativeList_1_TileModelHeightLevels_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecycledPerThreadTempCollections>.NativeClassPtr, false, "PopHeightLevelsList", "Public_NativeList_1_TileModelHeightLevels_0");
+            NativeMethodInfoPtr_PushAllPlacementDatas_Public_Void_byref_AllPlacementDatas_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecycledPerThreadTempCollections>.NativeClassPtr, false, "PushAllPlacementDatas", "Public_Void_byref_AllPlacementDatas_0");
+            NativeMethodInfoPtr_PushPrimaryMergedTileModelData_Public_Void_byref_MergedTileModelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecycledPerThreadTempCollections>.NativeClassPtr, false, "PushPrimaryMergedTileModelData", "Public_Void_byref_MergedTileModelData_0");
+            NativeMethodInfoPtr_PushSecondaryMergedTileModelData_Public_Void_byref_MergedTileModelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecycledPerThreadTempCollections>.NativeClassPtr, false, "PushSecondaryMergedTileModelData", "Public_Void_byref_MergedTileModelData_0");
+            NativeMethodInfoPtr_PushHeightLevelsList_Public_Void_byref_NativeList_1_TileModelHeightLevels_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecycledPerThreadTempCollections>.NativeClassPtr, false, "PushHeightLevelsList", "Public_Void_byref_NativeList_1_TileModelHeightLevels_0");
+        }
     }
 
     /// <summary>
@@ -914,6 +982,29 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator_Public_InternalNeighbourFloorsEnumerator_0;
+
+        static InternalNeighbourFloorsEnumerator()
+        {
+            Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "InternalNeighbourFloorsEnumerator");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr);
+            NativeFieldInfoPtr_JobData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, "JobData");
+            NativeFieldInfoPtr_FloorEntity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, "FloorEntity");
+            NativeFieldInfoPtr__IsFloor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, "_IsFloor");
+            NativeFieldInfoPtr__CurrentResult = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, "_CurrentResult");
+            NativeFieldInfoPtr__InternalNeighbourFloors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, "_InternalNeighbourFloors");
+            NativeFieldInfoPtr__ExternalNeighbourFloors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, "_ExternalNeighbourFloors");
+            NativeFieldInfoPtr__IgnoredExternalEntities = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, "_IgnoredExternalEntities");
+            NativeFieldInfoPtr__CurrentInternalIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, "_CurrentInternalIndex");
+            NativeFieldInfoPtr__CurrentExternalIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, "_CurrentExternalIndex");
+            NativeFieldInfoPtr__NeighbourEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, "_NeighbourEnumerator");
+            NativeMethodInfoPtr__ctor_Public_Void_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_NeighbourFilter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, false, ".ctor", "Public_Void_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_NeighbourFilter_0");
+            NativeMethodInfoPtr_ShouldIgnoreExternalEntity_Private_Static_Boolean_GetNeighbourFloorsJobData_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, false, "ShouldIgnoreExternalEntity", "Private_Static_Boolean_GetNeighbourFloorsJobData_Entity_0");
+            NativeMethodInfoPtr_get_Current_Public_get_Result_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, false, "get_Current", "Public_get_Result_0");
+            NativeMethodInfoPtr_MoveNext_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, false, "MoveNext", "Public_Boolean_0");
+            NativeMethodInfoPtr_GetInternalOrExternalEntityId_Private_InternalOrExternalEntityId_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, false, "GetInternalOrExternalEntityId", "Private_InternalOrExternalEntityId_Entity_0");
+            NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, false, "Reset", "Public_Void_0");
+            NativeMethodInfoPtr_GetEnumerator_Public_InternalNeighbourFloorsEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalNeighbourFloorsEnumerator>.NativeClassPtr, false, "GetEnumerator", "Public_InternalNeighbourFloorsEnumerator_0");
+        }
     }
 
     /// <summary>
@@ -1006,6 +1097,20 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_InternalTileModelBlockReasonData_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+        static InternalTileModelBlockReasonData()
+        {
+            Il2CppClassPointerStore<InternalTileModelBlockReasonData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "InternalTileModelBlockReasonData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InternalTileModelBlockReasonData>.NativeClassPtr);
+            NativeFieldInfoPtr_BlockReason = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelBlockReasonData>.NativeClassPtr, "BlockReason");
+            NativeFieldInfoPtr_DependencyBlockerIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelBlockReasonData>.NativeClassPtr, "DependencyBlockerIndex");
+            NativeFieldInfoPtr_BlockReasonEntity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelBlockReasonData>.NativeClassPtr, "BlockReasonEntity");
+            NativeFieldInfoPtr_BlockRequirements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelBlockReasonData>.NativeClassPtr, "BlockRequirements");
+            NativeFieldInfoPtr_OptionalDebugData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelBlockReasonData>.NativeClassPtr, "OptionalDebugData");
+            NativeMethodInfoPtr__ctor_Public_Void_BlockReason_Nullable_Unboxed_1_Int32_Nullable_Unboxed_1_Entity_Nullable_Unboxed_1_PlacementTypeData_Nullable_Unboxed_1_PlacementTypeData_Nullable_Unboxed_1_PlacementTypeData_Nullable_Unboxed_1_MapZoneId_Nullable_Unboxed_1_int3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalTileModelBlockReasonData>.NativeClassPtr, false, ".ctor", "Public_Void_BlockReason_Nullable_Unboxed_1_Int32_Nullable_Unboxed_1_Entity_Nullable_Unboxed_1_PlacementTypeData_Nullable_Unboxed_1_PlacementTypeData_Nullable_Unboxed_1_PlacementTypeData_Nullable_Unboxed_1_MapZoneId_Nullable_Unboxed_1_int3_0");
+            NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_InternalTileModelBlockReasonData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalTileModelBlockReasonData>.NativeClassPtr, false, "Equals", "Public_Virtual_Final_New_Boolean_InternalTileModelBlockReasonData_0");
+            NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalTileModelBlockReasonData>.NativeClassPtr, false, "ToString", "Public_Virtual_String_0");
+        }
     }
 
     /// <summary>
@@ -1080,6 +1185,30 @@ public static class GetPlacementResult
                 // caller gets its own value.
                 return *(InternalOrExternalEntityId*)(nint)IL2CPP.il2cpp_object_unbox(result);
             }
+        }
+
+        static InternalOrExternalEntityId()
+        {
+            Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "InternalOrExternalEntityId");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr);
+            NativeFieldInfoPtr_InternalEntityIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, "InternalEntityIndex");
+            NativeFieldInfoPtr_ExternalEntity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, "ExternalEntity");
+            NativeMethodInfoPtr_get_Null_Public_Static_get_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "get_Null", "Public_Static_get_InternalOrExternalEntityId_0");
+            NativeMethodInfoPtr_get_IsInternalEntity_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "get_IsInternalEntity", "Public_get_Boolean_0");
+            NativeMethodInfoPtr_get_IsExternalEntity_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "get_IsExternalEntity", "Public_get_Boolean_0");
+            NativeMethodInfoPtr__ctor_Private_Void_Nullable_Unboxed_1_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, ".ctor", "Private_Void_Nullable_Unboxed_1_Int32_Entity_0");
+            NativeMethodInfoPtr_FromExternalEntity_Public_Static_InternalOrExternalEntityId_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "FromExternalEntity", "Public_Static_InternalOrExternalEntityId_Entity_0");
+            NativeMethodInfoPtr_FromInternalEntity_Public_Static_InternalOrExternalEntityId_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "FromInternalEntity", "Public_Static_InternalOrExternalEntityId_Int32_0");
+            NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "Equals", "Public_Virtual_Final_New_Boolean_InternalOrExternalEntityId_0");
+            NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "Equals", "Public_Virtual_Boolean_Object_0");
+            NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "GetHashCode", "Public_Virtual_Int32_0");
+            NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_InternalOrExternalEntityId_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "op_Equality", "Public_Static_Boolean_InternalOrExternalEntityId_InternalOrExternalEntityId_0");
+            NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_InternalOrExternalEntityId_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "op_Inequality", "Public_Static_Boolean_InternalOrExternalEntityId_InternalOrExternalEntityId_0");
+            NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_Entity_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "op_Equality", "Public_Static_Boolean_Entity_InternalOrExternalEntityId_0");
+            NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_Entity_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "op_Inequality", "Public_Static_Boolean_Entity_InternalOrExternalEntityId_0");
+            NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "ToString", "Public_Virtual_String_0");
+            NativeMethodInfoPtr_GetEntityOrPrefab_Internal_Entity_byref_InternalTileModels_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "GetEntityOrPrefab", "Internal_Entity_byref_InternalTileModels_0");
+            NativeMethodInfoPtr_TryGetExistingEntity_Internal_Boolean_byref_InternalTileModels_byref_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalOrExternalEntityId>.NativeClassPtr, false, "TryGetExistingEntity", "Internal_Boolean_byref_InternalTileModels_byref_Entity_0");
         }
     }
 
@@ -1167,6 +1296,19 @@ public static class GetPlacementResult
         public SetupInternalTileModels(IntPtr pointer)
             : base(pointer)
         {
+        }
+
+        static SetupInternalTileModels()
+        {
+            Il2CppClassPointerStore<SetupInternalTileModels>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "SetupInternalTileModels");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SetupInternalTileModels>.NativeClassPtr);
+            NativeMethodInfoPtr_SetupData_Public_Static_InternalTileModels_byref_Operation_byref_JobData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupInternalTileModels>.NativeClassPtr, false, "SetupData", "Public_Static_InternalTileModels_byref_Operation_byref_JobData_0");
+            NativeMethodInfoPtr_GetOldTranslationAndRotation_Private_Static_Void_byref_Operation_byref_JobData_byref_Translation_byref_Rotation_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupInternalTileModels>.NativeClassPtr, false, "GetOldTranslationAndRotation", "Private_Static_Void_byref_Operation_byref_JobData_byref_Translation_byref_Rotation_0");
+            NativeMethodInfoPtr_AddInternalTileModelNetworkedChildren_Private_Static_Void_byref_JobData_byref_InternalTileModels_NativeParallelHashMap_2_NetworkedChildKey_Int32_Entity_Int32_Translation_Rotation_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupInternalTileModels>.NativeClassPtr, false, "AddInternalTileModelNetworkedChildren", "Private_Static_Void_byref_JobData_byref_InternalTileModels_NativeParallelHashMap_2_NetworkedChildKey_Int32_Entity_Int32_Translation_Rotation_InternalOrExternalEntityId_0");
+            NativeMethodInfoPtr_AddInternalTileModelAttachedChildren_Private_Static_Void_PlacementOperation_byref_JobData_byref_InternalTileModels_Entity_Int32_Translation_Rotation_Translation_Rotation_NativeParallelHashSet_1_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupInternalTileModels>.NativeClassPtr, false, "AddInternalTileModelAttachedChildren", "Private_Static_Void_PlacementOperation_byref_JobData_byref_InternalTileModels_Entity_Int32_Translation_Rotation_Translation_Rotation_NativeParallelHashSet_1_Entity_0");
+            NativeMethodInfoPtr_AddInternalTileModelFusedChildren_Private_Static_Void_PlacementOperation_byref_JobData_byref_InternalTileModels_Entity_Int32_Translation_Rotation_Translation_Rotation_NativeParallelHashSet_1_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupInternalTileModels>.NativeClassPtr, false, "AddInternalTileModelFusedChildren", "Private_Static_Void_PlacementOperation_byref_JobData_byref_InternalTileModels_Entity_Int32_Translation_Rotation_Translation_Rotation_NativeParallelHashSet_1_Entity_0");
+            NativeMethodInfoPtr_CalculateInternalTileModelBounds_Private_Static_NativeArray_1_InternalTileModelBounds_byref_JobData_NativeList_1_InternalTileModel_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupInternalTileModels>.NativeClassPtr, false, "CalculateInternalTileModelBounds", "Private_Static_NativeArray_1_InternalTileModelBounds_byref_JobData_NativeList_1_InternalTileModel_0");
+            NativeMethodInfoPtr_GetMergedLocalBounds_Private_Static_BoundsMinMax_byref_JobData_Entity_TileData_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupInternalTileModels>.NativeClassPtr, false, "GetMergedLocalBounds", "Private_Static_BoundsMinMax_byref_JobData_Entity_TileData_Int32_0");
         }
     }
 
@@ -1440,6 +1582,17 @@ public static class GetPlacementResult
             : base(pointer)
         {
         }
+
+        static StaticTileData()
+        {
+            Il2CppClassPointerStore<StaticTileData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "StaticTileData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StaticTileData>.NativeClassPtr);
+            NativeMethodInfoPtr_CheckStaticTilePlacementRules_Public_Static_Void_byref_JobData_byref_Operation_byref_TileModelBlockReasons_byref_MergedTileModelData_byref_CastleAreaRequirement_NativeHashSet_1_int3_NativeHashMap_2_int3_PlacementTypeData_byref_PlacementTypeData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StaticTileData>.NativeClassPtr, false, "CheckStaticTilePlacementRules", "Public_Static_Void_byref_JobData_byref_Operation_byref_TileModelBlockReasons_byref_MergedTileModelData_byref_CastleAreaRequirement_NativeHashSet_1_int3_NativeHashMap_2_int3_PlacementTypeData_byref_PlacementTypeData_0");
+            NativeMethodInfoPtr_CheckRoads_Private_Static_Void_byref_JobData_byref_CastleAreaRequirement_byref_BitMask2D_16x16_byref_BitMask2D_16x16_byref_TileModelBlockReasons_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StaticTileData>.NativeClassPtr, false, "CheckRoads", "Private_Static_Void_byref_JobData_byref_CastleAreaRequirement_byref_BitMask2D_16x16_byref_BitMask2D_16x16_byref_TileModelBlockReasons_0");
+            NativeMethodInfoPtr_CheckStaticRequirements_Private_Static_Void_byref_NativeHashSet_1_int3_byref_NativeHashMap_2_int3_PlacementTypeData_byref_PlacementFlagCollection_byref_PlacementTypeData_TileCellCoordinate_Boolean_BitMask2D_16x16_Byte_byref_PlacementTypeData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StaticTileData>.NativeClassPtr, false, "CheckStaticRequirements", "Private_Static_Void_byref_NativeHashSet_1_int3_byref_NativeHashMap_2_int3_PlacementTypeData_byref_PlacementFlagCollection_byref_PlacementTypeData_TileCellCoordinate_Boolean_BitMask2D_16x16_Byte_byref_PlacementTypeData_0");
+            NativeMethodInfoPtr_CheckStaticRestrictions_Private_Static_Void_byref_JobData_byref_Operation_byref_TileModelBlockReasons_byref_TileDatasForBrush_1_PlacementData_byref_PlacementFlagCollection_BitMask2D_16x16_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StaticTileData>.NativeClassPtr, false, "CheckStaticRestrictions", "Private_Static_Void_byref_JobData_byref_Operation_byref_TileModelBlockReasons_byref_TileDatasForBrush_1_PlacementData_byref_PlacementFlagCollection_BitMask2D_16x16_Entity_0");
+            NativeMethodInfoPtr_GetAllRulesMatchingAnyTile_Private_Static_PlacementTypeData_PlacementTypeData_BitMask2D_16x16_byref_TMaskLookup_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StaticTileData>.NativeClassPtr, false, "GetAllRulesMatchingAnyTile", "Private_Static_PlacementTypeData_PlacementTypeData_BitMask2D_16x16_byref_TMaskLookup_0");
+        }
     }
 
     public abstract class PlacementBitMasks : Il2CppSystem.Object
@@ -1470,6 +1623,14 @@ public static class GetPlacementResult
         public PlacementBitMasks(IntPtr pointer)
             : base(pointer)
         {
+        }
+
+        static PlacementBitMasks()
+        {
+            Il2CppClassPointerStore<PlacementBitMasks>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "PlacementBitMasks");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlacementBitMasks>.NativeClassPtr);
+            NativeMethodInfoPtr_MatchAllRules_Public_Static_BitMask2D_16x16_PlacementTypeData_BitMask2D_16x16_byref_TMaskLookup_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlacementBitMasks>.NativeClassPtr, false, "MatchAllRules", "Public_Static_BitMask2D_16x16_PlacementTypeData_BitMask2D_16x16_byref_TMaskLookup_0");
+            NativeMethodInfoPtr_MatchAnyRules_Public_Static_BitMask2D_16x16_PlacementTypeData_BitMask2D_16x16_byref_TMaskLookup_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlacementBitMasks>.NativeClassPtr, false, "MatchAnyRules", "Public_Static_BitMask2D_16x16_PlacementTypeData_BitMask2D_16x16_byref_TMaskLookup_Boolean_0");
         }
     }
 
@@ -1506,6 +1667,19 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_AllPlacementDatas_Allocator_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+
+        static AllPlacementDatas()
+        {
+            Il2CppClassPointerStore<AllPlacementDatas>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "AllPlacementDatas");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AllPlacementDatas>.NativeClassPtr);
+            NativeFieldInfoPtr_PlacementDatasPerWorldTile = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AllPlacementDatas>.NativeClassPtr, "PlacementDatasPerWorldTile");
+            NativeFieldInfoPtr_AttachedExternalEntitiesInNewBounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AllPlacementDatas>.NativeClassPtr, "AttachedExternalEntitiesInNewBounds");
+            NativeFieldInfoPtr_AttachedExternalEntitiesInOldBounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AllPlacementDatas>.NativeClassPtr, "AttachedExternalEntitiesInOldBounds");
+            NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AllPlacementDatas>.NativeClassPtr, false, "get_IsCreated", "Public_get_Boolean_0");
+            NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AllPlacementDatas>.NativeClassPtr, false, "Clear", "Public_Void_0");
+            NativeMethodInfoPtr_Create_Public_Static_AllPlacementDatas_Allocator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AllPlacementDatas>.NativeClassPtr, false, "Create", "Public_Static_AllPlacementDatas_Allocator_0");
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AllPlacementDatas>.NativeClassPtr, false, "Dispose", "Public_Virtual_Final_New_Void_0");
+        }
     }
 
     /// <summary>
@@ -1543,6 +1717,15 @@ public static class GetPlacementResult
         public Il2CppSystem.Nullable_Unboxed<Team> EntityTeam;
 
         private static readonly IntPtr NativeFieldInfoPtr_EntityTeam;
+
+        static AttachCheckParameters()
+        {
+            Il2CppClassPointerStore<AttachCheckParameters>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "AttachCheckParameters");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AttachCheckParameters>.NativeClassPtr);
+            NativeFieldInfoPtr_PlacementData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AttachCheckParameters>.NativeClassPtr, "PlacementData");
+            NativeFieldInfoPtr_Entity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AttachCheckParameters>.NativeClassPtr, "Entity");
+            NativeFieldInfoPtr_EntityTeam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AttachCheckParameters>.NativeClassPtr, "EntityTeam");
+        }
     }
 
     /// <summary>
@@ -1578,6 +1761,19 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_DeadOperation_PlacementOperation_Entity_Entity_PlacementLogLevel_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_GetAllocator_Public_Allocator_0;
+
+        static DeadOperation()
+        {
+            Il2CppClassPointerStore<DeadOperation>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "DeadOperation");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DeadOperation>.NativeClassPtr);
+            NativeFieldInfoPtr_PlacementOperation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeadOperation>.NativeClassPtr, "PlacementOperation");
+            NativeFieldInfoPtr_CharacterEntity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeadOperation>.NativeClassPtr, "CharacterEntity");
+            NativeFieldInfoPtr_ExistingEntity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeadOperation>.NativeClassPtr, "ExistingEntity");
+            NativeFieldInfoPtr_LogLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeadOperation>.NativeClassPtr, "LogLevel");
+            NativeMethodInfoPtr__ctor_Private_Void_PlacementOperation_Entity_Entity_PlacementLogLevel_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeadOperation>.NativeClassPtr, false, ".ctor", "Private_Void_PlacementOperation_Entity_Entity_PlacementLogLevel_0");
+            NativeMethodInfoPtr_Create_Public_Static_DeadOperation_PlacementOperation_Entity_Entity_PlacementLogLevel_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeadOperation>.NativeClassPtr, false, "Create", "Public_Static_DeadOperation_PlacementOperation_Entity_Entity_PlacementLogLevel_0");
+            NativeMethodInfoPtr_GetAllocator_Public_Allocator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeadOperation>.NativeClassPtr, false, "GetAllocator", "Public_Allocator_0");
+        }
     }
 
     /// <summary>
@@ -1607,6 +1803,14 @@ public static class GetPlacementResult
         public Unity.Entities.Entity AttachedExternalEntity;
 
         private static readonly IntPtr NativeFieldInfoPtr_AttachedExternalEntity;
+
+        static EntityByInternalEntity()
+        {
+            Il2CppClassPointerStore<EntityByInternalEntity>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "EntityByInternalEntity");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EntityByInternalEntity>.NativeClassPtr);
+            NativeFieldInfoPtr_ForInternalEntityIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntityByInternalEntity>.NativeClassPtr, "ForInternalEntityIndex");
+            NativeFieldInfoPtr_AttachedExternalEntity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntityByInternalEntity>.NativeClassPtr, "AttachedExternalEntity");
+        }
     }
 
     /// <summary>
@@ -1683,6 +1887,24 @@ public static class GetPlacementResult
         public IntPtr GetCastleBuildingFusedRoot;
 
         private static readonly IntPtr NativeFieldInfoPtr_GetCastleBuildingFusedRoot;
+
+        static GetNeighbourFloorsJobData()
+        {
+            Il2CppClassPointerStore<GetNeighbourFloorsJobData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "GetNeighbourFloorsJobData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GetNeighbourFloorsJobData>.NativeClassPtr);
+            NativeFieldInfoPtr_InternalTileModels = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetNeighbourFloorsJobData>.NativeClassPtr, "InternalTileModels");
+            NativeFieldInfoPtr_AllNearbyExistingFloors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetNeighbourFloorsJobData>.NativeClassPtr, "AllNearbyExistingFloors");
+            NativeFieldInfoPtr_GroundConnectedFloors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetNeighbourFloorsJobData>.NativeClassPtr, "GroundConnectedFloors");
+            NativeFieldInfoPtr_GroundDisconnectedFloors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetNeighbourFloorsJobData>.NativeClassPtr, "GroundDisconnectedFloors");
+            NativeFieldInfoPtr_GetTileData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetNeighbourFloorsJobData>.NativeClassPtr, "GetTileData");
+            NativeFieldInfoPtr_GetCastleFloor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetNeighbourFloorsJobData>.NativeClassPtr, "GetCastleFloor");
+            NativeFieldInfoPtr_GetCastleStairs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetNeighbourFloorsJobData>.NativeClassPtr, "GetCastleStairs");
+            NativeFieldInfoPtr_GetPlacementDestroyData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetNeighbourFloorsJobData>.NativeClassPtr, "GetPlacementDestroyData");
+            NativeFieldInfoPtr_GetTilePosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetNeighbourFloorsJobData>.NativeClassPtr, "GetTilePosition");
+            NativeFieldInfoPtr_GetTranslation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetNeighbourFloorsJobData>.NativeClassPtr, "GetTranslation");
+            NativeFieldInfoPtr_GetCastleBuildingFusedChild = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetNeighbourFloorsJobData>.NativeClassPtr, "GetCastleBuildingFusedChild");
+            NativeFieldInfoPtr_GetCastleBuildingFusedRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetNeighbourFloorsJobData>.NativeClassPtr, "GetCastleBuildingFusedRoot");
+        }
     }
 
     /// <summary>
@@ -1732,6 +1954,20 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeFieldInfoPtr_AttachCancelReason;
 
         private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+        static InternalAttachTileModelData()
+        {
+            Il2CppClassPointerStore<InternalAttachTileModelData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "InternalAttachTileModelData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InternalAttachTileModelData>.NativeClassPtr);
+            NativeFieldInfoPtr_ChildEntityToAttach = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalAttachTileModelData>.NativeClassPtr, "ChildEntityToAttach");
+            NativeFieldInfoPtr_ParentEntityAttachingTo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalAttachTileModelData>.NativeClassPtr, "ParentEntityAttachingTo");
+            NativeFieldInfoPtr_AttachSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalAttachTileModelData>.NativeClassPtr, "AttachSettings");
+            NativeFieldInfoPtr_PlacementTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalAttachTileModelData>.NativeClassPtr, "PlacementTypes");
+            NativeFieldInfoPtr_AttachTo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalAttachTileModelData>.NativeClassPtr, "AttachTo");
+            NativeFieldInfoPtr_Canceled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalAttachTileModelData>.NativeClassPtr, "Canceled");
+            NativeFieldInfoPtr_AttachCancelReason = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalAttachTileModelData>.NativeClassPtr, "AttachCancelReason");
+            NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalAttachTileModelData>.NativeClassPtr, false, "ToString", "Public_Virtual_String_0");
+        }
     }
 
     /// <summary>
@@ -1772,6 +2008,19 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeFieldInfoPtr_Canceled;
 
         private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+        static InternalDestroyTileModelData()
+        {
+            Il2CppClassPointerStore<InternalDestroyTileModelData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "InternalDestroyTileModelData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InternalDestroyTileModelData>.NativeClassPtr);
+            NativeFieldInfoPtr_EntityToDestroy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalDestroyTileModelData>.NativeClassPtr, "EntityToDestroy");
+            NativeFieldInfoPtr_EntityCausedDestruction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalDestroyTileModelData>.NativeClassPtr, "EntityCausedDestruction");
+            NativeFieldInfoPtr_PlacementTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalDestroyTileModelData>.NativeClassPtr, "PlacementTypes");
+            NativeFieldInfoPtr_Replaces = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalDestroyTileModelData>.NativeClassPtr, "Replaces");
+            NativeFieldInfoPtr_IsDismantlable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalDestroyTileModelData>.NativeClassPtr, "IsDismantlable");
+            NativeFieldInfoPtr_Canceled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalDestroyTileModelData>.NativeClassPtr, "Canceled");
+            NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalDestroyTileModelData>.NativeClassPtr, false, "ToString", "Public_Virtual_String_0");
+        }
     }
 
     /// <summary>
@@ -1851,6 +2100,27 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_AsInternalOrExternalId_Public_InternalOrExternalEntityId_0;
+
+        static InternalTileModel()
+        {
+            Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "InternalTileModel");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr);
+            NativeFieldInfoPtr_PrefabEntity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, "PrefabEntity");
+            NativeFieldInfoPtr_ExistingEntity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, "ExistingEntity");
+            NativeFieldInfoPtr_TileData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, "TileData");
+            NativeFieldInfoPtr_PrefabGUID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, "PrefabGUID");
+            NativeFieldInfoPtr_OldTranslation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, "OldTranslation");
+            NativeFieldInfoPtr_OldRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, "OldRotation");
+            NativeFieldInfoPtr_NewTranslation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, "NewTranslation");
+            NativeFieldInfoPtr_NewRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, "NewRotation");
+            NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, "Index");
+            NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, "Source");
+            NativeFieldInfoPtr_IsFusedRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, "IsFusedRoot");
+            NativeFieldInfoPtr_FusedRootParent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, "FusedRootParent");
+            NativeMethodInfoPtr_GetInternalExistingEntityOrPrefab_Public_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, false, "GetInternalExistingEntityOrPrefab", "Public_Entity_0");
+            NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, false, "ToString", "Public_Virtual_String_0");
+            NativeMethodInfoPtr_AsInternalOrExternalId_Public_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalTileModel>.NativeClassPtr, false, "AsInternalOrExternalId", "Public_InternalOrExternalEntityId_0");
+        }
     }
 
     /// <summary>
@@ -1881,6 +2151,17 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeFieldInfoPtr_WorldBounds;
 
         private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+        static InternalTileModelBounds()
+        {
+            Il2CppClassPointerStore<InternalTileModelBounds>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "InternalTileModelBounds");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InternalTileModelBounds>.NativeClassPtr);
+            NativeFieldInfoPtr_TilePosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelBounds>.NativeClassPtr, "TilePosition");
+            NativeFieldInfoPtr_TileRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelBounds>.NativeClassPtr, "TileRotation");
+            NativeFieldInfoPtr_LocalBounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelBounds>.NativeClassPtr, "LocalBounds");
+            NativeFieldInfoPtr_WorldBounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelBounds>.NativeClassPtr, "WorldBounds");
+            NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalTileModelBounds>.NativeClassPtr, false, "ToString", "Public_Virtual_String_0");
+        }
     }
 
     /// <summary>
@@ -1911,6 +2192,17 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeFieldInfoPtr_BlockSpawnFromDependency;
 
         private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+        static InternalTileModelDependency()
+        {
+            Il2CppClassPointerStore<InternalTileModelDependency>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "InternalTileModelDependency");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InternalTileModelDependency>.NativeClassPtr);
+            NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelDependency>.NativeClassPtr, "Index");
+            NativeFieldInfoPtr_DependentOnIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelDependency>.NativeClassPtr, "DependentOnIndex");
+            NativeFieldInfoPtr_DependencyReason = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelDependency>.NativeClassPtr, "DependencyReason");
+            NativeFieldInfoPtr_BlockSpawnFromDependency = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelDependency>.NativeClassPtr, "BlockSpawnFromDependency");
+            NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalTileModelDependency>.NativeClassPtr, false, "ToString", "Public_Virtual_String_0");
+        }
     }
 
     /// <summary>
@@ -1949,6 +2241,18 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeFieldInfoPtr_AllTypesOnTilesWithRequirements;
 
         private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+        static InternalTileModelPlacementResults()
+        {
+            Il2CppClassPointerStore<InternalTileModelPlacementResults>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "InternalTileModelPlacementResults");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InternalTileModelPlacementResults>.NativeClassPtr);
+            NativeFieldInfoPtr_CanPlace = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelPlacementResults>.NativeClassPtr, "CanPlace");
+            NativeFieldInfoPtr_IsRebuilding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelPlacementResults>.NativeClassPtr, "IsRebuilding");
+            NativeFieldInfoPtr_AttachToCastleHeart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelPlacementResults>.NativeClassPtr, "AttachToCastleHeart");
+            NativeFieldInfoPtr_AttachToCastleTerritory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelPlacementResults>.NativeClassPtr, "AttachToCastleTerritory");
+            NativeFieldInfoPtr_AllTypesOnTilesWithRequirements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModelPlacementResults>.NativeClassPtr, "AllTypesOnTilesWithRequirements");
+            NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalTileModelPlacementResults>.NativeClassPtr, false, "ToString", "Public_Virtual_String_0");
+        }
     }
 
     /// <summary>
@@ -2002,6 +2306,21 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeMethodInfoPtr_TryAddInternalTileModel_Internal_Boolean_byref_ComponentLookup_1_TileData_byref_ComponentLookup_1_PrefabGUID_Entity_Entity_Translation_Rotation_Translation_Rotation_InternalTileModelSource_Boolean_InternalOrExternalEntityId_byref_Int32_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+
+        static InternalTileModels()
+        {
+            Il2CppClassPointerStore<InternalTileModels>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "InternalTileModels");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InternalTileModels>.NativeClassPtr);
+            NativeFieldInfoPtr_TileModels = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModels>.NativeClassPtr, "TileModels");
+            NativeFieldInfoPtr_TileModelBounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModels>.NativeClassPtr, "TileModelBounds");
+            NativeFieldInfoPtr_DependencyTree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModels>.NativeClassPtr, "DependencyTree");
+            NativeFieldInfoPtr_IsInternalEntityMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalTileModels>.NativeClassPtr, "IsInternalEntityMap");
+            NativeMethodInfoPtr_get_Length_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalTileModels>.NativeClassPtr, false, "get_Length", "Public_get_Int32_0");
+            NativeMethodInfoPtr_TryGetInternalTileModelIndex_Public_Boolean_Entity_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalTileModels>.NativeClassPtr, false, "TryGetInternalTileModelIndex", "Public_Boolean_Entity_byref_Int32_0");
+            NativeMethodInfoPtr_TryGetInternalEntity_Public_Boolean_Entity_byref_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalTileModels>.NativeClassPtr, false, "TryGetInternalEntity", "Public_Boolean_Entity_byref_InternalOrExternalEntityId_0");
+            NativeMethodInfoPtr_TryAddInternalTileModel_Internal_Boolean_byref_ComponentLookup_1_TileData_byref_ComponentLookup_1_PrefabGUID_Entity_Entity_Translation_Rotation_Translation_Rotation_InternalTileModelSource_Boolean_InternalOrExternalEntityId_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalTileModels>.NativeClassPtr, false, "TryAddInternalTileModel", "Internal_Boolean_byref_ComponentLookup_1_TileData_byref_ComponentLookup_1_PrefabGUID_Entity_Entity_Translation_Rotation_Translation_Rotation_InternalTileModelSource_Boolean_InternalOrExternalEntityId_byref_Int32_0");
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalTileModels>.NativeClassPtr, false, "Dispose", "Public_Virtual_Final_New_Void_0");
+        }
     }
 
     /// <summary>
@@ -2364,6 +2683,83 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeMethodInfoPtr_UpdateSingletons_Public_Void_Boolean_PrefabLookupMap_SyncedServerDebugSettings_ServerGameBalanceSettings_ServerTime_TileModelSpatialLookup_CastleRebuildRegistry_MapZoneCollection_TileWorldSingleton_TravelBuffCollection_TerrainChunkLookup_Data_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_UpdateLookups_Public_Void_byref_SystemState_0;
+
+        static JobData()
+        {
+            Il2CppClassPointerStore<JobData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "JobData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JobData>.NativeClassPtr);
+            NativeFieldInfoPtr_TileModelSpatialLookup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "TileModelSpatialLookup");
+            NativeFieldInfoPtr_ServerDebugSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "ServerDebugSettings");
+            NativeFieldInfoPtr_ServerGameBalanceSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "ServerGameBalanceSettings");
+            NativeFieldInfoPtr_MapZoneCollection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "MapZoneCollection");
+            NativeFieldInfoPtr_TileWorld = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "TileWorld");
+            NativeFieldInfoPtr_TravelBuffs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "TravelBuffs");
+            NativeFieldInfoPtr_CastleRebuildRegistry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "CastleRebuildRegistry");
+            NativeFieldInfoPtr_IsServer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "IsServer");
+            NativeFieldInfoPtr_PrefabMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "PrefabMap");
+            NativeFieldInfoPtr_GetLocalToWorld = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetLocalToWorld");
+            NativeFieldInfoPtr_GetTranslation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetTranslation");
+            NativeFieldInfoPtr_GetRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetRotation");
+            NativeFieldInfoPtr_GetTilePosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetTilePosition");
+            NativeFieldInfoPtr_GetTilePlacementTag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetTilePlacementTag");
+            NativeFieldInfoPtr_GetTileData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetTileData");
+            NativeFieldInfoPtr_GetPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetPrefab");
+            NativeFieldInfoPtr_GetEntityOwner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetEntityOwner");
+            NativeFieldInfoPtr_GetControlledBy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetControlledBy");
+            NativeFieldInfoPtr_GetEntityCategory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetEntityCategory");
+            NativeFieldInfoPtr_GetDestroy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetDestroy");
+            NativeFieldInfoPtr_GetTeam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetTeam");
+            NativeFieldInfoPtr_GetPrefabGUID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetPrefabGUID");
+            NativeFieldInfoPtr_GetIsPreviewingPlacement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetIsPreviewingPlacement");
+            NativeFieldInfoPtr_GetRestrictionArea = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetRestrictionArea");
+            NativeFieldInfoPtr_GetDead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetDead");
+            NativeFieldInfoPtr_GetNetworkedPrefabChildren = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetNetworkedPrefabChildren");
+            NativeFieldInfoPtr_GetLinkedEntityGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetLinkedEntityGroup");
+            NativeFieldInfoPtr_GetBuffableFlagState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetBuffableFlagState");
+            NativeFieldInfoPtr_GetBakedPlacementTiles = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetBakedPlacementTiles");
+            NativeFieldInfoPtr_GetBakedPlacementTilesBounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetBakedPlacementTilesBounds");
+            NativeFieldInfoPtr_GetEditableTileModel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetEditableTileModel");
+            NativeFieldInfoPtr_GetAttachSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetAttachSettings");
+            NativeFieldInfoPtr_GetAttachToParentsBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetAttachToParentsBuffer");
+            NativeFieldInfoPtr_GetAttachedChildrenBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetAttachedChildrenBuffer");
+            NativeFieldInfoPtr_TerrainChunks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "TerrainChunks");
+            NativeFieldInfoPtr_GetChunkAreas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetChunkAreas");
+            NativeFieldInfoPtr_GetStaticTileWorld = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetStaticTileWorld");
+            NativeFieldInfoPtr_GetCastleAreaRequirement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleAreaRequirement");
+            NativeFieldInfoPtr_GetCastleFloor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleFloor");
+            NativeFieldInfoPtr_GetCastleStairs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleStairs");
+            NativeFieldInfoPtr_GetCastleWall = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleWall");
+            NativeFieldInfoPtr_GetCastleWallPillar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleWallPillar");
+            NativeFieldInfoPtr_GetCastleHeart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleHeart");
+            NativeFieldInfoPtr_GetCastleHeartConnection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleHeartConnection");
+            NativeFieldInfoPtr_GetServantCoffinstation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetServantCoffinstation");
+            NativeFieldInfoPtr_GetCastleLimited = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleLimited");
+            NativeFieldInfoPtr_GetUserHeartCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetUserHeartCount");
+            NativeFieldInfoPtr_GetInteractedUpon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetInteractedUpon");
+            NativeFieldInfoPtr_GetPlacementDestroyData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetPlacementDestroyData");
+            NativeFieldInfoPtr_GetCastleTeleporterComponent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleTeleporterComponent");
+            NativeFieldInfoPtr_GetRequireGroundedTag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetRequireGroundedTag");
+            NativeFieldInfoPtr_GetCastleTeleporterElements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleTeleporterElements");
+            NativeFieldInfoPtr_GetPrefabSetBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetPrefabSetBuffer");
+            NativeFieldInfoPtr_ApplyPlacementHistoryTileModelsToCreate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "ApplyPlacementHistoryTileModelsToCreate");
+            NativeFieldInfoPtr_ApplyPlacementHistoryTileModelsToMove = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "ApplyPlacementHistoryTileModelsToMove");
+            NativeFieldInfoPtr_ApplyPlacementHistoryModifiedWorldTiles = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "ApplyPlacementHistoryModifiedWorldTiles");
+            NativeFieldInfoPtr_GetCastleTerritory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleTerritory");
+            NativeFieldInfoPtr_GetCastleTerritoryTiles = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleTerritoryTiles");
+            NativeFieldInfoPtr_GetMapZonePolygonVertexElement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetMapZonePolygonVertexElement");
+            NativeFieldInfoPtr_GetRestrictPlacementToMapZones = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetRestrictPlacementToMapZones");
+            NativeFieldInfoPtr_GetCastleBuildingAllowReplaceSelf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleBuildingAllowReplaceSelf");
+            NativeFieldInfoPtr_GetCastleBuildingMaxRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleBuildingMaxRange");
+            NativeFieldInfoPtr_GetCastleBuildingFusedRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleBuildingFusedRoot");
+            NativeFieldInfoPtr_GetCastleBuildingFusedChild = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleBuildingFusedChild");
+            NativeFieldInfoPtr_GetCastleBuildingFusedChildrenBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetCastleBuildingFusedChildrenBuffer");
+            NativeFieldInfoPtr_GetPlacementLimitToSet = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "GetPlacementLimitToSet");
+            NativeFieldInfoPtr_ServerTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JobData>.NativeClassPtr, "ServerTime");
+            NativeMethodInfoPtr_Create_Public_Static_JobData_byref_SystemState_PrefabLookupMap_SingletonAccessor_1_ServerGameBalanceSettings_SingletonAccessor_1_ServerTime_TileModelSpatialLookupSystemData_SingletonAccessor_1_CastleRebuildRegistry_MapZoneCollectionSystem_SingletonAccessor_1_TileWorldSingleton_TravelBuffCollectionSystem_TerrainChunkLookup_NativeList_1_CreateTileModelData_NativeList_1_MoveTileModelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JobData>.NativeClassPtr, false, "Create", "Public_Static_JobData_byref_SystemState_PrefabLookupMap_SingletonAccessor_1_ServerGameBalanceSettings_SingletonAccessor_1_ServerTime_TileModelSpatialLookupSystemData_SingletonAccessor_1_CastleRebuildRegistry_MapZoneCollectionSystem_SingletonAccessor_1_TileWorldSingleton_TravelBuffCollectionSystem_TerrainChunkLookup_NativeList_1_CreateTileModelData_NativeList_1_MoveTileModelData_0");
+            NativeMethodInfoPtr__ctor_Public_Void_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JobData>.NativeClassPtr, false, ".ctor", "Public_Void_byref_SystemState_0");
+            NativeMethodInfoPtr_UpdateSingletons_Public_Void_Boolean_PrefabLookupMap_SyncedServerDebugSettings_ServerGameBalanceSettings_ServerTime_TileModelSpatialLookup_CastleRebuildRegistry_MapZoneCollection_TileWorldSingleton_TravelBuffCollection_TerrainChunkLookup_Data_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JobData>.NativeClassPtr, false, "UpdateSingletons", "Public_Void_Boolean_PrefabLookupMap_SyncedServerDebugSettings_ServerGameBalanceSettings_ServerTime_TileModelSpatialLookup_CastleRebuildRegistry_MapZoneCollection_TileWorldSingleton_TravelBuffCollection_TerrainChunkLookup_Data_0");
+            NativeMethodInfoPtr_UpdateLookups_Public_Void_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JobData>.NativeClassPtr, false, "UpdateLookups", "Public_Void_byref_SystemState_0");
+        }
     }
 
     /// <summary>
@@ -2387,6 +2783,15 @@ public static class GetPlacementResult
         public NeighbourFilter MatchingFilter;
 
         private static readonly IntPtr NativeFieldInfoPtr_MatchingFilter;
+
+        static NeighbourFloorsInternalResult()
+        {
+            Il2CppClassPointerStore<NeighbourFloorsInternalResult>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "NeighbourFloorsInternalResult");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NeighbourFloorsInternalResult>.NativeClassPtr);
+            NativeFieldInfoPtr_Floor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NeighbourFloorsInternalResult>.NativeClassPtr, "Floor");
+            NativeFieldInfoPtr_Direction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NeighbourFloorsInternalResult>.NativeClassPtr, "Direction");
+            NativeFieldInfoPtr_MatchingFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NeighbourFloorsInternalResult>.NativeClassPtr, "MatchingFilter");
+        }
     }
 
     /// <summary>
@@ -2466,6 +2871,27 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Operation_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_GetAllocator_Public_Allocator_0;
+
+        static Operation()
+        {
+            Il2CppClassPointerStore<Operation>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "Operation");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Operation>.NativeClassPtr);
+            NativeFieldInfoPtr_NewRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Operation>.NativeClassPtr, "NewRotation");
+            NativeFieldInfoPtr_NewTranslation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Operation>.NativeClassPtr, "NewTranslation");
+            NativeFieldInfoPtr_CharacterEntity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Operation>.NativeClassPtr, "CharacterEntity");
+            NativeFieldInfoPtr_TileModelPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Operation>.NativeClassPtr, "TileModelPrefab");
+            NativeFieldInfoPtr_ExistingEntity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Operation>.NativeClassPtr, "ExistingEntity");
+            NativeFieldInfoPtr_RebuildUniqueKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Operation>.NativeClassPtr, "RebuildUniqueKey");
+            NativeFieldInfoPtr_PlacementOperation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Operation>.NativeClassPtr, "PlacementOperation");
+            NativeFieldInfoPtr_LogLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Operation>.NativeClassPtr, "LogLevel");
+            NativeFieldInfoPtr_SkipNetworkedChildren = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Operation>.NativeClassPtr, "SkipNetworkedChildren");
+            NativeFieldInfoPtr_KeepTeamDuringTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Operation>.NativeClassPtr, "KeepTeamDuringTransform");
+            NativeFieldInfoPtr_PersistanceAllocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Operation>.NativeClassPtr, "PersistanceAllocation");
+            NativeMethodInfoPtr__ctor_Private_Void_PlacementOperation_Entity_Entity_Translation_Rotation_Entity_Boolean_PlacementLogLevel_Boolean_Boolean_CastleRebuildUniqueKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Operation>.NativeClassPtr, false, ".ctor", "Private_Void_PlacementOperation_Entity_Entity_Translation_Rotation_Entity_Boolean_PlacementLogLevel_Boolean_Boolean_CastleRebuildUniqueKey_0");
+            NativeMethodInfoPtr_Create_Public_Static_Operation_PlacementOperation_Entity_Entity_Translation_Rotation_Entity_Boolean_PlacementLogLevel_Boolean_Boolean_Boolean_CastleRebuildUniqueKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Operation>.NativeClassPtr, false, "Create", "Public_Static_Operation_PlacementOperation_Entity_Entity_Translation_Rotation_Entity_Boolean_PlacementLogLevel_Boolean_Boolean_Boolean_CastleRebuildUniqueKey_0");
+            NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Operation_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Operation>.NativeClassPtr, false, "Equals", "Public_Virtual_Final_New_Boolean_Operation_0");
+            NativeMethodInfoPtr_GetAllocator_Public_Allocator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Operation>.NativeClassPtr, false, "GetAllocator", "Public_Allocator_0");
+        }
     }
 
     /// <summary>
@@ -2499,6 +2925,19 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeMethodInfoPtr_Add_Public_Void_InternalTileModelBlockReasonData_Boolean_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_Add_Public_Static_Void_byref_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_Int32_InternalTileModelBlockReasonData_Boolean_0;
+
+        static TileModelBlockReasons()
+        {
+            Il2CppClassPointerStore<TileModelBlockReasons>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "TileModelBlockReasons");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TileModelBlockReasons>.NativeClassPtr);
+            NativeFieldInfoPtr__BlockReasons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TileModelBlockReasons>.NativeClassPtr, "_BlockReasons");
+            NativeFieldInfoPtr__InternalTileModelIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TileModelBlockReasons>.NativeClassPtr, "_InternalTileModelIndex");
+            NativeMethodInfoPtr__ctor_Public_Void_byref_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TileModelBlockReasons>.NativeClassPtr, false, ".ctor", "Public_Void_byref_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_Int32_0");
+            NativeMethodInfoPtr_Any_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TileModelBlockReasons>.NativeClassPtr, false, "Any", "Public_Boolean_0");
+            NativeMethodInfoPtr_Add_Public_Void_BlockReason_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TileModelBlockReasons>.NativeClassPtr, false, "Add", "Public_Void_BlockReason_Boolean_0");
+            NativeMethodInfoPtr_Add_Public_Void_InternalTileModelBlockReasonData_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TileModelBlockReasons>.NativeClassPtr, false, "Add", "Public_Void_InternalTileModelBlockReasonData_Boolean_0");
+            NativeMethodInfoPtr_Add_Public_Static_Void_byref_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_Int32_InternalTileModelBlockReasonData_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TileModelBlockReasons>.NativeClassPtr, false, "Add", "Public_Static_Void_byref_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_Int32_InternalTileModelBlockReasonData_Boolean_0");
+        }
     }
 
     /// <summary>
@@ -2524,5 +2963,119 @@ public static class GetPlacementResult
         private static readonly IntPtr NativeFieldInfoPtr_IsStatic;
 
         private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+        static TileModelPlacementData()
+        {
+            Il2CppClassPointerStore<TileModelPlacementData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "TileModelPlacementData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TileModelPlacementData>.NativeClassPtr);
+            NativeFieldInfoPtr_EntityId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TileModelPlacementData>.NativeClassPtr, "EntityId");
+            NativeFieldInfoPtr_PlacementData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TileModelPlacementData>.NativeClassPtr, "PlacementData");
+            NativeFieldInfoPtr_IsStatic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TileModelPlacementData>.NativeClassPtr, "IsStatic");
+            NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TileModelPlacementData>.NativeClassPtr, false, "ToString", "Public_Virtual_String_0");
+        }
+    }
+
+    static GetPlacementResult()
+    {
+        // No metadata tokens are known here: methods are looked up by name and the rest of their proxy name.
+        Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM.CastleBuilding.Placement", "GetPlacementResult");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr);
+        NativeFieldInfoPtr__ProfilerMarker_FetchAllPlacementDatas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_FetchAllPlacementDatas");
+        NativeFieldInfoPtr__ProfilerMarker_SpatialLookup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_SpatialLookup");
+        NativeFieldInfoPtr__ProfilerMarker_FetchWorldEntityPlacementDatas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_FetchWorldEntityPlacementDatas");
+        NativeFieldInfoPtr__ProfilerMarker_FetchAllPlacementDatas_Finalization = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_FetchAllPlacementDatas_Finalization");
+        NativeFieldInfoPtr__ProfilerMarker_CheckStaticPlacement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_CheckStaticPlacement");
+        NativeFieldInfoPtr__ProfilerMarker_CheckDynamicPlacement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_CheckDynamicPlacement");
+        NativeFieldInfoPtr__ProfilerMarker_CheckFloorTerritory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_CheckFloorTerritory");
+        NativeFieldInfoPtr__ProfilerMarker_SetupPlacementResult = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_SetupPlacementResult");
+        NativeFieldInfoPtr__ProfilerMarker_FetchSelfPlacementDatas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_FetchSelfPlacementDatas");
+        NativeFieldInfoPtr__ProfilerMarker_CheckPlacementHistory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_CheckPlacementHistory");
+        NativeFieldInfoPtr__ProfilerMarker_CheckMapZoneRestrictions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_CheckMapZoneRestrictions");
+        NativeFieldInfoPtr__ProfilerMarker_CheckRestrictionAreas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_CheckRestrictionAreas");
+        NativeFieldInfoPtr__ProfilerMarker_CheckCastleTeleporters = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_CheckCastleTeleporters");
+        NativeFieldInfoPtr__ProfilerMarker_CheckCastleRebuildRestrictions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_CheckCastleRebuildRestrictions");
+        NativeFieldInfoPtr__ProfilerMarker_CancelPlacementsBasedOnDependencyTree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_CancelPlacementsBasedOnDependencyTree");
+        NativeFieldInfoPtr__ProfilerMarker_CancelReplacements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_CancelReplacements");
+        NativeFieldInfoPtr__ProfilerMarker_CancelPlacementsBasedOnInternalReplacements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_CancelPlacementsBasedOnInternalReplacements");
+        NativeFieldInfoPtr__ProfilerMarker_CheckCastleTerritoryZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_CheckCastleTerritoryZone");
+        NativeFieldInfoPtr__ProfilerMarker_CancelAttachments = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_CancelAttachments");
+        NativeFieldInfoPtr__ProfilerMarker_GetDetachments = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_GetDetachments");
+        NativeFieldInfoPtr__ProfilerMarker_GetPlacementResult = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "_ProfilerMarker_GetPlacementResult");
+        NativeMethodInfoPtr_CheckCastleTerritoryZone_Private_Static_Void_byref_Operation_byref_JobData_byref_TileModelBlockReasons_byref_InternalTileModel_byref_MergedTileModelData_BoundsMinMax_byref_CastleAreaRequirement_byref_Entity_byref_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckCastleTerritoryZone", "Private_Static_Void_byref_Operation_byref_JobData_byref_TileModelBlockReasons_byref_InternalTileModel_byref_MergedTileModelData_BoundsMinMax_byref_CastleAreaRequirement_byref_Entity_byref_Entity_0");
+        NativeMethodInfoPtr_TryGetTeam_Private_Static_Boolean_Entity_ComponentLookup_1_Team_byref_Team_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "TryGetTeam", "Private_Static_Boolean_Entity_ComponentLookup_1_Team_byref_Team_0");
+        NativeMethodInfoPtr_CanBuildWithTerritoryRequirement_AttachToOwnedArea_Private_Static_Boolean_byref_Operation_byref_JobData_byref_TileModelBlockReasons_Entity_Entity_Boolean_byref_Entity_byref_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CanBuildWithTerritoryRequirement_AttachToOwnedArea", "Private_Static_Boolean_byref_Operation_byref_JobData_byref_TileModelBlockReasons_Entity_Entity_Boolean_byref_Entity_byref_Entity_0");
+        NativeMethodInfoPtr_CanBuildWithTerritoryRequirement_PlaceableInWorldExceptInEnemyArea_Private_Static_Boolean_byref_Operation_byref_JobData_byref_TileModelBlockReasons_Entity_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CanBuildWithTerritoryRequirement_PlaceableInWorldExceptInEnemyArea", "Private_Static_Boolean_byref_Operation_byref_JobData_byref_TileModelBlockReasons_Entity_Entity_0");
+        NativeMethodInfoPtr_CanBuildWithTerritoryRequirement_PlaceableInNeutralArea_Private_Static_Boolean_byref_TileModelBlockReasons_Entity_Entity_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CanBuildWithTerritoryRequirement_PlaceableInNeutralArea", "Private_Static_Boolean_byref_TileModelBlockReasons_Entity_Entity_Boolean_0");
+        NativeMethodInfoPtr_CanBuildWithTerritoryRequirement_PlaceableInClaimableTerritory_Private_Static_Boolean_byref_Operation_byref_JobData_byref_InternalTileModel_byref_TileModelBlockReasons_Entity_Entity_Boolean_byref_Entity_byref_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CanBuildWithTerritoryRequirement_PlaceableInClaimableTerritory", "Private_Static_Boolean_byref_Operation_byref_JobData_byref_InternalTileModel_byref_TileModelBlockReasons_Entity_Entity_Boolean_byref_Entity_byref_Entity_0");
+        NativeMethodInfoPtr_GetResult_Public_Static_PlacementResult_byref_Operation_byref_JobData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetResult", "Public_Static_PlacementResult_byref_Operation_byref_JobData_0");
+        NativeMethodInfoPtr_GetResult_Public_Static_PlacementResult_byref_Operation_byref_JobData_byref_RecycledPerThreadTempCollections_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetResult", "Public_Static_PlacementResult_byref_Operation_byref_JobData_byref_RecycledPerThreadTempCollections_0");
+        NativeMethodInfoPtr_CanPerformOperation_Private_Static_Boolean_Entity_byref_JobData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CanPerformOperation", "Private_Static_Boolean_Entity_byref_JobData_0");
+        NativeMethodInfoPtr_GetOperationFromFusedParent_Private_Static_Operation_byref_Operation_byref_JobData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetOperationFromFusedParent", "Private_Static_Operation_byref_Operation_byref_JobData_0");
+        NativeMethodInfoPtr_LogDebug_Private_Static_Void_Operation_byref_InternalTileModels_byref_AllPlacementDatas_NativeArray_1_InternalTileModelPlacementResults_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_NativeList_1_InternalDestroyTileModelData_NativeList_1_InternalAttachTileModelData_Int32_NativeList_1_DetachTileModelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "LogDebug", "Private_Static_Void_Operation_byref_InternalTileModels_byref_AllPlacementDatas_NativeArray_1_InternalTileModelPlacementResults_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_NativeList_1_InternalDestroyTileModelData_NativeList_1_InternalAttachTileModelData_Int32_NativeList_1_DetachTileModelData_0");
+        NativeMethodInfoPtr_GetDismantleResult_Private_Static_PlacementResult_byref_Operation_byref_JobData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetDismantleResult", "Private_Static_PlacementResult_byref_Operation_byref_JobData_0");
+        NativeMethodInfoPtr_CheckRebuildDismantle_Private_Static_Void_byref_JobData_byref_TileModelBlockReasons_Entity_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckRebuildDismantle", "Private_Static_Void_byref_JobData_byref_TileModelBlockReasons_Entity_byref_Boolean_0");
+        NativeMethodInfoPtr_LogDismantleDebug_Private_Static_Void_Operation_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "LogDismantleDebug", "Private_Static_Void_Operation_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_0");
+        NativeMethodInfoPtr_CheckSiege_Private_Static_Void_byref_JobData_InternalTileModel_byref_TileModelBlockReasons_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckSiege", "Private_Static_Void_byref_JobData_InternalTileModel_byref_TileModelBlockReasons_0");
+        NativeMethodInfoPtr_GetDeadResult_Public_Static_PlacementResult_byref_DeadOperation_byref_JobData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetDeadResult", "Public_Static_PlacementResult_byref_DeadOperation_byref_JobData_0");
+        NativeMethodInfoPtr_TryGetUserTeam_Private_Static_Nullable_Unboxed_1_Team_byref_JobData_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "TryGetUserTeam", "Private_Static_Nullable_Unboxed_1_Team_byref_JobData_Entity_0");
+        NativeMethodInfoPtr_FetchAllPlacementDatas_Private_Static_Void_byref_JobData_byref_RecycledPerThreadTempCollections_byref_InternalTileModels_byref_AllPlacementDatas_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "FetchAllPlacementDatas", "Private_Static_Void_byref_JobData_byref_RecycledPerThreadTempCollections_byref_InternalTileModels_byref_AllPlacementDatas_0");
+        NativeMethodInfoPtr_FilterOutFromHeightLayerIncludeStairs_Private_Static_Boolean_ComponentLookup_1_TilePosition_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "FilterOutFromHeightLayerIncludeStairs", "Private_Static_Boolean_ComponentLookup_1_TilePosition_Int32_Entity_0");
+        NativeMethodInfoPtr_GetInternalPlacementResultsAndAttachments_Private_Static_Void_byref_Operation_byref_JobData_byref_RecycledPerThreadTempCollections_byref_InternalTileModels_byref_AllPlacementDatas_byref_NativeArray_1_InternalTileModelPlacementResults_byref_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_byref_NativeList_1_InternalDestroyTileModelData_byref_NativeList_1_InternalAttachTileModelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetInternalPlacementResultsAndAttachments", "Private_Static_Void_byref_Operation_byref_JobData_byref_RecycledPerThreadTempCollections_byref_InternalTileModels_byref_AllPlacementDatas_byref_NativeArray_1_InternalTileModelPlacementResults_byref_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_byref_NativeList_1_InternalDestroyTileModelData_byref_NativeList_1_InternalAttachTileModelData_0");
+        NativeMethodInfoPtr_CheckPlacementDatasPerWorldTile_Private_Static_Void_byref_JobData_byref_Operation_byref_TileModelBlockReasons_byref_InternalTileModels_byref_InternalTileModel_byref_MergedTileModelData_byref_CastleAreaRequirement_byref_AllPlacementDatas_NativeList_1_InternalAttachTileModelData_NativeList_1_InternalDestroyTileModelData_Nullable_Unboxed_1_Team_CastleBuildingAttachSettings_byref_PlacementTypeData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckPlacementDatasPerWorldTile", "Private_Static_Void_byref_JobData_byref_Operation_byref_TileModelBlockReasons_byref_InternalTileModels_byref_InternalTileModel_byref_MergedTileModelData_byref_CastleAreaRequirement_byref_AllPlacementDatas_NativeList_1_InternalAttachTileModelData_NativeList_1_InternalDestroyTileModelData_Nullable_Unboxed_1_Team_CastleBuildingAttachSettings_byref_PlacementTypeData_0");
+        NativeMethodInfoPtr_CheckPlacementRequirements_Private_Static_Void_byref_JobData_byref_TileModelBlockReasons_byref_NativeHashMap_2_int3_PlacementTypeData_int3_byref_PlacementTypeData_Boolean_byref_PlacementTypeData_byref_PlacementTypeData_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckPlacementRequirements", "Private_Static_Void_byref_JobData_byref_TileModelBlockReasons_byref_NativeHashMap_2_int3_PlacementTypeData_int3_byref_PlacementTypeData_Boolean_byref_PlacementTypeData_byref_PlacementTypeData_byref_Boolean_0");
+        NativeMethodInfoPtr_CheckPlacementRestrictions_Private_Static_Void_byref_JobData_byref_TileModelBlockReasons_byref_PlacementData_byref_PlacementTypeData_Entity_Nullable_Unboxed_1_int3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckPlacementRestrictions", "Private_Static_Void_byref_JobData_byref_TileModelBlockReasons_byref_PlacementData_byref_PlacementTypeData_Entity_Nullable_Unboxed_1_int3_0");
+        NativeMethodInfoPtr_CheckDynamicTilePlacementRules_Private_Static_Void_byref_JobData_byref_InternalTileModels_NativeList_1_InternalAttachTileModelData_NativeList_1_InternalDestroyTileModelData_byref_TileModelBlockReasons_byref_InternalTileModel_byref_InternalOrExternalEntityId_byref_PlacementData_byref_PlacementData_Boolean_Nullable_Unboxed_1_Team_CastleBuildingAttachSettings_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckDynamicTilePlacementRules", "Private_Static_Void_byref_JobData_byref_InternalTileModels_NativeList_1_InternalAttachTileModelData_NativeList_1_InternalDestroyTileModelData_byref_TileModelBlockReasons_byref_InternalTileModel_byref_InternalOrExternalEntityId_byref_PlacementData_byref_PlacementData_Boolean_Nullable_Unboxed_1_Team_CastleBuildingAttachSettings_0");
+        NativeMethodInfoPtr_TryAttach_Private_Static_Void_JobData_NativeList_1_InternalAttachTileModelData_byref_InternalTileModels_byref_AttachCheckParameters_byref_AttachCheckParameters_byref_CastleBuildingAttachSettings_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "TryAttach", "Private_Static_Void_JobData_NativeList_1_InternalAttachTileModelData_byref_InternalTileModels_byref_AttachCheckParameters_byref_AttachCheckParameters_byref_CastleBuildingAttachSettings_0");
+        NativeMethodInfoPtr_CheckRestrictionAreas_Private_Static_Void_byref_Operation_byref_JobData_byref_TileModelBlockReasons_byref_MergedTileModelData_BoundsMinMax_int2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckRestrictionAreas", "Private_Static_Void_byref_Operation_byref_JobData_byref_TileModelBlockReasons_byref_MergedTileModelData_BoundsMinMax_int2_0");
+        NativeMethodInfoPtr_CheckMapZoneRestrictions_Private_Static_Void_byref_Operation_byref_JobData_byref_TileModelBlockReasons_byref_MergedTileModelData_BoundsMinMax_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckMapZoneRestrictions", "Private_Static_Void_byref_Operation_byref_JobData_byref_TileModelBlockReasons_byref_MergedTileModelData_BoundsMinMax_0");
+        NativeMethodInfoPtr_CheckIfInRestrictionArea_Private_Static_BlockReason_Entity_Team_byref_Operation_byref_JobData_NativeList_1_Entity_int2_PlacementTypeData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckIfInRestrictionArea", "Private_Static_BlockReason_Entity_Team_byref_Operation_byref_JobData_NativeList_1_Entity_int2_PlacementTypeData_0");
+        NativeMethodInfoPtr_CheckPlacementHistory_Private_Static_Void_byref_JobData_byref_TileModelBlockReasons_byref_MergedTileModelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckPlacementHistory", "Private_Static_Void_byref_JobData_byref_TileModelBlockReasons_byref_MergedTileModelData_0");
+        NativeMethodInfoPtr_CheckCastleTeleporters_Private_Static_Void_byref_Operation_byref_JobData_byref_TileModelBlockReasons_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckCastleTeleporters", "Private_Static_Void_byref_Operation_byref_JobData_byref_TileModelBlockReasons_Entity_0");
+        NativeMethodInfoPtr_CheckCastleRebuildRestrictions_Private_Static_Void_byref_Operation_byref_JobData_byref_TileModelBlockReasons_Entity_Entity_PrefabGUID_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckCastleRebuildRestrictions", "Private_Static_Void_byref_Operation_byref_JobData_byref_TileModelBlockReasons_Entity_Entity_PrefabGUID_byref_Boolean_0");
+        NativeMethodInfoPtr_ContainsAttachment_Private_Static_Boolean_NativeList_1_InternalAttachTileModelData_InternalOrExternalEntityId_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "ContainsAttachment", "Private_Static_Boolean_NativeList_1_InternalAttachTileModelData_InternalOrExternalEntityId_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_CancelPlacementsBasedOnDependencyTree_Private_Static_Void_byref_InternalTileModels_NativeArray_1_InternalTileModelPlacementResults_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CancelPlacementsBasedOnDependencyTree", "Private_Static_Void_byref_InternalTileModels_NativeArray_1_InternalTileModelPlacementResults_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_byref_Int32_0");
+        NativeMethodInfoPtr_CancelReplacements_Private_Static_Void_NativeArray_1_InternalTileModelPlacementResults_NativeList_1_InternalDestroyTileModelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CancelReplacements", "Private_Static_Void_NativeArray_1_InternalTileModelPlacementResults_NativeList_1_InternalDestroyTileModelData_0");
+        NativeMethodInfoPtr_CancelPlacementsBasedOnInternalReplacements_Private_Static_Void_NativeArray_1_InternalTileModelPlacementResults_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_NativeList_1_InternalDestroyTileModelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CancelPlacementsBasedOnInternalReplacements", "Private_Static_Void_NativeArray_1_InternalTileModelPlacementResults_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_NativeList_1_InternalDestroyTileModelData_0");
+        NativeMethodInfoPtr_CancelAttachments_Private_Static_Void_byref_JobData_byref_InternalTileModels_NativeArray_1_InternalTileModelPlacementResults_NativeList_1_InternalDestroyTileModelData_NativeList_1_InternalAttachTileModelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CancelAttachments", "Private_Static_Void_byref_JobData_byref_InternalTileModels_NativeArray_1_InternalTileModelPlacementResults_NativeList_1_InternalDestroyTileModelData_NativeList_1_InternalAttachTileModelData_0");
+        NativeMethodInfoPtr_GetDetachments_Private_Static_Void_byref_JobData_byref_InternalTileModels_NativeArray_1_InternalTileModelPlacementResults_NativeList_1_InternalAttachTileModelData_byref_AllPlacementDatas_byref_NativeList_1_DetachTileModelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetDetachments", "Private_Static_Void_byref_JobData_byref_InternalTileModels_NativeArray_1_InternalTileModelPlacementResults_NativeList_1_InternalAttachTileModelData_byref_AllPlacementDatas_byref_NativeList_1_DetachTileModelData_0");
+        NativeMethodInfoPtr_SetupPlacementResult_Private_Static_Void_byref_Operation_byref_JobData_InternalTileModels_NativeArray_1_InternalTileModelPlacementResults_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_NativeList_1_InternalDestroyTileModelData_NativeList_1_InternalAttachTileModelData_NativeList_1_DetachTileModelData_byref_PlacementResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "SetupPlacementResult", "Private_Static_Void_byref_Operation_byref_JobData_InternalTileModels_NativeArray_1_InternalTileModelPlacementResults_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_NativeList_1_InternalDestroyTileModelData_NativeList_1_InternalAttachTileModelData_NativeList_1_DetachTileModelData_byref_PlacementResult_0");
+        NativeMethodInfoPtr_SetupPlacementResultBlockReasons_Private_Static_Void_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_PlacementResult_Int32_InternalTileModel_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "SetupPlacementResultBlockReasons", "Private_Static_Void_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_PlacementResult_Int32_InternalTileModel_0");
+        NativeMethodInfoPtr_CreateEmptyResult_Private_Static_PlacementResult_PlacementOperation_Entity_Nullable_Unboxed_1_Team_Boolean_Allocator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CreateEmptyResult", "Private_Static_PlacementResult_PlacementOperation_Entity_Nullable_Unboxed_1_Team_Boolean_Allocator_0");
+        NativeMethodInfoPtr_GetSimpleBlockedPlacementResult_Private_Static_PlacementResult_byref_Operation_byref_JobData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetSimpleBlockedPlacementResult", "Private_Static_PlacementResult_byref_Operation_byref_JobData_0");
+        NativeMethodInfoPtr_AddDetachmentsBasedOnDestroyDatas_Private_Static_Void_byref_JobData_PlacementResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "AddDetachmentsBasedOnDestroyDatas", "Private_Static_Void_byref_JobData_PlacementResult_0");
+        NativeMethodInfoPtr_ContainsReplaceData_Private_Static_Boolean_NativeList_1_InternalDestroyTileModelData_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "ContainsReplaceData", "Private_Static_Boolean_NativeList_1_InternalDestroyTileModelData_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_ContainsDestroyData_Private_Static_Boolean_NativeList_1_DestroyTileModelData_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "ContainsDestroyData", "Private_Static_Boolean_NativeList_1_DestroyTileModelData_Entity_0");
+        NativeMethodInfoPtr_ContainsDetachData_Private_Static_Boolean_NativeList_1_DetachTileModelData_DetachTileModelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "ContainsDetachData", "Private_Static_Boolean_NativeList_1_DetachTileModelData_DetachTileModelData_0");
+        NativeMethodInfoPtr_AddDestroyDataRecursive_Private_Static_Void_byref_JobData_byref_InternalTileModels_NativeList_1_Entity_NativeList_1_DestroyTileModelData_NativeList_1_InternalAttachTileModelData_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_Boolean_Entity_Boolean_TileModelDestroyReason_Nullable_Unboxed_1_PlacementEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "AddDestroyDataRecursive", "Private_Static_Void_byref_JobData_byref_InternalTileModels_NativeList_1_Entity_NativeList_1_DestroyTileModelData_NativeList_1_InternalAttachTileModelData_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_Boolean_Entity_Boolean_TileModelDestroyReason_Nullable_Unboxed_1_PlacementEntityId_0");
+        NativeMethodInfoPtr_IsAnyFusedDependencySillNotDestroyed_Private_Static_Boolean_Entity_byref_InternalTileModels_NativeList_1_DestroyTileModelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "IsAnyFusedDependencySillNotDestroyed", "Private_Static_Boolean_Entity_byref_InternalTileModels_NativeList_1_DestroyTileModelData_0");
+        NativeMethodInfoPtr_AddDestroyDataRecursiveInternal_Private_Static_Void_byref_JobData_byref_InternalTileModels_NativeList_1_Entity_NativeList_1_DestroyTileModelData_NativeList_1_InternalAttachTileModelData_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_Boolean_Entity_Boolean_TileModelDestroyReason_Nullable_Unboxed_1_PlacementEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "AddDestroyDataRecursiveInternal", "Private_Static_Void_byref_JobData_byref_InternalTileModels_NativeList_1_Entity_NativeList_1_DestroyTileModelData_NativeList_1_InternalAttachTileModelData_NativeParallelMultiHashMap_2_Int32_InternalTileModelBlockReasonData_Boolean_Entity_Boolean_TileModelDestroyReason_Nullable_Unboxed_1_PlacementEntityId_0");
+        NativeMethodInfoPtr_CheckFloorTerritory_Private_Static_Void_byref_Operation_byref_JobData_byref_TileModelBlockReasons_byref_InternalTileModels_byref_InternalTileModel_Entity_Entity_NativeParallelHashMap_2_InternalOrExternalEntityId_NeighbourFilter_NativeParallelHashSet_1_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckFloorTerritory", "Private_Static_Void_byref_Operation_byref_JobData_byref_TileModelBlockReasons_byref_InternalTileModels_byref_InternalTileModel_Entity_Entity_NativeParallelHashMap_2_InternalOrExternalEntityId_NeighbourFilter_NativeParallelHashSet_1_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_RoomUtilityGetNeighbourJobData_Private_Static_GetNeighbourFloorsJobData_JobData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "RoomUtilityGetNeighbourJobData", "Private_Static_GetNeighbourFloorsJobData_JobData_0");
+        NativeMethodInfoPtr_CheckTerritoryNonFloors_Private_Static_Void_byref_Operation_byref_JobData_Entity_byref_TileModelBlockReasons_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "CheckTerritoryNonFloors", "Private_Static_Void_byref_Operation_byref_JobData_Entity_byref_TileModelBlockReasons_Entity_0");
+        NativeMethodInfoPtr_MergeNeighbourFloors_Private_Static_NativeList_1_NeighbourFloorsInternalResult_NativeList_1_NeighbourFloorsResult_NativeList_1_NeighbourFloorsInternalResult_Allocator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "MergeNeighbourFloors", "Private_Static_NativeList_1_NeighbourFloorsInternalResult_NativeList_1_NeighbourFloorsResult_NativeList_1_NeighbourFloorsInternalResult_Allocator_0");
+        NativeMethodInfoPtr_GetInternalNeighbourFloors_Private_Static_NativeList_1_NeighbourFloorsInternalResult_byref_GetNeighbourFloorsJobData_byref_InternalTileModels_TilePosition_TilePivotSettings_CastleFloor_CastleStairs_Nullable_Unboxed_1_Entity_NeighbourFilter_Allocator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetInternalNeighbourFloors", "Private_Static_NativeList_1_NeighbourFloorsInternalResult_byref_GetNeighbourFloorsJobData_byref_InternalTileModels_TilePosition_TilePivotSettings_CastleFloor_CastleStairs_Nullable_Unboxed_1_Entity_NeighbourFilter_Allocator_0");
+        NativeMethodInfoPtr_GetNeighbourFloorsAndNearbyCastleFloors_Private_Static_NativeList_1_Entity_Byte_Int32_ComponentLookup_1_TilePosition_ComponentLookup_1_CastleFloor_TileModelSpatialLookup_InternalTileModels_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetNeighbourFloorsAndNearbyCastleFloors", "Private_Static_NativeList_1_Entity_Byte_Int32_ComponentLookup_1_TilePosition_ComponentLookup_1_CastleFloor_TileModelSpatialLookup_InternalTileModels_0");
+        NativeMethodInfoPtr_TryFindConnectedFloor_Private_Static_Boolean_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_InternalOrExternalEntityId_NeighbourFilter_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "TryFindConnectedFloor", "Private_Static_Boolean_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_InternalOrExternalEntityId_NeighbourFilter_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_TryFindConnectedFloorNested_Private_Static_Boolean_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_InternalOrExternalEntityId_NeighbourFilter_byref_NativeList_1_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "TryFindConnectedFloorNested", "Private_Static_Boolean_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_InternalOrExternalEntityId_NeighbourFilter_byref_NativeList_1_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_HasExternalNeighbor_Private_Static_Boolean_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_NeighbourFilter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "HasExternalNeighbor", "Private_Static_Boolean_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_NeighbourFilter_0");
+        NativeMethodInfoPtr_FindNonInternalNeighborNested_Private_Static_Boolean_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_NeighbourFilter_byref_NativeParallelHashSet_1_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "FindNonInternalNeighborNested", "Private_Static_Boolean_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_NeighbourFilter_byref_NativeParallelHashSet_1_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_AnyNeighborHasGroundConnection_Private_Static_Boolean_byref_GetNeighbourFloorsJobData_byref_TileWorld_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "AnyNeighborHasGroundConnection", "Private_Static_Boolean_byref_GetNeighbourFloorsJobData_byref_TileWorld_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_AllNeighborsHasGroundConnection_Private_Static_Boolean_byref_GetNeighbourFloorsJobData_byref_TileWorld_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "AllNeighborsHasGroundConnection", "Private_Static_Boolean_byref_GetNeighbourFloorsJobData_byref_TileWorld_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_AllNeighborsHasGroundConnection_Private_Static_Boolean_byref_GetNeighbourFloorsJobData_byref_TileWorld_InternalOrExternalEntityId_byref_NativeList_1_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "AllNeighborsHasGroundConnection", "Private_Static_Boolean_byref_GetNeighbourFloorsJobData_byref_TileWorld_InternalOrExternalEntityId_byref_NativeList_1_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_AddAll_Private_Static_Void_NativeParallelHashSet_1_InternalOrExternalEntityId_NativeParallelHashSet_1_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "AddAll", "Private_Static_Void_NativeParallelHashSet_1_InternalOrExternalEntityId_NativeParallelHashSet_1_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_AddAll_Private_Static_Void_NativeParallelHashMap_2_InternalOrExternalEntityId_NeighbourFilter_NativeParallelHashSet_1_InternalOrExternalEntityId_NeighbourFilter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "AddAll", "Private_Static_Void_NativeParallelHashMap_2_InternalOrExternalEntityId_NeighbourFilter_NativeParallelHashSet_1_InternalOrExternalEntityId_NeighbourFilter_0");
+        NativeMethodInfoPtr_TryFindGroundedFloorNested_Private_Static_Boolean_byref_GetNeighbourFloorsJobData_byref_TileWorld_InternalOrExternalEntityId_NeighbourFilter_byref_NativeParallelHashSet_1_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "TryFindGroundedFloorNested", "Private_Static_Boolean_byref_GetNeighbourFloorsJobData_byref_TileWorld_InternalOrExternalEntityId_NeighbourFilter_byref_NativeParallelHashSet_1_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_IsFloorGrounded_Private_Static_Boolean_byref_GetNeighbourFloorsJobData_byref_TileWorld_InternalOrExternalEntityId_NeighbourFilter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "IsFloorGrounded", "Private_Static_Boolean_byref_GetNeighbourFloorsJobData_byref_TileWorld_InternalOrExternalEntityId_NeighbourFilter_0");
+        NativeMethodInfoPtr_IsStairsGrounded_Private_Static_Boolean_byref_GetNeighbourFloorsJobData_byref_TileWorld_Entity_byref_CastleStairs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "IsStairsGrounded", "Private_Static_Boolean_byref_GetNeighbourFloorsJobData_byref_TileWorld_Entity_byref_CastleStairs_0");
+        NativeMethodInfoPtr_AnyNeighborHasCastleHeartConnection_Private_Static_Boolean_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_ComponentLookup_1_CastleHeart_byref_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "AnyNeighborHasCastleHeartConnection", "Private_Static_Boolean_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_ComponentLookup_1_CastleHeart_byref_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_AllNeighborsHasCastleHeartConnection_Private_Static_Boolean_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_byref_NativeList_1_InternalOrExternalEntityId_ComponentLookup_1_CastleHeart_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "AllNeighborsHasCastleHeartConnection", "Private_Static_Boolean_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_byref_NativeList_1_InternalOrExternalEntityId_ComponentLookup_1_CastleHeart_0");
+        NativeMethodInfoPtr_TryFindCastleHeartForFloorNested_Private_Static_Boolean_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_NeighbourFilter_ComponentLookup_1_CastleHeart_byref_NativeParallelHashSet_1_InternalOrExternalEntityId_byref_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "TryFindCastleHeartForFloorNested", "Private_Static_Boolean_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_NeighbourFilter_ComponentLookup_1_CastleHeart_byref_NativeParallelHashSet_1_InternalOrExternalEntityId_byref_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_AnyUnitsOnElevatedFloor_Private_Static_Boolean_byref_JobData_Entity_byref_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "AnyUnitsOnElevatedFloor", "Private_Static_Boolean_byref_JobData_Entity_byref_Entity_0");
+        NativeMethodInfoPtr_GetTilePosition_Private_Static_TilePosition_InternalTileModels_ComponentLookup_1_TilePosition_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetTilePosition", "Private_Static_TilePosition_InternalTileModels_ComponentLookup_1_TilePosition_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_GetCastleStairs_Private_Static_CastleStairs_byref_InternalTileModels_ComponentLookup_1_CastleStairs_InternalOrExternalEntityId_byref_Nullable_Unboxed_1_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetCastleStairs", "Private_Static_CastleStairs_byref_InternalTileModels_ComponentLookup_1_CastleStairs_InternalOrExternalEntityId_byref_Nullable_Unboxed_1_Entity_0");
+        NativeMethodInfoPtr_GetNeighborFilter_Private_Static_NeighbourFilter_byref_GetNeighbourFloorsJobData_byref_InternalOrExternalEntityId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetNeighborFilter", "Private_Static_NeighbourFilter_byref_GetNeighbourFloorsJobData_byref_InternalOrExternalEntityId_0");
+        NativeMethodInfoPtr_GetNeighborFilter_Private_Static_NeighbourFilter_byref_CastleFloor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetNeighborFilter", "Private_Static_NeighbourFilter_byref_CastleFloor_0");
+        NativeMethodInfoPtr_GetNeighbourFloors_Private_Static_InternalNeighbourFloorsEnumerator_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_NeighbourFilter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "GetNeighbourFloors", "Private_Static_InternalNeighbourFloorsEnumerator_byref_GetNeighbourFloorsJobData_InternalOrExternalEntityId_NeighbourFilter_0");
+        NativeMethodInfoPtr_Method_Internal_Static_BoundsMinMax_int2_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, false, "Method", "Internal_Static_BoundsMinMax_int2_PDM_0");
     }
 }
