@@ -14,19 +14,6 @@ public partial struct AiMoveSystem_Server
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AiMoveSystem_Server>.NativeClassPtr);
     }
 
-    /// <summary>
-    /// The component handles the system's jobs read, 1184 bytes up to the first query.
-    /// </summary>
-    [StructLayout(LayoutKind.Explicit, Size = 1184)]
-    public struct TypeHandle
-    {
-        static TypeHandle()
-        {
-            Il2CppClassPointerStore<TypeHandle>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AiMoveSystem_Server>.NativeClassPtr, "TypeHandle");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypeHandle>.NativeClassPtr);
-        }
-    }
-
     [StructLayout(LayoutKind.Explicit)]
     public partial struct UpdateJob
     {

@@ -1,5 +1,4 @@
 using System;
-using Il2CppInterop.Runtime;
 using ProjectM;
 using Unity.Entities;
 
@@ -37,17 +36,6 @@ namespace ProjectM
             public Baker(IntPtr intPtr) : base(intPtr)
             {
                 // no action required
-            }
-
-            /// <summary>
-            /// The baking runs natively, as found on the baker's own native class.
-            /// </summary>
-            public override unsafe void Bake(CreateGameplayEventOnDeathAuthoring authoring)
-            {
-                IntPtr* args = stackalloc IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr(authoring);
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Baker>.NativeClassPtr, false, "Bake", "System.Void", "ProjectM.CreateGameplayEventOnDeathAuthoring")), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
     }

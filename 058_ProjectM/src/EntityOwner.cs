@@ -10,6 +10,9 @@ namespace ProjectM;
 [StructLayout(LayoutKind.Explicit)]
 public struct EntityOwner : IComponentData
 {
+	[FieldOffset(0)]
+	public Entity Owner;
+
 	static EntityOwner()
 	{
 		Il2CppClassPointerStore<EntityOwner>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "EntityOwner");

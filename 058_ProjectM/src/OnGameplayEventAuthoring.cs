@@ -22,6 +22,13 @@ public class OnGameplayEventAuthoring : StunlockBehaviour
 	}
 
 	/// <summary>
+	/// Allocates the native object of this class.
+	/// </summary>
+	public OnGameplayEventAuthoring() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnGameplayEventAuthoring>.NativeClassPtr))
+	{
+	}
+
+	/// <summary>
 	/// Dispatched on the object's native class, so the subclass's native override names the type.
 	/// </summary>
 	public virtual unsafe GameplayEventTypeEnum GetGameplayEventType()

@@ -17,9 +17,9 @@ namespace UnityEngine
 		{
 		}
 
-		/// <summary>A managed component the parts write: a native object of the engine's MonoBehaviour class.</summary>
+		/// <summary>A behaviour written in managed code: its own native object.</summary>
 		public MonoBehaviour()
-			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
 		{
 		}
 	}

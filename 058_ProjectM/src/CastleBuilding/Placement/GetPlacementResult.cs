@@ -2684,6 +2684,14 @@ public class GetPlacementResult : Il2CppSystem.Object
 
         private static readonly IntPtr NativeMethodInfoPtr_UpdateLookups_Public_Void_byref_SystemState_0;
 
+        /// <summary>
+        /// The value a boxed native JobData holds, as the systems that capture it hand it over.
+        /// </summary>
+        public unsafe JobData(IntPtr boxed)
+        {
+            this = *(JobData*)IL2CPP.il2cpp_object_unbox(boxed);
+        }
+
         static JobData()
         {
             Il2CppClassPointerStore<JobData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GetPlacementResult>.NativeClassPtr, "JobData");
