@@ -14,5 +14,32 @@ namespace UnityEngine.Assertions
 				Debug.LogError("Assertion failed. Value was False");
 			}
 		}
+
+		[Conditional("UNITY_ASSERTIONS")]
+		public static void IsTrue(bool condition, string message)
+		{
+			if (!condition)
+			{
+				Debug.LogError("Assertion failed. Value was False\n" + message);
+			}
+		}
+
+		[Conditional("UNITY_ASSERTIONS")]
+		public static void IsFalse(bool condition, string message)
+		{
+			if (condition)
+			{
+				Debug.LogError("Assertion failed. Value was True\n" + message);
+			}
+		}
+
+		[Conditional("UNITY_ASSERTIONS")]
+		public static void IsNotNull(object value, string message)
+		{
+			if (value == null)
+			{
+				Debug.LogError("Assertion failed. Value was Null\n" + message);
+			}
+		}
 	}
 }
