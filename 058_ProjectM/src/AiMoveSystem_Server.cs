@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 using System.Runtime.InteropServices;
 using Unity.Entities;
 
@@ -7,6 +8,12 @@ namespace ProjectM;
 [StructLayout(LayoutKind.Explicit)]
 public partial struct AiMoveSystem_Server
 {
+    static AiMoveSystem_Server()
+    {
+        Il2CppClassPointerStore<AiMoveSystem_Server>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "AiMoveSystem_Server");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AiMoveSystem_Server>.NativeClassPtr);
+    }
+
     [StructLayout(LayoutKind.Explicit)]
     public partial struct UpdateJob
     {
