@@ -1,4 +1,5 @@
 using Il2CppInterop.Common.Attributes;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;

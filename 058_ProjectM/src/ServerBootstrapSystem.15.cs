@@ -15,14 +15,13 @@ using Unity.Mathematics;
 
 namespace ProjectM;
 
-public class ServerBootstrapSystem : SystemBase
+public partial class ServerBootstrapSystem : SystemBase
 	{
 		/// <summary>
 		/// Mirrors a native job struct: field offsets must match the native layout byte for byte.
 		/// Only data fields are laid out here; the static members are looked up at run time.
 		/// </summary>
-		[StructLayout(LayoutKind.Explicit)]
-		public struct ServerBootstrapSystem_2CD6A35B_LambdaJob_12_Job
+		public partial struct ServerBootstrapSystem_2CD6A35B_LambdaJob_12_Job
 		{
 			/// <summary>
 			/// Wrapper for the nested native class that holds the job's direct-call entry point. It
@@ -184,10 +183,6 @@ public class ServerBootstrapSystem : SystemBase
 				{
 				}
 			}
-
-			private static readonly nint NativeFieldInfoPtr_FunctionPtrFieldNoBurst;
-
-			private static readonly nint NativeFieldInfoPtr_FunctionPtrFieldBurst;
 
 			/// <summary>
 			/// A zero native field maps to null; any other value is returned through the object

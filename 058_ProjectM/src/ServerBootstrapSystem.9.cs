@@ -1,4 +1,5 @@
 using System;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -28,8 +29,7 @@ namespace ProjectM
 {
     public partial class ServerBootstrapSystem : SystemBase
     {
-        [StructLayout(LayoutKind.Explicit)]
-        public struct ServerBootstrapSystem_1854D991_LambdaJob_3_Job
+        public partial struct ServerBootstrapSystem_1854D991_LambdaJob_3_Job
         {
             /// <summary>
             /// This binds to the runtime's nested direct-call helper for job 3. It exposes the
@@ -156,7 +156,7 @@ namespace ProjectM
         /// world region. The layout must match the native struct byte for byte.
         /// </summary>
         [StructLayout(LayoutKind.Explicit)]
-        public struct ServerBootstrapSystem_1854D991_LambdaJob_4_Job
+        public partial struct ServerBootstrapSystem_1854D991_LambdaJob_4_Job
         {
             /// <summary>
             /// This binds to the runtime delegate type that the compiled job 4 entry point uses.

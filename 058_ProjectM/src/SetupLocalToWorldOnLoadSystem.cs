@@ -1,4 +1,5 @@
 using System;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;

@@ -1,5 +1,6 @@
 #nullable enable
 using System;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -16,5 +16,10 @@ namespace UnityEngine
 			: base(pointer)
 		{
 		}
+
+		public MonoBehaviour()
+			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
+		{
+		}
 	}
 }

@@ -1,4 +1,6 @@
+using ProjectM.Hybrid.ArmorTest;
 using ProjectM.Shared.Network;
+using Stunlock.Network;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Unity.Entities;
@@ -9,7 +11,7 @@ namespace ProjectM.Network;
 [StructLayout(LayoutKind.Explicit)]
 public struct KickEvent : INetworkEvent
 {
-  public void Serialize(ref bb_gen.NetBufferOut Buffer, EntityManager entityManager)
+  public void Serialize(ref NetBufferOut Buffer, EntityManager entityManager)
   {
     Buffer.Write<ulong>(PlatformId);
   }
@@ -18,7 +20,7 @@ public struct KickEvent : INetworkEvent
   /// Reads must follow the exact order and types of Serialize, since the buffer carries no field
   /// names.
   /// </summary>
-  public void Deserialize(ref bb_gen.NetBufferIn Buffer, EntityManager entityManager)
+  public void Deserialize(ref NetBufferIn Buffer, EntityManager entityManager)
   {
     this.PlatformId = Buffer.Read<ulong>();
   }
@@ -30,13 +32,13 @@ public struct KickEvent : INetworkEvent
 [StructLayout(LayoutKind.Explicit)]
 public struct BanEvent : INetworkEvent
 {
-  public void Serialize(ref bb_gen.NetBufferOut Buffer, EntityManager entityManager)
+  public void Serialize(ref NetBufferOut Buffer, EntityManager entityManager)
   {
     Buffer.Write<ulong>(PlatformId);
     Buffer.Write<bool>(Unban);
   }
 
-  public void Deserialize(ref bb_gen.NetBufferIn Buffer, EntityManager entityManager)
+  public void Deserialize(ref NetBufferIn Buffer, EntityManager entityManager)
   {
     this.PlatformId = Buffer.Read<ulong>();
     // Unban is read after PlatformId, mirroring the write; swapping either side shifts every later
@@ -53,22 +55,20 @@ public struct BanEvent : INetworkEvent
 [StructLayout(LayoutKind.Explicit)]
 public struct TraderPurchaseEvent : INetworkEvent
 {
-  public void Serialize(ref bb_gen.NetBufferOut Buffer, EntityManager entityManager)
+  public void Serialize(ref NetBufferOut Buffer, EntityManager entityManager)
   {
     // ToUnsafe works on a local copy, so serializing never changes the Trader field.
     NetworkId trader = Trader;
     ref NetworkId local = ref trader;
-    bb_gen.NetworkId component = default (bb_gen.NetworkId);
+    NetworkId component = default (NetworkId);
     local.ToUnsafe(out component);
-    Buffer.Write<bb_gen.NetworkId>(component);
+    Buffer.Write<NetworkId>(component);
     Buffer.Write<int>(ItemIndex);
     Buffer.Write<int>(ItemId);
   }
 
-  public void Deserialize(ref bb_gen.NetBufferIn Buffer, EntityManager entityManager)
+  public void Deserialize(ref NetBufferIn Buffer, EntityManager entityManager)
   {
-    // Reads back as NetworkId the bytes written as bb_gen.NetworkId, so both types must share one
-    // wire layout.
     Trader = Buffer.Read<NetworkId>();
     ItemIndex = Buffer.Read<int>();
     ItemId = Buffer.Read<int>();
@@ -91,11 +91,11 @@ public struct TraderPurchaseEvent : INetworkEvent
 [StructLayout(LayoutKind.Explicit)]
 public struct GetZalnoRenPositionsEvent : INetworkEvent
 {
-  public void Serialize(ref bb_gen.NetBufferOut Buffer, EntityManager entityManager)
+  public void Serialize(ref NetBufferOut Buffer, EntityManager entityManager)
   {
   }
 
-  public void Deserialize(ref bb_gen.NetBufferIn Buffer, EntityManager entityManager)
+  public void Deserialize(ref NetBufferIn Buffer, EntityManager entityManager)
   {
   }
 }
@@ -103,12 +103,12 @@ public struct GetZalnoRenPositionsEvent : INetworkEvent
 [StructLayout(LayoutKind.Explicit)]
 public struct DecayEvent : INetworkEvent
 {
-  public void Serialize(ref bb_gen.NetBufferOut Buffer, EntityManager entityManager)
+  public void Serialize(ref NetBufferOut Buffer, EntityManager entityManager)
   {
     Buffer.Write<ulong>(PlatformId);
   }
 
-  public void Deserialize(ref bb_gen.NetBufferIn Buffer, EntityManager entityManager)
+  public void Deserialize(ref NetBufferIn Buffer, EntityManager entityManager)
   {
     this.PlatformId = Buffer.Read<ulong>();
   }
@@ -120,14 +120,14 @@ public struct DecayEvent : INetworkEvent
 [StructLayout(LayoutKind.Explicit)]
 public struct SetTimeOfDayEvent : INetworkEvent
 {
-  public void Serialize(ref bb_gen.NetBufferOut Buffer, EntityManager entityManager)
+  public void Serialize(ref NetBufferOut Buffer, EntityManager entityManager)
   {
     Buffer.Write<int>(Day);
     Buffer.Write<int>(Hour);
     Buffer.Write<SetTimeOfDayEvent.SetTimeType>(Type);
   }
 
-  public void Deserialize(ref bb_gen.NetBufferIn Buffer, EntityManager entityManager)
+  public void Deserialize(ref NetBufferIn Buffer, EntityManager entityManager)
   {
     this.Day = Buffer.Read<int>();
     this.Hour = Buffer.Read<int>();
@@ -155,13 +155,13 @@ public struct SetTimeOfDayEvent : INetworkEvent
 [StructLayout(LayoutKind.Explicit)]
 public struct ChangeDurabilityDebugEvent : INetworkEvent
 {
-  public void Serialize(ref bb_gen.NetBufferOut Buffer, EntityManager entityManager)
+  public void Serialize(ref NetBufferOut Buffer, EntityManager entityManager)
   {
     Buffer.Write<EquipmentType>(EquipmentType);
     Buffer.Write<float>(Amount);
   }
 
-  public void Deserialize(ref bb_gen.NetBufferIn Buffer, EntityManager entityManager)
+  public void Deserialize(ref NetBufferIn Buffer, EntityManager entityManager)
   {
     this.EquipmentType = Buffer.Read<EquipmentType>();
     this.Amount = Buffer.Read<float>();
@@ -176,13 +176,13 @@ public struct ChangeDurabilityDebugEvent : INetworkEvent
 [StructLayout(LayoutKind.Explicit)]
 public struct ChangeHealthOfClosestToPositionDebugEvent : INetworkEvent
 {
-  public void Serialize(ref bb_gen.NetBufferOut Buffer, EntityManager entityManager)
+  public void Serialize(ref NetBufferOut Buffer, EntityManager entityManager)
   {
     Buffer.Write<int>(Amount);
     Buffer.Write<float3>(Position);
   }
 
-  public void Deserialize(ref bb_gen.NetBufferIn Buffer, EntityManager entityManager)
+  public void Deserialize(ref NetBufferIn Buffer, EntityManager entityManager)
   {
     this.Amount = Buffer.Read<int>();
     this.Position = Buffer.Read<float3>();
@@ -203,11 +203,11 @@ public struct ChangeHealthOfClosestToPositionDebugEvent : INetworkEvent
 [StructLayout(LayoutKind.Explicit)]
 public struct RecommendedSpawnLocationRequestEvent : INetworkEvent
 {
-  public void Serialize(ref bb_gen.NetBufferOut Buffer, EntityManager entityManager)
+  public void Serialize(ref NetBufferOut Buffer, EntityManager entityManager)
   {
   }
 
-  public void Deserialize(ref bb_gen.NetBufferIn Buffer, EntityManager entityManager)
+  public void Deserialize(ref NetBufferIn Buffer, EntityManager entityManager)
   {
   }
 }

@@ -1,3 +1,4 @@
+using ProjectM.Hybrid.ArmorTest;
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;

@@ -1,3 +1,4 @@
+using ProjectM.Hybrid.ArmorTest;
 using ProjectM;
 
 namespace ProjectM.Network

@@ -1,3 +1,4 @@
+using ProjectM.Hybrid.ArmorTest;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Fields;

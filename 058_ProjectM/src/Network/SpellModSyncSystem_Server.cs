@@ -1,4 +1,5 @@
 using System;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Il2CppInterop.Runtime;
 using Unity.Entities;
 using Unity.Entities.Internal;

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Il2CppInterop.Runtime;
 using Unity.Entities;
 using Unity.Entities.Internal;

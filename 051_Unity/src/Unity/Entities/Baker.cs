@@ -20,6 +20,13 @@ namespace Unity.Entities
         {
         }
 
+        /// <summary>
+        /// A managed baker: a native object of the baker class of its authoring type.
+        /// </summary>
+        protected Baker() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Baker<TAuthoringType>>.NativeClassPtr))
+        {
+        }
+
         public abstract void Bake(TAuthoringType authoring);
     }
 }

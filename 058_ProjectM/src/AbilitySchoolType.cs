@@ -1,0 +1,8 @@
+namespace ProjectM;
+
+/// <summary>
+/// The school an ability belongs to.
+/// </summary>
+public enum AbilitySchoolType
+{
+}

@@ -1,0 +1,8 @@
+namespace ProjectM;
+
+/// <summary>
+/// An axis of rotation.
+/// </summary>
+public enum Axis
+{
+}

@@ -1,0 +1,8 @@
+namespace ProjectM.Network;
+
+/// <summary>
+/// The issue the server reports to its clients.
+/// </summary>
+public enum BroadcastIssueId
+{
+}

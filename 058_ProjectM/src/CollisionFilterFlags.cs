@@ -1,0 +1,11 @@
+using System;
+
+namespace ProjectM.Physics;
+
+/// <summary>
+/// The collision Filter Flags values.
+/// </summary>
+[Flags]
+public enum CollisionFilterFlags : uint
+{
+}

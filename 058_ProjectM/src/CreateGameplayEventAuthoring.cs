@@ -1,0 +1,20 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace ProjectM;
+
+/// <summary>
+/// The create Gameplay Event Authoring.
+/// </summary>
+public class CreateGameplayEventAuthoring : StunlockBehaviour
+{
+	static CreateGameplayEventAuthoring()
+	{
+		Il2CppClassPointerStore<CreateGameplayEventAuthoring>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "CreateGameplayEventAuthoring");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CreateGameplayEventAuthoring>.NativeClassPtr);
+	}
+
+	public CreateGameplayEventAuthoring(IntPtr pointer) : base(pointer)
+	{
+	}
+}

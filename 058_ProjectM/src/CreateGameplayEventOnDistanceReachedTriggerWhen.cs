@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The create Gameplay Event On Distance Reached Trigger When values.
+/// </summary>
+public enum CreateGameplayEventOnDistanceReachedTriggerWhen : byte
+{
+}

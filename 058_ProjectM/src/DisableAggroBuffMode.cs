@@ -1,0 +1,8 @@
+namespace ProjectM;
+
+/// <summary>
+/// How a buff disables aggro.
+/// </summary>
+public enum DisableAggroBuffMode
+{
+}

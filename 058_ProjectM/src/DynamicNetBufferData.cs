@@ -1,0 +1,17 @@
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+
+namespace ProjectM;
+
+/// <summary>
+/// A network buffer that grows as it is written.
+/// </summary>
+[StructLayout(LayoutKind.Explicit)]
+public struct DynamicNetBufferData
+{
+	static DynamicNetBufferData()
+	{
+		Il2CppClassPointerStore<DynamicNetBufferData>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "DynamicNetBufferData");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DynamicNetBufferData>.NativeClassPtr);
+	}
+}

@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The gameplay Event Target values.
+/// </summary>
+public enum GameplayEventTarget
+{
+}

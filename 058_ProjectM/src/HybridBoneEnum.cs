@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The hybrid Bone Enum values.
+/// </summary>
+public enum HybridBoneEnum
+{
+}

@@ -1,0 +1,8 @@
+namespace ProjectM.Sequencer;
+
+/// <summary>
+/// The material an impact hits.
+/// </summary>
+public enum ImpactMaterialType
+{
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace ProjectM.Tiles;
+
+/// <summary>
+/// The map Collision Flags values.
+/// </summary>
+[Flags]
+public enum MapCollisionFlags
+{
+}

@@ -1,0 +1,18 @@
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+using Unity.Entities;
+
+namespace ProjectM;
+
+/// <summary>
+/// One event of the station's inactive sequence on the client; the baker adds the list empty.
+/// </summary>
+[StructLayout(LayoutKind.Explicit)]
+public struct MusicPlayerStationInactiveEvents_Client_BufferElement : IBufferElementData
+{
+	static MusicPlayerStationInactiveEvents_Client_BufferElement()
+	{
+		Il2CppClassPointerStore<MusicPlayerStationInactiveEvents_Client_BufferElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "MusicPlayerStationInactiveEvents_Client_BufferElement");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MusicPlayerStationInactiveEvents_Client_BufferElement>.NativeClassPtr);
+	}
+}

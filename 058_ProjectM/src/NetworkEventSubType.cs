@@ -1,0 +1,8 @@
+namespace ProjectM.Network;
+
+/// <summary>
+/// Where a network event must be.
+/// </summary>
+public enum NetworkEventSubType
+{
+}

@@ -1,0 +1,8 @@
+namespace ProjectM;
+
+/// <summary>
+/// How the prefabs were converted.
+/// </summary>
+public enum PrefabConversionMethod
+{
+}

@@ -1,0 +1,8 @@
+namespace ProjectM;
+
+/// <summary>
+/// The result of saving.
+/// </summary>
+public enum SerializePersistenceResult
+{
+}

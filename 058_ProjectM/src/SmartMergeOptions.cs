@@ -1,0 +1,11 @@
+using System;
+
+namespace ProjectM.Network;
+
+/// <summary>
+/// How items are merged.
+/// </summary>
+[Flags]
+public enum SmartMergeOptions
+{
+}

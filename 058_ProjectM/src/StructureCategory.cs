@@ -1,0 +1,8 @@
+namespace ProjectM;
+
+/// <summary>
+/// The structure category of an entity.
+/// </summary>
+public enum StructureCategory
+{
+}

@@ -1,0 +1,8 @@
+namespace ProjectM.Network;
+
+/// <summary>
+/// The direction a rotation targets.
+/// </summary>
+public enum TargetDirectionType
+{
+}

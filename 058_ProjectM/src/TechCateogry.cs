@@ -1,0 +1,8 @@
+namespace ProjectM;
+
+/// <summary>
+/// The category of a tech.
+/// </summary>
+public enum TechCateogry
+{
+}

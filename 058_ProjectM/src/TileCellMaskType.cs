@@ -1,0 +1,9 @@
+
+namespace ProjectM.Tiles;
+
+/// <summary>
+/// The tile Cell Mask Type values.
+/// </summary>
+public enum TileCellMaskType
+{
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+
+namespace ProjectM.Tiles;
+
+/// <summary>
+/// Collision math on the tile map.
+/// </summary>
+public class TileMapCollisionMath : Il2CppSystem.Object
+{
+	static TileMapCollisionMath()
+	{
+		Il2CppClassPointerStore<TileMapCollisionMath>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM.Tiles", "TileMapCollisionMath");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TileMapCollisionMath>.NativeClassPtr);
+	}
+
+	public TileMapCollisionMath(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	/// <summary>
+	/// The polygons of the tiles; 80 bytes, as the jobs that hold it lay it out.
+	/// </summary>
+	[StructLayout(LayoutKind.Explicit, Size = 80)]
+	public struct TilePolygons
+	{
+		static TilePolygons()
+		{
+			Il2CppClassPointerStore<TilePolygons>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TileMapCollisionMath>.NativeClassPtr, "TilePolygons");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TilePolygons>.NativeClassPtr);
+		}
+	}
+}

@@ -1,0 +1,8 @@
+namespace ProjectM.Tiles;
+
+/// <summary>
+/// How a tile model snaps.
+/// </summary>
+public enum TileSnapType
+{
+}

@@ -1,0 +1,8 @@
+namespace ProjectM;
+
+/// <summary>
+/// A trophy.
+/// </summary>
+public enum Trophy
+{
+}

@@ -1,0 +1,8 @@
+namespace SeldeLio.UI;
+
+/// <summary>
+/// An objective of the tutorial.
+/// </summary>
+public enum TutorialObjectiveType
+{
+}
