@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 
 namespace ProjectM.Sequencer;
@@ -17,5 +18,18 @@ public class AnimatorParameterSystem : Unity.Entities.SystemBase
 	public AnimatorParameterSystem(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	/// <summary>
+	/// One animator parameter a sequence writes.
+	/// </summary>
+	[StructLayout(LayoutKind.Explicit)]
+	public struct Entry
+	{
+		static Entry()
+		{
+			Il2CppClassPointerStore<Entry>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AnimatorParameterSystem>.NativeClassPtr, "Entry");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Entry>.NativeClassPtr);
+		}
 	}
 }

@@ -5,7 +5,7 @@ using Unity.Entities;
 namespace ProjectM;
 
 /// <summary>
-/// A buff applied when a gameplay event fires.
+/// One "apply Buff On Gameplay Event" entry of an entity's gameplay event buffer.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct ApplyBuffOnGameplayEvent : IBufferElementData

@@ -18,4 +18,21 @@ public class BuildMenuCategoryAsset : UnityEngine.ScriptableObject
 		: base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// A tag of a build menu category.
+	/// </summary>
+	public class Tag : Il2CppSystem.Object
+	{
+		static Tag()
+		{
+			Il2CppClassPointerStore<Tag>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BuildMenuCategoryAsset>.NativeClassPtr, "Tag");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Tag>.NativeClassPtr);
+		}
+
+		public Tag(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
 }

@@ -5,4 +5,15 @@ namespace ProjectM.Network;
 /// </summary>
 public enum ClientActionType
 {
+	NONE,
+	DebugUnlockAllSpellSchoolPassives,
+	GetServerTimeInfoRequest,
+	ServantDepositInventory,
+	UnlockZalnoRen,
+	WarEvent_CloseGateEvent,
+	WarEvent_ClosePortalEvent,
+	WarEvent_SetRemainingTime,
+	WarEvent_SimulateEventActiveUsers,
+	WarEvent_SimulateGateActiveUsers,
+	WarEvent_StartEvent
 }

@@ -17,4 +17,11 @@ public class CreateGameplayEventAuthoring : StunlockBehaviour
 	public CreateGameplayEventAuthoring(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// Allocates the native object of this class.
+	/// </summary>
+	public CreateGameplayEventAuthoring() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CreateGameplayEventAuthoring>.NativeClassPtr))
+	{
+	}
 }

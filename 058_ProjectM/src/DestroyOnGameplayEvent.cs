@@ -5,7 +5,7 @@ using Unity.Entities;
 namespace ProjectM;
 
 /// <summary>
-/// Destroys the entity when a gameplay event fires.
+/// One "destroy On Gameplay Event" entry of an entity's gameplay event buffer.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct DestroyOnGameplayEvent : IBufferElementData

@@ -47,7 +47,7 @@ public class ManagedDescriptionData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description);
 			// Returns a copy of the struct stored inline at the field offset, so editing the
 			// returned value does not change this object; assign through the setter instead.
 			return *(LocalizedStringBuilderBase*)((byte*)intPtr + num);
@@ -55,7 +55,7 @@ public class ManagedDescriptionData : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description);
 			*(LocalizedStringBuilderBase*)((byte*)intPtr + num) = value;
 		}
 	}

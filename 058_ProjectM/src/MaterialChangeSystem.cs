@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 
 namespace ProjectM.Sequencer;
@@ -17,5 +18,18 @@ public class MaterialChangeSystem : Unity.Entities.SystemBase
 	public MaterialChangeSystem(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	/// <summary>
+	/// One material a sequence changes.
+	/// </summary>
+	[StructLayout(LayoutKind.Explicit)]
+	public struct MaterialEntry
+	{
+		static MaterialEntry()
+		{
+			Il2CppClassPointerStore<MaterialEntry>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MaterialChangeSystem>.NativeClassPtr, "MaterialEntry");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MaterialEntry>.NativeClassPtr);
+		}
 	}
 }

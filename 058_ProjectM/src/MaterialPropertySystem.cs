@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 
 namespace ProjectM.Sequencer;
@@ -17,5 +18,18 @@ public class MaterialPropertySystem : Unity.Entities.SystemBase
 	public MaterialPropertySystem(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	/// <summary>
+	/// One material property a sequence writes.
+	/// </summary>
+	[StructLayout(LayoutKind.Explicit)]
+	public struct Entry
+	{
+		static Entry()
+		{
+			Il2CppClassPointerStore<Entry>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MaterialPropertySystem>.NativeClassPtr, "Entry");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Entry>.NativeClassPtr);
+		}
 	}
 }

@@ -423,14 +423,18 @@ public struct MegaStaticManagerSystem_Client
 			public int _endEntityIndex;
 
 			/// <summary>
-			/// This auto-property is not routed to the native getter resolved at 348. Reading it
-			/// never calls into native code.
+			/// Reads the native getter on this enumerator.
 			/// </summary>
-			public Il2CppSystem.Object prop_Object_0
+			public unsafe Il2CppSystem.Object prop_Object_0
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 156164, XrefRangeEnd = 156169, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out IntPtr exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			static Enumerator()
@@ -589,11 +593,16 @@ public struct MegaStaticManagerSystem_Client
 			[FieldOffset(324)]
 			public int _endEntityIndex;
 
-			public Il2CppSystem.Object prop_Object_0
+			public unsafe Il2CppSystem.Object prop_Object_0
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 156225, XrefRangeEnd = 156230, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out IntPtr exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			static Enumerator()

@@ -198,10 +198,17 @@ namespace ProjectM
                 private static readonly System.IntPtr NativeMethodInfoPtr_get_CurrentObject_Private_Virtual_Final_New_Object_0;
 
                 /// <summary>
-                /// This property has no body here, so reading it yields only the default value. It
-                /// does not reach the native CurrentObject.
+                /// Reads the native CurrentObject on this enumerator.
                 /// </summary>
-                public Il2CppSystem.Object CurrentObject { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 158406, XrefRangeEnd = 158411, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]get; }
+                public unsafe Il2CppSystem.Object CurrentObject {
+                    [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 158406, XrefRangeEnd = 158411, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+                    get
+                    {
+                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentObject_Private_Virtual_Final_New_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out IntPtr exception);
+                        Il2CppException.RaiseExceptionIfNecessary(exception);
+                        return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+                    }
+                }
 
                 /// <summary>
                 /// The native query enumerator fills bytes 0 to 255, which is why the type handle

@@ -5,4 +5,6 @@ namespace ProjectM.Network;
 /// </summary>
 public enum NetworkEventSubType
 {
+	RequireOnServer,
+	RequireOnClient
 }

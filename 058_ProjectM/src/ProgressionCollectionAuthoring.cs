@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 
 namespace ProjectM;
 
-public partial class ProgressionCollectionAuthoring : Stunlock.StunlockBehaviour
+public partial class ProgressionCollectionAuthoring : StunlockBehaviour
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_DefaultUnlockedProgression;
     private static readonly System.IntPtr NativeFieldInfoPtr_ZalnoRenUnlockedSequenceField;
@@ -66,7 +66,7 @@ public partial class ProgressionCollectionAuthoring : Stunlock.StunlockBehaviour
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 103649, XrefRangeEnd = 103660, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void GetRequiredNetworked(Stunlock.Network.SyncedCollection syncedCollection)
+    public override unsafe void GetRequiredNetworked(SyncedCollection syncedCollection)
     {
         var __this = this;
         var __syncedCollection = syncedCollection;

@@ -30,7 +30,7 @@ public class FollowBuffOwnerComponent : StunlockBehaviour
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76339, XrefRangeEnd = 76342, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void GetRequiredNetworked(Stunlock.Core.SyncedCollection syncedCollection)
+    public override unsafe void GetRequiredNetworked(SyncedCollection syncedCollection)
     {
         // This call only checks the wrapper: it throws on a null or released native object before
         // any arguments are built, and its return value is discarded.
@@ -154,7 +154,7 @@ public class GallopBuffAuthoring : StunlockBehaviour
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76359, XrefRangeEnd = 76362, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void GetRequiredNetworked(Stunlock.Core.SyncedCollection syncedCollection)
+    public override unsafe void GetRequiredNetworked(SyncedCollection syncedCollection)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr __exception;

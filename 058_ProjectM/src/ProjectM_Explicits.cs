@@ -12,7 +12,6 @@ using ProjectM.Shared;
 using ProjectM.Gameplay.Scripting;
 using ProjectM.CastleBuilding;
 using System.Reflection;
-using static RootMotion.FinalIK.InteractionObject;
 using Unity.Collections.LowLevel.Unsafe;
 using UnityEngine.TextCore;
 using Stunlock.Network;

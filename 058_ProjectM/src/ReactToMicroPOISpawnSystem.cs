@@ -216,9 +216,17 @@ public struct ReactToMicroPOISpawnSystem
 			public int _endEntityIndex;
 
 			/// <summary>
-			/// The getter carries no body here; only the attribute metadata is present.
+			/// Reads the native getter on this enumerator.
 			/// </summary>
-			public Il2CppSystem.Object CurrentObject { [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 129204, XrefRangeEnd = 129209, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get; }
+			public unsafe Il2CppSystem.Object CurrentObject {
+				[CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 129204, XrefRangeEnd = 129209, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+				get
+				{
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out IntPtr exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
+			}
 
 			static Enumerator()
 			{

@@ -333,11 +333,16 @@ public struct RepairProgressEnterAreaAchievements
 			[FieldOffset(420)]
 			public int _endEntityIndex;
 
-			public Il2CppSystem.Object CurrentObject
+			public unsafe Il2CppSystem.Object CurrentObject
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 64112, XrefRangeEnd = 64117, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-				get;
+				get
+				{
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out IntPtr exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			private static readonly nint NativeFieldInfoPtr__entityQueryEnumerator;

@@ -18,4 +18,21 @@ public class SequenceBakingSystem : Unity.Entities.SystemBase
 		: base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// What one sequence is baked from.
+	/// </summary>
+	public class CreateData : Il2CppSystem.Object
+	{
+		static CreateData()
+		{
+			Il2CppClassPointerStore<CreateData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SequenceBakingSystem>.NativeClassPtr, "CreateData");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CreateData>.NativeClassPtr);
+		}
+
+		public CreateData(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
 }

@@ -11,6 +11,20 @@ public partial class SerializePersistenceSystemV2 : SystemBase
 {
 	public partial struct FinalizeWritersJob
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_HeaderNetBufferBytes;
+		private static readonly IntPtr NativeFieldInfoPtr_JobDatas;
+		private static readonly IntPtr NativeFieldInfoPtr_Result;
+		private static readonly IntPtr NativeFieldInfoPtr_SystemDataNetBufferBytes;
+		private static readonly IntPtr NativeFieldInfoPtr_TargetPath;
+		private static readonly IntPtr NativeFieldInfoPtr_TempPath;
+		private static readonly IntPtr NativeFieldInfoPtr_TotalChunksToSerialize;
+		private static readonly IntPtr NativeFieldInfoPtr_TotalUncompressedSizeBits;
+		private static readonly IntPtr NativeFieldInfoPtr_WorldNetBufferBytes;
+		private static readonly IntPtr NativeFieldInfoPtr_WriterJobsSuccessful;
+		private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_Boolean_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveCopyAndFinalizeSave_Private_SerializePersistenceResult_0;
+
 		static unsafe FinalizeWritersJob()
 		{
 			// Looks up the native class as a nested type of SerializePersistenceSystemV2, so the

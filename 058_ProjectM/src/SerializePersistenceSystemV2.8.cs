@@ -371,5 +371,67 @@ public partial class SerializePersistenceSystemV2 : SystemBase
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
+
+		public __c(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		static __c()
+		{
+			// No metadata tokens are known here: methods are looked up by name and the rest of their proxy name.
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "__c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
+			NativeFieldInfoPtr___9__44_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__44_0");
+			NativeFieldInfoPtr___9__75_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_1");
+			NativeFieldInfoPtr___9__75_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_10");
+			NativeFieldInfoPtr___9__75_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_11");
+			NativeFieldInfoPtr___9__75_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_12");
+			NativeFieldInfoPtr___9__75_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_13");
+			NativeFieldInfoPtr___9__75_14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_14");
+			NativeFieldInfoPtr___9__75_15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_15");
+			NativeFieldInfoPtr___9__75_16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_16");
+			NativeFieldInfoPtr___9__75_17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_17");
+			NativeFieldInfoPtr___9__75_19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_19");
+			NativeFieldInfoPtr___9__75_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_2");
+			NativeFieldInfoPtr___9__75_21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_21");
+			NativeFieldInfoPtr___9__75_23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_23");
+			NativeFieldInfoPtr___9__75_24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_24");
+			NativeFieldInfoPtr___9__75_25 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_25");
+			NativeFieldInfoPtr___9__75_26 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_26");
+			NativeFieldInfoPtr___9__75_27 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_27");
+			NativeFieldInfoPtr___9__75_28 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_28");
+			NativeFieldInfoPtr___9__75_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_3");
+			NativeFieldInfoPtr___9__75_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_4");
+			NativeFieldInfoPtr___9__75_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_6");
+			NativeFieldInfoPtr___9__75_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_8");
+			NativeFieldInfoPtr___9__75_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_9");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_10_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_10", "Internal_String_ComponentType_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_11_Internal_String_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_11", "Internal_String_ArchetypeDebugData_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_12_Internal_Boolean_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_12", "Internal_Boolean_ArchetypeDebugData_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_13_Internal_String_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_13", "Internal_String_ArchetypeDebugData_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_14_Internal_Int64_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_14", "Internal_Int64_ArchetypeDebugData_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_15_Internal_Int32_KeyValuePair_Unboxed_2_EntityArchetype_ValueTuple_Unboxed_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_15", "Internal_Int32_KeyValuePair_Unboxed_2_EntityArchetype_ValueTuple_Unboxed_2_Int32_Int32_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_16_Internal_Int32_KeyValuePair_Unboxed_2_EntityArchetype_ValueTuple_Unboxed_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_16", "Internal_Int32_KeyValuePair_Unboxed_2_EntityArchetype_ValueTuple_Unboxed_2_Int32_Int32_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_17_Internal_ValueTuple_Unboxed_2_Int32_Int32_KeyValuePair_Unboxed_2_EntityArchetype_ValueTuple_Unboxed_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_17", "Internal_ValueTuple_Unboxed_2_Int32_Int32_KeyValuePair_Unboxed_2_EntityArchetype_ValueTuple_Unboxed_2_Int32_Int32_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_19_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_19", "Internal_String_ComponentType_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_1_Internal_Int64_DynamicNetBufferData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_1", "Internal_Int64_DynamicNetBufferData_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_21_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_21", "Internal_String_ComponentType_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_23_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_23", "Internal_String_ComponentType_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_24_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_24", "Internal_String_ComponentType_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_25_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_25", "Internal_String_ComponentType_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_26_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_26", "Internal_String_ComponentType_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_27_Internal_Boolean_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_27", "Internal_Boolean_Int64_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_28_Internal_Int64_DebugSerializedComponentSize_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_28", "Internal_Int64_DebugSerializedComponentSize_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_2_Internal_Int32_ArchetypeDebugData_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_2", "Internal_Int32_ArchetypeDebugData_ArchetypeDebugData_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_3_Internal_Int32_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_3", "Internal_Int32_ArchetypeDebugData_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_4_Internal_Int32_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_4", "Internal_Int32_ArchetypeDebugData_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_6_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_6", "Internal_String_ComponentType_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_8_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_8", "Internal_String_ComponentType_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_9_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_9", "Internal_String_ComponentType_0");
+			NativeMethodInfoPtr__SetupQueries_b__44_0_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_SetupQueries_b__44_0", "Internal_String_ComponentType_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_ctor", "Public_Void_0");
+		}
 	}
 }

@@ -281,4 +281,94 @@ public partial class SerializePersistenceSystemV2 : SystemBase
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_Void_PDM_1, IntPtr.Zero, null, out var ___exception);
         Il2CppException.RaiseExceptionIfNecessary(___exception);
     }
+
+    public SerializePersistenceSystemV2(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static SerializePersistenceSystemV2()
+    {
+        // No metadata tokens are known here: methods are looked up by name and the rest of their proxy name.
+        Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "SerializePersistenceSystemV2");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr);
+        NativeFieldInfoPtr_CHUNKSERIALIZE_JOB_COUNT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "CHUNKSERIALIZE_JOB_COUNT");
+        NativeFieldInfoPtr_JOB_INDEX_HEADER_DATA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "JOB_INDEX_HEADER_DATA");
+        NativeFieldInfoPtr_JOB_INDEX_SYSTEM_DATA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "JOB_INDEX_SYSTEM_DATA");
+        NativeFieldInfoPtr_JOB_INDEX_WORLD_DATA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "JOB_INDEX_WORLD_DATA");
+        NativeFieldInfoPtr_SERIALIZE_JOB_COUNT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "SERIALIZE_JOB_COUNT");
+        NativeFieldInfoPtr_SaveFileFormatVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "SaveFileFormatVersion");
+        NativeFieldInfoPtr_WRITER_JOB_COUNT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "WRITER_JOB_COUNT");
+        NativeFieldInfoPtr__ArchetypeChunks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_ArchetypeChunks");
+        NativeFieldInfoPtr__ArchetypesWithChunkCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_ArchetypesWithChunkCount");
+        NativeFieldInfoPtr__ComponentsThatExcludeArchetypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_ComponentsThatExcludeArchetypes");
+        NativeFieldInfoPtr__DebugSerializedBitsPerArchetype = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_DebugSerializedBitsPerArchetype");
+        NativeFieldInfoPtr__DebugSerializedComponentSizes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_DebugSerializedComponentSizes");
+        NativeFieldInfoPtr__ECBSyncPointManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_ECBSyncPointManager");
+        NativeFieldInfoPtr__ExcludeComponentTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_ExcludeComponentTypes");
+        NativeFieldInfoPtr__ExcludePersistenceQuery = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_ExcludePersistenceQuery");
+        NativeFieldInfoPtr__FinalSaveResult = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_FinalSaveResult");
+        NativeFieldInfoPtr__HeaderIsDirty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_HeaderIsDirty");
+        NativeFieldInfoPtr__HeaderNetBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_HeaderNetBuffer");
+        NativeFieldInfoPtr__HeaderWriteResult = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_HeaderWriteResult");
+        NativeFieldInfoPtr__Initialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_Initialized");
+        NativeFieldInfoPtr__JobDatas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_JobDatas");
+        NativeFieldInfoPtr__NetBuffers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_NetBuffers");
+        NativeFieldInfoPtr__NewPrefabsRegisteredQuery = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_NewPrefabsRegisteredQuery");
+        NativeFieldInfoPtr__NonPersistentArchetypeChunks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_NonPersistentArchetypeChunks");
+        NativeFieldInfoPtr__NonPersistentArchetypesWithChunkCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_NonPersistentArchetypesWithChunkCount");
+        NativeFieldInfoPtr__PersistenceDebuggingSingleton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_PersistenceDebuggingSingleton");
+        NativeFieldInfoPtr__PersistenceQuery = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_PersistenceQuery");
+        NativeFieldInfoPtr__PrefabCollectionSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_PrefabCollectionSystem");
+        NativeFieldInfoPtr__RemoveFromArchetype = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_RemoveFromArchetype");
+        NativeFieldInfoPtr__SharedComponentsToSerialize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_SharedComponentsToSerialize");
+        NativeFieldInfoPtr__StunAnalyticsSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_StunAnalyticsSystem");
+        NativeFieldInfoPtr__SuccessfulWritersArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_SuccessfulWritersArray");
+        NativeFieldInfoPtr__SystemDataNetBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_SystemDataNetBuffer");
+        NativeFieldInfoPtr__TempSaveRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_TempSaveRoot");
+        NativeFieldInfoPtr__TotalChunksToSerialize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_TotalChunksToSerialize");
+        NativeFieldInfoPtr__TotalUncompressedSizeBits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_TotalUncompressedSizeBits");
+        NativeFieldInfoPtr__TypesToLogErrorFor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_TypesToLogErrorFor");
+        NativeFieldInfoPtr__TypesWithErrors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_TypesWithErrors");
+        NativeFieldInfoPtr__WorldNetBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_WorldNetBuffer");
+        NativeFieldInfoPtr__WriteToDiskDependency = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "_WriteToDiskDependency");
+        NativeFieldInfoPtr___TypeHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "__TypeHandle");
+        NativeFieldInfoPtr___query_534755290_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "__query_534755290_0");
+        NativeFieldInfoPtr___query_534755290_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "__query_534755290_1");
+        NativeFieldInfoPtr___query_534755290_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "__query_534755290_2");
+        NativeFieldInfoPtr___query_534755290_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "__query_534755290_3");
+        NativeFieldInfoPtr___query_534755290_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "__query_534755290_4");
+        NativeMethodInfoPtr_BroadcastSerializeFailedErrorMessage_Private_Void_EventType_SerializePersistenceResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "BroadcastSerializeFailedErrorMessage", "Private_Void_EventType_SerializePersistenceResult_0");
+        NativeMethodInfoPtr_CompleteAndFinalizeExistingSaveOperation_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "CompleteAndFinalizeExistingSaveOperation", "Private_Void_Boolean_0");
+        NativeMethodInfoPtr_DeleteTempFiles_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "DeleteTempFiles", "Private_Void_String_0");
+        NativeMethodInfoPtr_FinalizeAnyActiveSaveJobsSynchronously_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "FinalizeAnyActiveSaveJobsSynchronously", "Internal_Void_Boolean_0");
+        NativeMethodInfoPtr_GetFreeTempFilePath_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "GetFreeTempFilePath", "Private_Static_String_String_0");
+        NativeMethodInfoPtr_GetOrCreateSavePaths_Private_Static_Void_ServerRuntimeSettings_byref_String_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "GetOrCreateSavePaths", "Private_Static_Void_ServerRuntimeSettings_byref_String_byref_String_0");
+        NativeMethodInfoPtr_GetSaveResultBasedOnException_Private_Static_SerializePersistenceResult_Exception_SerializePersistenceResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "GetSaveResultBasedOnException", "Private_Static_SerializePersistenceResult_Exception_SerializePersistenceResult_0");
+        NativeMethodInfoPtr_Initialize_Private_SerializePersistenceResult_ServerRuntimeSettings_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "Initialize", "Private_SerializePersistenceResult_ServerRuntimeSettings_0");
+        NativeMethodInfoPtr_IsDiskFull_Private_Static_Boolean_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "IsDiskFull", "Private_Static_Boolean_Exception_0");
+        NativeMethodInfoPtr_Method_Internal_Static_Void_StringBuilder_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "Method", "Internal_Static_Void_StringBuilder_String_0");
+        NativeMethodInfoPtr_Method_Public_Static_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "Method", "Public_Static_Void_PDM_0");
+        NativeMethodInfoPtr_Method_Public_Static_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "Method", "Public_Static_Void_PDM_1");
+        NativeMethodInfoPtr_OnCreateForCompiler_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "OnCreateForCompiler", "Protected_Virtual_Void_0");
+        NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "OnCreate", "Protected_Virtual_Void_0");
+        NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "OnDestroy", "Protected_Virtual_Void_0");
+        NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "OnUpdate", "Protected_Virtual_Void_0");
+        NativeMethodInfoPtr_PrepareArchetypeJobData_Execute_Private_Void_byref_NativeArray_1_SerializeJobData_byref_NativeList_1_ArchetypeWithChunkCount_byref_NativeList_1_ArchetypeChunk_byref_EntityManager_byref_NativeReference_1_Int32_byref_NativeArray_1_EntityArchetype_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "PrepareArchetypeJobData_Execute", "Private_Void_byref_NativeArray_1_SerializeJobData_byref_NativeList_1_ArchetypeWithChunkCount_byref_NativeList_1_ArchetypeChunk_byref_EntityManager_byref_NativeReference_1_Int32_byref_NativeArray_1_EntityArchetype_0");
+        NativeMethodInfoPtr_PrepareArchetypeJobData_Private_Void_EntityQuery_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "PrepareArchetypeJobData", "Private_Void_EntityQuery_0");
+        NativeMethodInfoPtr_PrepareNonPersistentArchetypeJobData_Execute_Private_Void_byref_NativeList_1_ArchetypeWithChunkCount_byref_NativeList_1_ArchetypeChunk_byref_EntityManager_byref_NativeArray_1_EntityArchetype_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "PrepareNonPersistentArchetypeJobData_Execute", "Private_Void_byref_NativeList_1_ArchetypeWithChunkCount_byref_NativeList_1_ArchetypeChunk_byref_EntityManager_byref_NativeArray_1_EntityArchetype_0");
+        NativeMethodInfoPtr_PrepareNonPersistentArchetypeJobData_Private_Void_EntityQuery_PersistenceDebuggingSingleton_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "PrepareNonPersistentArchetypeJobData", "Private_Void_EntityQuery_PersistenceDebuggingSingleton_0");
+        NativeMethodInfoPtr_PrintSerializationDebugData_Private_Void_String_NativeBitArray_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "PrintSerializationDebugData", "Private_Void_String_NativeBitArray_0");
+        NativeMethodInfoPtr_ScheduleSerializationJobs_Private_JobHandle_String_Boolean_String_NativeBitArray_PersistenceDebuggingSingleton_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "ScheduleSerializationJobs", "Private_JobHandle_String_Boolean_String_NativeBitArray_PersistenceDebuggingSingleton_0");
+        NativeMethodInfoPtr_SerializeHeader_Execute_Private_Void_byref_NativeBitArray_byref_NativeBitArray_byref_PrefabLookupMap_byref_NativeList_1_PersistentBlobMetadata_byref_ApplicationType_byref_ApplicationConversionTarget_byref_Boolean_byref_DynamicNetBufferData_byref_Type_byref_PrefabConversionMethod_byref_GameVersion_byref_PersistenceVersion_byref_BufferLookup_1_LinkedEntityGroup_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "SerializeHeader_Execute", "Private_Void_byref_NativeBitArray_byref_NativeBitArray_byref_PrefabLookupMap_byref_NativeList_1_PersistentBlobMetadata_byref_ApplicationType_byref_ApplicationConversionTarget_byref_Boolean_byref_DynamicNetBufferData_byref_Type_byref_PrefabConversionMethod_byref_GameVersion_byref_PersistenceVersion_byref_BufferLookup_1_LinkedEntityGroup_0");
+        NativeMethodInfoPtr_SerializeHeader_Private_SerializePersistenceResult_ServerRuntimeSettings_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "SerializeHeader", "Private_SerializePersistenceResult_ServerRuntimeSettings_0");
+        NativeMethodInfoPtr_SerializePersistenceSystemV2_415C10EA_LambdaJob_0_Execute_Private_Void_byref_SerializePersistenceFailedFeedbackEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "SerializePersistenceSystemV2_415C10EA_LambdaJob_0_Execute", "Private_Void_byref_SerializePersistenceFailedFeedbackEvent_0");
+        NativeMethodInfoPtr_SerializeSystemData_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "SerializeSystemData", "Private_Void_0");
+        NativeMethodInfoPtr_SetInitializeState_Private_Void_State_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "SetInitializeState", "Private_Void_State_0");
+        NativeMethodInfoPtr_SetupQueries_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "SetupQueries", "Private_Void_0");
+        NativeMethodInfoPtr_SetupWriteToDiskJob_Private_Void_byref_WriteAndZipToDiskJob_String_DynamicNetBufferData_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "SetupWriteToDiskJob", "Private_Void_byref_WriteAndZipToDiskJob_String_DynamicNetBufferData_Boolean_Int32_0");
+        NativeMethodInfoPtr_TriggerSave_Private_Void_SavePersistentDataEvent_ServerRuntimeSettings_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "TriggerSave", "Private_Void_SavePersistentDataEvent_ServerRuntimeSettings_0");
+        NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "__AssignQueries", "Private_Void_byref_SystemState_0");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "_ctor", "Public_Void_0");
+        NativeMethodInfoPtr_get_IsSaving_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "get_IsSaving", "Public_get_Boolean_0");
+    }
 }

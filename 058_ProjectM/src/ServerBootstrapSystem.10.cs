@@ -39,6 +39,14 @@ public partial class ServerBootstrapSystem : SystemBase
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;
+            private static readonly IntPtr NativeFieldInfoPtr_Pointer;
+            private static readonly IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_EntityQuery_IntPtr_0;
+
             /// <summary>
             /// Sets the class pointer, initialises the class, and only then looks up its fields and
             /// methods. This order keeps lookups from running against a class that is not yet

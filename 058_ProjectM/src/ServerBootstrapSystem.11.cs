@@ -326,6 +326,11 @@ public partial class ServerBootstrapSystem : SystemBase
             private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_EntityQuery_IntPtr_0;
             private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_EntityQuery_IntPtr_AsyncCallback_Object_0;
             private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
+            public RunWithoutJobSystemPostfixBurstDelegate(nint pointer)
+                : base(pointer)
+            {
+            }
         }
     }
 }

@@ -33,6 +33,11 @@ namespace ProjectM
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
+                private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_EntityQuery_IntPtr_AsyncCallback_Object_0;
+                private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_EntityQuery_IntPtr_0;
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
                 static PostfixBurstDelegate()
                 {
                     // The nested type is looked up through the parent job's class pointer, so the

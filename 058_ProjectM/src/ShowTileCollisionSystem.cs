@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using Engine.Console;
 using ProjectM.CubeRenderer;
 using ProjectM.Tiles;
-using ProjectM.Tiles.TileMapCollisionMath;
+using static ProjectM.Tiles.TileMapCollisionMath;
 using UnityEngine;
 using Unity.Entities;
 using Unity.Mathematics;

@@ -31,4 +31,17 @@ public class TileMapCollisionMath : Il2CppSystem.Object
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TilePolygons>.NativeClassPtr);
 		}
 	}
+
+	/// <summary>
+	/// The map the collision math runs on; 96 bytes, as the jobs that hold it lay it out.
+	/// </summary>
+	[StructLayout(LayoutKind.Explicit, Size = 96)]
+	public struct MapData
+	{
+		static MapData()
+		{
+			Il2CppClassPointerStore<MapData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TileMapCollisionMath>.NativeClassPtr, "MapData");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapData>.NativeClassPtr);
+		}
+	}
 }

@@ -170,10 +170,15 @@ public struct TileModelOwnerRequestEventSystem_Client
 			[FieldOffset(356)]
 			public int _endEntityIndex;
 
-			public global::Il2CppSystem.Object prop_Object_0
+			public unsafe global::Il2CppSystem.Object prop_Object_0
 			{
 				[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 116838, XrefRangeEnd = 116843, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out IntPtr exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			/// <summary>

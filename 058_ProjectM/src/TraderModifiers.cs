@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 
 namespace ProjectM;
@@ -17,5 +18,18 @@ public abstract class TraderModifiers : Il2CppSystem.Object
 	public TraderModifiers(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	/// <summary>
+	/// A trader's modifiers as a value.
+	/// </summary>
+	[StructLayout(LayoutKind.Explicit)]
+	public struct StructData
+	{
+		static StructData()
+		{
+			Il2CppClassPointerStore<StructData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TraderModifiers>.NativeClassPtr, "StructData");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StructData>.NativeClassPtr);
+		}
 	}
 }

@@ -18,4 +18,21 @@ public class VoiceMapping : UnityEngine.ScriptableObject
 		: base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// One voice of the mapping.
+	/// </summary>
+	public class Voice : Il2CppSystem.Object
+	{
+		static Voice()
+		{
+			Il2CppClassPointerStore<Voice>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VoiceMapping>.NativeClassPtr, "Voice");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Voice>.NativeClassPtr);
+		}
+
+		public Voice(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
 }

@@ -28,6 +28,8 @@ namespace UnityEngine.UI
 
 		public virtual void OnDeselect(BaseEventData eventData) => Forward("OnDeselect", eventData, "UnityEngine.EventSystems.BaseEventData");
 
+		public virtual void OnMove(AxisEventData eventData) => Forward("OnMove", eventData, "UnityEngine.EventSystems.AxisEventData");
+
 		private unsafe void Forward(string name, Il2CppSystem.Object argument, params string[] argumentTypes)
 		{
 			IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Selectable>.NativeClassPtr, false, name, "System.Void", argumentTypes);

@@ -41,6 +41,14 @@ namespace ProjectM.Network
 		        		}
 		        	}
 
+		        	private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;
+		        	private static readonly IntPtr NativeFieldInfoPtr_Pointer;
+		        	private static readonly IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+		        	private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+		        	private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+		        	private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+		        	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_EntityQuery_IntPtr_0;
+
 		        	/// <summary>
 		        	/// Resolves the nested native type by its exact runtime name; a rename on the
 		        	/// native side leaves the class pointer unresolved and every lookup below
@@ -114,6 +122,20 @@ namespace ProjectM.Network
 		        	NativeFieldInfoPtr___ProjectM_Network_InputCommandData_RO_ComponentLookup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TypeHandle>.NativeClassPtr, "__ProjectM_Network_InputCommandData_RO_ComponentLookup");
 		        	NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypeHandle>.NativeClassPtr, 100683231);
 		        }
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr___TypeHandle;
+            private static readonly IntPtr NativeFieldInfoPtr___query_1019328962_0;
+            private static readonly IntPtr NativeFieldInfoPtr___query_1019328962_1;
+
+            static RemoveOldInputCommands()
+            {
+                // No metadata tokens are known here: methods are looked up by name and the rest of their proxy name.
+                Il2CppClassPointerStore<RemoveOldInputCommands>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CommandUtility>.NativeClassPtr, "RemoveOldInputCommands");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RemoveOldInputCommands>.NativeClassPtr);
+                NativeFieldInfoPtr___TypeHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RemoveOldInputCommands>.NativeClassPtr, "__TypeHandle");
+                NativeFieldInfoPtr___query_1019328962_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RemoveOldInputCommands>.NativeClassPtr, "__query_1019328962_0");
+                NativeFieldInfoPtr___query_1019328962_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RemoveOldInputCommands>.NativeClassPtr, "__query_1019328962_1");
             }
         }
     }

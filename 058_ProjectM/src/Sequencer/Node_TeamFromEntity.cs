@@ -7,7 +7,6 @@ using Unity.Jobs.LowLevel.Unsafe;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.Exposed;
-using Unity.IL2CPP.CompilerServices;
 using Unity.Jobs;
 using Stunlock.BindingHelper;
 using Stunlock.Core;

@@ -14,6 +14,7 @@ namespace Unity.Entities
             // The open native definition closed over the authoring type's native class.
             Il2CppClassPointerStore<Baker<TAuthoringType>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Unity.Entities.Hybrid.dll", "Unity.Entities", "Baker`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TAuthoringType>.NativeClassPtr)) })).TypeHandle.value);
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Baker<TAuthoringType>>.NativeClassPtr);
+            NativeMethodInfoPtr_Bake_Public_Abstract_Virtual_New_Void_TAuthoringType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Baker<TAuthoringType>>.NativeClassPtr, false, "Bake", "System.Void", "TAuthoringType");
         }
 
         public Baker(IntPtr pointer) : base(pointer)
@@ -27,6 +28,17 @@ namespace Unity.Entities
         {
         }
 
-        public abstract void Bake(TAuthoringType authoring);
+        /// <summary>
+        /// Bakes the authoring component: the native method of the baker's own class runs.
+        /// </summary>
+        public virtual unsafe void Bake(TAuthoringType authoring)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(authoring);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Bake_Public_Abstract_Virtual_New_Void_TAuthoringType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_Bake_Public_Abstract_Virtual_New_Void_TAuthoringType_0;
     }
 }

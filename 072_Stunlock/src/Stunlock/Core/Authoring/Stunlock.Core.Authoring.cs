@@ -9,7 +9,7 @@ namespace Stunlock.Core.Authoring;
 /// Managed wrapper over the native generic baker; the native class is closed over T at type-init,
 /// so each T gets its own class pointer and method lookups.
 /// </summary>
-public class ScriptableObjectBaker<T> : IScriptableObjectBaker where T : ScriptableObject
+public abstract class ScriptableObjectBaker<T> : IScriptableObjectBaker where T : ScriptableObject
 {
     private static readonly nint NativeMethodInfoPtr_Bake_Public_Abstract_Virtual_New_Void_T_0;
     private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_0;
@@ -48,6 +48,8 @@ public class ScriptableObjectBaker<T> : IScriptableObjectBaker where T : Scripta
     public ScriptableObjectBaker(IntPtr pointer) : base(pointer)
     {
     }
+
+    public abstract void Bake(T authoring);
 }
 /// <summary>
 /// Explicit layout with no fields: only the class pointer is registered here, and the managed
