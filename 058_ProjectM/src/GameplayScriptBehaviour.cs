@@ -17,4 +17,11 @@ public class GameplayScriptBehaviour : StunlockBehaviour
 	public GameplayScriptBehaviour(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// Allocates the native object of this class.
+	/// </summary>
+	public GameplayScriptBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameplayScriptBehaviour>.NativeClassPtr))
+	{
+	}
 }

@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 
 /// <summary>
-/// The asset sections of the loaded sub scenes, kept managed for the streaming handlers.
+/// The sections of the managed assets.
 /// </summary>
 public class ManagedAssetSections : Il2CppSystem.Object
 {
@@ -12,7 +12,8 @@ public class ManagedAssetSections : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ManagedAssetSections>.NativeClassPtr);
 	}
 
-	public ManagedAssetSections(IntPtr pointer) : base(pointer)
+	public ManagedAssetSections(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

@@ -50,6 +50,16 @@ namespace Il2CppSystem.Collections.Generic
 			Items.Add(item);
 		}
 
+		public bool Contains(T item)
+		{
+			return Items.Contains(item);
+		}
+
+		public int IndexOf(T item)
+		{
+			return Items.IndexOf(item);
+		}
+
 		public sealed class Enumerator : ValueType
 		{
 			static Enumerator()

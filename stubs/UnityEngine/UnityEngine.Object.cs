@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.Object (UnityEngine.CoreModule.dll): a proxy bound to the native class, for the parts' proxies
-// that derive from it or pass it. DestroyImmediate hands the object to the engine's method.
+// that derive from it or pass it. DestroyImmediate hands the object to the engine's method; name asks the engine for the object's name.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -15,6 +15,17 @@ namespace UnityEngine
 		public Object(IntPtr pointer)
 			: base(pointer)
 		{
+		}
+
+		public unsafe string name
+		{
+			get
+			{
+				IntPtr exception = IntPtr.Zero;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "get_name", "System.String"), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return IL2CPP.Il2CppStringToManaged(result);
+			}
 		}
 
 		public static unsafe void DestroyImmediate(Object obj)

@@ -22,6 +22,11 @@ public partial class TextureMipStreamingBakingSystem : SystemBase
 		public Il2CppSystem.Collections.Generic.HashSet<Texture2D> uniqueTextures;
 
 		public TextureMipStreamingBakingSystem __this;
+
+		public TextureMipStreamingBakingSystem_43EDDCC7_LambdaJob_0_Job(System.IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 
 	public sealed class TextureMipStreamingBakingSystem_43EDDCC7_LambdaJob_1_Job : Il2CppSystem.ValueType
@@ -29,6 +34,11 @@ public partial class TextureMipStreamingBakingSystem : SystemBase
 		public TextureMipStreamingBakingSystem __this;
 
 		public Il2CppReferenceArray<Texture2D> textureArray;
+
+		public TextureMipStreamingBakingSystem_43EDDCC7_LambdaJob_1_Job(System.IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 
 	/// <summary>
