@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
 using ProjectM.Shared;
 using ProjectM.Terrain;
 using Stunlock.Localization;
@@ -18,6 +19,12 @@ public struct MusicPlayerStationTrack_Shared : IComponentData
 
 	[FieldOffset(20)]
 	public bool RequiresTechUnlock;
+
+	static MusicPlayerStationTrack_Shared()
+	{
+		Il2CppClassPointerStore<MusicPlayerStationTrack_Shared>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "MusicPlayerStationTrack_Shared");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MusicPlayerStationTrack_Shared>.NativeClassPtr);
+	}
 }
 
 [StructLayout(LayoutKind.Explicit)]
@@ -28,6 +35,12 @@ public struct MusicPlayerStationTrack_Client : IComponentData
 
 	[FieldOffset(4)]
 	public int Index;
+
+	static MusicPlayerStationTrack_Client()
+	{
+		Il2CppClassPointerStore<MusicPlayerStationTrack_Client>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "MusicPlayerStationTrack_Client");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MusicPlayerStationTrack_Client>.NativeClassPtr);
+	}
 }
 
 public class MusicPlayerStationTrackAuthoring : StunlockBehaviour

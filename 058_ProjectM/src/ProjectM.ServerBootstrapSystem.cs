@@ -453,7 +453,7 @@ namespace ProjectM
             // No metadata tokens are known here: methods are looked up by name and the rest of their proxy name.
             Il2CppClassPointerStore<ServerBootstrapSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "ServerBootstrapSystem");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ServerBootstrapSystem>.NativeClassPtr);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBootstrapSystem>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBootstrapSystem>.NativeClassPtr, false, ".ctor", "Public_Void_0");
             NativeFieldInfoPtr_HIGH_ACTIVITY_CONSTANT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBootstrapSystem>.NativeClassPtr, "HIGH_ACTIVITY_CONSTANT");
             NativeFieldInfoPtr_MID_ACTIVITY_CONSTANT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBootstrapSystem>.NativeClassPtr, "MID_ACTIVITY_CONSTANT");
             NativeFieldInfoPtr_PLATFORM_USER_UPDATE_INTERVAL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBootstrapSystem>.NativeClassPtr, "PLATFORM_USER_UPDATE_INTERVAL");

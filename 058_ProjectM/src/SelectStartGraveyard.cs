@@ -14,4 +14,9 @@ namespace ProjectM;
 [StructLayout(LayoutKind.Explicit)]
 public struct SelectStartGraveyard : IComponentData
 {
+	static SelectStartGraveyard()
+	{
+		Il2CppClassPointerStore<SelectStartGraveyard>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "SelectStartGraveyard");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SelectStartGraveyard>.NativeClassPtr);
+	}
 }

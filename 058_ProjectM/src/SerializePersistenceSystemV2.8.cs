@@ -431,7 +431,7 @@ public partial class SerializePersistenceSystemV2 : SystemBase
 			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_8_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_8", "Internal_String_ComponentType_0");
 			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_9_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_9", "Internal_String_ComponentType_0");
 			NativeMethodInfoPtr__SetupQueries_b__44_0_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_SetupQueries_b__44_0", "Internal_String_ComponentType_0");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_ctor", "Public_Void_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "Public_Void_0");
 		}
 	}
 }

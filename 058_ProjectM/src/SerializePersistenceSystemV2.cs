@@ -368,7 +368,7 @@ public partial class SerializePersistenceSystemV2 : SystemBase
         NativeMethodInfoPtr_SetupWriteToDiskJob_Private_Void_byref_WriteAndZipToDiskJob_String_DynamicNetBufferData_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "SetupWriteToDiskJob", "Private_Void_byref_WriteAndZipToDiskJob_String_DynamicNetBufferData_Boolean_Int32_0");
         NativeMethodInfoPtr_TriggerSave_Private_Void_SavePersistentDataEvent_ServerRuntimeSettings_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "TriggerSave", "Private_Void_SavePersistentDataEvent_ServerRuntimeSettings_0");
         NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "__AssignQueries", "Private_Void_byref_SystemState_0");
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "_ctor", "Public_Void_0");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, ".ctor", "Public_Void_0");
         NativeMethodInfoPtr_get_IsSaving_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, false, "get_IsSaving", "Public_get_Boolean_0");
     }
 }
