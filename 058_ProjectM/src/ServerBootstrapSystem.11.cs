@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -325,6 +326,11 @@ public partial class ServerBootstrapSystem : SystemBase
             private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_EntityQuery_IntPtr_0;
             private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_EntityQuery_IntPtr_AsyncCallback_Object_0;
             private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
+            public RunWithoutJobSystemPostfixBurstDelegate(nint pointer)
+                : base(pointer)
+            {
+            }
         }
     }
 }
