@@ -279,38 +279,6 @@ namespace ProjectM
 		[ObfuscatedName("ProjectM.AbilityModifyRotationDuringCastSystem_Shared/ProjectM.<>c__DisplayClass_RemoveModifyRotationDuringPostCast")]
 		public sealed partial class __c__DisplayClass_RemoveModifyRotationDuringPostCast : Il2CppSystem.ValueType
 		{
-			private static readonly IntPtr NativeFieldInfoPtr___4__this;
-
-			private static readonly IntPtr NativeFieldInfoPtr_commandBuffer;
-
-			private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_ModifyRotationDuringCast_0;
-
-			private static readonly IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
-
-			private static readonly IntPtr NativeFieldInfoPtr__runtimes;
-
-			private static readonly IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
-
-			private static readonly IntPtr
-				NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_Entity_byref_AbilityPostCastEndedEvent_0;
-
-			private static readonly IntPtr
-				NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass0_0_0;
-
-			private static readonly IntPtr
-				NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass0_0_0;
-
-			private static readonly IntPtr
-				NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_ArchetypeChunk_Int32_Int32_0;
-
-			private static readonly IntPtr
-				NativeMethodInfoPtr_IterateEntities_Public_Void_byref_ArchetypeChunk_byref_Runtimes_0;
-
-			private static readonly IntPtr
-				NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_AbilityModifyRotationDuringCastSystem_Shared_byref___c__DisplayClass0_0_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_RunWithoutJobSystem_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
-
 			[CallerCount(11)]
 			public unsafe void ReadFromDisplayClass(ref AbilityModifyRotationDuringCastSystem_Shared.__c__DisplayClass0_0 displayClass)
 			{

@@ -11,15 +11,13 @@ using Unity.Entities.CodeGeneratedJobForEach;
 
 namespace ProjectM;
 
-public class AbilityModifyRotationDuringCastSystem_Shared : SystemBase
+public partial class AbilityModifyRotationDuringCastSystem_Shared : SystemBase
 {
 	/// <summary>
 	/// Sequential layout keeps the wrapper's field order, but the data itself is reached only
 	/// through the native object pointer and runtime field offsets.
 	/// </summary>
-	[StructLayout(LayoutKind.Sequential)]
-	[ObfuscatedName("ProjectM.AbilityModifyRotationDuringCastSystem_Shared/ProjectM.<>c__DisplayClass_RemoveModifyRotationDuringPostCast")]
-	public sealed class __c__DisplayClass_RemoveModifyRotationDuringPostCast : Il2CppSystem.ValueType
+	public sealed partial class __c__DisplayClass_RemoveModifyRotationDuringPostCast : Il2CppSystem.ValueType
 	{
 		[StructLayout(LayoutKind.Sequential)]
 		public sealed class LambdaParameterValueProviders : Il2CppSystem.ValueType

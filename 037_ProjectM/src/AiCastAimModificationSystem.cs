@@ -143,11 +143,17 @@ public struct AiCastAimModificationSystem
 			/// Reading this property goes through the native getter, which boxes the current tuple
 			/// into a runtime object.
 			/// </summary>
-			public Il2CppSystem.Object BoxedCurrent
+			public unsafe Il2CppSystem.Object BoxedCurrent
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 735239, XrefRangeEnd = 735244, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					IntPtr exception = IntPtr.Zero;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoxedCurrent_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			static Enumerator()
@@ -333,11 +339,17 @@ public struct AiCastAimModificationSystem
 			[FieldOffset(308)]
 			public int _endEntityIndex;
 
-			public Il2CppSystem.Object BoxedCurrent
+			public unsafe Il2CppSystem.Object BoxedCurrent
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 735295, XrefRangeEnd = 735300, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					IntPtr exception = IntPtr.Zero;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoxedCurrent_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			static Enumerator()
@@ -469,11 +481,17 @@ public struct AiCastAimModificationSystem
 			[FieldOffset(308)]
 			public int _endEntityIndex;
 
-			public Il2CppSystem.Object BoxedCurrent
+			public unsafe Il2CppSystem.Object BoxedCurrent
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 735342, XrefRangeEnd = 735347, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					IntPtr exception = IntPtr.Zero;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoxedCurrent_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			static Enumerator()

@@ -285,46 +285,6 @@ namespace ProjectM
 				IL2CPP.il2cpp_runtime_invoke(global::ProjectM.Apply_BuffModificationsSystem_Server.__c__DisplayClass_OnUpdate_LambdaJob8.NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_Apply_BuffModificationsSystem_Server_byref___c__DisplayClass2_0_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
 				global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
-
-			/// <summary>
-			/// Field handles for the LambdaJob8 job's captured state and runtimes; each is an
-			/// opaque native handle used with field offsets and static reads.
-			/// </summary>
-			private static readonly IntPtr NativeFieldInfoPtr_getHeight;
-
-			private static readonly IntPtr NativeFieldInfoPtr_getBoolModifications;
-
-			private static readonly IntPtr NativeFieldInfoPtr_modificationStruct;
-
-			private static readonly IntPtr NativeFieldInfoPtr_commandBuffer;
-
-			private static readonly IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
-
-			private static readonly IntPtr NativeFieldInfoPtr__runtimes;
-
-			private static readonly IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
-
-			private static readonly IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
-
-			/// <summary>
-			/// Method handles for LambdaJob8; the wrappers above call through these, so each must
-			/// be bound before its wrapper is used.
-			/// </summary>
-			private static readonly IntPtr NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_Entity_byref_Buff_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass2_0_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass2_0_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_ArchetypeChunk_Int32_Int32_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_IterateEntities_Public_Void_byref_ArchetypeChunk_byref_Runtimes_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_Apply_BuffModificationsSystem_Server_byref___c__DisplayClass2_0_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_RunWithoutJobSystem_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_PDM_0;
 		}
 	}
 }

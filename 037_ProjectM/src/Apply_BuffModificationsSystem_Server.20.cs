@@ -20,15 +20,13 @@ namespace ProjectM;
 /// Server system that applies the height and on/off flag changes carried by active buffs, recording
 /// its entity changes into a deferred command buffer.
 /// </summary>
-public class Apply_BuffModificationsSystem_Server : SystemBase
+public partial class Apply_BuffModificationsSystem_Server : SystemBase
 {
 	/// <summary>
 	/// Native job data for the per-buff update; its fields are the lookups and the command buffer
 	/// captured when the job is scheduled.
 	/// </summary>
-	[StructLayout(LayoutKind.Sequential)]
-	[ObfuscatedName("ProjectM.Apply_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob8")]
-	public sealed class __c__DisplayClass_OnUpdate_LambdaJob8 : Il2CppSystem.ValueType
+	public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob8 : Il2CppSystem.ValueType
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_getHeight;
 
@@ -217,7 +215,7 @@ public class Apply_BuffModificationsSystem_Server : SystemBase
 		/// its method handles are declared here.
 		/// </summary>
 		[ObfuscatedName("ProjectM.Apply_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob8/ProjectM.RunWithoutJobSystem_000008F5$PostfixBurstDelegate")]
-		public sealed class MulticastDelegateNPublicSealedVoObObUnique : Il2CppSystem.MulticastDelegate
+		public sealed partial class MulticastDelegateNPublicSealedVoObObUnique : Il2CppSystem.MulticastDelegate
 		{
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 

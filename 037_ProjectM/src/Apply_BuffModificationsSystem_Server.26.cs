@@ -26,7 +26,7 @@ namespace ProjectM
     {
         EntityQuery entityQuery;
         EndSimulationEntityCommandBufferSystem endSim;
-        protected override void OnCreate()
+        public override void OnCreate()
         {
             base.OnCreate();
             // The query matches disabled buff entities that carry a BoolModificationBuffer and
@@ -53,7 +53,7 @@ namespace ProjectM
             endSim = World.GetExistingSystem<EndSimulationEntityCommandBufferSystem>();
         }
 
-        protected override void OnUpdate()
+        public override void OnUpdate()
         {
             // Nothing runs until the modification data has been initialized.
             if (BuffModifications.BuffModifications._Initialized) {

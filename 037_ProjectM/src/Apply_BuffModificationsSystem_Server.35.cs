@@ -10,8 +10,6 @@ namespace ProjectM;
 public partial class Apply_BuffModificationsSystem_Server : SystemBase
 {
     // Nested type: ProjectM.Apply_BuffModificationsSystem_Server/<>c__DisplayClass_OnUpdate_LambdaJob21
-    [StructLayout(LayoutKind.Sequential)]
-    [ObfuscatedName("ProjectM.Apply_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob21")]
     public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob21 : Il2CppSystem.ValueType
     {
         // Nested type: ProjectM.Apply_BuffModificationsSystem_Server/<>c__DisplayClass_OnUpdate_LambdaJob21/LambdaParameterValueProviders

@@ -8,7 +8,6 @@ namespace ProjectM;
 
 public partial class Apply_BuffModificationsSystem_Server : SystemBase
 {
-    [ObfuscatedName("ProjectM.Apply_BuffModificationsSystem_Server/<>c__DisplayClass2_0")]
     public sealed partial class __c__DisplayClass2_0 : Il2CppSystem.ValueType
     {
         public unsafe ComponentDataFromEntity<Immaterial> getImmaterial

@@ -13,8 +13,6 @@ namespace ProjectM
 {
     public partial class Apply_BuffModificationsSystem_Server : SystemBase
     {
-        [StructLayout(LayoutKind.Sequential)]
-        [ObfuscatedNameAttribute("ProjectM.Apply_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob0")]
         public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob0 : Il2CppSystem.ValueType
         {
             [StructLayout(LayoutKind.Sequential)]

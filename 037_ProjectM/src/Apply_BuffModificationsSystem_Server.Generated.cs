@@ -4,8 +4,6 @@ namespace ProjectM
 {
     public partial class Apply_BuffModificationsSystem_Server : global::Unity.Entities.SystemBase
     {
-        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
-        [global::UnhollowerBaseLib.Attributes.ObfuscatedName("ProjectM.Apply_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob18")]
         public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob18 : global::Il2CppSystem.ValueType
         {
             /// <summary>

@@ -208,37 +208,6 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_21;
 
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 4131005, XrefRangeEnd = 4131011, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void OnCreate()
-	{
-		// The first call only validates that this proxy still wraps a native object and throws
-		// before any native dispatch if it does not; its result is discarded.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
-		// The method is resolved through il2cpp_object_get_virtual_method on the actual native
-		// instance, so an override in a native subclass runs instead of this class's own body. The
-		// call takes no arguments and its return value is unused.
-		IntPtr expr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Apply_BuffModificationsSystem_Server.NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		// Turns a native exception reported through intPtr into a managed one; without it native
-		// errors would be silently dropped.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 4131011, XrefRangeEnd = 4131420, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void OnUpdate()
-	{
-		// Throws early if this proxy no longer has a native counterpart.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
-		// Same virtual dispatch as OnCreate: the native override for the concrete object type is
-		// looked up each call and invoked with no arguments.
-		IntPtr expr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Apply_BuffModificationsSystem_Server.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		// Native failures during the update are rethrown here as managed exceptions.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-	}
-
 	/// <summary>
 	/// The chained constructor allocates the native object first; the native constructor is then
 	/// run on it directly, without virtual lookup, since constructors are not dispatched.

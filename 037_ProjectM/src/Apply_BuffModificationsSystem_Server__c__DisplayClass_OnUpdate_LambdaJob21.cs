@@ -172,7 +172,6 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 			}
 		}
 
-		[StructLayout(LayoutKind.Sequential)]
 		public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_forParameter_entity;
@@ -260,7 +259,6 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 				}
 			}
 
-			[StructLayout(LayoutKind.Sequential)]
 			public sealed partial class Runtimes : Il2CppSystem.ValueType
 			{
 				private static readonly IntPtr NativeFieldInfoPtr_runtime_entity;

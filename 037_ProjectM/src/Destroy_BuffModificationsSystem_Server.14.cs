@@ -8,8 +8,6 @@ namespace ProjectM
 {
     public partial class Destroy_BuffModificationsSystem_Server : SystemBase
     {
-        [StructLayout(LayoutKind.Sequential)]
-        [ObfuscatedName("ProjectM.Destroy_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob9")]
         public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob9 : Il2CppSystem.ValueType
         {
             [ObfuscatedName("ProjectM.Destroy_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob9/ProjectM.RunWithoutJobSystem_00000A03$BurstDirectCall")]

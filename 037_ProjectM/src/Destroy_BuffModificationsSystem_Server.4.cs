@@ -8,7 +8,6 @@ namespace ProjectM;
 
 public partial class Destroy_BuffModificationsSystem_Server : SystemBase
 {
-    [ObfuscatedName("ProjectM.Destroy_BuffModificationsSystem_Server/<>c__DisplayClass0_0")]
     public sealed partial class __c__DisplayClass0_0 : Il2CppSystem.ValueType
     {
         /// <summary>

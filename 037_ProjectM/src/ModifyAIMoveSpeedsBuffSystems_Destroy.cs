@@ -179,7 +179,17 @@ public struct ModifyAIMoveSpeedsBuffSystems_Destroy
             /// The getter has no body here. The attribute only records scan metadata for this
             /// accessor.
             /// </summary>
-            public global::Il2CppSystem.Object prop_Object_0 { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 772402, XrefRangeEnd = 772407, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get; }
+            public unsafe global::Il2CppSystem.Object prop_Object_0
+            {
+                [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 772402, XrefRangeEnd = 772407, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+                get
+                {
+                    global::System.IntPtr exception = global::System.IntPtr.Zero;
+                    global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (global::System.IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+                    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                    return result == global::System.IntPtr.Zero ? null : new global::Il2CppSystem.Object(result);
+                }
+            }
 
             static Enumerator()
             {

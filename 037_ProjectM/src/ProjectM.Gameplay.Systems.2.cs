@@ -359,10 +359,6 @@ public partial class AbilityModifyRotationDuringCastSystem_Shared : SystemBase
 		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr));
 	}
 
-	private static readonly nint NativeFieldInfoPtr___RemoveModifyRotationDuringPostCast_entityQuery;
-
-	private static readonly nint NativeFieldInfoPtr___RemoveModifyRotationDuringPostCast_profilerMarker;
-
 	public unsafe EntityQuery __RemoveModifyRotationDuringPostCast_entityQuery
 	{
 		get

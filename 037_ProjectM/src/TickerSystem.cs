@@ -18,11 +18,11 @@ public partial class TickerSystem : SystemBase
         public PrefabGUID PrefabGUID;
     }
     ServerScriptMapper _ScriptMapper;
-    protected override void OnCreate()
+    public override void OnCreate()
     {
         _ScriptMapper = World.GetExistingSystem<ServerScriptMapper>();
     }
-    protected override void OnUpdate()
+    public override void OnUpdate()
     {
         var deltaTime = Time.DeltaTime;
         var functionsToCallList = new NativeList<CallFunction>(Allocator.Temp);

@@ -164,11 +164,17 @@ public struct UnitCompositionSpawnerCleanupDestroyedUnitsSystem
 			[FieldOffset(308)]
 			public int _endEntityIndex;
 
-			public Il2CppSystem.Object prop_Object_0
+			public unsafe Il2CppSystem.Object prop_Object_0
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 769126, XrefRangeEnd = 769131, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					IntPtr exception = IntPtr.Zero;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			static Enumerator()

@@ -45,7 +45,7 @@ public partial class UnitCompositionSpawnerSystem : SystemBase
     private EntityQuery __SetWasDisabled_entityQuery;
     private ProfilerMarker __SetWasDisabled_profilerMarker;
 
-    public partial struct __c__DisplayClass8_0
+    public sealed partial class __c__DisplayClass8_0 : Il2CppSystem.ValueType
     {
         public NativeHashMap<PrefabGUID, Entity> prefabLookupMap;
 

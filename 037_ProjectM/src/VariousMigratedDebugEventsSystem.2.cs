@@ -9,7 +9,6 @@ namespace ProjectM
     {
         public sealed partial class __c__DisplayClass_HandleSetTimeOfDayEvent_LambdaJob0 : Il2CppSystem.ValueType
         {
-            [ObfuscatedName("ProjectM.VariousMigratedDebugEventsSystem/ProjectM.<>c__DisplayClass_HandleSetTimeOfDayEvent_LambdaJob0/ProjectM.RunWithoutJobSystem_00000F21$PostfixBurstDelegate")]
             public sealed partial class RunWithoutJobSystemPostfixBurstDelegate : Il2CppSystem.MulticastDelegate
             {
                 static RunWithoutJobSystemPostfixBurstDelegate()

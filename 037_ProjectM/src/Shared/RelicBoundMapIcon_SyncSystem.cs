@@ -174,11 +174,17 @@ public struct RelicBoundMapIcon_SyncSystem
 			/// Boxes Current as an object for non-generic enumeration. It has no callers, and typed
 			/// access goes through get_Current.
 			/// </summary>
-			public Il2CppSystem.Object BoxedCurrent
+			public unsafe Il2CppSystem.Object BoxedCurrent
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 802618, XrefRangeEnd = 802623, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					IntPtr exception = IntPtr.Zero;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_EntityQuery_TypeHandle_byref_SystemState_0;
@@ -334,11 +340,17 @@ public struct RelicBoundMapIcon_SyncSystem
 			[FieldOffset(356)]
 			public int _endEntityIndex;
 
-			public Il2CppSystem.Object BoxedCurrent
+			public unsafe Il2CppSystem.Object BoxedCurrent
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 802568, XrefRangeEnd = 802573, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					IntPtr exception = IntPtr.Zero;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_EntityQuery_TypeHandle_byref_SystemState_0;
@@ -485,11 +497,17 @@ public struct RelicBoundMapIcon_SyncSystem
 			[FieldOffset(356)]
 			public int _endEntityIndex;
 
-			public Il2CppSystem.Object BoxedCurrent
+			public unsafe Il2CppSystem.Object BoxedCurrent
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 802505, XrefRangeEnd = 802510, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					IntPtr exception = IntPtr.Zero;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_EntityQuery_TypeHandle_byref_SystemState_0;
@@ -619,11 +637,17 @@ public struct RelicBoundMapIcon_SyncSystem
 			[FieldOffset(308)]
 			public int _endEntityIndex;
 
-			public Il2CppSystem.Object BoxedCurrent
+			public unsafe Il2CppSystem.Object BoxedCurrent
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 802447, XrefRangeEnd = 802452, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					IntPtr exception = IntPtr.Zero;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_EntityQuery_TypeHandle_byref_SystemState_0;

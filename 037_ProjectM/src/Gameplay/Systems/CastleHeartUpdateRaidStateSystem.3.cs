@@ -12,7 +12,6 @@ public partial class CastleHeartUpdateRaidStateSystem : SystemBase
 {
     public partial struct UpdateHealth_Job
     {
-        [ObfuscatedName("ProjectM.Gameplay.Systems.CastleHeartUpdateRaidStateSystem/UpdateHealth_Job/RunWithoutJobSystem_00001509$BurstDirectCall")]
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
         {
             static ObjectNInternalAbstractSealedInPoDeInUnique()
@@ -35,20 +34,6 @@ public partial class CastleHeartUpdateRaidStateSystem : SystemBase
                 NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInUnique>.NativeClassPtr, 100672193);
                 NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_EntityQuery_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInUnique>.NativeClassPtr, 100672195);
             }
-
-            private static readonly nint NativeFieldInfoPtr_Pointer;
-
-            private static readonly nint NativeFieldInfoPtr_DeferredCompilation;
-
-            private static readonly nint NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
-
-            private static readonly nint NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
-
-            private static readonly nint NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
-
-            private static readonly nint NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
-
-            private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_EntityQuery_IntPtr_0;
 
             public ObjectNInternalAbstractSealedInPoDeInUnique(nint pointer)
                 : base(pointer)

@@ -10,7 +10,6 @@ namespace ProjectM.Gameplay.Systems;
 
 public partial class CastleHeartUpdateRaidStateSystem : SystemBase
 {
-	[StructLayout(LayoutKind.Explicit)]
 	public partial struct UpdateRespawnPointsLocked_Job
 	{
 		[ObfuscatedName("ProjectM.Gameplay.Systems.CastleHeartUpdateRaidStateSystem/UpdateRespawnPointsLocked_Job/RunWithoutJobSystem_00001515$BurstDirectCall")]

@@ -12,7 +12,6 @@ namespace ProjectM.Gameplay.Systems;
 
 public partial class CastleHeartUpdateRaidStateSystem : SystemBase
 {
-    [StructLayout(LayoutKind.Explicit)]
     public partial struct UpdateCastleWaygatesLocked_Job
     {
         [ObfuscatedName("ProjectM.Gameplay.Systems.CastleHeartUpdateRaidStateSystem/UpdateCastleWaygatesLocked_Job/RunWithoutJobSystem_00001519$BurstDirectCall")]

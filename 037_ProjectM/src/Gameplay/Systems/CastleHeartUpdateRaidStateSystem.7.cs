@@ -7,7 +7,6 @@ namespace ProjectM.Gameplay.Systems;
 
 public partial class CastleHeartUpdateRaidStateSystem : SystemBase
 {
-	[StructLayout(LayoutKind.Explicit)]
 	public partial struct UpdateCastleWaygatesMapIconsLocked_Job
 	{
 		[ObfuscatedName("ProjectM.Gameplay.Systems.CastleHeartUpdateRaidStateSystem/UpdateCastleWaygatesMapIconsLocked_Job/RunWithoutJobSystem_0000151D$BurstDirectCall")]

@@ -22,8 +22,6 @@ namespace ProjectM.Gameplay.Systems;
 
 public partial class HandleGameplayEventsSystem : SystemBase
 {
-	[StructLayout(LayoutKind.Sequential)]
-	[ObfuscatedName("ProjectM.Gameplay.Systems.HandleGameplayEventsSystem/ProjectM.Gameplay.Systems.<>c__DisplayClass_TransformBuffTargetOnGameplayEvent")]
 	public sealed partial class __c__DisplayClass_TransformBuffTargetOnGameplayEvent : Il2CppSystem.ValueType
 	{
 		/// <summary>
@@ -32,50 +30,6 @@ public partial class HandleGameplayEventsSystem : SystemBase
 		/// </summary>
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<__c__DisplayClass_TransformBuffTargetOnGameplayEvent>.NativeClassPtr));
-		private static readonly IntPtr NativeFieldInfoPtr_getTransformBuffTargetEvents;
-
-		private static readonly IntPtr NativeFieldInfoPtr_getEventIdMappings;
-
-		private static readonly IntPtr NativeFieldInfoPtr_serverTime;
-
-		private static readonly IntPtr NativeFieldInfoPtr_conditionChecker;
-
-		private static readonly IntPtr NativeFieldInfoPtr_prefabLookupMap;
-
-		private static readonly IntPtr NativeFieldInfoPtr_spawnCommandBuffer;
-
-		private static readonly IntPtr NativeFieldInfoPtr_commandBuffer;
-
-		private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Buff_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Translation_1;
-
-		private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_2;
-
-		private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Attach_3;
-
-		private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_EntityOwner_4;
-
-		private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_EntityCreator_5;
-
-		private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_LastTranslation_6;
-
-		private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Health_7;
-
-		private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_AggroConsumer_8;
-
-		private static readonly IntPtr NativeFieldInfoPtr__BufferFromEntity_AggroBuffer_9;
-
-		private static readonly IntPtr NativeFieldInfoPtr__BufferFromEntity_AggroDamageHistoryBufferElement_10;
-
-		private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_SpawnBuffIfPlayerInRange_11;
-
-		private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_SpawnTransform_12;
-
-		private static readonly IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
-
-		private static readonly IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
-
 		/// <summary>
 		/// The event buffer lookup is exposed read-only. To replace it, the native field has to be
 		/// written directly, because this property returns a copy.

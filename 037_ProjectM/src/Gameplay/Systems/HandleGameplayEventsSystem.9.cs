@@ -27,10 +27,6 @@ public partial class HandleGameplayEventsSystem : SystemBase
 				LambdaParameterValueProviders.NativeMethodInfoPtr_PrepareToExecuteOnEntitiesInMethod_Public_Runtimes_byref_ArchetypeChunk_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LambdaParameterValueProviders>.NativeClassPtr, 100671446);
 			}
 
-			public LambdaParameterValueProviders(IntPtr pointer) : base(pointer)
-			{
-			}
-
 			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 			public static global::Il2CppSystem.Type Il2CppType
 			{

@@ -64,58 +64,6 @@ namespace ProjectM.Gameplay.Systems
 				IL2CPP.il2cpp_runtime_invoke(@__c__DisplayClass_DealDamageOnGameplayEvent.NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_HandleGameplayEventsSystem_byref___c__DisplayClass21_0_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
-
-			/// <summary>
-			/// These field handles identify the job's captured state (event lookups, server time,
-			/// health command buffer and similar) in the native layout.
-			/// </summary>
-			private static readonly IntPtr NativeFieldInfoPtr_getDealDamageEvents;
-
-			private static readonly IntPtr NativeFieldInfoPtr_getEventIdMappings;
-
-			private static readonly IntPtr NativeFieldInfoPtr_serverTime;
-
-			private static readonly IntPtr NativeFieldInfoPtr_conditionChecker;
-
-			private static readonly IntPtr NativeFieldInfoPtr_healthCommandBuffer;
-
-			private static readonly IntPtr NativeFieldInfoPtr_getLifeLeechEvents;
-
-			private static readonly IntPtr NativeFieldInfoPtr_prefabLookupMap;
-
-			private static readonly IntPtr NativeFieldInfoPtr_getLifeLeechSettings;
-
-			private static readonly IntPtr NativeFieldInfoPtr_getEntityCategory;
-
-			private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Health_0;
-
-			private static readonly IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
-
-			private static readonly IntPtr NativeFieldInfoPtr__runtimes;
-
-			private static readonly IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
-
-			private static readonly IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
-
-			/// <summary>
-			/// The method handles below are filled in by native lookup; a handle left at zero makes
-			/// the matching wrapper call fail at invocation time.
-			/// </summary>
-			private static readonly IntPtr NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_byref_GameplayEvent_byref_EntityOwner_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass21_0_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass21_0_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_ArchetypeChunk_Int32_Int32_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_IterateEntities_Public_Void_byref_ArchetypeChunk_byref_Runtimes_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_HandleGameplayEventsSystem_byref___c__DisplayClass21_0_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_RunWithoutJobSystem_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_PDM_0;
 		}
 
 		public sealed partial class __c__DisplayClass_ChangeEnergyOnGameplayEvent : Il2CppSystem.ValueType

@@ -158,37 +158,7 @@ namespace ProjectM.Gameplay.Systems {
 				}
 			}
 		}
-		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
-		[UnhollowerBaseLib.Attributes.ObfuscatedName("ProjectM.Gameplay.Systems.HandleGameplayEventsSystem/ProjectM.Gameplay.Systems.<>c__DisplayClass_PlayImpactOnGameplayEvent")]
 		public sealed partial class __c__DisplayClass_PlayImpactOnGameplayEvent : Il2CppSystem.ValueType {
-			/// <summary>
-			/// Each field handle is filled by the static constructor and is only valid for the game
-			/// build it was resolved against.
-			/// </summary>
-			private static readonly System.IntPtr NativeFieldInfoPtr_getPlayImpactEvents;
-			private static readonly System.IntPtr NativeFieldInfoPtr_getEventIdMappings;
-			private static readonly System.IntPtr NativeFieldInfoPtr_serverTime;
-			private static readonly System.IntPtr NativeFieldInfoPtr_prefabLookupMap;
-			private static readonly System.IntPtr NativeFieldInfoPtr_conditionChecker;
-			private static readonly System.IntPtr NativeFieldInfoPtr_random;
-			private static readonly System.IntPtr NativeFieldInfoPtr_spawnCommandBuffer;
-			private static readonly System.IntPtr NativeFieldInfoPtr_networkedSequence;
-			private static readonly System.IntPtr NativeFieldInfoPtr_getImpactTargetMapping;
-			private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_ImpactMaterial_0;
-			private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Translation_1;
-			private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_2;
-			private static readonly System.IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
-			private static readonly System.IntPtr NativeFieldInfoPtr__runtimes;
-			private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
-			private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
-			private static readonly System.IntPtr NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_byref_GameplayEvent_byref_EntityOwner_0;
-			private static readonly System.IntPtr NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass21_0_0;
-			private static readonly System.IntPtr NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass21_0_0;
-			private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_ArchetypeChunk_Int32_Int32_0;
-			private static readonly System.IntPtr NativeMethodInfoPtr_IterateEntities_Public_Void_byref_ArchetypeChunk_byref_Runtimes_0;
-			private static readonly System.IntPtr NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_HandleGameplayEventsSystem_byref___c__DisplayClass21_0_0;
-			private static readonly System.IntPtr NativeMethodInfoPtr_RunWithoutJobSystem_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
-			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_PDM_0;
 			[UnhollowerBaseLib.Attributes.CallerCount(1)]
 			[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 4174163, RefRangeEnd = 4174164, XrefRangeStart = 4174162, XrefRangeEnd = 4174163, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			public unsafe void ReadFromDisplayClass(ref ProjectM.Gameplay.Systems.HandleGameplayEventsSystem.__c__DisplayClass21_0 displayClass) {
