@@ -16,7 +16,7 @@ namespace Unity.Physics
     /// of its name with the addresses of its arguments, the world itself as the instance.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
-    public struct CollisionWorld
+    public partial struct CollisionWorld
     {
         private static readonly IntPtr NativeFieldInfoPtr_m_Bodies;
         private static readonly IntPtr NativeFieldInfoPtr_NumDynamicBodies;

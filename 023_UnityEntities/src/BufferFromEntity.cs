@@ -12,7 +12,7 @@ namespace Unity.Entities;
 /// Only registers the closed native generic class for T and runs its static initializer. It exposes
 /// no fields or members.
 /// </summary>
-public struct BufferFromEntity<T>
+public partial struct BufferFromEntity<T>
 {
 	static BufferFromEntity()
 	{

@@ -15,7 +15,7 @@ namespace Unity.Entities
     // Component Data handles
     //
 
-    public struct ComponentTypeHandle<T>
+    public partial struct ComponentTypeHandle<T>
     {
         public LookupCache m_LookupCache;
         public readonly TypeIndex m_TypeIndex;

@@ -6,7 +6,7 @@ namespace Unity.Entities;
 /// Field order mirrors the native struct; reordering or inserting fields shifts every offset after
 /// it.
 /// </summary>
-public struct ComponentLookup<T>
+public partial struct ComponentLookup<T>
 {
     public readonly unsafe EntityDataAccess* m_Access;
     public LookupCache m_Cache;

@@ -14,7 +14,7 @@ namespace Unity.Entities;
 /// This is a managed mirror of the native struct, so the field order and types must match the
 /// native layout. It is read by copying raw memory from native objects.
 /// </summary>
-public struct DynamicBuffer<T>
+public partial struct DynamicBuffer<T>
 {
 	/// <summary>
 	/// This is a raw pointer into native buffer storage. The wrapper never owns or frees it.
@@ -33,6 +33,14 @@ public struct DynamicBuffer<T>
 			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_T_Int32_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.PointerToValueGeneric<T>(ret, false, true);
+		}
+		set
+		{
+			void** args = stackalloc void*[2];
+			args[0] = &index;
+			args[1] = System.Runtime.CompilerServices.Unsafe.AsPointer(ref value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Item_Public_Virtual_Final_New_set_Void_Int32_T_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 

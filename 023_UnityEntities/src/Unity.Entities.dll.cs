@@ -11,7 +11,7 @@ namespace Unity.Entities
     /// method whose handle is resolved once in the static constructor. A native exception is
     /// rethrown as a managed exception before any result is read.
     /// </summary>
-    public class ComponentSystemBase : Il2CppSystem.Object
+    public partial class ComponentSystemBase : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_m_StatePtr;
         private static readonly nint NativeMethodInfoPtr_get_RequiredEntityQueries_Public_get_Il2CppStructArray_1_EntityQuery_0;

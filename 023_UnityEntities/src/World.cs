@@ -15,7 +15,7 @@ namespace Unity.Entities {
   /// Managed view of the native World. Each member forwards to the native implementation, and any
   /// native exception is rethrown as a managed one after the call.
   /// </summary>
-  public class World : Il2CppSystem.Object {
+  public partial class World : Il2CppSystem.Object {
     private static readonly nint NativeFieldInfoPtr_MAX_SYSTEMS_IN_WORLD;
     private static readonly nint NativeFieldInfoPtr_s_AllWorlds;
     private static readonly nint NativeFieldInfoPtr__DefaultGameObjectInjectionWorld_k__BackingField;

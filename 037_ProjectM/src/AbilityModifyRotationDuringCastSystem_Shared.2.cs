@@ -8,6 +8,7 @@ using ProjectM.HousingSystemData;
 using ProjectM.Mathematics;
 using Stunlock.Core;
 using Unity.Collections.LowLevel.Unsafe;
+using ProjectM.Network;
 using Unity.Entities;
 using Unity.Transforms;
 using UnhollowerBaseLib;
@@ -20,12 +21,28 @@ namespace ProjectM
 	{
 		public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob2 : Il2CppSystem.ValueType
 		{
+			public __c__DisplayClass_OnUpdate_LambdaJob2(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
+			private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_AbilityTarget_7;
+			private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Age_6;
+			private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_AiMove_Shared_4;
+			private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_EntityOwner_10;
+			private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_LifeTime_5;
+			private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_9;
+			private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_SpellTarget_8;
+			private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_TargetDirection_3;
+			private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Translation_2;
+			private static readonly System.IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
+			private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
+			private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
 			/// <summary>
 			/// Each getter adds the field's native offset to this object's address and boxes the
 			/// bytes found there, so the returned lookup is a fresh managed wrapper around a copy
 			/// of the job's field, not a reference into the job.
 			/// </summary>
-			public unsafe ComponentDataFromEntity<Unity.Transforms.Translation> _ComponentDataFromEntity_Translation_2
+			public unsafe ComponentLookup<Unity.Transforms.Translation> _ComponentDataFromEntity_Translation_2
 			{
 				get
 				{
@@ -35,61 +52,61 @@ namespace ProjectM
 					IntPtr ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Translation_2));
 					// There is no setter: changes made through the returned wrapper land in the
 					// boxed copy and never reach the job's own field.
-					return new ComponentDataFromEntity<Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Unity.Transforms.Translation>>.NativeClassPtr, ptr));
+					return new ComponentLookup<Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Unity.Transforms.Translation>>.NativeClassPtr, ptr));
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<TargetDirection> _ComponentDataFromEntity_TargetDirection_3
+			public unsafe ComponentLookup<TargetDirection> _ComponentDataFromEntity_TargetDirection_3
 			{
 				get
 				{
 					IntPtr ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_TargetDirection_3));
-					return new ComponentDataFromEntity<TargetDirection>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<TargetDirection>>.NativeClassPtr, ptr));
+					return new ComponentLookup<TargetDirection>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<TargetDirection>>.NativeClassPtr, ptr));
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<AiMove_Shared> _ComponentDataFromEntity_AiMove_Shared_4
+			public unsafe ComponentLookup<AiMove_Shared> _ComponentDataFromEntity_AiMove_Shared_4
 			{
 				get
 				{
 					IntPtr ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_AiMove_Shared_4));
-					return new ComponentDataFromEntity<AiMove_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AiMove_Shared>>.NativeClassPtr, ptr));
+					return new ComponentLookup<AiMove_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AiMove_Shared>>.NativeClassPtr, ptr));
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<LifeTime> _ComponentDataFromEntity_LifeTime_5
+			public unsafe ComponentLookup<LifeTime> _ComponentDataFromEntity_LifeTime_5
 			{
 				get
 				{
 					IntPtr ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_LifeTime_5));
-					return new ComponentDataFromEntity<LifeTime>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<LifeTime>>.NativeClassPtr, ptr));
+					return new ComponentLookup<LifeTime>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<LifeTime>>.NativeClassPtr, ptr));
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<Age> _ComponentDataFromEntity_Age_6
+			public unsafe ComponentLookup<Age> _ComponentDataFromEntity_Age_6
 			{
 				get
 				{
 					IntPtr ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Age_6));
-					return new ComponentDataFromEntity<Age>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Age>>.NativeClassPtr, ptr));
+					return new ComponentLookup<Age>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Age>>.NativeClassPtr, ptr));
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<AbilityTarget> _ComponentDataFromEntity_AbilityTarget_7
+			public unsafe ComponentLookup<AbilityTarget> _ComponentDataFromEntity_AbilityTarget_7
 			{
 				get
 				{
 					IntPtr ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_AbilityTarget_7));
-					return new ComponentDataFromEntity<AbilityTarget>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AbilityTarget>>.NativeClassPtr, ptr));
+					return new ComponentLookup<AbilityTarget>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AbilityTarget>>.NativeClassPtr, ptr));
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<SpellTarget> _ComponentDataFromEntity_SpellTarget_8
+			public unsafe ComponentLookup<SpellTarget> _ComponentDataFromEntity_SpellTarget_8
 			{
 				get
 				{
 					IntPtr ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_SpellTarget_8));
-					return new ComponentDataFromEntity<SpellTarget>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<SpellTarget>>.NativeClassPtr, ptr));
+					return new ComponentLookup<SpellTarget>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<SpellTarget>>.NativeClassPtr, ptr));
 				}
 			}
 
@@ -97,21 +114,21 @@ namespace ProjectM
 			/// Of the lookups on this job, only this one and Translation are plain Unity transform
 			/// components; the others are game components read the same way.
 			/// </summary>
-			public unsafe ComponentDataFromEntity<Unity.Transforms.Rotation> _ComponentDataFromEntity_Rotation_9
+			public unsafe ComponentLookup<Unity.Transforms.Rotation> _ComponentDataFromEntity_Rotation_9
 			{
 				get
 				{
 					IntPtr ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_9));
-					return new ComponentDataFromEntity<Unity.Transforms.Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Unity.Transforms.Rotation>>.NativeClassPtr, ptr));
+					return new ComponentLookup<Unity.Transforms.Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Unity.Transforms.Rotation>>.NativeClassPtr, ptr));
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<EntityOwner> _ComponentDataFromEntity_EntityOwner_10
+			public unsafe ComponentLookup<EntityOwner> _ComponentDataFromEntity_EntityOwner_10
 			{
 				get
 				{
 					IntPtr ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_EntityOwner_10));
-					return new ComponentDataFromEntity<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityOwner>>.NativeClassPtr, ptr));
+					return new ComponentLookup<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityOwner>>.NativeClassPtr, ptr));
 				}
 			}
 
@@ -378,6 +395,10 @@ namespace ProjectM
 			[ObfuscatedName("ProjectM.AbilityModifyRotationDuringCastSystem_Shared/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob2/ProjectM.RunWithoutJobSystem_000000ED$PostfixBurstDelegate")]
 			public sealed partial class RunWithoutJobSystemPostfixBurstDelegate : Il2CppSystem.MulticastDelegate
 			{
+				public RunWithoutJobSystemPostfixBurstDelegate(System.IntPtr pointer) : base(pointer)
+				{
+				}
+
 				/// <summary>
 				/// These method pointers are declared here but nothing shown assigns them, so each
 				/// stays zero until set elsewhere.

@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 
 namespace ProjectM
 {
@@ -53,7 +53,7 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<ModifyRotationDuringCast>
+			public unsafe ComponentLookup<ModifyRotationDuringCast>
 				_ComponentDataFromEntity_ModifyRotationDuringCast_0
 			{
 				get
@@ -63,8 +63,8 @@ namespace ProjectM
 					// The field sits inline in this struct, so it is boxed from its address; the
 					// result is a copy, and changes made through it never reach the captured
 					// field, which is why no setter is offered.
-					return new ComponentDataFromEntity<ModifyRotationDuringCast>(IL2CPP.il2cpp_value_box(
-						Il2CppClassPointerStore<ComponentDataFromEntity<ModifyRotationDuringCast>>.NativeClassPtr,
+					return new ComponentLookup<ModifyRotationDuringCast>(IL2CPP.il2cpp_value_box(
+						Il2CppClassPointerStore<ComponentLookup<ModifyRotationDuringCast>>.NativeClassPtr,
 						fieldPointer));
 				}
 			}

@@ -187,14 +187,14 @@ public partial class AbilityModifyRotationDuringCastSystem_Shared : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<ModifyRotationDuringCast> _ComponentDataFromEntity_ModifyRotationDuringCast_0
+		public unsafe ComponentLookup<ModifyRotationDuringCast> _ComponentDataFromEntity_ModifyRotationDuringCast_0
 		{
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_ModifyRotationDuringCast_0));
 				// This returns a boxed copy of the lookup, so changing the wrapper leaves the
 				// field inside this struct unchanged.
-				return new ComponentDataFromEntity<ModifyRotationDuringCast>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ModifyRotationDuringCast>>.NativeClassPtr, ptr));
+				return new ComponentLookup<ModifyRotationDuringCast>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ModifyRotationDuringCast>>.NativeClassPtr, ptr));
 			}
 		}
 

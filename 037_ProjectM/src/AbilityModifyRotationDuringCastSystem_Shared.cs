@@ -115,6 +115,10 @@ public partial class AbilityModifyRotationDuringCastSystem_Shared : SystemBase {
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
     [UnhollowerBaseLib.Attributes.ObfuscatedName("ProjectM.AbilityModifyRotationDuringCastSystem_Shared/ProjectM.<>c__DisplayClass_CreateModifyRotationDuringPostCast")]
     public sealed partial class __c__DisplayClass_CreateModifyRotationDuringPostCast : Il2CppSystem.ValueType {
+        public __c__DisplayClass_CreateModifyRotationDuringPostCast(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// The field handles below are filled outside the part shown here. Each one must match a
         /// field name in the native post-cast display class.

@@ -177,21 +177,21 @@ public class AbilityMoveStop_Shared : SystemBase
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass_OnUpdate_LambdaJob0>.NativeClassPtr));
 
-		public ComponentDataFromEntity<Movement> _ComponentDataFromEntity_Movement_0
+		public ComponentLookup<Movement> _ComponentDataFromEntity_Movement_0
 		{
 			get
 			{
 				IntPtr intPtr = new IntPtr((long)base.Pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Movement_0));
-				return new ComponentDataFromEntity<Movement>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Movement>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Movement>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Movement>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public ComponentDataFromEntity<MoveStopAbilityData> _ComponentDataFromEntity_MoveStopAbilityData_1
+		public ComponentLookup<MoveStopAbilityData> _ComponentDataFromEntity_MoveStopAbilityData_1
 		{
 			get
 			{
 				IntPtr intPtr = new IntPtr((long)base.Pointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_MoveStopAbilityData_1));
-				return new ComponentDataFromEntity<MoveStopAbilityData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<MoveStopAbilityData>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<MoveStopAbilityData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<MoveStopAbilityData>>.NativeClassPtr, intPtr));
 			}
 		}
 

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 
 namespace ProjectM;
@@ -108,30 +109,30 @@ public class AbsorbBuffSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Unity.Transforms.Translation> GetTranslation
+		public unsafe ComponentLookup<Unity.Transforms.Translation> GetTranslation
 		{
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)NativeFieldInfoPtr_GetTranslation));
-				return new ComponentDataFromEntity<Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Unity.Transforms.Translation>>.NativeClassPtr, ptr));
+				return new ComponentLookup<Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Unity.Transforms.Translation>>.NativeClassPtr, ptr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<EntityOwner> GetEntityOwner
+		public unsafe ComponentLookup<EntityOwner> GetEntityOwner
 		{
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)NativeFieldInfoPtr_GetEntityOwner));
-				return new ComponentDataFromEntity<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityOwner>>.NativeClassPtr, ptr));
+				return new ComponentLookup<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityOwner>>.NativeClassPtr, ptr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<ControlledBy> GetControlledBy
+		public unsafe ComponentLookup<ControlledBy> GetControlledBy
 		{
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)NativeFieldInfoPtr_GetControlledBy));
-				return new ComponentDataFromEntity<ControlledBy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ControlledBy>>.NativeClassPtr, ptr));
+				return new ComponentLookup<ControlledBy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ControlledBy>>.NativeClassPtr, ptr));
 			}
 		}
 

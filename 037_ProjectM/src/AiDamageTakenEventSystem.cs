@@ -188,7 +188,7 @@ namespace ProjectM
 					// There is one argument slot, holding the async result. A null result is
 					// passed through as a zero pointer, not rejected.
 					void** intPtr2 = stackalloc void*[(int)(UIntPtr)1];
-					*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
+					*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 					// The delegate is a reference type, so unlike the value-type methods above,
 					// the boxed object pointer itself is the receiver.
 					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AiDamageTakenEventSystem.__c__DisplayClass_OnUpdate_LambdaJob0.PostfixBurstDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
@@ -239,7 +239,7 @@ namespace ProjectM
 					IntPtr intPtr = default(IntPtr);
 					// There is one argument slot, holding the owning system.
 					void** intPtr2 = stackalloc void*[(int)(UIntPtr)1];
-					*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(componentSystem);
+					*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentSystem);
 					// Instance methods on a value type expect a pointer to the struct data, not to
 					// the box header. For that reason "this" is unboxed before the call.
 					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AiDamageTakenEventSystem.__c__DisplayClass_OnUpdate_LambdaJob0.LambdaParameterValueProviders.NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_AiDamageTakenEventSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, ref intPtr);
@@ -362,7 +362,7 @@ namespace ProjectM
 			{
 				IntPtr intPtr = default(IntPtr);
 				void** intPtr2 = stackalloc void*[(int)(UIntPtr)1];
-				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+				*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
 				// The job is a value type, so the native method receives the unboxed data pointer
 				// as its receiver.
 				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AiDamageTakenEventSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass4_0_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, ref intPtr);
@@ -374,7 +374,7 @@ namespace ProjectM
 			{
 				IntPtr intPtr = default(IntPtr);
 				void** intPtr2 = stackalloc void*[(int)(UIntPtr)1];
-				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+				*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
 				// Like ReadFromDisplayClass, this runs on the unboxed job data. Any changes the
 				// native side makes to the display class land in the native object that
 				// displayClass wraps.
@@ -390,8 +390,8 @@ namespace ProjectM
 				// There are two argument slots, and their order must match the native signature:
 				// the system first, then the display class.
 				void** intPtr2 = stackalloc void*[2];
-				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(componentSystem);
-				intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+				*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentSystem);
+				intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
 				// The job struct is unboxed so that the native initializer writes into the data
 				// this wrapper points at, not into a copy.
 				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AiDamageTakenEventSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_AiDamageTakenEventSystem_byref___c__DisplayClass4_0_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, ref intPtr);
@@ -706,7 +706,7 @@ namespace ProjectM
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					void** intPtr2 = stackalloc void*[(int)(UIntPtr)1];
-					*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
+					*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AiDamageTakenEventSystem.__c__DisplayClass_OnUpdate_LambdaJob1.PostfixBurstDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
@@ -750,7 +750,7 @@ namespace ProjectM
 				{
 					IntPtr intPtr = default(IntPtr);
 					void** intPtr2 = stackalloc void*[(int)(UIntPtr)1];
-					*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(componentSystem);
+					*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentSystem);
 					// The providers struct is unboxed so that the native initializer fills this
 					// instance's own data.
 					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AiDamageTakenEventSystem.__c__DisplayClass_OnUpdate_LambdaJob1.LambdaParameterValueProviders.NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_AiDamageTakenEventSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, ref intPtr);
@@ -833,7 +833,7 @@ namespace ProjectM
 			{
 				IntPtr intPtr = default(IntPtr);
 				void** intPtr2 = stackalloc void*[(int)(UIntPtr)1];
-				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+				*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
 				// This reads captured state from the shared display class into the unboxed
 				// LambdaJob1 data.
 				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AiDamageTakenEventSystem.__c__DisplayClass_OnUpdate_LambdaJob1.NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass4_0_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, ref intPtr);
@@ -846,7 +846,7 @@ namespace ProjectM
 			{
 				IntPtr intPtr = default(IntPtr);
 				void** intPtr2 = stackalloc void*[(int)(UIntPtr)1];
-				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+				*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
 				// This is the counterpart of ReadFromDisplayClass for LambdaJob1 and also targets
 				// the unboxed job data.
 				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AiDamageTakenEventSystem.__c__DisplayClass_OnUpdate_LambdaJob1.NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass4_0_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, ref intPtr);
@@ -861,9 +861,9 @@ namespace ProjectM
 				// There are two argument slots, in native parameter order: the system, then the
 				// display class.
 				void** intPtr2 = stackalloc void*[2];
-				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(componentSystem);
+				*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentSystem);
 				// The display class must have a native object; a missing one throws here.
-				intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+				intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
 				// The native initializer for the StatChangeEvent job runs against the unboxed job
 				// data.
 				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AiDamageTakenEventSystem.__c__DisplayClass_OnUpdate_LambdaJob1.NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_AiDamageTakenEventSystem_byref___c__DisplayClass4_0_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, ref intPtr);
@@ -959,18 +959,18 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<Mountable> _ComponentDataFromEntity_Mountable_0
+			public unsafe ComponentLookup<Mountable> _ComponentDataFromEntity_Mountable_0
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AiDamageTakenEventSystem.__c__DisplayClass_OnUpdate_LambdaJob1.NativeFieldInfoPtr__ComponentDataFromEntity_Mountable_0));
 					// The lookup is copied into a fresh box, so the wrapper reflects the field
 					// only as it was at the moment of this read.
-					return new ComponentDataFromEntity<Mountable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Mountable>>.NativeClassPtr, intPtr));
+					return new ComponentLookup<Mountable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Mountable>>.NativeClassPtr, intPtr));
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<EntityCreator> _ComponentDataFromEntity_EntityCreator_1
+			public unsafe ComponentLookup<EntityCreator> _ComponentDataFromEntity_EntityCreator_1
 			{
 				get
 				{
@@ -978,7 +978,7 @@ namespace ProjectM
 					// This is a boxed snapshot of the lookup, like the Mountable lookup above.
 					// There is no setter because a write through the box would not land in this
 					// field.
-					return new ComponentDataFromEntity<EntityCreator>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityCreator>>.NativeClassPtr, intPtr));
+					return new ComponentLookup<EntityCreator>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityCreator>>.NativeClassPtr, intPtr));
 				}
 			}
 
@@ -1395,7 +1395,7 @@ namespace ProjectM
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[(int)(UIntPtr)1];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(componentSystem);
+			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentSystem);
 			// The query helper is static, so the instance is zero and the only argument is the
 			// system to build the query from.
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AiDamageTakenEventSystem.NativeMethodInfoPtr___GetEntityQuery_ForOnUpdate_LambdaJob0_From_Public_Static_EntityQuery_ComponentSystemBase_0, (IntPtr)0, intPtr2, ref intPtr);
@@ -1411,7 +1411,7 @@ namespace ProjectM
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[(int)(UIntPtr)1];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(componentSystem);
+			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentSystem);
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AiDamageTakenEventSystem.NativeMethodInfoPtr___GetEntityQuery_ForOnUpdate_LambdaJob1_From_Public_Static_EntityQuery_ComponentSystemBase_0, (IntPtr)0, intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The LambdaJob1 query helper follows the same pattern: check for an exception first,

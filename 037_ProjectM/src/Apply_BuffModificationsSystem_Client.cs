@@ -6,7 +6,7 @@ using Unity.Entities;
 using ProjectM.Presentation;
 using Unity.Profiling;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using ProjectM;
 
 namespace ProjectM;
@@ -618,13 +618,13 @@ public class Apply_BuffModificationsSystem_Client : SystemBase
             }
         }
 
-        public unsafe ComponentDataFromEntity<FadeOutObstacles> _ComponentDataFromEntity_FadeOutObstacles_0
+        public unsafe ComponentLookup<FadeOutObstacles> _ComponentDataFromEntity_FadeOutObstacles_0
         {
             get
             {
                 // Returns a boxed copy of the lookup, so the result reflects the field as it was
                 // when the getter was called.
-                return new ComponentDataFromEntity<FadeOutObstacles>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<FadeOutObstacles>>.NativeClassPtr, (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_FadeOutObstacles_0))));
+                return new ComponentLookup<FadeOutObstacles>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<FadeOutObstacles>>.NativeClassPtr, (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_FadeOutObstacles_0))));
             }
         }
 

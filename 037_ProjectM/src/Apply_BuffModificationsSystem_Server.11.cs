@@ -216,14 +216,14 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
-		public unsafe ComponentDataFromEntity<AbilityBar_Shared> getAbilityBar_Shared
+		public unsafe ComponentLookup<AbilityBar_Shared> getAbilityBar_Shared
 		{
 			get
 			{
 				IntPtr archetypeChunkPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAbilityBar_Shared));
 				// A boxed copy. Lookups through it see the same native component storage, but
 				// changing the wrapper struct itself leaves this field unchanged.
-				return new ComponentDataFromEntity<AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AbilityBar_Shared>>.NativeClassPtr, archetypeChunkPtr));
+				return new ComponentLookup<AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AbilityBar_Shared>>.NativeClassPtr, archetypeChunkPtr));
 			}
 		}
 

@@ -259,6 +259,10 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 	[StructLayout(LayoutKind.Sequential)]
 	public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob3 : Il2CppSystem.ValueType
 	{
+		public __c__DisplayClass_OnUpdate_LambdaJob3(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Field handles below are resolved once, in the static constructor, and shared by every
 		/// instance.

@@ -59,7 +59,7 @@ namespace ProjectM
             /// The lookup is boxed from the bytes at the field offset. The caller receives a copy,
             /// and changes made through it do not reach this job's field.
             /// </summary>
-            public unsafe Unity.Entities.ComponentDataFromEntity<MapCollision> getMapCollision
+            public unsafe Unity.Entities.ComponentLookup<MapCollision> getMapCollision
             {
                 get
                 {
@@ -67,7 +67,7 @@ namespace ProjectM
                     // comes from the NotNull conversion, so this wrapper must hold a live native
                     // object.
                     System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Apply_BuffModificationsSystem_Server.__c__DisplayClass_OnUpdate_LambdaJob4.NativeFieldInfoPtr_getMapCollision));
-                    return new Unity.Entities.ComponentDataFromEntity<MapCollision>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<MapCollision>>.NativeClassPtr, intPtr));
+                    return new Unity.Entities.ComponentLookup<MapCollision>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentLookup<MapCollision>>.NativeClassPtr, intPtr));
                 }
             }
 

@@ -19,7 +19,7 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<MapCollision> getMapCollision
+			public unsafe ComponentLookup<MapCollision> getMapCollision
 			{
 				get
 				{
@@ -29,7 +29,7 @@ namespace ProjectM
 					IntPtr fieldPtr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getMapCollision));
 					// The field is boxed into a new native object, so the returned wrapper holds a
 					// copy; changes made through it never reach this job's field.
-					return new ComponentDataFromEntity<MapCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<MapCollision>>.NativeClassPtr, fieldPtr));
+					return new ComponentLookup<MapCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<MapCollision>>.NativeClassPtr, fieldPtr));
 				}
 			}
 

@@ -14,7 +14,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass_OnUpdate_LambdaJob7>.NativeClassPtr));
 
-		public unsafe ComponentDataFromEntity<DynamicCollision> getDynamicCollision
+		public unsafe ComponentLookup<DynamicCollision> getDynamicCollision
 		{
 			get
 			{
@@ -24,7 +24,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getDynamicCollision));
 				// The field bytes are boxed into a new native object, so the wrapper returned
 				// holds a copy and changes made through it do not reach this job's field.
-				return new ComponentDataFromEntity<DynamicCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<DynamicCollision>>.NativeClassPtr, value));
+				return new ComponentLookup<DynamicCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<DynamicCollision>>.NativeClassPtr, value));
 			}
 		}
 

@@ -69,7 +69,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Height> getHeight
+		public unsafe ComponentLookup<Height> getHeight
 		{
 			get
 			{
@@ -81,7 +81,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 				// through the returned wrapper are not written back into this job's field; only
 				// the command buffer and the parameter providers' entity field are written in
 				// place.
-				return new ComponentDataFromEntity<Height>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Height>>.NativeClassPtr, value));
+				return new ComponentLookup<Height>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Height>>.NativeClassPtr, value));
 			}
 		}
 

@@ -63,7 +63,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<Apply_BuffModificationsSystem_Server.__c__DisplayClass_OnUpdate_LambdaJob10>.NativeClassPtr));
 
 		// Properties
-		public unsafe Unity.Entities.ComponentDataFromEntity<Immaterial> getImmaterial
+		public unsafe Unity.Entities.ComponentLookup<Immaterial> getImmaterial
 		{
 			get
 			{
@@ -74,7 +74,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 				// Boxing copies the struct out of the job's memory into a new object. Changes made
 				// through the returned wrapper therefore never reach the job, which is why this
 				// property has no setter.
-				return new Unity.Entities.ComponentDataFromEntity<Immaterial>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Immaterial>>.NativeClassPtr, (IntPtr)((void*)intPtr)));
+				return new Unity.Entities.ComponentLookup<Immaterial>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Immaterial>>.NativeClassPtr, (IntPtr)((void*)intPtr)));
 			}
 		}
 

@@ -20,6 +20,10 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 {
 	public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob11 : Il2CppSystem.ValueType
 	{
+		public __c__DisplayClass_OnUpdate_LambdaJob11(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		[ObfuscatedName("ProjectM.Apply_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob11/ProjectM.RunWithoutJobSystem_00000910$BurstDirectCall")]
 		public abstract class RunWithoutJobSystemBurstDirectCall : Il2CppSystem.Object
 		{
@@ -136,6 +140,10 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 
 		public sealed partial class RunWithoutJobSystemPostfixBurstDelegate : Il2CppSystem.MulticastDelegate
 		{
+			private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_ptr_ArchetypeChunkIterator_ptr_Void_AsyncCallback_Object_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 			[UnhollowerBaseLib.Attributes.CallerCount(3)]
 			public unsafe void EndInvoke(Il2CppSystem.IAsyncResult a)
 			{

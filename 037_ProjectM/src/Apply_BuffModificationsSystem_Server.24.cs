@@ -216,6 +216,10 @@ namespace ProjectM
 		[ObfuscatedName("ProjectM.Apply_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob13")]
 		public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob13 : Il2CppSystem.ValueType
 		{
+			public __c__DisplayClass_OnUpdate_LambdaJob13(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
 			/// <summary>
 			/// These field handles match fields of the job struct by name. They are filled in by a
 			/// static initializer in another part of this partial class.

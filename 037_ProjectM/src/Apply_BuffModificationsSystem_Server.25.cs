@@ -13,8 +13,19 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 	{
 		public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
 		{
+			public LambdaParameterValueProviders(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public sealed partial class Runtimes : Il2CppSystem.ValueType
 			{
+				public Runtimes(System.IntPtr pointer) : base(pointer)
+				{
+				}
+
+				private static readonly System.IntPtr NativeFieldInfoPtr_runtime_buff;
+				private static readonly System.IntPtr NativeFieldInfoPtr_runtime_disableAggroBuff;
+				private static readonly System.IntPtr NativeFieldInfoPtr_runtime_entity;
 				public unsafe LambdaParameterValueProvider_Entity.Runtime runtime_entity
 				{
 					get
@@ -223,6 +234,10 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 	[ObfuscatedName("ProjectM.Apply_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob14")]
 	public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob14 : Il2CppSystem.ValueType
 	{
+		public __c__DisplayClass_OnUpdate_LambdaJob14(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_getCanPreventDisableWhenNoPlayersInRange;
 
 		private static readonly IntPtr NativeFieldInfoPtr_modificationStruct;

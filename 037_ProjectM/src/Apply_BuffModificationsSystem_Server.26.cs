@@ -4,8 +4,9 @@ using ProjectM;
 using ProjectM.Gameplay.Systems;
 using ProjectM.Scripting;
 using ProjectM.Shared.Systems;
-using ProjectM.Tile;
+using ProjectM.Tiles;
 using Stunlock.Core;
+using Unity.Burst;
 using Unity.Burst.Intrinsics;
 using Unity.Collections;
 using Unity.Entities;
@@ -36,7 +37,7 @@ namespace ProjectM
                 All = new ComponentType[]
                 {
                     ComponentType.ReadOnly<Buff>(),
-                    ComponentType.ReadOnly<BoolModificationBuff>(),
+                    ComponentType.ReadOnly<BoolModificationBuffer>(),
                     ComponentType.ReadOnly<Disabled>()
                 },
                 None = new ComponentType[]
@@ -50,7 +51,7 @@ namespace ProjectM
             // Entity Query calls for reading our buffs
             entityQuery = GetEntityQuery(Describe);
 
-            endSim = World.GetExistingSystem<EndSimulationEntityCommandBufferSystem>();
+            endSim = World.GetExistingSystemManaged<EndSimulationEntityCommandBufferSystem>();
         }
 
         public override void OnUpdate()
@@ -85,7 +86,7 @@ namespace ProjectM
                             // The player-tribe range check runs only when RemovePermIgnoreNpc is
                             // set; otherwise every target that carries a BoolModificationBuffer is
                             // processed.
-                            if (getBoolModifications.HasComponent(buff.BuffEffectTarget) && (boolModifications.RemovePermIgnoreNpc ? buff.BuffTarget.WithinPlayerTribeRange(Bootstrap.GetEntityManager(), 1) : true))
+                            if (getBoolModifications.HasComponent(buff.BuffEffectTarget) && (boolModifications.RemovePermIgnoreNpc ? buff.Target.WithinPlayerTribeRange(Bootstrap.GetEntityManager(), 1) : true))
                             {
                                 DynamicBuffer<BoolModificationBuffer> currentBoolModifications = getBoolModifications[buff.BuffEffectTarget];
                                 // If the buffer is empty, nothing is undone, but the marker is
@@ -131,7 +132,7 @@ namespace ProjectM
 
                                                 if (currentBoolModifications[i].DisableIfPlayer)
                                                 {
-                                                    commandBuffer.RemoveComponent<Disable>(buff.BuffEffectTarget);
+                                                    commandBuffer.RemoveComponent<Disabled>(buff.BuffEffectTarget);
                                                 }
 
                                                 if (currentBoolModifications[i].ExtraStacksStackModel)
@@ -167,10 +168,10 @@ namespace ProjectM
                                                 // group.
                                                 if (currentBoolModifications[i].AddSpellDatasToUnitWithCooldowns && !currentBoolModifications[i].AllowCooldowns)
                                                 {
-                                                    if (Bootstrap.GetEntityManager().HasComponent<AbilityBarShared>(buff.BuffEffectTarget))
+                                                    if (Bootstrap.GetEntityManager().HasComponent<AbilityBar_Shared>(buff.BuffEffectTarget))
                                                     {
                                                         var ability = currentBoolModifications[i].spellData.AbilitySlot.AbilityGroupPrefabGUID;
-                                                        var abilityBar_Shared = Bootstrap.GetEntityManager().GetComponentData<AbilityBarShared>(buff.BuffEffectTarget);
+                                                        var abilityBar_Shared = Bootstrap.GetEntityManager().GetComponentData<AbilityBar_Shared>(buff.BuffEffectTarget);
                                                         DynamicBuffer<AbilityGroupSlotBuffer> abilityGroupSlotsBuffer = Bootstrap.GetEntityManager().GetBuffer<AbilityGroupSlotBuffer>(abilityBar_Shared.GroupSlotEntities._0);
                                                         for (int g = 0; g < abilityGroupSlotsBuffer.Length; ++g)
                                                         {
@@ -266,7 +267,7 @@ namespace ProjectM
                                                 // target must already have both components.
                                                 if (currentBoolModifications[i].CanBeDead)
                                                 {
-                                                    if (buff.BuffTarget.WithinPlayerTribeRange(Bootstrap.GetEntityManager(), 1))
+                                                    if (buff.Target.WithinPlayerTribeRange(Bootstrap.GetEntityManager(), 1))
                                                     {
                                                         Immortal component = Bootstrap.GetEntityManager().GetComponentData<Immortal>(buff.BuffEffectTarget);
                                                         component.IsImmortal = true;

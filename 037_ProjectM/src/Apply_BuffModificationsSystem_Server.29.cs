@@ -150,7 +150,7 @@ namespace ProjectM
             /// Lookup for Vision components keyed by entity, as captured by the job. Reading it
             /// yields a copy.
             /// </summary>
-            public unsafe ComponentDataFromEntity<Vision> getVision
+            public unsafe ComponentLookup<Vision> getVision
             {
                 get
                 {
@@ -162,7 +162,7 @@ namespace ProjectM
                     // Boxing copies the field's bytes into a new native object, so the returned
                     // wrapper is a snapshot of the field. Writes through it never reach this job's
                     // field, which is why this property has no setter.
-                    return new ComponentDataFromEntity<Vision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Vision>>.NativeClassPtr, fieldPointer));
+                    return new ComponentLookup<Vision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Vision>>.NativeClassPtr, fieldPointer));
                 }
             }
 

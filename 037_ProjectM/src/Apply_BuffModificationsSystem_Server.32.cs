@@ -67,14 +67,14 @@ namespace ProjectM
             /// Returns a boxed copy of the native field, so changes made to the returned value do
             /// not write back into this job's data.
             /// </summary>
-            public unsafe ComponentDataFromEntity<CanFly> getCanFly
+            public unsafe ComponentLookup<CanFly> getCanFly
             {
                 get
                 {
                     // Field address is the object pointer plus the offset reported by the runtime;
                     // a null wrapper throws here instead of reading memory near zero.
                     IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getCanFly));
-                    return new ComponentDataFromEntity<CanFly>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<CanFly>>.NativeClassPtr, address));
+                    return new ComponentLookup<CanFly>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<CanFly>>.NativeClassPtr, address));
                 }
             }
 
@@ -331,6 +331,10 @@ namespace ProjectM
             [ObfuscatedName("ProjectM.Apply_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob19/ProjectM.RunWithoutJobSystem_00000958$PostfixBurstDelegate")]
             public sealed partial class MulticastDelegateNPublicSealedVoObObUnique : Il2CppSystem.MulticastDelegate
             {
+                public MulticastDelegateNPublicSealedVoObObUnique(System.IntPtr pointer) : base(pointer)
+                {
+                }
+
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;

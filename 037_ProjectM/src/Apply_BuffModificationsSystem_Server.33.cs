@@ -4,7 +4,7 @@ using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Entities.Exposed;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using Unity.Entities.LowLevel.Unsafe;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
@@ -16,6 +16,22 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 {
 	public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob20 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
+		private static readonly System.IntPtr NativeFieldInfoPtr__runtimes;
+		private static readonly System.IntPtr NativeFieldInfoPtr_commandBuffer;
+		private static readonly System.IntPtr NativeFieldInfoPtr_getCanFly;
+		private static readonly System.IntPtr NativeFieldInfoPtr_getFloatModifications;
+		private static readonly System.IntPtr NativeFieldInfoPtr_modificationStruct;
+		private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
+		private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_ArchetypeChunk_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_IterateEntities_Public_Void_byref_ArchetypeChunk_byref_Runtimes_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_PDM_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_Entity_byref_Buff_byref_AdjustFlyHeightBuff_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass2_0_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RunWithoutJobSystem_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_Apply_BuffModificationsSystem_Server_byref___c__DisplayClass2_0_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass2_0_0;
 		[StructLayout(LayoutKind.Sequential)]
 		public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
 		{
@@ -162,14 +178,14 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass_OnUpdate_LambdaJob20>.NativeClassPtr));
 
-		public unsafe ComponentDataFromEntity<CanFly> getCanFly
+		public unsafe ComponentLookup<CanFly> getCanFly
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getCanFly));
 				// The lookup is boxed into a new wrapper, which is a snapshot of the field at the
 				// time of the call. Read it again after the native side updates it.
-				return new ComponentDataFromEntity<CanFly>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<CanFly>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<CanFly>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<CanFly>>.NativeClassPtr, intPtr));
 			}
 		}
 

@@ -11,7 +11,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 		/// Read-only view of the Movement lookup held by the captured state; there is no setter, so
 		/// this field can only be replaced from the native side.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<Movement> getMovement
+		public unsafe ComponentLookup<Movement> getMovement
 		{
 			get
 			{
@@ -23,7 +23,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 				// The raw field address is boxed under the native class of the lookup type, and
 				// the managed wrapper is built around that boxed object, so the wrapper is bound
 				// to the field's state at the moment of this read.
-				return new ComponentDataFromEntity<Movement>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<Movement>>.NativeClassPtr, (IntPtr)value));
+				return new ComponentLookup<Movement>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<Movement>>.NativeClassPtr, (IntPtr)value));
 			}
 		}
 
@@ -49,7 +49,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 			get
 			{
 				nint value = (nint)(checked((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_modificationStruct)));
-				return new global::ProjectM.Apply_BuffModificationsSystem_Server.ModificationStructure(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<global::ProjectM.Apply_BuffModificationsSystem_Server.ModificationStructure>.NativeClassPtr, (IntPtr)value));
+				return new global::ProjectM.ModificationStructure(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<global::ProjectM.ModificationStructure>.NativeClassPtr, (IntPtr)value));
 			}
 		}
 
@@ -80,12 +80,12 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 		/// <summary>
 		/// Read-only view of the shared ability bar lookup in the captured state.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<AbilityBar_Shared> getAbilityBar_Shared
+		public unsafe ComponentLookup<AbilityBar_Shared> getAbilityBar_Shared
 		{
 			get
 			{
 				nint value = (nint)(checked((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAbilityBar_Shared)));
-				return new ComponentDataFromEntity<AbilityBar_Shared>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<AbilityBar_Shared>>.NativeClassPtr, (IntPtr)value));
+				return new ComponentLookup<AbilityBar_Shared>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<AbilityBar_Shared>>.NativeClassPtr, (IntPtr)value));
 			}
 		}
 
@@ -104,24 +104,24 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 		/// <summary>
 		/// Read-only view of the TargetDirection lookup.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<TargetDirection> getTargetDirection
+		public unsafe ComponentLookup<TargetDirection> getTargetDirection
 		{
 			get
 			{
 				nint value = (nint)(checked((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getTargetDirection)));
-				return new ComponentDataFromEntity<TargetDirection>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<TargetDirection>>.NativeClassPtr, (IntPtr)value));
+				return new ComponentLookup<TargetDirection>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<TargetDirection>>.NativeClassPtr, (IntPtr)value));
 			}
 		}
 
 		/// <summary>
 		/// Read-only view of the MapCollision lookup.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<MapCollision> getMapCollision
+		public unsafe ComponentLookup<MapCollision> getMapCollision
 		{
 			get
 			{
 				nint value = (nint)(checked((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getMapCollision)));
-				return new ComponentDataFromEntity<MapCollision>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<MapCollision>>.NativeClassPtr, (IntPtr)value));
+				return new ComponentLookup<MapCollision>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<MapCollision>>.NativeClassPtr, (IntPtr)value));
 			}
 		}
 
@@ -129,12 +129,12 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 		/// Read-only view of the DynamicCollision lookup used alongside the collision hardness buff
 		/// data.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<DynamicCollision> getDynamicCollision
+		public unsafe ComponentLookup<DynamicCollision> getDynamicCollision
 		{
 			get
 			{
 				nint value = (nint)(checked((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getDynamicCollision)));
-				return new ComponentDataFromEntity<DynamicCollision>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<DynamicCollision>>.NativeClassPtr, (IntPtr)value));
+				return new ComponentLookup<DynamicCollision>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<DynamicCollision>>.NativeClassPtr, (IntPtr)value));
 			}
 		}
 
@@ -153,24 +153,24 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 		/// <summary>
 		/// Read-only view of the Height lookup used alongside the fly height adjustment.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<Height> getHeight
+		public unsafe ComponentLookup<Height> getHeight
 		{
 			get
 			{
 				nint value = (nint)(checked((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getHeight)));
-				return new ComponentDataFromEntity<Height>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<Height>>.NativeClassPtr, (IntPtr)value));
+				return new ComponentLookup<Height>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<Height>>.NativeClassPtr, (IntPtr)value));
 			}
 		}
 
 		/// <summary>
 		/// Read-only view of the Invulnerable lookup.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<Invulnerable> getInvulnerable
+		public unsafe ComponentLookup<Invulnerable> getInvulnerable
 		{
 			get
 			{
 				nint value = (nint)(checked((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getInvulnerable)));
-				return new ComponentDataFromEntity<Invulnerable>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<Invulnerable>>.NativeClassPtr, (IntPtr)value));
+				return new ComponentLookup<Invulnerable>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<Invulnerable>>.NativeClassPtr, (IntPtr)value));
 			}
 		}
 		/// <summary>

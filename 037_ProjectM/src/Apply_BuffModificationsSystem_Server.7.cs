@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Stunlock.Core;
 using Unity.Entities;
 
 namespace ProjectM;
@@ -10,7 +11,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 {
     public sealed partial class __c__DisplayClass2_0 : Il2CppSystem.ValueType
     {
-        public unsafe ComponentDataFromEntity<Immaterial> getImmaterial
+        public unsafe ComponentLookup<Immaterial> getImmaterial
         {
             get
             {
@@ -19,25 +20,25 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
                 IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getImmaterial));
                 // Each access boxes a new copy of the lookup struct, so edits to the returned
                 // value are not written back into this display class.
-                return new ComponentDataFromEntity<Immaterial>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Immaterial>>.NativeClassPtr, fieldAddress));
+                return new ComponentLookup<Immaterial>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Immaterial>>.NativeClassPtr, fieldAddress));
             }
         }
 
-        public unsafe ComponentDataFromEntity<KeepMountBuffOnAbilityImpair> getKeepMountBuffOnAbilityImpair
+        public unsafe ComponentLookup<KeepMountBuffOnAbilityImpair> getKeepMountBuffOnAbilityImpair
         {
             get
             {
                 IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getKeepMountBuffOnAbilityImpair));
-                return new ComponentDataFromEntity<KeepMountBuffOnAbilityImpair>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<KeepMountBuffOnAbilityImpair>>.NativeClassPtr, fieldAddress));
+                return new ComponentLookup<KeepMountBuffOnAbilityImpair>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<KeepMountBuffOnAbilityImpair>>.NativeClassPtr, fieldAddress));
             }
         }
 
-        public unsafe ComponentDataFromEntity<Follower> getFollower
+        public unsafe ComponentLookup<Follower> getFollower
         {
             get
             {
                 IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getFollower));
-                return new ComponentDataFromEntity<Follower>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Follower>>.NativeClassPtr, fieldAddress));
+                return new ComponentLookup<Follower>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Follower>>.NativeClassPtr, fieldAddress));
             }
         }
 
@@ -54,93 +55,93 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
             }
         }
 
-        public unsafe ComponentDataFromEntity<Aggroable> getAggroable
+        public unsafe ComponentLookup<Aggroable> getAggroable
         {
             get
             {
                 IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAggroable));
-                return new ComponentDataFromEntity<Aggroable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Aggroable>>.NativeClassPtr, fieldAddress));
+                return new ComponentLookup<Aggroable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Aggroable>>.NativeClassPtr, fieldAddress));
             }
         }
 
-        public unsafe ComponentDataFromEntity<AggroConsumer> getAggroConsumer
+        public unsafe ComponentLookup<AggroConsumer> getAggroConsumer
         {
             get
             {
                 IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAggroConsumer));
-                return new ComponentDataFromEntity<AggroConsumer>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AggroConsumer>>.NativeClassPtr, fieldAddress));
+                return new ComponentLookup<AggroConsumer>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AggroConsumer>>.NativeClassPtr, fieldAddress));
             }
         }
 
-        public unsafe ComponentDataFromEntity<CanPreventDisableWhenNoPlayersInRange> getCanPreventDisableWhenNoPlayersInRange
+        public unsafe ComponentLookup<CanPreventDisableWhenNoPlayersInRange> getCanPreventDisableWhenNoPlayersInRange
         {
             get
             {
                 IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getCanPreventDisableWhenNoPlayersInRange));
-                return new ComponentDataFromEntity<CanPreventDisableWhenNoPlayersInRange>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<CanPreventDisableWhenNoPlayersInRange>>.NativeClassPtr, fieldAddress));
+                return new ComponentLookup<CanPreventDisableWhenNoPlayersInRange>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<CanPreventDisableWhenNoPlayersInRange>>.NativeClassPtr, fieldAddress));
             }
         }
 
-        public unsafe ComponentDataFromEntity<PrefabGUID> getPrefabGUID
+        public unsafe ComponentLookup<PrefabGUID> getPrefabGUID
         {
             get
             {
                 IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getPrefabGUID));
-                return new ComponentDataFromEntity<PrefabGUID>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<PrefabGUID>>.NativeClassPtr, fieldAddress));
+                return new ComponentLookup<PrefabGUID>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<PrefabGUID>>.NativeClassPtr, fieldAddress));
             }
         }
 
-        public unsafe ComponentDataFromEntity<TakeDamageInSun> getTakeDamageInSun
+        public unsafe ComponentLookup<TakeDamageInSun> getTakeDamageInSun
         {
             get
             {
                 IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getTakeDamageInSun));
-                return new ComponentDataFromEntity<TakeDamageInSun>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<TakeDamageInSun>>.NativeClassPtr, fieldAddress));
+                return new ComponentLookup<TakeDamageInSun>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<TakeDamageInSun>>.NativeClassPtr, fieldAddress));
             }
         }
 
-        public unsafe ComponentDataFromEntity<Vision> getVision
+        public unsafe ComponentLookup<Vision> getVision
         {
             get
             {
                 IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getVision));
-                return new ComponentDataFromEntity<Vision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Vision>>.NativeClassPtr, fieldAddress));
+                return new ComponentLookup<Vision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Vision>>.NativeClassPtr, fieldAddress));
             }
         }
 
-        public unsafe ComponentDataFromEntity<UnitStats> getUnitStats
+        public unsafe ComponentLookup<UnitStats> getUnitStats
         {
             get
             {
                 IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getUnitStats));
-                return new ComponentDataFromEntity<UnitStats>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<UnitStats>>.NativeClassPtr, fieldAddress));
+                return new ComponentLookup<UnitStats>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<UnitStats>>.NativeClassPtr, fieldAddress));
             }
         }
 
-        public unsafe ComponentDataFromEntity<CanFly> getCanFly
+        public unsafe ComponentLookup<CanFly> getCanFly
         {
             get
             {
                 IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getCanFly));
-                return new ComponentDataFromEntity<CanFly>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<CanFly>>.NativeClassPtr, fieldAddress));
+                return new ComponentLookup<CanFly>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<CanFly>>.NativeClassPtr, fieldAddress));
             }
         }
 
-        public unsafe ComponentDataFromEntity<AggroModifiers> getAggroModifiers
+        public unsafe ComponentLookup<AggroModifiers> getAggroModifiers
         {
             get
             {
                 IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAggroModifiers));
-                return new ComponentDataFromEntity<AggroModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AggroModifiers>>.NativeClassPtr, fieldAddress));
+                return new ComponentLookup<AggroModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AggroModifiers>>.NativeClassPtr, fieldAddress));
             }
         }
 
-        public unsafe ComponentDataFromEntity<AlertModifiers> getAlertModifiers
+        public unsafe ComponentLookup<AlertModifiers> getAlertModifiers
         {
             get
             {
                 IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAlertModifiers));
-                return new ComponentDataFromEntity<AlertModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AlertModifiers>>.NativeClassPtr, fieldAddress));
+                return new ComponentLookup<AlertModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AlertModifiers>>.NativeClassPtr, fieldAddress));
             }
         }
     }
@@ -196,7 +197,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
         [ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]
         public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass_OnUpdate_LambdaJob0>.NativeClassPtr));
 
-        public unsafe ComponentDataFromEntity<Movement> getMovement
+        public unsafe ComponentLookup<Movement> getMovement
         {
             get
             {
@@ -206,7 +207,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
                 // il2cpp_value_box copies the struct at that address into a new boxed object, so
                 // each read returns a fresh snapshot and changes to it never reach the job's
                 // field.
-                return new ComponentDataFromEntity<Movement>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Movement>>.NativeClassPtr, fieldAddress));
+                return new ComponentLookup<Movement>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Movement>>.NativeClassPtr, fieldAddress));
             }
         }
 

@@ -205,7 +205,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 		/// <summary>
 		/// Read-only lookup handle for the AbilityBar_Shared component by entity.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<AbilityBar_Shared> getAbilityBar_Shared
+		public unsafe ComponentLookup<AbilityBar_Shared> getAbilityBar_Shared
 		{
 			get
 			{
@@ -213,7 +213,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 				// found there into a managed wrapper. Each read builds a new box, so changes made
 				// through the returned object are not written back into this job struct.
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAbilityBar_Shared));
-				return new ComponentDataFromEntity<AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AbilityBar_Shared>>.NativeClassPtr, value));
+				return new ComponentLookup<AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AbilityBar_Shared>>.NativeClassPtr, value));
 			}
 		}
 

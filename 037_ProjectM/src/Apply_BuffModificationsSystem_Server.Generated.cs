@@ -53,12 +53,12 @@ namespace ProjectM
             /// Read-only view. The field value is boxed into a new native object, so the wrapper
             /// returned holds a copy and changes made through it do not reach this job's field.
             /// </summary>
-            public unsafe global::Unity.Entities.ComponentDataFromEntity<global::ProjectM.UnitStats> getUnitStats
+            public unsafe global::Unity.Entities.ComponentLookup<global::ProjectM.UnitStats> getUnitStats
             {
                 get
                 {
                     global::System.IntPtr valuePointer = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ProjectM.Apply_BuffModificationsSystem_Server.__c__DisplayClass_OnUpdate_LambdaJob18.NativeFieldInfoPtr_getUnitStats));
-                    return new global::Unity.Entities.ComponentDataFromEntity<global::ProjectM.UnitStats>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Unity.Entities.ComponentDataFromEntity<global::ProjectM.UnitStats>>.NativeClassPtr, valuePointer));
+                    return new global::Unity.Entities.ComponentLookup<global::ProjectM.UnitStats>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Unity.Entities.ComponentLookup<global::ProjectM.UnitStats>>.NativeClassPtr, valuePointer));
                 }
             }
 

@@ -50,7 +50,7 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass_OnUpdate_LambdaJob21>.NativeClassPtr));
 
-		public unsafe ComponentDataFromEntity<AggroModifiers> getAggroModifiers
+		public unsafe ComponentLookup<AggroModifiers> getAggroModifiers
 		{
 			get
 			{
@@ -59,16 +59,16 @@ public partial class Apply_BuffModificationsSystem_Server : SystemBase
 				IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAggroModifiers));
 				// The field is read by boxing a copy of the bytes at this offset, so the wrapper
 				// holds its own copy and changes made through it do not reach the job's field.
-				return new ComponentDataFromEntity<AggroModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AggroModifiers>>.NativeClassPtr, (IntPtr)intPtr));
+				return new ComponentLookup<AggroModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AggroModifiers>>.NativeClassPtr, (IntPtr)intPtr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<AlertModifiers> getAlertModifiers
+		public unsafe ComponentLookup<AlertModifiers> getAlertModifiers
 		{
 			get
 			{
 				IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAlertModifiers));
-				return new ComponentDataFromEntity<AlertModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AlertModifiers>>.NativeClassPtr, (IntPtr)intPtr));
+				return new ComponentLookup<AlertModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AlertModifiers>>.NativeClassPtr, (IntPtr)intPtr));
 			}
 		}
 

@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Profiling;

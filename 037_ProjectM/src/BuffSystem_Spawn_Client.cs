@@ -413,11 +413,11 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<Buffable> _ComponentDataFromEntity_Buffable_0
+			public unsafe ComponentLookup<Buffable> _ComponentDataFromEntity_Buffable_0
 			{
 				get
 				{
-					return new ComponentDataFromEntity<Buffable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Buffable>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Buffable_0)))));
+					return new ComponentLookup<Buffable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Buffable>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Buffable_0)))));
 				}
 			}
 

@@ -6,6 +6,7 @@ using Il2CppSystem.Collections.Generic;
 using ProjectM.Scripting;
 using Unity.Burst;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Jobs;
 using Unity.Profiling;
@@ -188,13 +189,13 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<PrefabGUID> _ComponentDataFromEntity_PrefabGUID_0
+			public unsafe ComponentLookup<PrefabGUID> _ComponentDataFromEntity_PrefabGUID_0
 			{
 				get
 				{
 					// The component lookup is copied out through boxing; the job's own field is
 					// left untouched.
-					return new ComponentDataFromEntity<PrefabGUID>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<PrefabGUID>>.NativeClassPtr, (IntPtr)((long)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_PrefabGUID_0))));
+					return new ComponentLookup<PrefabGUID>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<PrefabGUID>>.NativeClassPtr, (IntPtr)((long)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_PrefabGUID_0))));
 				}
 			}
 

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
 using static UnhollowerBaseLib.IL2CPP;
@@ -211,15 +212,15 @@ public partial class CastHistorySystem : SystemBase
             }
         }
 
-        public unsafe ComponentDataFromEntity<PrefabGUID> _ComponentDataFromEntity_PrefabGUID_0
+        public unsafe ComponentLookup<PrefabGUID> _ComponentDataFromEntity_PrefabGUID_0
         {
             get
             {
                 // Also a copied snapshot of the per-entity prefab lookup held inside the job
                 // struct.
                 var result = new IntPtr((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_PrefabGUID_0));
-                var intPtr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<PrefabGUID>>.NativeClassPtr, result);
-                return new ComponentDataFromEntity<PrefabGUID>(intPtr);
+                var intPtr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<PrefabGUID>>.NativeClassPtr, result);
+                return new ComponentLookup<PrefabGUID>(intPtr);
             }
         }
 

@@ -12,8 +12,17 @@ public partial class CastHistorySystem : SystemBase
 {
     public sealed partial class __c__DisplayClass_RemoveOldCasts : Il2CppSystem.ValueType
     {
+        public __c__DisplayClass_RemoveOldCasts(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_forParameter_behaviourTreeState;
+            private static readonly System.IntPtr NativeFieldInfoPtr_forParameter_castHistoryBuffer;
+            private static readonly System.IntPtr NativeFieldInfoPtr_forParameter_data;
+            private static readonly System.IntPtr NativeMethodInfoPtr_PrepareToExecuteOnEntitiesInMethod_Public_Runtimes_byref_ArchetypeChunk_Int32_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_CastHistorySystem_0;
             static LambdaParameterValueProviders()
             {
                 // The nested type is looked up under the outer display class's native pointer, so

@@ -10,6 +10,13 @@ namespace ProjectM
 		{
 			public unsafe abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
 			{
+				private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Pointer;
+				private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
 				[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 				public new static Il2CppSystem.Type Il2CppType
 				{

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using Unity;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using ProjectM;
 using Unity.Burst;
 using Unity.Collections;

@@ -3,6 +3,8 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Entities;
+using UniversalDelegates = Unity.Entities.UniversalDelegates;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Profiling;
 
 namespace ProjectM
@@ -304,9 +306,9 @@ namespace ProjectM
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* arguments = stackalloc IntPtr[1];
-                // The buffer wrapper points at a boxed value. Unboxing passes the address of the
-                // struct data, which is what the native method expects for a value-type argument.
-                arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(animationStateBuffer));
+                // The buffer is a value type: its address is what the native method expects for a
+                // value-type argument.
+                arguments[0] = (IntPtr)(&animationStateBuffer);
                 IL2CPP.il2cpp_runtime_invoke(ClearAnimationStatesSystem.__c.NativeMethodInfoPtr__OnUpdate_b__0_0_Internal_Void_DynamicBuffer_1_AnimationStateBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
@@ -433,7 +435,7 @@ namespace ProjectM
                 IntPtr* arguments = stackalloc IntPtr[1];
                 // The argument is passed as the address of the unboxed buffer struct, the same way
                 // as in the nested class's lambda call.
-                arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(animationStateBuffer));
+                arguments[0] = (IntPtr)(&animationStateBuffer);
                 // The instance for a value-type method is the unboxed data address, not the boxed
                 // object. Passing the box here would shift every field the native side reads.
                 IL2CPP.il2cpp_runtime_invoke(ClearAnimationStatesSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_DynamicBuffer_1_AnimationStateBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);

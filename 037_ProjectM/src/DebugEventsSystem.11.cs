@@ -20,6 +20,8 @@ namespace ProjectM
 			// ProjectM.DebugEventsSystem/ProjectM.<>c__DisplayClass_CrashEvent_LambdaJob0/ProjectM.RunWithoutJobSystem_000006B7$BurstDirectCall
 			public abstract partial class RunWithoutJobSystemBurstDirectCall : Il2CppSystem.Object
 			{
+				private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Pointer;
 				[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]
 				public static Il2CppSystem.Type Il2CppType
 				{

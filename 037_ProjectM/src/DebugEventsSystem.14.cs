@@ -12,6 +12,22 @@ namespace ProjectM
     {
         public sealed partial class __c__DisplayClass_GiveEvent_LambdaJob1 : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_dropTableDataHashLookupMap;
+            private static readonly System.IntPtr NativeFieldInfoPtr_entityManager;
+            private static readonly System.IntPtr NativeFieldInfoPtr_giveable;
+            private static readonly System.IntPtr NativeFieldInfoPtr_prefabGuid;
+            private static readonly System.IntPtr NativeFieldInfoPtr_prefabLookupMap;
+            private static readonly System.IntPtr NativeFieldInfoPtr_recipeHashLookupMap;
+            private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
+            private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
+            private static readonly System.IntPtr NativeFieldInfoPtr_userContentFlags;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_ptr_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass37_1_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_RunWithoutJobSystem_Public_Static_Void_ptr_Void_1;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_DebugEventsSystem_byref___c__DisplayClass37_1_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass37_1_0;
             /// <summary>
             /// Binds this wrapper to the runtime's closure struct for the give-event job. It
             /// captures the world manager, content flags, three lookup maps, the requested prefab

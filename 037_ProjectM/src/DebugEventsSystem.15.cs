@@ -12,6 +12,13 @@ namespace ProjectM
 		{
 			public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
 			{
+				private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Pointer;
+				private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_ptr_Void_0;
 				/// <summary>
 				/// Resolves the nested native type under the item-granting job and caches its field
 				/// and method handles; every static accessor below depends on these handles, so
@@ -295,6 +302,10 @@ namespace ProjectM
 			[StructLayout(LayoutKind.Sequential)]
 			public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
 			{
+				public LambdaParameterValueProviders(System.IntPtr pointer) : base(pointer)
+				{
+				}
+
 				private static readonly IntPtr NativeFieldInfoPtr_forParameter_entity;
 
 				private static readonly IntPtr NativeFieldInfoPtr_forParameter_user;

@@ -13,6 +13,19 @@ namespace ProjectM
     {
         public sealed partial class __c__DisplayClass_RandomizeCustomizationEvent2_LambdaJob0 : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
+            private static readonly System.IntPtr NativeFieldInfoPtr__performLambdaDelegate;
+            private static readonly System.IntPtr NativeFieldInfoPtr__runtimes;
+            private static readonly System.IntPtr NativeFieldInfoPtr_fromUserIndex;
+            private static readonly System.IntPtr NativeFieldInfoPtr_opt;
+            private static readonly System.IntPtr NativeFieldInfoPtr_settings;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Void_ComponentSystemBase_EntityQuery_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_Entity_byref_User_byref_Controller_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_PerformLambda_Public_Static_Void_ptr_Void_ptr_Void_Entity_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass40_0_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_DebugEventsSystem_byref___c__DisplayClass40_0_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass40_0_0;
             static __c__DisplayClass_RandomizeCustomizationEvent2_LambdaJob0()
             {
                 // Resolves the native class by its compiler-generated nested name under

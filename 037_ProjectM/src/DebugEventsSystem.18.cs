@@ -7,6 +7,7 @@ using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using Unity.Burst;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Jobs;

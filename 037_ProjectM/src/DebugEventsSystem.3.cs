@@ -4,6 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 
 namespace ProjectM
@@ -12,6 +13,9 @@ namespace ProjectM
     {
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__24_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__24_1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__24_2;
             public static unsafe Unity.Entities.UniversalDelegates.R<AbilityCooldownState> __9__24_0
             {
                 get

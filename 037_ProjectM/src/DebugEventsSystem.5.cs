@@ -11,6 +11,10 @@ namespace ProjectM
 	{
 		public sealed partial class __c__DisplayClass_JumpToNextBloodMoon_LambdaJob0 : Il2CppSystem.ValueType
 		{
+			public __c__DisplayClass_JumpToNextBloodMoon_LambdaJob0(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
 			/// <summary>
 			/// Managed view of a native value type; fields are reached only through runtime
 			/// offsets, never through managed layout.

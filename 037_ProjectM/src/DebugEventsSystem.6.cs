@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Unity.Entities;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Mathematics;
 using ProjectM;
 using ProjectM.Shared;
@@ -18,6 +19,13 @@ namespace ProjectM
         {
             public unsafe abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Pointer;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 4117702, XrefRangeEnd = 4117717, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 [CallerCount(0)]
                 public unsafe static void Constructor()

@@ -1,3 +1,4 @@
+using Stunlock.Core;
 using Unity.Entities;
 
 namespace ProjectM;

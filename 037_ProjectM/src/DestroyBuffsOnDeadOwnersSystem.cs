@@ -330,14 +330,14 @@ public class DestroyBuffsOnDeadOwnersSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Dead> _ComponentDataFromEntity_Dead_0
+		public unsafe ComponentLookup<Dead> _ComponentDataFromEntity_Dead_0
 		{
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Dead_0);
 				// Boxing copies the native struct into a new object. Changes made through the
 				// returned wrapper are not written back to this job.
-				return new ComponentDataFromEntity<Dead>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Dead>>.NativeClassPtr, ptr));
+				return new ComponentLookup<Dead>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Dead>>.NativeClassPtr, ptr));
 			}
 		}
 
@@ -771,13 +771,13 @@ public class DestroyBuffsOnDeadOwnersSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Dead> _ComponentDataFromEntity_Dead_0
+		public unsafe ComponentLookup<Dead> _ComponentDataFromEntity_Dead_0
 		{
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Dead_0);
 				// Same copying box as the other job. Treat the result as a snapshot only.
-				return new ComponentDataFromEntity<Dead>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Dead>>.NativeClassPtr, ptr));
+				return new ComponentLookup<Dead>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Dead>>.NativeClassPtr, ptr));
 			}
 		}
 

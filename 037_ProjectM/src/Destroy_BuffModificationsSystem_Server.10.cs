@@ -24,10 +24,21 @@ namespace ProjectM
         // Nested type: ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob6
         public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob6 : Il2CppSystem.ValueType
         {
+            public __c__DisplayClass_OnUpdate_LambdaJob6(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
             {
+                public LambdaParameterValueProviders(System.IntPtr pointer) : base(pointer)
+                {
+                }
+
                 public sealed partial class Runtimes : Il2CppSystem.ValueType
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_runtime_buff;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_runtime_entity;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_runtime_modifications;
                     public unsafe LambdaParameterValueProvider_Entity.Runtime runtime_entity
                     {
                         get
@@ -276,6 +287,10 @@ namespace ProjectM
         [ObfuscatedName("ProjectM.Destroy_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob7")]
         public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob7 : Il2CppSystem.ValueType
         {
+            public __c__DisplayClass_OnUpdate_LambdaJob7(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr_getDynamicCollision;
             private static readonly IntPtr NativeFieldInfoPtr_getFloatModifications;
             private static readonly IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;

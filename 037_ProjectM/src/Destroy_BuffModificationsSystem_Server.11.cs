@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Entities;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 
 namespace ProjectM
 {
@@ -60,7 +61,7 @@ namespace ProjectM
                 }
             }
 
-            public unsafe ComponentDataFromEntity<Height> getHeight
+            public unsafe ComponentLookup<Height> getHeight
             {
                 get
                 {
@@ -70,7 +71,7 @@ namespace ProjectM
                     // Boxes the field's bytes into a new native object and wraps it, so writes
                     // made through the returned wrapper land in the box and never in this job's
                     // field.
-                    return new ComponentDataFromEntity<Height>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Height>>.NativeClassPtr, fieldPtr));
+                    return new ComponentLookup<Height>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Height>>.NativeClassPtr, fieldPtr));
                 }
             }
 

@@ -11,6 +11,7 @@ using Unity.Burst.Intrinsics;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Jobs;
 using Unity.Jobs.LowLevel.Unsafe;
 using UnityEngine;
@@ -35,7 +36,7 @@ namespace ProjectM
                 }
             }
 
-            public unsafe ComponentDataFromEntity<ProjectM.Invulnerable> getInvulnerable
+            public unsafe ComponentLookup<ProjectM.Invulnerable> getInvulnerable
             {
                 get
                 {
@@ -45,7 +46,7 @@ namespace ProjectM
                     IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Destroy_BuffModificationsSystem_Server.__c__DisplayClass_OnUpdate_LambdaJob9.NativeFieldInfoPtr_getInvulnerable));
                     // il2cpp_value_box copies the field into a new box. Changes made through the
                     // returned lookup therefore never reach the job's own field.
-                    return new ComponentDataFromEntity<ProjectM.Invulnerable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.Invulnerable>>.NativeClassPtr, ptr));
+                    return new ComponentLookup<ProjectM.Invulnerable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ProjectM.Invulnerable>>.NativeClassPtr, ptr));
                 }
             }
 

@@ -13,6 +13,13 @@ namespace ProjectM
             [ObfuscatedName("ProjectM.Destroy_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob9/ProjectM.RunWithoutJobSystem_00000A03$BurstDirectCall")]
             public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Pointer;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
                 [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 4133937, XrefRangeEnd = 4133952, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 public static unsafe void Constructor()
                 {
@@ -209,7 +216,7 @@ namespace ProjectM
                 }
             }
 
-            public unsafe ComponentDataFromEntity<Immaterial> getImmaterial
+            public unsafe ComponentLookup<Immaterial> getImmaterial
             {
                 get
                 {
@@ -219,7 +226,7 @@ namespace ProjectM
                     IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getImmaterial));
                     // The field's bytes are copied into a new boxed object, so changes made
                     // through the returned wrapper do not reach this job's field.
-                    return new ComponentDataFromEntity<Immaterial>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Immaterial>>.NativeClassPtr, fieldAddress));
+                    return new ComponentLookup<Immaterial>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Immaterial>>.NativeClassPtr, fieldAddress));
                 }
             }
 

@@ -190,7 +190,7 @@ namespace ProjectM
                 }
             }
 
-            public unsafe ComponentDataFromEntity<KeepMountBuffOnAbilityImpair> getKeepMountBuffOnAbilityImpair
+            public unsafe ComponentLookup<KeepMountBuffOnAbilityImpair> getKeepMountBuffOnAbilityImpair
             {
                 get
                 {
@@ -200,7 +200,7 @@ namespace ProjectM
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass_OnUpdate_LambdaJob11.NativeFieldInfoPtr_getKeepMountBuffOnAbilityImpair) / (nint)sizeof(byte));
                     // The wrapper is built by boxing the bytes found at the field address into a
                     // native object of the field's type.
-                    return new ComponentDataFromEntity<KeepMountBuffOnAbilityImpair>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<KeepMountBuffOnAbilityImpair>>.NativeClassPtr, (IntPtr)ptr));
+                    return new ComponentLookup<KeepMountBuffOnAbilityImpair>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<KeepMountBuffOnAbilityImpair>>.NativeClassPtr, (IntPtr)ptr));
                 }
             }
 

@@ -326,6 +326,10 @@ namespace ProjectM
 		[ObfuscatedName("ProjectM.Destroy_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob12")]
 		public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob12 : global::Il2CppSystem.ValueType
 		{
+			public __c__DisplayClass_OnUpdate_LambdaJob12(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr_getFollower;
 
 			private static readonly IntPtr NativeFieldInfoPtr_getEntityModifications;

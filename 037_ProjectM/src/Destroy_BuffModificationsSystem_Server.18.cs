@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
@@ -58,7 +58,7 @@ namespace ProjectM
             /// Lookup of the CanPreventDisableWhenNoPlayersInRange component by entity, held by the
             /// job.
             /// </summary>
-            public unsafe ComponentDataFromEntity<CanPreventDisableWhenNoPlayersInRange> getCanPreventDisableWhenNoPlayersInRange
+            public unsafe ComponentLookup<CanPreventDisableWhenNoPlayersInRange> getCanPreventDisableWhenNoPlayersInRange
             {
                 get
                 {
@@ -72,7 +72,7 @@ namespace ProjectM
                     }
                     // Boxing copies the field's bytes into a new native object, so the returned
                     // lookup is a snapshot and changing it never writes back into the job.
-                    return new ComponentDataFromEntity<CanPreventDisableWhenNoPlayersInRange>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<CanPreventDisableWhenNoPlayersInRange>>.NativeClassPtr, fieldPtr));
+                    return new ComponentLookup<CanPreventDisableWhenNoPlayersInRange>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<CanPreventDisableWhenNoPlayersInRange>>.NativeClassPtr, fieldPtr));
                 }
             }
             

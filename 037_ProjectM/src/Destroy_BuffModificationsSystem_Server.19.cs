@@ -243,6 +243,10 @@ public partial class Destroy_BuffModificationsSystem_Server : SystemBase
 	[ObfuscatedName("ProjectM.Destroy_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob15")]
 	public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob15 : Il2CppSystem.ValueType
 	{
+		public __c__DisplayClass_OnUpdate_LambdaJob15(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Native field and method handles for the job struct. Each wrapper below depends on its
 		/// handle being resolved before use.

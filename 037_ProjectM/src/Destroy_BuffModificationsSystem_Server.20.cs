@@ -13,6 +13,15 @@ namespace ProjectM
 		[ObfuscatedName("ProjectM.Destroy_BuffModificationsSystem_Server/ProjectM.<>c__DisplayClass_OnUpdate_LambdaJob16")]
 		public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob16 : Il2CppSystem.ValueType
 		{
+			public __c__DisplayClass_OnUpdate_LambdaJob16(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
+			private static readonly System.IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
+			private static readonly System.IntPtr NativeFieldInfoPtr_getBoolModifications;
+			private static readonly System.IntPtr NativeFieldInfoPtr_getTakeDamageInSun;
+			private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
+			private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
 			/// <summary>
 			/// This is kept for existing callers. New code should resolve the type through
 			/// Il2CppType.Of instead.
@@ -26,7 +35,7 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<TakeDamageInSun> getTakeDamageInSun
+			public unsafe ComponentLookup<TakeDamageInSun> getTakeDamageInSun
 			{
 				get
 				{
@@ -37,7 +46,7 @@ namespace ProjectM
 					// Boxing copies the bytes found at the field address into a new native object,
 					// so the returned wrapper is a snapshot. With no setter present, changes made
 					// through it never reach the job's field.
-					return new ComponentDataFromEntity<TakeDamageInSun>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<TakeDamageInSun>>.NativeClassPtr, fieldAddress));
+					return new ComponentLookup<TakeDamageInSun>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<TakeDamageInSun>>.NativeClassPtr, fieldAddress));
 				}
 			}
 

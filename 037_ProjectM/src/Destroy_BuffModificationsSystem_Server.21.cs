@@ -10,8 +10,17 @@ public partial class Destroy_BuffModificationsSystem_Server : SystemBase
 {
 	public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob18 : Il2CppSystem.ValueType
 	{
+		public __c__DisplayClass_OnUpdate_LambdaJob18(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
 		{
+			public LambdaParameterValueProviders(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
+			private static readonly System.IntPtr NativeFieldInfoPtr_forParameter_modifications;
 			public unsafe Unity.Entities.CodeGeneratedJobForEach.LambdaParameterValueProvider_IComponentData<ImmuneToHazardsBuffModifications> forParameter_modifications
 			{
 				get

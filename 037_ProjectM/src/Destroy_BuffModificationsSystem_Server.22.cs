@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
@@ -13,6 +13,20 @@ namespace ProjectM
 	{
 		public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob20 : Il2CppSystem.ValueType
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
+			private static readonly System.IntPtr NativeFieldInfoPtr__runtimes;
+			private static readonly System.IntPtr NativeFieldInfoPtr_getCanFly;
+			private static readonly System.IntPtr NativeFieldInfoPtr_getFloatModifications;
+			private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
+			private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_ArchetypeChunk_Int32_Int32_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_IterateEntities_Public_Void_byref_ArchetypeChunk_byref_Runtimes_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_PDM_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_Entity_byref_Buff_byref_AdjustFlyHeightBuffModifications_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass0_0_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_RunWithoutJobSystem_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_Destroy_BuffModificationsSystem_Server_byref___c__DisplayClass0_0_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass0_0_0;
 			static __c__DisplayClass_OnUpdate_LambdaJob20()
 			{
 				// The outer class pointer must be stored before anything else here, because every
@@ -64,7 +78,7 @@ namespace ProjectM
 			/// Reads the component lookup stored inside this job struct. The address is this
 			/// object's pointer plus the field's native offset.
 			/// </summary>
-			public unsafe ComponentDataFromEntity<CanFly> getCanFly
+			public unsafe ComponentLookup<CanFly> getCanFly
 			{
 				get
 				{
@@ -72,7 +86,7 @@ namespace ProjectM
 					// The struct is boxed from the bytes at that address so it can be handed back
 					// as a managed wrapper. No setter exists, so the field cannot be replaced
 					// through this property.
-					return new ComponentDataFromEntity<CanFly>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<CanFly>>.NativeClassPtr, value));
+					return new ComponentLookup<CanFly>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<CanFly>>.NativeClassPtr, value));
 				}
 			}
 			

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Entities;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 
 namespace ProjectM;
 
@@ -202,14 +203,14 @@ public partial class Destroy_BuffModificationsSystem_Server : SystemBase
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass_OnUpdate_LambdaJob21>.NativeClassPtr));
 
-		public unsafe ComponentDataFromEntity<AggroModifiers> getAggroModifiers
+		public unsafe ComponentLookup<AggroModifiers> getAggroModifiers
 		{
 			get
 			{
 				// The three lookup fields give the job access to aggro, alert and float
 				// modification data on entities other than the one being iterated.
 				var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAggroModifiers));
-				return new ComponentDataFromEntity<AggroModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AggroModifiers>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<AggroModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AggroModifiers>>.NativeClassPtr, intPtr));
 			}
 		}
 
@@ -222,12 +223,12 @@ public partial class Destroy_BuffModificationsSystem_Server : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<AlertModifiers> getAlertModifiers
+		public unsafe ComponentLookup<AlertModifiers> getAlertModifiers
 		{
 			get
 			{
 				var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAlertModifiers));
-				return new ComponentDataFromEntity<AlertModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AlertModifiers>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<AlertModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AlertModifiers>>.NativeClassPtr, intPtr));
 			}
 		}
 

@@ -107,42 +107,42 @@ namespace ProjectM
             /// system update. A copy kept past the update may point at chunk data that has since
             /// changed.
             /// </summary>
-            public unsafe ComponentDataFromEntity<Movement> getMovement { get {
+            public unsafe ComponentLookup<Movement> getMovement { get {
             // Each getter copies the native field's bytes into a freshly boxed object, so the
             // returned lookup is a separate copy and writes through it never reach the captured
             // field in this instance. The same holds for every getter below.
-            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getMovement); return new ComponentDataFromEntity<Movement>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Movement>>.NativeClassPtr, val)); } }
+            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getMovement); return new ComponentLookup<Movement>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Movement>>.NativeClassPtr, val)); } }
             public unsafe BufferFromEntity<BoolModificationBuffer> getBoolModifications { get {
             // Entity buffer lookups such as this one read through the same boxed-copy path as the
             // component lookups. Only the wrapper struct is copied here, not the buffer contents
             // it points to.
             var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getBoolModifications); return new BufferFromEntity<BoolModificationBuffer>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BufferFromEntity<BoolModificationBuffer>>.NativeClassPtr, val)); } }
-            public unsafe ComponentDataFromEntity<AbilityBar_Shared> getAbilityBar_Shared { get {
-            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAbilityBar_Shared); return new ComponentDataFromEntity<AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AbilityBar_Shared>>.NativeClassPtr, val)); } }
+            public unsafe ComponentLookup<AbilityBar_Shared> getAbilityBar_Shared { get {
+            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAbilityBar_Shared); return new ComponentLookup<AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AbilityBar_Shared>>.NativeClassPtr, val)); } }
             public unsafe BufferFromEntity<IntModificationBuffer> getIntModifications { get {
             var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getIntModifications); return new BufferFromEntity<IntModificationBuffer>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BufferFromEntity<IntModificationBuffer>>.NativeClassPtr, val)); } }
-            public unsafe ComponentDataFromEntity<TargetDirection> getTargetDirection { get {
-            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getTargetDirection); return new ComponentDataFromEntity<TargetDirection>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<TargetDirection>>.NativeClassPtr, val)); } }
-            public unsafe ComponentDataFromEntity<MapCollision> getMapCollision { get {
-            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getMapCollision); return new ComponentDataFromEntity<MapCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<MapCollision>>.NativeClassPtr, val)); } }
-            public unsafe ComponentDataFromEntity<DynamicCollision> getDynamicCollision { get {
-            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getDynamicCollision); return new ComponentDataFromEntity<DynamicCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<DynamicCollision>>.NativeClassPtr, val)); } }
+            public unsafe ComponentLookup<TargetDirection> getTargetDirection { get {
+            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getTargetDirection); return new ComponentLookup<TargetDirection>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<TargetDirection>>.NativeClassPtr, val)); } }
+            public unsafe ComponentLookup<MapCollision> getMapCollision { get {
+            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getMapCollision); return new ComponentLookup<MapCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<MapCollision>>.NativeClassPtr, val)); } }
+            public unsafe ComponentLookup<DynamicCollision> getDynamicCollision { get {
+            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getDynamicCollision); return new ComponentLookup<DynamicCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<DynamicCollision>>.NativeClassPtr, val)); } }
             public unsafe BufferFromEntity<FloatModificationBuffer> getFloatModifications { get {
             var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getFloatModifications); return new BufferFromEntity<FloatModificationBuffer>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BufferFromEntity<FloatModificationBuffer>>.NativeClassPtr, val)); } }
-            public unsafe ComponentDataFromEntity<Height> getHeight { get {
-            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getHeight); return new ComponentDataFromEntity<Height>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Height>>.NativeClassPtr, val)); } }
-            public unsafe ComponentDataFromEntity<Invulnerable> getInvulnerable { get {
-            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getInvulnerable); return new ComponentDataFromEntity<Invulnerable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Invulnerable>>.NativeClassPtr, val)); } }
-            public unsafe ComponentDataFromEntity<Immaterial> getImmaterial { get {
-            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getImmaterial); return new ComponentDataFromEntity<Immaterial>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Immaterial>>.NativeClassPtr, val)); } }
+            public unsafe ComponentLookup<Height> getHeight { get {
+            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getHeight); return new ComponentLookup<Height>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Height>>.NativeClassPtr, val)); } }
+            public unsafe ComponentLookup<Invulnerable> getInvulnerable { get {
+            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getInvulnerable); return new ComponentLookup<Invulnerable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Invulnerable>>.NativeClassPtr, val)); } }
+            public unsafe ComponentLookup<Immaterial> getImmaterial { get {
+            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getImmaterial); return new ComponentLookup<Immaterial>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Immaterial>>.NativeClassPtr, val)); } }
             /// <summary>
             /// The closure has more captured fields than it has getters in this part, from
             /// getFollower through getAlertModifiers. Their handles are still resolved in the
             /// static constructor, so a missing native field fails there even when nothing reads
             /// it.
             /// </summary>
-            public unsafe ComponentDataFromEntity<KeepMountBuffOnAbilityImpair> getKeepMountBuffOnAbilityImpair { get {
-            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getKeepMountBuffOnAbilityImpair); return new ComponentDataFromEntity<KeepMountBuffOnAbilityImpair>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<KeepMountBuffOnAbilityImpair>>.NativeClassPtr, val)); } }
+            public unsafe ComponentLookup<KeepMountBuffOnAbilityImpair> getKeepMountBuffOnAbilityImpair { get {
+            var val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getKeepMountBuffOnAbilityImpair); return new ComponentLookup<KeepMountBuffOnAbilityImpair>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<KeepMountBuffOnAbilityImpair>>.NativeClassPtr, val)); } }
         }
     }
 }

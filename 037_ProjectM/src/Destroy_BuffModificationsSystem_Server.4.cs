@@ -15,7 +15,7 @@ public partial class Destroy_BuffModificationsSystem_Server : SystemBase
         /// offset, then boxed as the lookup type. They all rely on the static field handles having
         /// been resolved before first use.
         /// </summary>
-        public unsafe ComponentDataFromEntity<Follower> getFollower
+        public unsafe ComponentLookup<Follower> getFollower
         {
             get
             {
@@ -26,7 +26,7 @@ public partial class Destroy_BuffModificationsSystem_Server : SystemBase
                 // The raw field bytes are boxed again into a fresh native object before wrapping,
                 // so the caller gets a copy and writing to it does not change the lookup stored in
                 // this display class.
-                return new ComponentDataFromEntity<Follower>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Follower>>.NativeClassPtr, value));
+                return new ComponentLookup<Follower>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Follower>>.NativeClassPtr, value));
             }
         }
 
@@ -39,84 +39,84 @@ public partial class Destroy_BuffModificationsSystem_Server : SystemBase
             }
         }
 
-        public unsafe ComponentDataFromEntity<Aggroable> getAggroable
+        public unsafe ComponentLookup<Aggroable> getAggroable
         {
             get
             {
                 nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAggroable));
-                return new ComponentDataFromEntity<Aggroable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Aggroable>>.NativeClassPtr, value));
+                return new ComponentLookup<Aggroable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Aggroable>>.NativeClassPtr, value));
             }
         }
 
-        public unsafe ComponentDataFromEntity<AggroConsumer> getAggroConsumer
+        public unsafe ComponentLookup<AggroConsumer> getAggroConsumer
         {
             get
             {
                 nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAggroConsumer));
-                return new ComponentDataFromEntity<AggroConsumer>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AggroConsumer>>.NativeClassPtr, value));
+                return new ComponentLookup<AggroConsumer>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AggroConsumer>>.NativeClassPtr, value));
             }
         }
 
-        public unsafe ComponentDataFromEntity<CanPreventDisableWhenNoPlayersInRange> getCanPreventDisableWhenNoPlayersInRange
+        public unsafe ComponentLookup<CanPreventDisableWhenNoPlayersInRange> getCanPreventDisableWhenNoPlayersInRange
         {
             get
             {
                 nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getCanPreventDisableWhenNoPlayersInRange));
-                return new ComponentDataFromEntity<CanPreventDisableWhenNoPlayersInRange>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<CanPreventDisableWhenNoPlayersInRange>>.NativeClassPtr, value));
+                return new ComponentLookup<CanPreventDisableWhenNoPlayersInRange>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<CanPreventDisableWhenNoPlayersInRange>>.NativeClassPtr, value));
             }
         }
 
-        public unsafe ComponentDataFromEntity<TakeDamageInSun> getTakeDamageInSun
+        public unsafe ComponentLookup<TakeDamageInSun> getTakeDamageInSun
         {
             get
             {
                 nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getTakeDamageInSun));
-                return new ComponentDataFromEntity<TakeDamageInSun>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<TakeDamageInSun>>.NativeClassPtr, value));
+                return new ComponentLookup<TakeDamageInSun>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<TakeDamageInSun>>.NativeClassPtr, value));
             }
         }
 
-        public unsafe ComponentDataFromEntity<Vision> getVision
+        public unsafe ComponentLookup<Vision> getVision
         {
             get
             {
                 nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getVision));
-                return new ComponentDataFromEntity<Vision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Vision>>.NativeClassPtr, value));
+                return new ComponentLookup<Vision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Vision>>.NativeClassPtr, value));
             }
         }
 
-        public unsafe ComponentDataFromEntity<UnitStats> getUnitStats
+        public unsafe ComponentLookup<UnitStats> getUnitStats
         {
             get
             {
                 nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getUnitStats));
-                return new ComponentDataFromEntity<UnitStats>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<UnitStats>>.NativeClassPtr, value));
+                return new ComponentLookup<UnitStats>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<UnitStats>>.NativeClassPtr, value));
             }
         }
 
-        public unsafe ComponentDataFromEntity<CanFly> getCanFly
+        public unsafe ComponentLookup<CanFly> getCanFly
         {
             get
             {
                 nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getCanFly));
-                return new ComponentDataFromEntity<CanFly>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<CanFly>>.NativeClassPtr, value));
+                return new ComponentLookup<CanFly>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<CanFly>>.NativeClassPtr, value));
             }
         }
 
-        public unsafe ComponentDataFromEntity<AggroModifiers> getAggroModifiers
+        public unsafe ComponentLookup<AggroModifiers> getAggroModifiers
         {
             get
             {
                 nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAggroModifiers));
-                return new ComponentDataFromEntity<AggroModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AggroModifiers>>.NativeClassPtr, value));
+                return new ComponentLookup<AggroModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AggroModifiers>>.NativeClassPtr, value));
             }
         }
 
-        public unsafe ComponentDataFromEntity<AlertModifiers> getAlertModifiers
+        public unsafe ComponentLookup<AlertModifiers> getAlertModifiers
         {
             get
             {
                 nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAlertModifiers));
-                return new ComponentDataFromEntity<AlertModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AlertModifiers>>.NativeClassPtr, value));
+                return new ComponentLookup<AlertModifiers>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AlertModifiers>>.NativeClassPtr, value));
             }
         }
     }
@@ -302,12 +302,12 @@ public partial class Destroy_BuffModificationsSystem_Server : SystemBase
         /// Movement lookup used together with the bool modification buffers when a destroyed buff's
         /// movement impairments are undone.
         /// </summary>
-        public unsafe ComponentDataFromEntity<Movement> getMovement
+        public unsafe ComponentLookup<Movement> getMovement
         {
             get
             {
                 nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getMovement));
-                return new ComponentDataFromEntity<Movement>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Movement>>.NativeClassPtr, value));
+                return new ComponentLookup<Movement>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Movement>>.NativeClassPtr, value));
             }
         }
 

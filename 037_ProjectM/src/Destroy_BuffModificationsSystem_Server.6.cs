@@ -16,6 +16,20 @@ namespace ProjectM
 	{
 		public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob3 : Il2CppSystem.ValueType
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
+			private static readonly System.IntPtr NativeFieldInfoPtr__runtimes;
+			private static readonly System.IntPtr NativeFieldInfoPtr_getBoolModifications;
+			private static readonly System.IntPtr NativeFieldInfoPtr_getTargetDirection;
+			private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
+			private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_ArchetypeChunk_Int32_Int32_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_IterateEntities_Public_Void_byref_ArchetypeChunk_byref_Runtimes_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_PDM_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_Entity_byref_Buff_byref_RotationImpairModifications_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass0_0_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_RunWithoutJobSystem_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_Destroy_BuffModificationsSystem_Server_byref___c__DisplayClass0_0_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass0_0_0;
 			/// <summary>
 			/// Kept for existing callers. New code should use Il2CppType.Of&lt;T&gt;() as the
 			/// attribute says.
@@ -32,7 +46,7 @@ namespace ProjectM
 			/// Read-only view of the job's component lookup for target direction. There is no
 			/// setter, so this wrapper cannot replace the field.
 			/// </summary>
-			public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.TargetDirection> getTargetDirection
+			public unsafe Unity.Entities.ComponentLookup<ProjectM.TargetDirection> getTargetDirection
 			{
 				get
 				{
@@ -43,7 +57,7 @@ namespace ProjectM
 					// The lookup struct is boxed into a fresh managed object, which copies the
 					// field's current bytes. Changes made through the returned wrapper do not
 					// reach the job's own field.
-					return new Unity.Entities.ComponentDataFromEntity<ProjectM.TargetDirection>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.TargetDirection>>.NativeClassPtr, fieldPtr));
+					return new Unity.Entities.ComponentLookup<ProjectM.TargetDirection>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.TargetDirection>>.NativeClassPtr, fieldPtr));
 				}
 			}
 			/// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
@@ -31,7 +31,7 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<MapCollision> getMapCollision
+			public unsafe ComponentLookup<MapCollision> getMapCollision
 			{
 				get
 				{
@@ -42,7 +42,7 @@ namespace ProjectM
 					// il2cpp_value_box copies the struct at fieldPtr into a new boxed object. The
 					// returned lookup is a snapshot, so changes made through it are not written
 					// back into this job.
-					return new ComponentDataFromEntity<MapCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<MapCollision>>.NativeClassPtr, fieldPtr));
+					return new ComponentLookup<MapCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<MapCollision>>.NativeClassPtr, fieldPtr));
 				}
 			}
 

@@ -18,6 +18,13 @@ public partial class Destroy_BuffModificationsSystem_Server : Unity.Entities.Sys
 	{
 		public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+			private static readonly System.IntPtr NativeFieldInfoPtr_Pointer;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 4133284, XrefRangeEnd = 4133299, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe static void Constructor()
@@ -233,7 +240,7 @@ public partial class Destroy_BuffModificationsSystem_Server : Unity.Entities.Sys
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]
 		public new static Type Il2CppType => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass_OnUpdate_LambdaJob5>.NativeClassPtr));
 
-		public unsafe ComponentDataFromEntity<MapCollision> getMapCollision
+		public unsafe ComponentLookup<MapCollision> getMapCollision
 		{
 			get
 			{
@@ -241,7 +248,7 @@ public partial class Destroy_BuffModificationsSystem_Server : Unity.Entities.Sys
 				// struct, so changes made through the returned ComponentDataFromEntity never reach
 				// the job data.
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getMapCollision));
-				return new ComponentDataFromEntity<MapCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<MapCollision>>.NativeClassPtr, value));
+				return new ComponentLookup<MapCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<MapCollision>>.NativeClassPtr, value));
 			}
 		}
 

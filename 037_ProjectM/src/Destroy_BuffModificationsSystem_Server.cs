@@ -7,6 +7,50 @@ namespace ProjectM
 {
 	public partial class Destroy_BuffModificationsSystem_Server : SystemBase
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob0_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob0_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob10_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob10_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob11_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob11_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob12_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob12_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob13_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob13_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob14_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob14_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob15_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob15_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob16_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob16_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob17_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob17_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob18_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob18_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob19_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob19_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob1_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob1_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob20_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob20_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob21_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob21_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob2_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob2_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob3_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob3_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob4_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob4_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob5_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob5_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob6_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob6_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob7_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob7_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob8_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob8_profilerMarker;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob9_entityQuery;
+		private static readonly System.IntPtr NativeFieldInfoPtr___OnUpdate_LambdaJob9_profilerMarker;
 		/// <summary>
 		/// Wraps a native object that already exists at the given address. Nothing new is created
 		/// on the native side, so the pointer must refer to a live instance of this class.

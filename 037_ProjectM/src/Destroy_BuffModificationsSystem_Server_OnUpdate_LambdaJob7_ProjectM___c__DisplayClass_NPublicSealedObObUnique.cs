@@ -12,8 +12,19 @@ namespace ProjectM
         {
             public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
             {
+                public LambdaParameterValueProviders(System.IntPtr pointer) : base(pointer)
+                {
+                }
+
                 public sealed unsafe partial class Runtimes : Il2CppSystem.ValueType
                 {
+                    public Runtimes(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_runtime_buff;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_runtime_hardnessBuff;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_runtime_modifications;
                     /// <summary>
                     /// Each getter finds its field by adding the runtime-reported field offset to
                     /// this object's native address, so the layout is never hard-coded here and

@@ -188,7 +188,7 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<Team> getTeam
+			public unsafe ComponentLookup<Team> getTeam
 			{
 				get
 				{
@@ -196,7 +196,7 @@ namespace ProjectM
 					// a fresh copy of it, so the returned lookup is detached, and changes made
 					// through it never reach this display class.
 					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Destroy_ModifyTeamBuffSystem.__c__DisplayClass0_0.NativeFieldInfoPtr_getTeam));
-					return new ComponentDataFromEntity<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Team>>.NativeClassPtr, value));
+					return new ComponentLookup<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Team>>.NativeClassPtr, value));
 				}
 			}
 
@@ -254,14 +254,14 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<Team> getTeam
+			public unsafe ComponentLookup<Team> getTeam
 			{
 				get
 				{
 					// Returns a detached boxed copy of the lookup, like the display class getters
 					// above.
 					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Destroy_ModifyTeamBuffSystem.__c__DisplayClass_Destroy.NativeFieldInfoPtr_getTeam));
-					return new ComponentDataFromEntity<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Team>>.NativeClassPtr, value));
+					return new ComponentLookup<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Team>>.NativeClassPtr, value));
 				}
 			}
 

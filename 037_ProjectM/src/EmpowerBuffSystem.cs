@@ -76,12 +76,12 @@ public class EmpowerBuffSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<EntityOwner> EntityOwner
+		public unsafe ComponentLookup<EntityOwner> EntityOwner
 		{
 			get
 			{
 				long* value = (long*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntityOwner));
-				return new ComponentDataFromEntity<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityOwner>>.NativeClassPtr, (IntPtr)value));
+				return new ComponentLookup<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityOwner>>.NativeClassPtr, (IntPtr)value));
 			}
 		}
 

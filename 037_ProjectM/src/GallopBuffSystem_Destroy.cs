@@ -6,7 +6,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using Unity.Profiling;
 using IAsyncResult = Il2CppSystem.IAsyncResult;
 using MulticastDelegate = Il2CppSystem.MulticastDelegate;
@@ -206,7 +206,7 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<Mounter> _ComponentDataFromEntity_Mounter_0
+			public unsafe ComponentLookup<Mounter> _ComponentDataFromEntity_Mounter_0
 			{
 				get
 				{
@@ -214,7 +214,7 @@ namespace ProjectM
 					// The field is a struct stored inline, so its address is boxed into a new
 					// native object; the value returned is a copy, and changing it never reaches
 					// this job's field.
-					return new ComponentDataFromEntity<Mounter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Mounter>>.NativeClassPtr, intPtr));
+					return new ComponentLookup<Mounter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Mounter>>.NativeClassPtr, intPtr));
 				}
 			}
 

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using ProjectM;
 using Stunlock.Core;
 using Unity.Entities;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Transforms;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
@@ -512,37 +513,37 @@ public class GallopBuffSystem_Server : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Rotation> _ComponentDataFromEntity_Rotation_0
+		public unsafe ComponentLookup<Rotation> _ComponentDataFromEntity_Rotation_0
 		{
 			get
 			{
 				// Each getter boxes a copy of the lookup struct, so calling it again yields a new,
 				// independent wrapper.
-				return new ComponentDataFromEntity<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Rotation>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_0))));
+				return new ComponentLookup<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Rotation>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_0))));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Velocity> _ComponentDataFromEntity_Velocity_1
+		public unsafe ComponentLookup<Velocity> _ComponentDataFromEntity_Velocity_1
 		{
 			get
 			{
-				return new ComponentDataFromEntity<Velocity>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Velocity>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Velocity_1))));
+				return new ComponentLookup<Velocity>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Velocity>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Velocity_1))));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Mounter> _ComponentDataFromEntity_Mounter_2
+		public unsafe ComponentLookup<Mounter> _ComponentDataFromEntity_Mounter_2
 		{
 			get
 			{
-				return new ComponentDataFromEntity<Mounter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Mounter>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Mounter_2))));
+				return new ComponentLookup<Mounter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Mounter>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Mounter_2))));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<EntityInput> _ComponentDataFromEntity_EntityInput_3
+		public unsafe ComponentLookup<EntityInput> _ComponentDataFromEntity_EntityInput_3
 		{
 			get
 			{
-				return new ComponentDataFromEntity<EntityInput>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityInput>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_EntityInput_3))));
+				return new ComponentLookup<EntityInput>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityInput>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_EntityInput_3))));
 			}
 		}
 

@@ -255,14 +255,14 @@ public class GallopBuffSystem_Spawn : SystemBase
 		/// <summary>
 		/// Mounter lookup that the job uses to read the rider's mount data.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<Mounter> _ComponentDataFromEntity_Mounter_0
+		public unsafe ComponentLookup<Mounter> _ComponentDataFromEntity_Mounter_0
 		{
 			get
 			{
 				IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Mounter_0);
 				// The field is boxed from its current bytes. The returned wrapper is a snapshot,
 				// and changes to it do not reach this struct.
-				return new ComponentDataFromEntity<Mounter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Mounter>>.NativeClassPtr, valuePointer));
+				return new ComponentLookup<Mounter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Mounter>>.NativeClassPtr, valuePointer));
 			}
 		}
 

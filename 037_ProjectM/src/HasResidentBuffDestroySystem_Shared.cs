@@ -513,12 +513,12 @@ namespace ProjectM
             /// Lookup of Residency data by entity, boxed from the field. The wrapper is a copy
             /// taken at read time.
             /// </summary>
-            public unsafe ComponentDataFromEntity<Residency> _ComponentDataFromEntity_Residency_0
+            public unsafe ComponentLookup<Residency> _ComponentDataFromEntity_Residency_0
             {
                 get
                 {
                     IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Residency_0));
-                    return new ComponentDataFromEntity<Residency>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Residency>>.NativeClassPtr, fieldAddress));
+                    return new ComponentLookup<Residency>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Residency>>.NativeClassPtr, fieldAddress));
                 }
             }
 

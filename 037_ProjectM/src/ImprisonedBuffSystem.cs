@@ -2,7 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Stunlock.Core;
 using Unity.Entities;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Collections;
 using Unity.Transforms;
@@ -658,22 +660,22 @@ public class ImprisonedBuffSystem : SystemBase
 		/// Lookup for the Imprisoned component on arbitrary entities. Because it is boxed, this is
 		/// a copy of the lookup struct.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<Imprisoned> _ComponentDataFromEntity_Imprisoned_0
+		public unsafe ComponentLookup<Imprisoned> _ComponentDataFromEntity_Imprisoned_0
 		{
 			get
 			{
-				return new ComponentDataFromEntity<Imprisoned>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Imprisoned>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Imprisoned_0)));
+				return new ComponentLookup<Imprisoned>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Imprisoned>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Imprisoned_0)));
 			}
 		}
 
 		/// <summary>
 		/// Lookup for entity positions (Translation), copied like the one above.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<Translation> _ComponentDataFromEntity_Translation_1
+		public unsafe ComponentLookup<Translation> _ComponentDataFromEntity_Translation_1
 		{
 			get
 			{
-				return new ComponentDataFromEntity<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Translation_1)));
+				return new ComponentLookup<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Translation_1)));
 			}
 		}
 

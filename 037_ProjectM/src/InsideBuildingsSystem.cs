@@ -512,21 +512,21 @@ public class InsideBuildingsSystem : SystemBase
 		/// Returns a boxed copy of the lookup struct. It shares the underlying component storage
 		/// but not this struct's own fields.
 		/// </summary>
-		public unsafe global::Unity.Entities.ComponentDataFromEntity<global::Unity.Transforms.Translation> _ComponentDataFromEntity_Translation_0
+		public unsafe global::Unity.Entities.ComponentLookup<global::Unity.Transforms.Translation> _ComponentDataFromEntity_Translation_0
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Translation_0));
-				return new global::Unity.Entities.ComponentDataFromEntity<global::Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Entities.ComponentDataFromEntity<global::Unity.Transforms.Translation>>.NativeClassPtr, intPtr));
+				return new global::Unity.Entities.ComponentLookup<global::Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Entities.ComponentLookup<global::Unity.Transforms.Translation>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public unsafe global::Unity.Entities.ComponentDataFromEntity<global::Unity.Transforms.Rotation> _ComponentDataFromEntity_Rotation_1
+		public unsafe global::Unity.Entities.ComponentLookup<global::Unity.Transforms.Rotation> _ComponentDataFromEntity_Rotation_1
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_1));
-				return new global::Unity.Entities.ComponentDataFromEntity<global::Unity.Transforms.Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Entities.ComponentDataFromEntity<global::Unity.Transforms.Rotation>>.NativeClassPtr, intPtr));
+				return new global::Unity.Entities.ComponentLookup<global::Unity.Transforms.Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Entities.ComponentLookup<global::Unity.Transforms.Rotation>>.NativeClassPtr, intPtr));
 			}
 		}
 
@@ -1310,12 +1310,12 @@ public class InsideBuildingsSystem : SystemBase
 		/// Returns a boxed copy of the lookup. It shares the component storage but not the struct
 		/// fields.
 		/// </summary>
-		public unsafe global::Unity.Entities.ComponentDataFromEntity<global::ProjectM.Resident> _ComponentDataFromEntity_Resident_0
+		public unsafe global::Unity.Entities.ComponentLookup<global::ProjectM.Resident> _ComponentDataFromEntity_Resident_0
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Resident_0));
-				return new global::Unity.Entities.ComponentDataFromEntity<global::ProjectM.Resident>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Entities.ComponentDataFromEntity<global::ProjectM.Resident>>.NativeClassPtr, intPtr));
+				return new global::Unity.Entities.ComponentLookup<global::ProjectM.Resident>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Entities.ComponentLookup<global::ProjectM.Resident>>.NativeClassPtr, intPtr));
 			}
 		}
 

@@ -213,14 +213,14 @@ namespace ProjectM
 		[ObfuscatedName("ProjectM.InvulnerableSystem/<>c__DisplayClass3_0")]
 		public sealed class __c__DisplayClass3_0 : Il2CppSystem.ValueType
 		{
-			public unsafe ComponentDataFromEntity<PlayerCharacter> getPlayerCharacter
+			public unsafe ComponentLookup<PlayerCharacter> getPlayerCharacter
 			{
 				get
 				{
 					// Lookups are boxed copies of the struct at the field's address, so changing
 					// the returned object does not change this instance.
 					IntPtr ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(InvulnerableSystem.__c__DisplayClass3_0.NativeFieldInfoPtr_getPlayerCharacter);
-					return new ComponentDataFromEntity<PlayerCharacter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<PlayerCharacter>>.NativeClassPtr, ptr));
+					return new ComponentLookup<PlayerCharacter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<PlayerCharacter>>.NativeClassPtr, ptr));
 				}
 			}
 
@@ -238,12 +238,12 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<Invulnerable> getInvulnerable
+			public unsafe ComponentLookup<Invulnerable> getInvulnerable
 			{
 				get
 				{
 					IntPtr ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(InvulnerableSystem.__c__DisplayClass3_0.NativeFieldInfoPtr_getInvulnerable);
-					return new ComponentDataFromEntity<Invulnerable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Invulnerable>>.NativeClassPtr, ptr));
+					return new ComponentLookup<Invulnerable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Invulnerable>>.NativeClassPtr, ptr));
 				}
 			}
 
@@ -330,12 +330,12 @@ namespace ProjectM
 				Il2CppException.RaiseExceptionIfNecessary(value);
 			}
 
-			public unsafe ComponentDataFromEntity<PlayerCharacter> getPlayerCharacter
+			public unsafe ComponentLookup<PlayerCharacter> getPlayerCharacter
 			{
 				get
 				{
 					IntPtr ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(InvulnerableSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr_getPlayerCharacter);
-					return new ComponentDataFromEntity<PlayerCharacter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<PlayerCharacter>>.NativeClassPtr, ptr));
+					return new ComponentLookup<PlayerCharacter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<PlayerCharacter>>.NativeClassPtr, ptr));
 				}
 			}
 
@@ -351,12 +351,12 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<Invulnerable> getInvulnerable
+			public unsafe ComponentLookup<Invulnerable> getInvulnerable
 			{
 				get
 				{
 					IntPtr ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(InvulnerableSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr_getInvulnerable);
-					return new ComponentDataFromEntity<Invulnerable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Invulnerable>>.NativeClassPtr, ptr));
+					return new ComponentLookup<Invulnerable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Invulnerable>>.NativeClassPtr, ptr));
 				}
 			}
 

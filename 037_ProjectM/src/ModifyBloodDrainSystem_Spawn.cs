@@ -367,14 +367,14 @@ namespace ProjectM
                 }
             }
 
-            public unsafe ComponentDataFromEntity<Blood> _ComponentDataFromEntity_Blood_0
+            public unsafe ComponentLookup<Blood> _ComponentDataFromEntity_Blood_0
             {
                 get
                 {
                     IntPtr value = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ModifyBloodDrainSystem_Spawn.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr__ComponentDataFromEntity_Blood_0));
                     // The lookup struct is boxed as a copy here. Reading through it sees the same
                     // entity data, but replacing its contents does not update the job field.
-                    return new ComponentDataFromEntity<Blood>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Blood>>.NativeClassPtr, value));
+                    return new ComponentLookup<Blood>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Blood>>.NativeClassPtr, value));
                 }
             }
 

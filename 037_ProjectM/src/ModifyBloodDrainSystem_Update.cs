@@ -426,23 +426,23 @@ public class ModifyBloodDrainSystem_Update : SystemBase
             }
         }
 
-        public unsafe ComponentDataFromEntity<Blood> _ComponentDataFromEntity_Blood_0
+        public unsafe ComponentLookup<Blood> _ComponentDataFromEntity_Blood_0
         {
             get
             {
                 // Boxes a copy of the Blood lookup. The returned wrapper is detached from the
                 // job's own field.
-                return new ComponentDataFromEntity<Blood>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Blood>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Blood_0)));
+                return new ComponentLookup<Blood>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Blood>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Blood_0)));
             }
         }
 
-        public unsafe ComponentDataFromEntity<Velocity> _ComponentDataFromEntity_Velocity_1
+        public unsafe ComponentLookup<Velocity> _ComponentDataFromEntity_Velocity_1
         {
             get
             {
                 // Boxes a copy of the Velocity lookup, with the same copy semantics as the Blood
                 // lookup.
-                return new ComponentDataFromEntity<Velocity>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Velocity>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Velocity_1)));
+                return new ComponentLookup<Velocity>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Velocity>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Velocity_1)));
             }
         }
 

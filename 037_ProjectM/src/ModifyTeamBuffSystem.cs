@@ -305,7 +305,7 @@ public class ModifyTeamBuffSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Team> getTeam
+		public unsafe ComponentLookup<Team> getTeam
 		{
 			get
 			{
@@ -315,7 +315,7 @@ public class ModifyTeamBuffSystem : SystemBase
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ModifyTeamBuffSystem.__c__DisplayClass2_0.NativeFieldInfoPtr_getTeam));
 				// Each call boxes a new native object, so read this once outside loops rather than
 				// per entity.
-				return new ComponentDataFromEntity<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Team>>.NativeClassPtr, value));
+				return new ComponentLookup<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Team>>.NativeClassPtr, value));
 			}
 		}
 
@@ -448,13 +448,13 @@ public class ModifyTeamBuffSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Team> getTeam
+		public unsafe ComponentLookup<Team> getTeam
 		{
 			get
 			{
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ModifyTeamBuffSystem.__c__DisplayClass_Spawn.NativeFieldInfoPtr_getTeam));
 				// Boxed snapshot of the team lookup held by the job struct.
-				return new ComponentDataFromEntity<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Team>>.NativeClassPtr, value));
+				return new ComponentLookup<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Team>>.NativeClassPtr, value));
 			}
 		}
 
@@ -966,12 +966,12 @@ public class ModifyTeamBuffSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Team> getTeam
+		public unsafe ComponentLookup<Team> getTeam
 		{
 			get
 			{
 				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ModifyTeamBuffSystem.__c__DisplayClass_Update.NativeFieldInfoPtr_getTeam));
-				return new ComponentDataFromEntity<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Team>>.NativeClassPtr, value));
+				return new ComponentLookup<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Team>>.NativeClassPtr, value));
 			}
 		}
 

@@ -655,57 +655,57 @@ public class MountSystem_Server : Unity.Entities.SystemBase
         /// <summary>
         /// Per-entity lookup of rider data, returned as a boxed copy.
         /// </summary>
-        public unsafe Unity.Entities.ComponentDataFromEntity<Mounter> _ComponentDataFromEntity_Mounter_2
+        public unsafe Unity.Entities.ComponentLookup<Mounter> _ComponentDataFromEntity_Mounter_2
         {
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Mounter_2);
-                return new Unity.Entities.ComponentDataFromEntity<Mounter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Mounter>>.NativeClassPtr, intPtr));
+                return new Unity.Entities.ComponentLookup<Mounter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Mounter>>.NativeClassPtr, intPtr));
             }
         }
 
-        public unsafe Unity.Entities.ComponentDataFromEntity<JumpFromCliffs> _ComponentDataFromEntity_JumpFromCliffs_3
+        public unsafe Unity.Entities.ComponentLookup<JumpFromCliffs> _ComponentDataFromEntity_JumpFromCliffs_3
         {
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_JumpFromCliffs_3);
-                return new Unity.Entities.ComponentDataFromEntity<JumpFromCliffs>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<JumpFromCliffs>>.NativeClassPtr, intPtr));
+                return new Unity.Entities.ComponentLookup<JumpFromCliffs>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<JumpFromCliffs>>.NativeClassPtr, intPtr));
             }
         }
 
-        public unsafe Unity.Entities.ComponentDataFromEntity<Velocity> _ComponentDataFromEntity_Velocity_4
+        public unsafe Unity.Entities.ComponentLookup<Velocity> _ComponentDataFromEntity_Velocity_4
         {
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Velocity_4);
-                return new Unity.Entities.ComponentDataFromEntity<Velocity>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Velocity>>.NativeClassPtr, intPtr));
+                return new Unity.Entities.ComponentLookup<Velocity>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Velocity>>.NativeClassPtr, intPtr));
             }
         }
 
-        public unsafe Unity.Entities.ComponentDataFromEntity<Health> _ComponentDataFromEntity_Health_5
+        public unsafe Unity.Entities.ComponentLookup<Health> _ComponentDataFromEntity_Health_5
         {
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Health_5);
-                return new Unity.Entities.ComponentDataFromEntity<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Health>>.NativeClassPtr, intPtr));
+                return new Unity.Entities.ComponentLookup<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Health>>.NativeClassPtr, intPtr));
             }
         }
 
-        public unsafe Unity.Entities.ComponentDataFromEntity<FeedableInventory> _ComponentDataFromEntity_FeedableInventory_6
+        public unsafe Unity.Entities.ComponentLookup<FeedableInventory> _ComponentDataFromEntity_FeedableInventory_6
         {
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_FeedableInventory_6);
-                return new Unity.Entities.ComponentDataFromEntity<FeedableInventory>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<FeedableInventory>>.NativeClassPtr, intPtr));
+                return new Unity.Entities.ComponentLookup<FeedableInventory>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<FeedableInventory>>.NativeClassPtr, intPtr));
             }
         }
 
-        public unsafe Unity.Entities.ComponentDataFromEntity<NameableInteractable> _ComponentDataFromEntity_NameableInteractable_7
+        public unsafe Unity.Entities.ComponentLookup<NameableInteractable> _ComponentDataFromEntity_NameableInteractable_7
         {
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_NameableInteractable_7);
-                return new Unity.Entities.ComponentDataFromEntity<NameableInteractable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<NameableInteractable>>.NativeClassPtr, intPtr));
+                return new Unity.Entities.ComponentLookup<NameableInteractable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<NameableInteractable>>.NativeClassPtr, intPtr));
             }
         }
 

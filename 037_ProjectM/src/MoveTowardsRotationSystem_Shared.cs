@@ -5,6 +5,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using Unity.Collections;
 using Unity.Entities;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Profiling;
 using Unity.Transforms;
 using Unity.Mathematics;
@@ -293,14 +294,14 @@ public class MoveTowardsRotationSystem_Shared : SystemBase
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass_OnUpdate_LambdaJob0>.NativeClassPtr));
 
-		public unsafe ComponentDataFromEntity<EntityInput> _ComponentDataFromEntity_EntityInput_0
+		public unsafe ComponentLookup<EntityInput> _ComponentDataFromEntity_EntityInput_0
 		{
 			get
 			{
 				// Boxing copies the lookup struct out of this job value. The result is a snapshot
 				// taken at the time of the read.
 				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_EntityInput_0));
-				return new ComponentDataFromEntity<EntityInput>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityInput>>.NativeClassPtr, value));
+				return new ComponentLookup<EntityInput>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityInput>>.NativeClassPtr, value));
 			}
 		}
 

@@ -9,6 +9,10 @@ namespace ProjectM
             [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
             public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
             {
+                public LambdaParameterValueProviders(System.IntPtr pointer) : base(pointer)
+                {
+                }
+
                 [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
                 [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 4118632, XrefRangeEnd = 4118639, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 public unsafe void ScheduleTimeInitialize(ProjectM. DebugEventsSystem componentSystem)

@@ -5,7 +5,7 @@ using Unity.Burst;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Transforms;
@@ -31,12 +31,12 @@ namespace ProjectM
             /// Copy of the blood lookup captured from the display class; read through a new box, so
             /// writes do not go back.
             /// </summary>
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Blood> getBlood
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.Blood> getBlood
             {
                 get
                 {
                     var __field = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getBlood));
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.Blood>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Blood>>.NativeClassPtr, __field));
+                    return new Unity.Entities.ComponentLookup<ProjectM.Blood>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Blood>>.NativeClassPtr, __field));
                 }
             }
             

@@ -5,7 +5,7 @@ using Unity.Burst;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Transforms;
@@ -30,12 +30,12 @@ namespace ProjectM
             /// <summary>
             /// Owner lookup copied from the display class; finds which entity caused a stat change.
             /// </summary>
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.EntityOwner> getEntityOwner
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.EntityOwner> getEntityOwner
             {
                 get
                 {
                     var __field = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getEntityOwner));
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.EntityOwner>>.NativeClassPtr, __field));
+                    return new Unity.Entities.ComponentLookup<ProjectM.EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.EntityOwner>>.NativeClassPtr, __field));
                 }
             }
             
@@ -55,12 +55,12 @@ namespace ProjectM
             /// <summary>
             /// Health lookup used to work out the size of the changed hit.
             /// </summary>
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Health> getHealth
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.Health> getHealth
             {
                 get
                 {
                     var __field = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getHealth));
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Health>>.NativeClassPtr, __field));
+                    return new Unity.Entities.ComponentLookup<ProjectM.Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Health>>.NativeClassPtr, __field));
                 }
             }
             

@@ -4,7 +4,7 @@ using Unity.Burst;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Transforms;
@@ -301,12 +301,12 @@ namespace ProjectM
             /// Returns a new box holding a copy of the field, so changes made through the result do
             /// not reach this display class.
             /// </summary>
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Blood> getBlood
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.Blood> getBlood
             {
                 get
                 {
                     var __field = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getBlood));
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.Blood>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Blood>>.NativeClassPtr, __field));
+                    return new Unity.Entities.ComponentLookup<ProjectM.Blood>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Blood>>.NativeClassPtr, __field));
                 }
             }
             
@@ -326,24 +326,24 @@ namespace ProjectM
             /// <summary>
             /// Lookup from an entity to its owner, used to find who caused a stat change.
             /// </summary>
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.EntityOwner> getEntityOwner
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.EntityOwner> getEntityOwner
             {
                 get
                 {
                     var __field = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getEntityOwner));
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.EntityOwner>>.NativeClassPtr, __field));
+                    return new Unity.Entities.ComponentLookup<ProjectM.EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.EntityOwner>>.NativeClassPtr, __field));
                 }
             }
             
             /// <summary>
             /// Lookup of health components, used when the size of a hit is adjusted.
             /// </summary>
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Health> getHealth
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.Health> getHealth
             {
                 get
                 {
                     var __field = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getHealth));
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Health>>.NativeClassPtr, __field));
+                    return new Unity.Entities.ComponentLookup<ProjectM.Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Health>>.NativeClassPtr, __field));
                 }
             }
         }

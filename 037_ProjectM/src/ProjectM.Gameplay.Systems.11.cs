@@ -64,7 +64,7 @@ namespace ProjectM
             [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
             public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass_OnUpdate_LambdaJob2>.NativeClassPtr));
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.AbilityBar_Shared> getAbilityBar_Shared
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.AbilityBar_Shared> getAbilityBar_Shared
             {
                 get
                 {
@@ -73,7 +73,7 @@ namespace ProjectM
                     IntPtr result = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAbilityBar_Shared));
                     // The bytes at that address are boxed into a new object, so the returned value
                     // is a copy; changing it does not change the field in this job.
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.AbilityBar_Shared>>.NativeClassPtr, result));
+                    return new Unity.Entities.ComponentLookup<ProjectM.AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.AbilityBar_Shared>>.NativeClassPtr, result));
                 }
             }
 

@@ -13,10 +13,26 @@ namespace ProjectM
 
         public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob13 : Il2CppSystem.ValueType
         {
+            public __c__DisplayClass_OnUpdate_LambdaJob13(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
             {
+                public LambdaParameterValueProviders(System.IntPtr pointer) : base(pointer)
+                {
+                }
+
                 public sealed partial class Runtimes : Il2CppSystem.ValueType
                 {
+                    public Runtimes(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_runtime_buff;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_runtime_disableAggroBuff;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_runtime_entity;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_runtime_modifications;
                     public unsafe LambdaParameterValueProvider_Entity.Runtime runtime_entity
                     {
                         get

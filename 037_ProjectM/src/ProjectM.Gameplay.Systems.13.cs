@@ -22,6 +22,13 @@ namespace ProjectM
         {
             public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Pointer;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
                 /// <summary>
                 /// Runs the native static setup of this direct-call holder with no instance and no
                 /// arguments; any managed exception raised natively is rethrown here.
@@ -198,7 +205,7 @@ namespace ProjectM
 
             private static readonly IntPtr NativeFieldInfoPtr_getVision;
 
-            public unsafe ComponentDataFromEntity<Vision> getVision
+            public unsafe ComponentLookup<Vision> getVision
             {
                 get
                 {
@@ -206,7 +213,7 @@ namespace ProjectM
                     // native field offset, then boxed into a new managed wrapper, so the result is
                     // a boxed copy of the field rather than a live reference.
                     var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getVision));
-                    return new ComponentDataFromEntity<Vision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Vision>>.NativeClassPtr, value));
+                    return new ComponentLookup<Vision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Vision>>.NativeClassPtr, value));
                 }
             }
 
@@ -304,6 +311,10 @@ namespace ProjectM
             [StructLayout(LayoutKind.Sequential)]
             public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
             {
+                public LambdaParameterValueProviders(System.IntPtr pointer) : base(pointer)
+                {
+                }
+
                 private static readonly IntPtr NativeFieldInfoPtr_forParameter_entity;
 
                 private static readonly IntPtr NativeFieldInfoPtr_forParameter_buff;

@@ -195,14 +195,14 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<CanFly> getCanFly
+			public unsafe ComponentLookup<CanFly> getCanFly
 			{
 				get
 				{
 					nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getCanFly);
 					// Boxes a copy of the lookup struct. It can be used for reads, but writes that
 					// change the struct itself stay in the copy.
-					return new ComponentDataFromEntity<CanFly>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<CanFly>>.NativeClassPtr, address));
+					return new ComponentLookup<CanFly>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<CanFly>>.NativeClassPtr, address));
 				}
 			}
 

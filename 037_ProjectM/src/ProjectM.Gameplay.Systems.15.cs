@@ -4,6 +4,7 @@ using ProjectM.CastleBuilding.Placement;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Transforms;
 
@@ -14,6 +15,14 @@ public partial class UnitCompositionSpawnerSystem : SystemBase
 	[ObfuscatedName("ProjectM.UnitCompositionSpawnerSystem/<>c__DisplayClass8_0")]
 	public sealed partial class __c__DisplayClass8_0 : Il2CppSystem.ValueType
 	{
+		public __c__DisplayClass8_0(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_getAiGameplayData;
+		private static readonly System.IntPtr NativeFieldInfoPtr_placementJobData;
+		private static readonly System.IntPtr NativeFieldInfoPtr_playerTranslations;
+		private static readonly System.IntPtr NativeFieldInfoPtr_spawnCommandBuffer;
 		/// <summary>
 		/// Exposes the native job's player LocalToWorld array. This class is only the managed view;
 		/// the data stays in the IL2CPP object this wrapper points at.
@@ -61,14 +70,14 @@ public partial class UnitCompositionSpawnerSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<MiscAiGameplayData> getAiGameplayData
+		public unsafe ComponentLookup<MiscAiGameplayData> getAiGameplayData
 		{
 			get
 			{
 				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAiGameplayData));
 				// Lookup handle copied out of the display class. Use it for reads; there is no
 				// path here to store a modified handle back.
-				return new ComponentDataFromEntity<MiscAiGameplayData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<MiscAiGameplayData>>.NativeClassPtr, num));
+				return new ComponentLookup<MiscAiGameplayData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<MiscAiGameplayData>>.NativeClassPtr, num));
 			}
 		}
 	}
@@ -199,21 +208,21 @@ public partial class UnitCompositionSpawnerSystem : SystemBase
 		/// The suffixes _0 and _1 are part of the native field names used in the static constructor
 		/// and must stay exactly as they are.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<UnitUptimeSetting> _ComponentDataFromEntity_UnitUptimeSetting_0
+		public unsafe ComponentLookup<UnitUptimeSetting> _ComponentDataFromEntity_UnitUptimeSetting_0
 		{
 			get
 			{
 				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_UnitUptimeSetting_0));
-				return new ComponentDataFromEntity<UnitUptimeSetting>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<UnitUptimeSetting>>.NativeClassPtr, num));
+				return new ComponentLookup<UnitUptimeSetting>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<UnitUptimeSetting>>.NativeClassPtr, num));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Health> _ComponentDataFromEntity_Health_1
+		public unsafe ComponentLookup<Health> _ComponentDataFromEntity_Health_1
 		{
 			get
 			{
 				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Health_1));
-				return new ComponentDataFromEntity<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Health>>.NativeClassPtr, num));
+				return new ComponentLookup<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Health>>.NativeClassPtr, num));
 			}
 		}
 

@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using ProjectM.Tiles;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM;
 

@@ -63,30 +63,30 @@ public partial class AbilityModifyRotationDuringCastSystem_Shared : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<AbilityBar_Shared> _ComponentDataFromEntity_AbilityBar_Shared_0
+		public unsafe ComponentLookup<AbilityBar_Shared> _ComponentDataFromEntity_AbilityBar_Shared_0
 		{
 			get
 			{
 				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_AbilityBar_Shared_0));
-				return *(ComponentDataFromEntity<AbilityBar_Shared>*)(void*)num;
+				return *(ComponentLookup<AbilityBar_Shared>*)(void*)num;
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<ModifyRotationDuringCast> _ComponentDataFromEntity_ModifyRotationDuringCast_1
+		public unsafe ComponentLookup<ModifyRotationDuringCast> _ComponentDataFromEntity_ModifyRotationDuringCast_1
 		{
 			get
 			{
 				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_ModifyRotationDuringCast_1));
-				return *(ComponentDataFromEntity<ModifyRotationDuringCast>*)(void*)num;
+				return *(ComponentLookup<ModifyRotationDuringCast>*)(void*)num;
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<AbilityTarget> _ComponentDataFromEntity_AbilityTarget_2
+		public unsafe ComponentLookup<AbilityTarget> _ComponentDataFromEntity_AbilityTarget_2
 		{
 			get
 			{
 				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_AbilityTarget_2));
-				return *(ComponentDataFromEntity<AbilityTarget>*)(void*)num;
+				return *(ComponentLookup<AbilityTarget>*)(void*)num;
 			}
 		}
 

@@ -13,6 +13,13 @@ namespace ProjectM
         {
             public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Pointer;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
                 /// <summary>
                 /// Binds this nested native type by name under LambdaJob5 and initializes it before
                 /// reading its field and method handles. Each lookup depends on the class pointer
@@ -209,10 +216,10 @@ namespace ProjectM
             /// Boxes a copy of the field's bytes. Writes through the returned handle stay in the
             /// box and leave the job unchanged. There is no setter for this field.
             /// </summary>
-            public unsafe ComponentDataFromEntity<DynamicCollision> getDynamicCollision {
+            public unsafe ComponentLookup<DynamicCollision> getDynamicCollision {
                 get {
                     IntPtr intPtr = (IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass_OnUpdate_LambdaJob6.NativeFieldInfoPtr_getDynamicCollision));
-                    return new ComponentDataFromEntity<DynamicCollision>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<DynamicCollision>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<DynamicCollision>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<DynamicCollision>>.NativeClassPtr, intPtr));
                 }
             }
             

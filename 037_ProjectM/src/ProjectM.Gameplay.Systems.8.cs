@@ -164,7 +164,7 @@ namespace ProjectM
             [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
             public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass_OnUpdate_LambdaJob12>.NativeClassPtr));
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<Follower> getFollower
+            public unsafe Unity.Entities.ComponentLookup<Follower> getFollower
             {
                 get
                 {
@@ -173,7 +173,7 @@ namespace ProjectM
                     IntPtr value = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getFollower));
                     // Returns a boxed copy; lookups through it reflect the native data only as far
                     // as the copied handle still points at it.
-                    return new Unity.Entities.ComponentDataFromEntity<Follower>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Follower>>.NativeClassPtr, value));
+                    return new Unity.Entities.ComponentLookup<Follower>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Follower>>.NativeClassPtr, value));
                 }
             }
 

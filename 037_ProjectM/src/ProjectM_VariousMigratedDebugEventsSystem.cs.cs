@@ -13,6 +13,13 @@ public partial class VariousMigratedDebugEventsSystem : SystemBase
     {
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Pointer;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
             static ObjectNInternalAbstractSealedInPoDeInUnique()
             {
                 // The nested type is looked up under the parent job's class pointer, so the

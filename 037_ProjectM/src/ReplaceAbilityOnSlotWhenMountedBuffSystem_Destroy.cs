@@ -341,14 +341,14 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<ServantPower> _ComponentDataFromEntity_ServantPower_0
+			public unsafe ComponentLookup<ServantPower> _ComponentDataFromEntity_ServantPower_0
 			{
 				get
 				{
 					void* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReplaceAbilityOnSlotWhenMountedBuffSystem_Destroy.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr__ComponentDataFromEntity_ServantPower_0);
 					// A boxed copy of the lookup struct. Replacing it does not change the job's
 					// field.
-					return new ComponentDataFromEntity<ServantPower>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ServantPower>>.NativeClassPtr, (IntPtr)ptr));
+					return new ComponentLookup<ServantPower>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ServantPower>>.NativeClassPtr, (IntPtr)ptr));
 				}
 			}
 

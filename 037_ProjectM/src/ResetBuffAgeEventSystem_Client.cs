@@ -3,7 +3,7 @@ using ProjectM.Network;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using Unity.Profiling;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

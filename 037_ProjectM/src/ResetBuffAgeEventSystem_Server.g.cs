@@ -338,39 +338,39 @@ namespace ProjectM
                 }
             }
             
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Network.NetworkId> _ComponentDataFromEntity_NetworkId_0
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.Network.NetworkId> _ComponentDataFromEntity_NetworkId_0
             {
                 get
                 {
                     IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_NetworkId_0));
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.Network.NetworkId>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Network.NetworkId>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<ProjectM.Network.NetworkId>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Network.NetworkId>>.NativeClassPtr, ptr));
                 }
             }
             
-            public unsafe Unity.Entities.ComponentDataFromEntity<Buff> _ComponentDataFromEntity_Buff_1
+            public unsafe Unity.Entities.ComponentLookup<Buff> _ComponentDataFromEntity_Buff_1
             {
                 get
                 {
                     IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Buff_1));
-                    return new Unity.Entities.ComponentDataFromEntity<Buff>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Buff>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<Buff>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Buff>>.NativeClassPtr, ptr));
                 }
             }
             
-            public unsafe Unity.Entities.ComponentDataFromEntity<ControlledBy> _ComponentDataFromEntity_ControlledBy_2
+            public unsafe Unity.Entities.ComponentLookup<ControlledBy> _ComponentDataFromEntity_ControlledBy_2
             {
                 get
                 {
                     IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_ControlledBy_2));
-                    return new Unity.Entities.ComponentDataFromEntity<ControlledBy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ControlledBy>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<ControlledBy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ControlledBy>>.NativeClassPtr, ptr));
                 }
             }
             
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Network.User> _ComponentDataFromEntity_User_3
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.Network.User> _ComponentDataFromEntity_User_3
             {
                 get
                 {
                     IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_User_3));
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.Network.User>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Network.User>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<ProjectM.Network.User>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Network.User>>.NativeClassPtr, ptr));
                 }
             }
             

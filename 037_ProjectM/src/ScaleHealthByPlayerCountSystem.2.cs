@@ -9,8 +9,18 @@ public partial class ScaleHealthByPlayerCountSystem : SystemBase
 {
 	public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob1 : Il2CppSystem.ValueType
 	{
+		public __c__DisplayClass_OnUpdate_LambdaJob1(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
 		{
+			public LambdaParameterValueProviders(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
+			private static readonly System.IntPtr NativeFieldInfoPtr_forParameter_buff;
+			private static readonly System.IntPtr NativeFieldInfoPtr_forParameter_scaleHealthByPlayerIdBuffer;
 			public unsafe LambdaParameterValueProvider_DynamicBuffer<ScaleHealthByPlayerId> forParameter_scaleHealthByPlayerIdBuffer
 			{
 				get
@@ -199,19 +209,19 @@ public partial class ScaleHealthByPlayerCountSystem : SystemBase
 		/// Per-entity lookup of UnitLevel. The getter boxes a copy of the lookup struct held in
 		/// this job, so repeated calls return separate wrappers.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<UnitLevel> getLevel
+		public unsafe ComponentLookup<UnitLevel> getLevel
 		{
 			get
 			{
-				return new ComponentDataFromEntity<UnitLevel>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<UnitLevel>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getLevel)));
+				return new ComponentLookup<UnitLevel>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<UnitLevel>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getLevel)));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Health> getHealth
+		public unsafe ComponentLookup<Health> getHealth
 		{
 			get
 			{
-				return new ComponentDataFromEntity<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Health>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getHealth)));
+				return new ComponentLookup<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Health>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getHealth)));
 			}
 		}
 

@@ -12,7 +12,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using Unity.Entities.LowLevel.Unsafe;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using Unity.Entities.UniversalDelegates;
 
 namespace ProjectM

@@ -38,12 +38,12 @@ public class ScaleHealthByPlayerCountSystem_Destroy : SystemBase
 		/// The field bytes are boxed into a new object. The lookup returned is a copy, and changing
 		/// it never writes back into this struct.
 		/// </summary>
-		public ComponentDataFromEntity<Health> getHealth
+		public ComponentLookup<Health> getHealth
 		{
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getHealth);
-				return new ComponentDataFromEntity<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Health>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Health>>.NativeClassPtr, intPtr));
 			}
 		}
 
@@ -264,12 +264,12 @@ public class ScaleHealthByPlayerCountSystem_Destroy : SystemBase
 		/// <summary>
 		/// Returns a boxed copy. Changes made through it do not reach the job struct.
 		/// </summary>
-		public ComponentDataFromEntity<Health> getHealth
+		public ComponentLookup<Health> getHealth
 		{
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getHealth);
-				return new ComponentDataFromEntity<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Health>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Health>>.NativeClassPtr, intPtr));
 			}
 		}
 

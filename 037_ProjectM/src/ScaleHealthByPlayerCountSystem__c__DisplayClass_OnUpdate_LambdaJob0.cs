@@ -11,6 +11,13 @@ public partial class ScaleHealthByPlayerCountSystem : SystemBase
 {
 	public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob0 : Il2CppSystem.ValueType
 	{
+		public __c__DisplayClass_OnUpdate_LambdaJob0(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
+		private static readonly System.IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
+		private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
+		private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
 		[StructLayout(LayoutKind.Sequential)]
 		public sealed class LambdaParameterValueProviders : Il2CppSystem.ValueType
 		{

@@ -11,6 +11,7 @@ using ProjectM;
 using ProjectM.CastleBuilding;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Unity.Jobs;
 using UnityEngine;
 using Object = Il2CppSystem.Object;

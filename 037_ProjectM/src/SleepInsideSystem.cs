@@ -258,7 +258,7 @@ namespace ProjectM
                 }
             }
 
-            public unsafe Unity.Collections.NativeHashMap<global::ProjectM.PrefabGUID, Unity.Entities.Entity> prefabMap
+            public unsafe Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, Unity.Entities.Entity> prefabMap
             {
                 get
                 {
@@ -266,7 +266,7 @@ namespace ProjectM
                     // The field is boxed into a fresh object on each read, so the returned map
                     // wraps a copy of the struct. There is no setter, so this field cannot be
                     // replaced from managed code.
-                    return new global::Unity.Collections.NativeHashMap<global::ProjectM.PrefabGUID, Unity.Entities.Entity>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Collections.NativeHashMap<global::ProjectM.PrefabGUID, Unity.Entities.Entity>>.NativeClassPtr, __field_ptr));
+                    return new global::Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, Unity.Entities.Entity>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, Unity.Entities.Entity>>.NativeClassPtr, __field_ptr));
                 }
             }
 
@@ -369,12 +369,12 @@ namespace ProjectM
                 }
             }
 
-            public unsafe Unity.Collections.NativeHashMap<global::ProjectM.PrefabGUID, Unity.Entities.Entity> prefabMap
+            public unsafe Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, Unity.Entities.Entity> prefabMap
             {
                 get
                 {
                     var __field_ptr = (global::System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefabMap));
-                    return new global::Unity.Collections.NativeHashMap<global::ProjectM.PrefabGUID, Unity.Entities.Entity>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Collections.NativeHashMap<global::ProjectM.PrefabGUID, Unity.Entities.Entity>>.NativeClassPtr, __field_ptr));
+                    return new global::Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, Unity.Entities.Entity>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, Unity.Entities.Entity>>.NativeClassPtr, __field_ptr));
                 }
             }
 
@@ -417,30 +417,30 @@ namespace ProjectM
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation> _ComponentDataFromEntity_Translation_0
+            public unsafe Unity.Entities.ComponentLookup<Unity.Transforms.Translation> _ComponentDataFromEntity_Translation_0
             {
                 get
                 {
                     var __field_ptr = (global::System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Translation_0));
-                    return new Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation>>.NativeClassPtr, __field_ptr));
+                    return new Unity.Entities.ComponentLookup<Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Unity.Transforms.Translation>>.NativeClassPtr, __field_ptr));
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Rotation> _ComponentDataFromEntity_Rotation_1
+            public unsafe Unity.Entities.ComponentLookup<Unity.Transforms.Rotation> _ComponentDataFromEntity_Rotation_1
             {
                 get
                 {
                     var __field_ptr = (global::System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_1));
-                    return new Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Rotation>>.NativeClassPtr, __field_ptr));
+                    return new Unity.Entities.ComponentLookup<Unity.Transforms.Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Unity.Transforms.Rotation>>.NativeClassPtr, __field_ptr));
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<global::ProjectM.TravelBuff> _ComponentDataFromEntity_TravelBuff_2
+            public unsafe Unity.Entities.ComponentLookup<global::ProjectM.TravelBuff> _ComponentDataFromEntity_TravelBuff_2
             {
                 get
                 {
                     var __field_ptr = (global::System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_TravelBuff_2));
-                    return new Unity.Entities.ComponentDataFromEntity<global::ProjectM.TravelBuff>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<global::ProjectM.TravelBuff>>.NativeClassPtr, __field_ptr));
+                    return new Unity.Entities.ComponentLookup<global::ProjectM.TravelBuff>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<global::ProjectM.TravelBuff>>.NativeClassPtr, __field_ptr));
                 }
             }
 

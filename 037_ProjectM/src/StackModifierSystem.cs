@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Entities;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Profiling;
 
 namespace ProjectM
@@ -234,61 +235,61 @@ namespace ProjectM
 				get { return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass_OnUpdate_LambdaJob0>.NativeClassPtr)); }
 			}
 
-			public ComponentDataFromEntity<LifeTime> _ComponentDataFromEntity_LifeTime_0
+			public ComponentLookup<LifeTime> _ComponentDataFromEntity_LifeTime_0
 			{
 				// Boxes a copy of the native field and wraps the box. Changes made through the
 				// returned lookup do not reach the field stored in this struct.
-				get { return new ComponentDataFromEntity<LifeTime>(BoxField<ComponentDataFromEntity<LifeTime>>(this, NativeFieldInfoPtr_LifeTime)); }
+				get { return new ComponentLookup<LifeTime>(BoxField<ComponentLookup<LifeTime>>(this, NativeFieldInfoPtr_LifeTime)); }
 			}
 
-			public ComponentDataFromEntity<StackLifeTimeModifier> _ComponentDataFromEntity_StackLifeTimeModifier_1
+			public ComponentLookup<StackLifeTimeModifier> _ComponentDataFromEntity_StackLifeTimeModifier_1
 			{
-				get { return new ComponentDataFromEntity<StackLifeTimeModifier>(BoxField<ComponentDataFromEntity<StackLifeTimeModifier>>(this, NativeFieldInfoPtr_StackLifeTimeModifier)); }
+				get { return new ComponentLookup<StackLifeTimeModifier>(BoxField<ComponentLookup<StackLifeTimeModifier>>(this, NativeFieldInfoPtr_StackLifeTimeModifier)); }
 			}
 
-			public ComponentDataFromEntity<AmplifyBuff> _ComponentDataFromEntity_AmplifyBuff_2
+			public ComponentLookup<AmplifyBuff> _ComponentDataFromEntity_AmplifyBuff_2
 			{
-				get { return new ComponentDataFromEntity<AmplifyBuff>(BoxField<ComponentDataFromEntity<AmplifyBuff>>(this, NativeFieldInfoPtr_AmplifyBuff)); }
+				get { return new ComponentLookup<AmplifyBuff>(BoxField<ComponentLookup<AmplifyBuff>>(this, NativeFieldInfoPtr_AmplifyBuff)); }
 			}
 
-			public ComponentDataFromEntity<AmplifyStackModifier> _ComponentDataFromEntity_AmplifyStackModifier_3
+			public ComponentLookup<AmplifyStackModifier> _ComponentDataFromEntity_AmplifyStackModifier_3
 			{
-				get { return new ComponentDataFromEntity<AmplifyStackModifier>(BoxField<ComponentDataFromEntity<AmplifyStackModifier>>(this, NativeFieldInfoPtr_AmplifyStackModifier)); }
+				get { return new ComponentLookup<AmplifyStackModifier>(BoxField<ComponentLookup<AmplifyStackModifier>>(this, NativeFieldInfoPtr_AmplifyStackModifier)); }
 			}
 
-			public ComponentDataFromEntity<AbsorbBuff> _ComponentDataFromEntity_AbsorbBuff_4
+			public ComponentLookup<AbsorbBuff> _ComponentDataFromEntity_AbsorbBuff_4
 			{
-				get { return new ComponentDataFromEntity<AbsorbBuff>(BoxField<ComponentDataFromEntity<AbsorbBuff>>(this, NativeFieldInfoPtr_AbsorbBuff)); }
+				get { return new ComponentLookup<AbsorbBuff>(BoxField<ComponentLookup<AbsorbBuff>>(this, NativeFieldInfoPtr_AbsorbBuff)); }
 			}
 
-			public ComponentDataFromEntity<AbsorbStackModifier> _ComponentDataFromEntity_AbsorbStackModifier_5
+			public ComponentLookup<AbsorbStackModifier> _ComponentDataFromEntity_AbsorbStackModifier_5
 			{
-				get { return new ComponentDataFromEntity<AbsorbStackModifier>(BoxField<ComponentDataFromEntity<AbsorbStackModifier>>(this, NativeFieldInfoPtr_AbsorbStackModifier)); }
+				get { return new ComponentLookup<AbsorbStackModifier>(BoxField<ComponentLookup<AbsorbStackModifier>>(this, NativeFieldInfoPtr_AbsorbStackModifier)); }
 			}
 
-			public ComponentDataFromEntity<AbsorbCapStackModifier> _ComponentDataFromEntity_AbsorbCapStackModifier_6
+			public ComponentLookup<AbsorbCapStackModifier> _ComponentDataFromEntity_AbsorbCapStackModifier_6
 			{
-				get { return new ComponentDataFromEntity<AbsorbCapStackModifier>(BoxField<ComponentDataFromEntity<AbsorbCapStackModifier>>(this, NativeFieldInfoPtr_AbsorbCapStackModifier)); }
+				get { return new ComponentLookup<AbsorbCapStackModifier>(BoxField<ComponentLookup<AbsorbCapStackModifier>>(this, NativeFieldInfoPtr_AbsorbCapStackModifier)); }
 			}
 
-			public ComponentDataFromEntity<ModifyMovementSpeedBuff> _ComponentDataFromEntity_ModifyMovementSpeedBuff_7
+			public ComponentLookup<ModifyMovementSpeedBuff> _ComponentDataFromEntity_ModifyMovementSpeedBuff_7
 			{
-				get { return new ComponentDataFromEntity<ModifyMovementSpeedBuff>(BoxField<ComponentDataFromEntity<ModifyMovementSpeedBuff>>(this, NativeFieldInfoPtr_ModifyMovementSpeedBuff)); }
+				get { return new ComponentLookup<ModifyMovementSpeedBuff>(BoxField<ComponentLookup<ModifyMovementSpeedBuff>>(this, NativeFieldInfoPtr_ModifyMovementSpeedBuff)); }
 			}
 
-			public ComponentDataFromEntity<MovementSpeedStackModifier> _ComponentDataFromEntity_MovementSpeedStackModifier_8
+			public ComponentLookup<MovementSpeedStackModifier> _ComponentDataFromEntity_MovementSpeedStackModifier_8
 			{
-				get { return new ComponentDataFromEntity<MovementSpeedStackModifier>(BoxField<ComponentDataFromEntity<MovementSpeedStackModifier>>(this, NativeFieldInfoPtr_MovementSpeedStackModifier)); }
+				get { return new ComponentLookup<MovementSpeedStackModifier>(BoxField<ComponentLookup<MovementSpeedStackModifier>>(this, NativeFieldInfoPtr_MovementSpeedStackModifier)); }
 			}
 
-			public ComponentDataFromEntity<WeakenBuff> _ComponentDataFromEntity_WeakenBuff_9
+			public ComponentLookup<WeakenBuff> _ComponentDataFromEntity_WeakenBuff_9
 			{
-				get { return new ComponentDataFromEntity<WeakenBuff>(BoxField<ComponentDataFromEntity<WeakenBuff>>(this, NativeFieldInfoPtr_WeakenBuff)); }
+				get { return new ComponentLookup<WeakenBuff>(BoxField<ComponentLookup<WeakenBuff>>(this, NativeFieldInfoPtr_WeakenBuff)); }
 			}
 
-			public ComponentDataFromEntity<WeakenStackModifier> _ComponentDataFromEntity_WeakenStackModifier_10
+			public ComponentLookup<WeakenStackModifier> _ComponentDataFromEntity_WeakenStackModifier_10
 			{
-				get { return new ComponentDataFromEntity<WeakenStackModifier>(BoxField<ComponentDataFromEntity<WeakenStackModifier>>(this, NativeFieldInfoPtr_WeakenStackModifier)); }
+				get { return new ComponentLookup<WeakenStackModifier>(BoxField<ComponentLookup<WeakenStackModifier>>(this, NativeFieldInfoPtr_WeakenStackModifier)); }
 			}
 
 			public LambdaParameterValueProviders _lambdaParameterValueProviders

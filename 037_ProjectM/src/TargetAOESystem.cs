@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Entities;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Mathematics;
 using Unity.Physics;
 using Unity.Transforms;
@@ -480,7 +481,7 @@ namespace ProjectM
             /// A boxed copy of the component lookup. Using the copy still reads the same entity
             /// data, but the copy's own fields are detached from the job.
             /// </summary>
-            public unsafe ComponentDataFromEntity<EntityAimData> _ComponentDataFromEntity_EntityAimData_0 => new ComponentDataFromEntity<EntityAimData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityAimData>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_EntityAimData_0))));
+            public unsafe ComponentLookup<EntityAimData> _ComponentDataFromEntity_EntityAimData_0 => new ComponentLookup<EntityAimData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityAimData>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_EntityAimData_0))));
 
             /// <summary>
             /// A boxed copy. Changes to the providers through this result do not reach the job.

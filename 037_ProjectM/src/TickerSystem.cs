@@ -20,7 +20,7 @@ public partial class TickerSystem : SystemBase
     ServerScriptMapper _ScriptMapper;
     public override void OnCreate()
     {
-        _ScriptMapper = World.GetExistingSystem<ServerScriptMapper>();
+        _ScriptMapper = World.GetExistingSystemManaged<ServerScriptMapper>();
     }
     public override void OnUpdate()
     {

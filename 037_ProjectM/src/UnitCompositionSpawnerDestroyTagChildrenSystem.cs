@@ -566,13 +566,13 @@ namespace ProjectM
             /// Health lookup copied out through boxing. It is read-only here, so the job's stored
             /// lookup cannot be replaced from managed code.
             /// </summary>
-            public unsafe ComponentDataFromEntity<Health> _ComponentDataFromEntity_Health_0
+            public unsafe ComponentLookup<Health> _ComponentDataFromEntity_Health_0
             {
                 get
                 {
                     // Offsets are taken from the raw wrapper pointer without the not-null check
                     // the other accessors use.
-                    return new ComponentDataFromEntity<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Health>>.NativeClassPtr, (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr__ComponentDataFromEntity_Health_0))));
+                    return new ComponentLookup<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Health>>.NativeClassPtr, (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr__ComponentDataFromEntity_Health_0))));
                 }
             }
             /// <summary>

@@ -9,6 +9,25 @@ namespace ProjectM
     {
         public sealed partial class __c__DisplayClass_RemapAndTriggerRespawnForMissingUnits : global::Il2CppSystem.ValueType
         {
+            public __c__DisplayClass_RemapAndTriggerRespawnForMissingUnits(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
+            private static readonly System.IntPtr NativeFieldInfoPtr__BufferFromEntity_EntityModificationBuffer_4;
+            private static readonly System.IntPtr NativeFieldInfoPtr__BufferFromEntity_IntModificationBuffer_5;
+            private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Dead_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Follower_3;
+            private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Health_1;
+            private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_UnitRespawnTime_2;
+            private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_UnitUptimeSetting_6;
+            private static readonly System.IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
+            private static readonly System.IntPtr NativeFieldInfoPtr_commandBuffer;
+            private static readonly System.IntPtr NativeFieldInfoPtr_dayNightCycle;
+            private static readonly System.IntPtr NativeFieldInfoPtr_detachEvents;
+            private static readonly System.IntPtr NativeFieldInfoPtr_prefabLookupMap;
+            private static readonly System.IntPtr NativeFieldInfoPtr_random;
+            private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
+            private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
             /// <summary>
             /// Class for the captured state of the missing-unit respawn pass. It wraps a boxed
             /// native value-type instance. Every accessor adds a field offset to the boxed object's
@@ -105,39 +124,39 @@ namespace ProjectM
             /// read allocates a new boxed object, so cache the result instead of reading it
             /// repeatedly inside a loop.
             /// </summary>
-            public unsafe global::Unity.Entities.ComponentDataFromEntity<Dead> _ComponentDataFromEntity_Dead_0
+            public unsafe global::Unity.Entities.ComponentLookup<Dead> _ComponentDataFromEntity_Dead_0
             {
                 get
                 {
                     global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UnitCompositionSpawnerSystem.__c__DisplayClass_RemapAndTriggerRespawnForMissingUnits.NativeFieldInfoPtr__ComponentDataFromEntity_Dead_0));
-                    return new global::Unity.Entities.ComponentDataFromEntity<Dead>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Unity.Entities.ComponentDataFromEntity<Dead>>.NativeClassPtr, fieldPtr));
+                    return new global::Unity.Entities.ComponentLookup<Dead>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Unity.Entities.ComponentLookup<Dead>>.NativeClassPtr, fieldPtr));
                 }
             }
 
-            public unsafe global::Unity.Entities.ComponentDataFromEntity<Health> _ComponentDataFromEntity_Health_1
+            public unsafe global::Unity.Entities.ComponentLookup<Health> _ComponentDataFromEntity_Health_1
             {
                 get
                 {
                     global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UnitCompositionSpawnerSystem.__c__DisplayClass_RemapAndTriggerRespawnForMissingUnits.NativeFieldInfoPtr__ComponentDataFromEntity_Health_1));
-                    return new global::Unity.Entities.ComponentDataFromEntity<Health>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Unity.Entities.ComponentDataFromEntity<Health>>.NativeClassPtr, fieldPtr));
+                    return new global::Unity.Entities.ComponentLookup<Health>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Unity.Entities.ComponentLookup<Health>>.NativeClassPtr, fieldPtr));
                 }
             }
 
-            public unsafe global::Unity.Entities.ComponentDataFromEntity<UnitRespawnTime> _ComponentDataFromEntity_UnitRespawnTime_2
+            public unsafe global::Unity.Entities.ComponentLookup<UnitRespawnTime> _ComponentDataFromEntity_UnitRespawnTime_2
             {
                 get
                 {
                     global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UnitCompositionSpawnerSystem.__c__DisplayClass_RemapAndTriggerRespawnForMissingUnits.NativeFieldInfoPtr__ComponentDataFromEntity_UnitRespawnTime_2));
-                    return new global::Unity.Entities.ComponentDataFromEntity<UnitRespawnTime>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Unity.Entities.ComponentDataFromEntity<UnitRespawnTime>>.NativeClassPtr, fieldPtr));
+                    return new global::Unity.Entities.ComponentLookup<UnitRespawnTime>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Unity.Entities.ComponentLookup<UnitRespawnTime>>.NativeClassPtr, fieldPtr));
                 }
             }
 
-            public unsafe global::Unity.Entities.ComponentDataFromEntity<Follower> _ComponentDataFromEntity_Follower_3
+            public unsafe global::Unity.Entities.ComponentLookup<Follower> _ComponentDataFromEntity_Follower_3
             {
                 get
                 {
                     global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UnitCompositionSpawnerSystem.__c__DisplayClass_RemapAndTriggerRespawnForMissingUnits.NativeFieldInfoPtr__ComponentDataFromEntity_Follower_3));
-                    return new global::Unity.Entities.ComponentDataFromEntity<Follower>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Unity.Entities.ComponentDataFromEntity<Follower>>.NativeClassPtr, fieldPtr));
+                    return new global::Unity.Entities.ComponentLookup<Follower>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Unity.Entities.ComponentLookup<Follower>>.NativeClassPtr, fieldPtr));
                 }
             }
 
@@ -162,12 +181,12 @@ namespace ProjectM
                 }
             }
 
-            public unsafe global::Unity.Entities.ComponentDataFromEntity<UnitUptimeSetting> _ComponentDataFromEntity_UnitUptimeSetting_6
+            public unsafe global::Unity.Entities.ComponentLookup<UnitUptimeSetting> _ComponentDataFromEntity_UnitUptimeSetting_6
             {
                 get
                 {
                     global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UnitCompositionSpawnerSystem.__c__DisplayClass_RemapAndTriggerRespawnForMissingUnits.NativeFieldInfoPtr__ComponentDataFromEntity_UnitUptimeSetting_6));
-                    return new global::Unity.Entities.ComponentDataFromEntity<UnitUptimeSetting>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Unity.Entities.ComponentDataFromEntity<UnitUptimeSetting>>.NativeClassPtr, fieldPtr));
+                    return new global::Unity.Entities.ComponentLookup<UnitUptimeSetting>(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Unity.Entities.ComponentLookup<UnitUptimeSetting>>.NativeClassPtr, fieldPtr));
                 }
             }
 
@@ -399,6 +418,10 @@ namespace ProjectM
                 [StructLayout(LayoutKind.Sequential)]
                 public sealed partial class Runtimes : global::Il2CppSystem.ValueType
                 {
+                    public Runtimes(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     /// <summary>
                     /// The per-chunk runtime counterparts of the providers have one handle per
                     /// forParameter field, in the same order.

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Transforms;
 using UnhollowerBaseLib.Attributes;
@@ -209,48 +210,48 @@ namespace ProjectM
                 }
             }
 
-            public unsafe ComponentDataFromEntity<MiscAiGameplayData> getAiGameplayData
+            public unsafe ComponentLookup<MiscAiGameplayData> getAiGameplayData
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UnitCompositionSpawnerSystem.__c__DisplayClass_SpawnUnits.NativeFieldInfoPtr_getAiGameplayData));
-                    return new ComponentDataFromEntity<MiscAiGameplayData>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<MiscAiGameplayData>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<MiscAiGameplayData>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<MiscAiGameplayData>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<Translation> _ComponentDataFromEntity_Translation_0
+            public unsafe ComponentLookup<Translation> _ComponentDataFromEntity_Translation_0
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UnitCompositionSpawnerSystem.__c__DisplayClass_SpawnUnits.NativeFieldInfoPtr__ComponentDataFromEntity_Translation_0));
-                    return new ComponentDataFromEntity<Translation>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<Translation>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<Rotation> _ComponentDataFromEntity_Rotation_1
+            public unsafe ComponentLookup<Rotation> _ComponentDataFromEntity_Rotation_1
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UnitCompositionSpawnerSystem.__c__DisplayClass_SpawnUnits.NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_1));
-                    return new ComponentDataFromEntity<Rotation>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<Rotation>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<Rotation>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<Rotation>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<DayTimeSpan> _ComponentDataFromEntity_DayTimeSpan_2
+            public unsafe ComponentLookup<DayTimeSpan> _ComponentDataFromEntity_DayTimeSpan_2
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UnitCompositionSpawnerSystem.__c__DisplayClass_SpawnUnits.NativeFieldInfoPtr__ComponentDataFromEntity_DayTimeSpan_2));
-                    return new ComponentDataFromEntity<DayTimeSpan>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<DayTimeSpan>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<DayTimeSpan>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<DayTimeSpan>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<EntityInput> _ComponentDataFromEntity_EntityInput_3
+            public unsafe ComponentLookup<EntityInput> _ComponentDataFromEntity_EntityInput_3
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UnitCompositionSpawnerSystem.__c__DisplayClass_SpawnUnits.NativeFieldInfoPtr__ComponentDataFromEntity_EntityInput_3));
-                    return new ComponentDataFromEntity<EntityInput>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<EntityInput>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<EntityInput>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<EntityInput>>.NativeClassPtr, intPtr));
                 }
             }
 

@@ -7,6 +7,10 @@ public partial class UnitCompositionSpawnerSystem : Unity.Entities.SystemBase
 		[UnhollowerBaseLib.Attributes.ObfuscatedName("ProjectM.UnitCompositionSpawnerSystem/ProjectM.<>c__DisplayClass_SpawnUnits/ProjectM.RunWithoutJobSystem_00000AB8$PostfixBurstDelegate")]
 		public sealed partial class MulticastDelegateNPublicSealedVoObObUnique : Il2CppSystem.MulticastDelegate
 		{
+			public MulticastDelegateNPublicSealedVoObObUnique(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
 			/// <summary>

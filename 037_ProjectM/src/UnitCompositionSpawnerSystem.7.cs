@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Entities;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 
 namespace ProjectM;
 
@@ -128,6 +128,10 @@ public partial class UnitCompositionSpawnerSystem : SystemBase
 
 		public sealed partial class PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
 		{
+			private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_ptr_ArchetypeChunkIterator_ptr_Void_AsyncCallback_Object_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 			/// <summary>
 			/// Resolves only the class and method handles; unlike BurstDirectCall it does not force
 			/// native class initialization.
@@ -243,14 +247,14 @@ public partial class UnitCompositionSpawnerSystem : SystemBase
 		/// Reads from a field offset inside this object and boxes a copy, so changes to the
 		/// returned value never reach the stored field.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<Disabled> _ComponentDataFromEntity_Disabled_0
+		public unsafe ComponentLookup<Disabled> _ComponentDataFromEntity_Disabled_0
 		{
 			get
 			{
 				// Offset is added to the raw object pointer; a null wrapper throws first through
 				// the NotNull conversion.
 				nint value = (nint)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Disabled_0));
-				return new ComponentDataFromEntity<Disabled>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<Disabled>>.NativeClassPtr, value));
+				return new ComponentLookup<Disabled>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<Disabled>>.NativeClassPtr, value));
 			}
 		}
 

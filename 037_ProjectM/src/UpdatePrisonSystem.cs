@@ -5,6 +5,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Burst;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Jobs;

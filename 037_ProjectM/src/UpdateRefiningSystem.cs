@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Profiling;
@@ -321,7 +322,7 @@ public class UpdateRefiningSystem : SystemBase
 		/// <summary>
 		/// Field declared in ProjectM.UpdateRefiningSystem/ProjectM.&lt;&gt;c__DisplayClass5_0
 		/// </summary>
-		public unsafe ComponentDataFromEntity<Translation> getTranslation => new ComponentDataFromEntity<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(UpdateRefiningSystem.__c__DisplayClass5_0.NativeFieldInfoPtr_getTranslation))));
+		public unsafe ComponentLookup<Translation> getTranslation => new ComponentLookup<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(UpdateRefiningSystem.__c__DisplayClass5_0.NativeFieldInfoPtr_getTranslation))));
 
 		/// <summary>
 		/// Field declared in ProjectM.UpdateRefiningSystem/ProjectM.&lt;&gt;c__DisplayClass5_0
@@ -450,7 +451,7 @@ public class UpdateRefiningSystem : SystemBase
 		/// <summary>
 		/// Field declared in ProjectM.UpdateRefiningSystem/ProjectM.&lt;&gt;c__DisplayClass_OnUpdate_LambdaJob0
 		/// </summary>
-		public unsafe ComponentDataFromEntity<Translation> getTranslation => new ComponentDataFromEntity<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(UpdateRefiningSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr_getTranslation))));
+		public unsafe ComponentLookup<Translation> getTranslation => new ComponentLookup<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(UpdateRefiningSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr_getTranslation))));
 
 		/// <summary>
 		/// Boxes a copy of the provider struct, so changes made through the returned wrapper are
@@ -876,12 +877,12 @@ public class UpdateRefiningSystem : SystemBase
 		/// <summary>
 		/// Field declared in ProjectM.UpdateRefiningSystem/ProjectM.&lt;&gt;c__DisplayClass_UpdateRefining
 		/// </summary>
-		public unsafe ComponentDataFromEntity<CastleBuilding.CastleHeartConnection> _ComponentDataFromEntity_CastleHeartConnection_0 => new ComponentDataFromEntity<CastleBuilding.CastleHeartConnection>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<CastleBuilding.CastleHeartConnection>>.NativeClassPtr, (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(UpdateRefiningSystem.__c__DisplayClass_UpdateRefining.NativeFieldInfoPtr__ComponentDataFromEntity_CastleHeartConnection_0))));
+		public unsafe ComponentLookup<CastleBuilding.CastleHeartConnection> _ComponentDataFromEntity_CastleHeartConnection_0 => new ComponentLookup<CastleBuilding.CastleHeartConnection>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<CastleBuilding.CastleHeartConnection>>.NativeClassPtr, (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(UpdateRefiningSystem.__c__DisplayClass_UpdateRefining.NativeFieldInfoPtr__ComponentDataFromEntity_CastleHeartConnection_0))));
 
 		/// <summary>
 		/// Field declared in ProjectM.UpdateRefiningSystem/ProjectM.&lt;&gt;c__DisplayClass_UpdateRefining
 		/// </summary>
-		public unsafe ComponentDataFromEntity<Pylonstation> _ComponentDataFromEntity_Pylonstation_1 => new ComponentDataFromEntity<Pylonstation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Pylonstation>>.NativeClassPtr, (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(UpdateRefiningSystem.__c__DisplayClass_UpdateRefining.NativeFieldInfoPtr__ComponentDataFromEntity_Pylonstation_1))));
+		public unsafe ComponentLookup<Pylonstation> _ComponentDataFromEntity_Pylonstation_1 => new ComponentLookup<Pylonstation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Pylonstation>>.NativeClassPtr, (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(UpdateRefiningSystem.__c__DisplayClass_UpdateRefining.NativeFieldInfoPtr__ComponentDataFromEntity_Pylonstation_1))));
 
 		/// <summary>
 		/// Field declared in ProjectM.UpdateRefiningSystem/ProjectM.&lt;&gt;c__DisplayClass_UpdateRefining

@@ -2,6 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using ProjectM.Shared;
 using Unity.Entities;
+using EquipmentType = ProjectM.Hybrid.ArmorTest.EquipmentType;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 using ProjectM.Network;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
@@ -11,6 +13,10 @@ namespace ProjectM;
 #nullable enable
 public partial class VariousMigratedDebugEventsSystem : SystemBase
 {
+    public VariousMigratedDebugEventsSystem(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public sealed partial class __c__DisplayClass_HandleChangeDurabilityEvent_LambdaJob0 : Il2CppSystem.ValueType
     {
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -4,12 +4,21 @@ using ProjectM.Network;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Entities;
+using EquipmentType = ProjectM.Hybrid.ArmorTest.EquipmentType;
 using Unity.Profiling;
 
 namespace ProjectM
 {
     public partial class VariousMigratedDebugEventsSystem : SystemBase
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___HandleChangeDurabilityEvent_LambdaJob0_entityQuery;
+        private static readonly System.IntPtr NativeFieldInfoPtr___HandleChangeDurabilityEvent_LambdaJob0_profilerMarker;
+        private static readonly System.IntPtr NativeFieldInfoPtr___HandleSetTimeOfDayEvent_LambdaJob0_entityQuery;
+        private static readonly System.IntPtr NativeFieldInfoPtr___HandleSetTimeOfDayEvent_LambdaJob0_profilerMarker;
+        private static readonly System.IntPtr NativeFieldInfoPtr___HandleSetTimeOfDayEvent_LambdaJob1_entityQuery;
+        private static readonly System.IntPtr NativeFieldInfoPtr___HandleSetTimeOfDayEvent_LambdaJob1_profilerMarker;
+        private static readonly System.IntPtr NativeFieldInfoPtr___HandleSetTimeOfDayEvent_LambdaJob2_entityQuery;
+        private static readonly System.IntPtr NativeFieldInfoPtr___HandleSetTimeOfDayEvent_LambdaJob2_profilerMarker;
         /// <summary>
         /// Reads and writes go straight to the field's memory inside the native system object. The
         /// offset is looked up on every access, and a null or released native object throws instead

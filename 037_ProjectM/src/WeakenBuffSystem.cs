@@ -236,12 +236,12 @@ namespace ProjectM
             /// Lookup of EntityOwner components by entity, returned as a boxed copy like the other
             /// job fields.
             /// </summary>
-            public unsafe ComponentDataFromEntity<EntityOwner> EntityOwner
+            public unsafe ComponentLookup<EntityOwner> EntityOwner
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WeakenBuffSystem.ApplyWeakenJob.NativeFieldInfoPtr_EntityOwner));
-                    return new ComponentDataFromEntity<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityOwner>>.NativeClassPtr, ptr));
+                    return new ComponentLookup<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityOwner>>.NativeClassPtr, ptr));
                 }
             }
 

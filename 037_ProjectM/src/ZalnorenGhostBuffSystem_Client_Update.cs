@@ -5,6 +5,7 @@ using Unity.Burst;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Unity.Burst.Intrinsics;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

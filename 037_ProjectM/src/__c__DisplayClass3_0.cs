@@ -4,7 +4,7 @@ using ProjectM.Network;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
@@ -203,14 +203,14 @@ public partial class ResetBuffAgeEventSystem_Client
             }
         }
 
-        public unsafe ComponentDataFromEntity<Age> _ComponentDataFromEntity_Age_0
+        public unsafe ComponentLookup<Age> _ComponentDataFromEntity_Age_0
         {
             get
             {
                 // The Age lookup is a copied struct too; writes through it reach component data
                 // only if the copied struct still refers to that data.
                 var num = IntPtr.Add(base.Pointer, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Age_0));
-                return new ComponentDataFromEntity<Age>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Age>>.NativeClassPtr, num));
+                return new ComponentLookup<Age>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Age>>.NativeClassPtr, num));
             }
         }
 

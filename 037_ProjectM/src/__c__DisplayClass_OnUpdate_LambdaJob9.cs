@@ -57,7 +57,7 @@ namespace ProjectM
             [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
             public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass_OnUpdate_LambdaJob9>.NativeClassPtr));
 
-            public Unity.Entities.ComponentDataFromEntity<Invulnerable> getInvulnerable
+            public Unity.Entities.ComponentLookup<Invulnerable> getInvulnerable
             {
                 get
                 {
@@ -66,7 +66,7 @@ namespace ProjectM
                     var ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getInvulnerable));
                     // The field is boxed into a new native object, so the wrapper returned holds a
                     // copy and writes to it do not reach this job's field.
-                    return new Unity.Entities.ComponentDataFromEntity<Invulnerable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Invulnerable>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<Invulnerable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Invulnerable>>.NativeClassPtr, ptr));
                 }
             }
 

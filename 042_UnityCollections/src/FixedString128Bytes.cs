@@ -11,7 +11,7 @@ namespace Unity.Collections
     /// </summary>
     [Serializable]
     [StructLayout(LayoutKind.Explicit)]
-    public struct FixedString128Bytes
+    public partial struct FixedString128Bytes
     {
         private static readonly IntPtr NativeFieldInfoPtr_utf8LengthInBytes;
         private static readonly IntPtr NativeFieldInfoPtr_bytes;

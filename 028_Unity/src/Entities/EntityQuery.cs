@@ -13,7 +13,7 @@ namespace Unity.Entities;
 /// copy: __impl at byte 0 and __seqno at byte 8.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct EntityQuery
+public partial struct EntityQuery
 {
 	/// <summary>
 	/// Managed view of a native value type; every property reads or writes through the native

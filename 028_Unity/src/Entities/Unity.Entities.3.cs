@@ -18,7 +18,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Unity.Entities
 {
-    public class EntityCommandBufferSystem : ComponentSystem
+    public partial class EntityCommandBufferSystem : ComponentSystem
     {
         public EntityCommandBufferSystem(IntPtr pointer) : base(pointer)
         {

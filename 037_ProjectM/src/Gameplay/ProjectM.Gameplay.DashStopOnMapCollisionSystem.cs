@@ -6,7 +6,7 @@ using Unity.Burst;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Profiling;
@@ -321,7 +321,7 @@ namespace ProjectM.Gameplay
 
 			private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_MapCollision_0;
 
-			public unsafe ComponentDataFromEntity<MapCollision> _ComponentDataFromEntity_MapCollision_0
+			public unsafe ComponentLookup<MapCollision> _ComponentDataFromEntity_MapCollision_0
 			{
 				get
 				{
@@ -329,7 +329,7 @@ namespace ProjectM.Gameplay
 					// lookup. The returned wrapper refers to that box, so nothing done through it
 					// reaches the job's field. There is no setter.
 					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DashStopOnMapCollisionSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr__ComponentDataFromEntity_MapCollision_0));
-					return new ComponentDataFromEntity<MapCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<MapCollision>>.NativeClassPtr, value));
+					return new ComponentLookup<MapCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<MapCollision>>.NativeClassPtr, value));
 				}
 			}
 

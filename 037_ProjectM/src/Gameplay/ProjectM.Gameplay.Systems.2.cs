@@ -190,11 +190,11 @@ namespace ProjectM.Gameplay
             /// The getter boxes the value found at the field offset into a new object. The caller
             /// works on a copy, and changes to it never reach this display class.
             /// </summary>
-            public unsafe ComponentDataFromEntity<AbilityBar_Shared> getAbilityBar_Shared
+            public unsafe ComponentLookup<AbilityBar_Shared> getAbilityBar_Shared
             {
                 get
                 {
-                    return new ComponentDataFromEntity<AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AbilityBar_Shared>>.NativeClassPtr, (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Destroy_KnockbackSystem.__c__DisplayClass0_0.NativeFieldInfoPtr_getAbilityBar_Shared))));
+                    return new ComponentLookup<AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AbilityBar_Shared>>.NativeClassPtr, (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Destroy_KnockbackSystem.__c__DisplayClass0_0.NativeFieldInfoPtr_getAbilityBar_Shared))));
                 }
             }
 
@@ -304,11 +304,11 @@ namespace ProjectM.Gameplay
             /// Boxed copy of the job's own lookup, separate from the display class field of the
             /// same name. The two only match after a Read or Write call.
             /// </summary>
-            public unsafe ComponentDataFromEntity<AbilityBar_Shared> getAbilityBar_Shared
+            public unsafe ComponentLookup<AbilityBar_Shared> getAbilityBar_Shared
             {
                 get
                 {
-                    return new ComponentDataFromEntity<AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AbilityBar_Shared>>.NativeClassPtr, (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Destroy_KnockbackSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr_getAbilityBar_Shared))));
+                    return new ComponentLookup<AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AbilityBar_Shared>>.NativeClassPtr, (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Destroy_KnockbackSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr_getAbilityBar_Shared))));
                 }
             }
 

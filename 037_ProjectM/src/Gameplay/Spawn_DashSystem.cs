@@ -448,13 +448,13 @@ public class Spawn_DashSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<EntityAimData> _ComponentDataFromEntity_EntityAimData_0
+		public unsafe ComponentLookup<EntityAimData> _ComponentDataFromEntity_EntityAimData_0
 		{
 			get
 			{
 				// Returns a boxed copy of the lookup struct held in the display class.
 				nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Spawn_DashSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr__ComponentDataFromEntity_EntityAimData_0));
-				return new ComponentDataFromEntity<EntityAimData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityAimData>>.NativeClassPtr, fieldPtr));
+				return new ComponentLookup<EntityAimData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityAimData>>.NativeClassPtr, fieldPtr));
 			}
 		}
 

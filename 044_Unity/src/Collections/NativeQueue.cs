@@ -18,7 +18,7 @@ namespace Unity.Collections;
 /// Blittable mirror of the native queue struct; its only instance field is the pointer to the
 /// underlying unsafe queue, so copies of this struct share one queue.
 /// </summary>
-public struct NativeQueue<T> where T : unmanaged
+public partial struct NativeQueue<T> where T : unmanaged
 {
 	/// <summary>
 	/// Blittable enumerator view; its state lives entirely in the wrapped unsafe queue enumerator.

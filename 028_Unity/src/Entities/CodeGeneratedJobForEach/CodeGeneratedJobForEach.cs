@@ -99,7 +99,7 @@ namespace Unity.Entities.CodeGeneratedJobForEach
     }
 
     [StructLayout(LayoutKind.Explicit)]
-    public struct ForEachLambdaJobDescription
+    public partial struct ForEachLambdaJobDescription
     {
         static ForEachLambdaJobDescription()
         {

@@ -7,7 +7,7 @@ namespace Unity.Entities.CodeGeneratedJobForEach
     /// Hands a lambda of Entities.ForEach its component parameter of type T; held boxed by the
     /// generated jobs.
     /// </summary>
-    public sealed class LambdaParameterValueProvider_IComponentData<T> : Il2CppSystem.ValueType
+    public sealed partial class LambdaParameterValueProvider_IComponentData<T> : Il2CppSystem.ValueType
     {
         static LambdaParameterValueProvider_IComponentData()
         {

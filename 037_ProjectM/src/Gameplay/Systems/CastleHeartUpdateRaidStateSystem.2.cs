@@ -9,6 +9,7 @@ using Unity.Burst.Intrinsics;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Unity.Jobs;
 using Unity.Jobs.LowLevel.Unsafe;
 using IntPtr = System.IntPtr;
@@ -18,6 +19,13 @@ namespace ProjectM.Gameplay.Systems;
 public partial class CastleHeartUpdateRaidStateSystem : SystemBase {
   public partial struct UpdateImmaterialWhileRaided_Job {
     public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Object {
+      private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+      private static readonly System.IntPtr NativeFieldInfoPtr_Pointer;
+      private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+      private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+      private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+      private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+      private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_EntityQuery_IntPtr_0;
       static ObjectNInternalAbstractSealedInPoDeInUnique() {
         // The nested type is looked up by its runtime name, which differs from this wrapper's
         // managed name, so the string must match the runtime name exactly or every later lookup

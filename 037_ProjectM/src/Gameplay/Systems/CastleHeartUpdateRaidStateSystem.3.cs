@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM.Gameplay.Systems;
 
@@ -117,6 +118,9 @@ public partial class CastleHeartUpdateRaidStateSystem : SystemBase
         [ObfuscatedName("ProjectM.Gameplay.Systems.CastleHeartUpdateRaidStateSystem/UpdateSwapArtWhileRaided_Job/RunWithoutJobSystem_0000150D$BurstDirectCall")]
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
             /// <summary>
             /// Calls the static native method with no instance and no arguments, hence the zero
             /// target and null argument array.

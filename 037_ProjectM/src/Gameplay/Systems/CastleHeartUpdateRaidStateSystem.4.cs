@@ -5,6 +5,7 @@ using System;
 using System.Runtime.InteropServices;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 #nullable enable
 namespace ProjectM.Gameplay.Systems;
 
@@ -14,6 +15,13 @@ public partial class CastleHeartUpdateRaidStateSystem : SystemBase
     {
         public abstract partial class BurstDirectCall : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Pointer;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_EntityQuery_IntPtr_0;
             static BurstDirectCall()
             {
                 // The nested type is looked up under UpdateSpawnLocationsLocked_Job's class
@@ -235,6 +243,9 @@ public partial class CastleHeartUpdateRaidStateSystem : SystemBase
         [ObfuscatedName("ProjectM.Gameplay.Systems.CastleHeartUpdateRaidStateSystem/UpdateRespawnPointsLocked_Job/RunWithoutJobSystem_00001515$BurstDirectCall")]
         public abstract partial class BurstDirectCall : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 817738, XrefRangeEnd = 817760, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static IntPtr GetFunctionPointer()

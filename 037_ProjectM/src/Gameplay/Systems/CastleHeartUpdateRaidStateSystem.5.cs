@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM.Gameplay.Systems;
 
@@ -15,6 +16,13 @@ public partial class CastleHeartUpdateRaidStateSystem : SystemBase
 		[ObfuscatedName("ProjectM.Gameplay.Systems.CastleHeartUpdateRaidStateSystem/UpdateRespawnPointsLocked_Job/RunWithoutJobSystem_00001515$BurstDirectCall")]
 		public abstract partial class RunWithoutJobSystemBurstDirectCall : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+			private static readonly System.IntPtr NativeFieldInfoPtr_Pointer;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_EntityQuery_IntPtr_0;
 			public static unsafe nint Pointer
 			{
 				get

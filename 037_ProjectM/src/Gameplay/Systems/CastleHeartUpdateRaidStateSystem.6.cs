@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using ProjectM.Network;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM.Gameplay.Systems;
 
@@ -259,6 +260,9 @@ public partial class CastleHeartUpdateRaidStateSystem : SystemBase
         [ObfuscatedName("ProjectM.Gameplay.Systems.CastleHeartUpdateRaidStateSystem/UpdateCastleWaygatesMapIconsLocked_Job/RunWithoutJobSystem_0000151D$BurstDirectCall")]
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 818023, XrefRangeEnd = 818045, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static IntPtr GetFunctionPointer()

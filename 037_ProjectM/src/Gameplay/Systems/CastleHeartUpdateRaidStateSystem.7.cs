@@ -12,6 +12,13 @@ public partial class CastleHeartUpdateRaidStateSystem : SystemBase
 		[ObfuscatedName("ProjectM.Gameplay.Systems.CastleHeartUpdateRaidStateSystem/UpdateCastleWaygatesMapIconsLocked_Job/RunWithoutJobSystem_0000151D$BurstDirectCall")]
 		public abstract partial class RunWithoutJobSystemBurstDirectCall : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+			private static readonly System.IntPtr NativeFieldInfoPtr_Pointer;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_EntityQuery_IntPtr_0;
 			static RunWithoutJobSystemBurstDirectCall()
 			{
 				// The nested type is looked up on the job struct's native class pointer, so the

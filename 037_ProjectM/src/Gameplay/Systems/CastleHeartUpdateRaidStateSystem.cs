@@ -1,6 +1,7 @@
 using System.Runtime.InteropServices;
 using Unity.Burst;
 using Unity.Collections;
+using ProjectM.CastleBuilding;
 using Unity.Entities;
 using Unity.Jobs;
 using Unity.Mathematics;

@@ -7,6 +7,7 @@ using Stunlock.Core;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM.Gameplay.Systems;
 

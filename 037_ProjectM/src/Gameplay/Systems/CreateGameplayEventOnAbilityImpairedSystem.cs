@@ -45,7 +45,7 @@ public class CreateGameplayEventOnAbilityImpairedSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<EntityOwner> getEntityOwner
+		public unsafe ComponentLookup<EntityOwner> getEntityOwner
 		{
 			get
 			{
@@ -56,16 +56,16 @@ public class CreateGameplayEventOnAbilityImpairedSystem : SystemBase
 				// The struct is boxed from the field address, so the returned wrapper holds its
 				// own boxed value; changes made through it do not reach the field in the display
 				// class.
-				return new ComponentDataFromEntity<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityOwner>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityOwner>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Buff> getBuff
+		public unsafe ComponentLookup<Buff> getBuff
 		{
 			get
 			{
 				IntPtr intPtr = checked((IntPtr)((byte*)(nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getBuff)));
-				return new ComponentDataFromEntity<Buff>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Buff>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Buff>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Buff>>.NativeClassPtr, intPtr));
 			}
 		}
 
@@ -99,30 +99,30 @@ public class CreateGameplayEventOnAbilityImpairedSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<AbilityBar_Shared> getAbilityBar
+		public unsafe ComponentLookup<AbilityBar_Shared> getAbilityBar
 		{
 			get
 			{
 				IntPtr intPtr = checked((IntPtr)((byte*)(nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAbilityBar)));
-				return new ComponentDataFromEntity<AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AbilityBar_Shared>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AbilityBar_Shared>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Rotation> getRotation
+		public unsafe ComponentLookup<Rotation> getRotation
 		{
 			get
 			{
 				IntPtr intPtr = checked((IntPtr)((byte*)(nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getRotation)));
-				return new ComponentDataFromEntity<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Rotation>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Rotation>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Translation> getTranslation
+		public unsafe ComponentLookup<Translation> getTranslation
 		{
 			get
 			{
 				IntPtr intPtr = checked((IntPtr)((byte*)(nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getTranslation)));
-				return new ComponentDataFromEntity<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, intPtr));
 			}
 		}
 
@@ -578,48 +578,48 @@ public class CreateGameplayEventOnAbilityImpairedSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<EntityOwner> getEntityOwner
+		public unsafe ComponentLookup<EntityOwner> getEntityOwner
 		{
 			get
 			{
 				IntPtr intPtr = checked((IntPtr)((byte*)(nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getEntityOwner)));
-				return new ComponentDataFromEntity<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityOwner>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityOwner>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Buff> getBuff
+		public unsafe ComponentLookup<Buff> getBuff
 		{
 			get
 			{
 				IntPtr intPtr = checked((IntPtr)((byte*)(nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getBuff)));
-				return new ComponentDataFromEntity<Buff>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Buff>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Buff>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Buff>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<AbilityBar_Shared> getAbilityBar
+		public unsafe ComponentLookup<AbilityBar_Shared> getAbilityBar
 		{
 			get
 			{
 				IntPtr intPtr = checked((IntPtr)((byte*)(nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAbilityBar)));
-				return new ComponentDataFromEntity<AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AbilityBar_Shared>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<AbilityBar_Shared>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AbilityBar_Shared>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Rotation> getRotation
+		public unsafe ComponentLookup<Rotation> getRotation
 		{
 			get
 			{
 				IntPtr intPtr = checked((IntPtr)((byte*)(nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getRotation)));
-				return new ComponentDataFromEntity<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Rotation>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Rotation>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Translation> getTranslation
+		public unsafe ComponentLookup<Translation> getTranslation
 		{
 			get
 			{
 				IntPtr intPtr = checked((IntPtr)((byte*)(nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getTranslation)));
-				return new ComponentDataFromEntity<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, intPtr));
 			}
 		}
 
@@ -636,12 +636,12 @@ public class CreateGameplayEventOnAbilityImpairedSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<SpellTarget> _ComponentDataFromEntity_SpellTarget_0
+		public unsafe ComponentLookup<SpellTarget> _ComponentDataFromEntity_SpellTarget_0
 		{
 			get
 			{
 				IntPtr intPtr = checked((IntPtr)((byte*)(nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_SpellTarget_0)));
-				return new ComponentDataFromEntity<SpellTarget>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<SpellTarget>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<SpellTarget>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<SpellTarget>>.NativeClassPtr, intPtr));
 			}
 		}
 

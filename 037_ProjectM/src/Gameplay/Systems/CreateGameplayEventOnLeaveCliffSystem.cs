@@ -619,12 +619,12 @@ public class CreateGameplayEventOnLeaveCliffSystem : SystemBase
 		/// Rotation lookup data captured by the job. It is returned as a boxed copy, so changes do
 		/// not reach the job.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<Unity.Transforms.Rotation> _ComponentDataFromEntity_Rotation_0
+		public unsafe ComponentLookup<Unity.Transforms.Rotation> _ComponentDataFromEntity_Rotation_0
 		{
 			get
 			{
 				IntPtr fieldPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_0));
-				return new ComponentDataFromEntity<Unity.Transforms.Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Unity.Transforms.Rotation>>.NativeClassPtr, fieldPtr));
+				return new ComponentLookup<Unity.Transforms.Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Unity.Transforms.Rotation>>.NativeClassPtr, fieldPtr));
 			}
 		}
 

@@ -3,9 +3,10 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using Unity.Mathematics;
 using Unity.Profiling;
 using Unity.Transforms;
@@ -444,12 +445,12 @@ public class CreateGameplayEventOnTickSystem : SystemBase
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass_OnUpdate_LambdaJob0>.NativeClassPtr));
 
-        public unsafe ComponentDataFromEntity<Buff> getBuff
+        public unsafe ComponentLookup<Buff> getBuff
         {
             get
             {
                 var structPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getBuff);
-                return new ComponentDataFromEntity<Buff>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Buff>>.NativeClassPtr, structPointer));
+                return new ComponentLookup<Buff>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Buff>>.NativeClassPtr, structPointer));
             }
         }
 
@@ -519,39 +520,39 @@ public class CreateGameplayEventOnTickSystem : SystemBase
             }
         }
 
-        public unsafe ComponentDataFromEntity<EntityOwner> _ComponentDataFromEntity_EntityOwner_0
+        public unsafe ComponentLookup<EntityOwner> _ComponentDataFromEntity_EntityOwner_0
         {
             get
             {
                 var structPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_EntityOwner_0);
-                return new ComponentDataFromEntity<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityOwner>>.NativeClassPtr, structPointer));
+                return new ComponentLookup<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityOwner>>.NativeClassPtr, structPointer));
             }
         }
 
-        public unsafe ComponentDataFromEntity<SpellTarget> _ComponentDataFromEntity_SpellTarget_1
+        public unsafe ComponentLookup<SpellTarget> _ComponentDataFromEntity_SpellTarget_1
         {
             get
             {
                 var structPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_SpellTarget_1);
-                return new ComponentDataFromEntity<SpellTarget>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<SpellTarget>>.NativeClassPtr, structPointer));
+                return new ComponentLookup<SpellTarget>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<SpellTarget>>.NativeClassPtr, structPointer));
             }
         }
 
-        public unsafe ComponentDataFromEntity<Translation> _ComponentDataFromEntity_Translation_2
+        public unsafe ComponentLookup<Translation> _ComponentDataFromEntity_Translation_2
         {
             get
             {
                 var structPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Translation_2);
-                return new ComponentDataFromEntity<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, structPointer));
+                return new ComponentLookup<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, structPointer));
             }
         }
 
-        public unsafe ComponentDataFromEntity<Rotation> _ComponentDataFromEntity_Rotation_3
+        public unsafe ComponentLookup<Rotation> _ComponentDataFromEntity_Rotation_3
         {
             get
             {
                 var structPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_3);
-                return new ComponentDataFromEntity<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Rotation>>.NativeClassPtr, structPointer));
+                return new ComponentLookup<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Rotation>>.NativeClassPtr, structPointer));
             }
         }
 
@@ -702,12 +703,12 @@ public class CreateGameplayEventOnTickSystem : SystemBase
             }
         }
 
-        public unsafe ComponentDataFromEntity<Buff> getBuff
+        public unsafe ComponentLookup<Buff> getBuff
         {
             get
             {
                 var structPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getBuff);
-                return new ComponentDataFromEntity<Buff>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Buff>>.NativeClassPtr, structPointer));
+                return new ComponentLookup<Buff>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Buff>>.NativeClassPtr, structPointer));
             }
         }
 

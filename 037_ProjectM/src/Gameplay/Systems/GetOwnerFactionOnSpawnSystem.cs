@@ -393,7 +393,7 @@ public class GetOwnerFactionOnSpawnSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<FactionReference> _ComponentDataFromEntity_FactionReference_0
+		public unsafe ComponentLookup<FactionReference> _ComponentDataFromEntity_FactionReference_0
 		{
 			get
 			{
@@ -401,7 +401,7 @@ public class GetOwnerFactionOnSpawnSystem : SystemBase
 				// Returns a boxed copy of the lookup struct. It reads the faction data the job
 				// holds at the moment of the call and does not track later reassignment of the
 				// field.
-				return new ComponentDataFromEntity<FactionReference>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<FactionReference>>.NativeClassPtr, num));
+				return new ComponentLookup<FactionReference>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<FactionReference>>.NativeClassPtr, num));
 			}
 		}
 

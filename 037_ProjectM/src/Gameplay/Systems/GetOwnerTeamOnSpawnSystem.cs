@@ -35,7 +35,7 @@ public class GetOwnerTeamOnSpawnSystem : SystemBase
 
 		private static readonly nint NativeMethodInfoPtr__OnUpdate_b__0_Internal_Void_Entity_byref_EntityOwner_0;
 
-		public unsafe ComponentDataFromEntity<Team> getTeam
+		public unsafe ComponentLookup<Team> getTeam
 		{
 			get
 			{
@@ -46,7 +46,7 @@ public class GetOwnerTeamOnSpawnSystem : SystemBase
 				// The value at the address is boxed into a new native object before it is wrapped.
 				// The returned ComponentDataFromEntity is therefore a copy, and changes to it do
 				// not reach the closure's field.
-				return new ComponentDataFromEntity<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Team>>.NativeClassPtr, pointer));
+				return new ComponentLookup<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Team>>.NativeClassPtr, pointer));
 			}
 		}
 
@@ -113,12 +113,12 @@ public class GetOwnerTeamOnSpawnSystem : SystemBase
 		/// This has the same boxed-copy semantics as the closure's getTeam. Reading it never writes
 		/// back into the job struct.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<Team> getTeam
+		public unsafe ComponentLookup<Team> getTeam
 		{
 			get
 			{
 				IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getTeam));
-				return new ComponentDataFromEntity<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Team>>.NativeClassPtr, pointer));
+				return new ComponentLookup<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Team>>.NativeClassPtr, pointer));
 			}
 		}
 

@@ -4,6 +4,7 @@ using ProjectM.Gameplay.Systems;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Entities;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 
 namespace ProjectM.Gameplay.Systems;
 
@@ -11,8 +12,16 @@ public partial class HandleGameplayEventsSystem : SystemBase
 {
 	public sealed partial class __c__DisplayClass_ChangeAbilityOnGameplayEvent : Il2CppSystem.ValueType
 	{
+		public __c__DisplayClass_ChangeAbilityOnGameplayEvent(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_forParameter_entityOwner;
+			private static readonly System.IntPtr NativeFieldInfoPtr_forParameter_gameplayEvent;
+			private static readonly System.IntPtr NativeMethodInfoPtr_PrepareToExecuteOnEntitiesInMethod_Public_Runtimes_byref_ArchetypeChunk_Int32_Int32_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_HandleGameplayEventsSystem_0;
 			[StructLayout(LayoutKind.Sequential)]
 			public sealed class Runtimes : Il2CppSystem.ValueType
 			{

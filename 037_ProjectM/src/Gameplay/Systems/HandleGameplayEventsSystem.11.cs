@@ -121,12 +121,12 @@ namespace ProjectM.Gameplay.Systems
                 }
             }
 
-            public unsafe ComponentDataFromEntity<Energy> _ComponentDataFromEntity_Energy_0
+            public unsafe ComponentLookup<Energy> _ComponentDataFromEntity_Energy_0
             {
                 get
                 {
                     IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_ChangeEnergyOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_Energy_0));
-                    return new ComponentDataFromEntity<Energy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Energy>>.NativeClassPtr, value));
+                    return new ComponentLookup<Energy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Energy>>.NativeClassPtr, value));
                 }
             }
 

@@ -248,14 +248,14 @@ public partial class HandleGameplayEventsSystem : SystemBase
 			}
 		}
 
-		public unsafe Unity.Collections.NativeHashMap<ProjectM.PrefabGUID, Unity.Entities.Entity> prefabLookupMap
+		public unsafe Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, Unity.Entities.Entity> prefabLookupMap
 		{
 			get
 			{
 				// The returned map wrapper is a boxed copy of the struct; that copy is what
 				// callers read through.
 				nint value = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefabLookupMap));
-				return new Unity.Collections.NativeHashMap<ProjectM.PrefabGUID, Unity.Entities.Entity>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Collections.NativeHashMap<ProjectM.PrefabGUID, Unity.Entities.Entity>>.NativeClassPtr, value));
+				return new Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, Unity.Entities.Entity>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, Unity.Entities.Entity>>.NativeClassPtr, value));
 			}
 		}
 
@@ -268,21 +268,21 @@ public partial class HandleGameplayEventsSystem : SystemBase
 			}
 		}
 
-		public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.EntityCategory> getEntityCategory
+		public unsafe Unity.Entities.ComponentLookup<ProjectM.EntityCategory> getEntityCategory
 		{
 			get
 			{
 				nint value = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getEntityCategory));
-				return new Unity.Entities.ComponentDataFromEntity<ProjectM.EntityCategory>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.EntityCategory>>.NativeClassPtr, value));
+				return new Unity.Entities.ComponentLookup<ProjectM.EntityCategory>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.EntityCategory>>.NativeClassPtr, value));
 			}
 		}
 
-		public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Health> _ComponentDataFromEntity_Health_0
+		public unsafe Unity.Entities.ComponentLookup<ProjectM.Health> _ComponentDataFromEntity_Health_0
 		{
 			get
 			{
 				nint value = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Health_0));
-				return new Unity.Entities.ComponentDataFromEntity<ProjectM.Health>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Health>>.NativeClassPtr, value));
+				return new Unity.Entities.ComponentLookup<ProjectM.Health>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Health>>.NativeClassPtr, value));
 			}
 		}
 

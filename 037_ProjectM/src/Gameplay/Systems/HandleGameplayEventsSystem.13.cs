@@ -15,6 +15,10 @@ namespace ProjectM.Gameplay.Systems
         [ObfuscatedNameAttribute("ProjectM.Gameplay.Systems.HandleGameplayEventsSystem/ProjectM.Gameplay.Systems.<>c__DisplayClass_OnUpdate_LambdaJob6")]
         public sealed partial class __c__DisplayClass_OnUpdate_LambdaJob6 : Il2CppSystem.ValueType
         {
+            public __c__DisplayClass_OnUpdate_LambdaJob6(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr_getBlood;
             private static readonly IntPtr NativeFieldInfoPtr_increasedHealthRegenOwners;
             private static readonly IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
@@ -81,6 +85,10 @@ namespace ProjectM.Gameplay.Systems
         // ProjectM.Gameplay.Systems.HandleGameplayEventsSystem/ProjectM.Gameplay.Systems.<>c__DisplayClass_ForceCastOnGameplayEvent
         public sealed partial class __c__DisplayClass_ForceCastOnGameplayEvent : Il2CppSystem.ValueType
         {
+            public __c__DisplayClass_ForceCastOnGameplayEvent(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
             // ProjectM.Gameplay.Systems.HandleGameplayEventsSystem/ProjectM.Gameplay.Systems.<>c__DisplayClass_ForceCastOnGameplayEvent/ProjectM.Gameplay.Systems.RunWithoutJobSystem_000013A7$PostfixBurstDelegate
             [ObfuscatedNameAttribute("ProjectM.Gameplay.Systems.HandleGameplayEventsSystem/ProjectM.Gameplay.Systems.<>c__DisplayClass_ForceCastOnGameplayEvent/ProjectM.Gameplay.Systems.RunWithoutJobSystem_000013A7$PostfixBurstDelegate")]
             public sealed class PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
@@ -228,8 +236,18 @@ namespace ProjectM.Gameplay.Systems
 
             public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
             {
+                public LambdaParameterValueProviders(System.IntPtr pointer) : base(pointer)
+                {
+                }
+
                 public sealed partial class Runtimes : Il2CppSystem.ValueType
                 {
+                    public Runtimes(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_runtime_gameplayEvent;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_runtime_owner;
                     public unsafe Unity.Entities.CodeGeneratedJobForEach.LambdaParameterValueProvider_IComponentData<GameplayEvent>.Runtime runtime_gameplayEvent
                     {
                         get

@@ -144,23 +144,23 @@ namespace ProjectM.Gameplay.Systems
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation> _ComponentDataFromEntity_Translation_0
+            public unsafe Unity.Entities.ComponentLookup<Unity.Transforms.Translation> _ComponentDataFromEntity_Translation_0
             {
                 get
                 {
                     IntPtr ptr = (IntPtr) ((byte*) (void*) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Translation_0));
                     // Translation and Rotation lookups are boxed copies. A lookup fetched before
                     // the job is prepared keeps the state it had when it was copied.
-                    return new Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Unity.Transforms.Translation>>.NativeClassPtr, ptr));
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Rotation> _ComponentDataFromEntity_Rotation_1
+            public unsafe Unity.Entities.ComponentLookup<Unity.Transforms.Rotation> _ComponentDataFromEntity_Rotation_1
             {
                 get
                 {
                     IntPtr ptr = (IntPtr) ((byte*) (void*) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_1));
-                    return new Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Rotation>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<Unity.Transforms.Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Unity.Transforms.Rotation>>.NativeClassPtr, ptr));
                 }
             }
 

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Transforms;
 using ProjectM;
@@ -262,30 +263,30 @@ namespace ProjectM.Gameplay.Systems
             /// Component lookups are exposed read-only through boxed copies; none of these three
             /// has a setter, so they can only be replaced on the native side.
             /// </summary>
-            public unsafe ComponentDataFromEntity<ImpactMaterial> _ComponentDataFromEntity_ImpactMaterial_0
+            public unsafe ComponentLookup<ImpactMaterial> _ComponentDataFromEntity_ImpactMaterial_0
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_PlayImpactOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_ImpactMaterial_0));
-                    return new ComponentDataFromEntity<ImpactMaterial>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ImpactMaterial>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<ImpactMaterial>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ImpactMaterial>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<Translation> _ComponentDataFromEntity_Translation_1
+            public unsafe ComponentLookup<Translation> _ComponentDataFromEntity_Translation_1
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_PlayImpactOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_Translation_1));
-                    return new ComponentDataFromEntity<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<Rotation> _ComponentDataFromEntity_Rotation_2
+            public unsafe ComponentLookup<Rotation> _ComponentDataFromEntity_Rotation_2
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_PlayImpactOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_2));
-                    return new ComponentDataFromEntity<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Rotation>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Rotation>>.NativeClassPtr, intPtr));
                 }
             }
 

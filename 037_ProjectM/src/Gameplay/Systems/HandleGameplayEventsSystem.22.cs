@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Mathematics;
 using Unity.Transforms;
@@ -13,6 +14,27 @@ public partial class HandleGameplayEventsSystem : SystemBase
 {
 	public sealed partial class __c__DisplayClass_RemoveBuffOnGameplayEvent : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
+		private static readonly System.IntPtr NativeFieldInfoPtr__runtimes;
+		private static readonly System.IntPtr NativeFieldInfoPtr_commandBuffer;
+		private static readonly System.IntPtr NativeFieldInfoPtr_conditionChecker;
+		private static readonly System.IntPtr NativeFieldInfoPtr_getAttachedBuffer;
+		private static readonly System.IntPtr NativeFieldInfoPtr_getBuffCategory;
+		private static readonly System.IntPtr NativeFieldInfoPtr_getEventIdMappings;
+		private static readonly System.IntPtr NativeFieldInfoPtr_getPrefabGuid;
+		private static readonly System.IntPtr NativeFieldInfoPtr_getRemoveBuffEventEntries;
+		private static readonly System.IntPtr NativeFieldInfoPtr_getRemoveBuffEvents;
+		private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
+		private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
+		private static readonly System.IntPtr NativeFieldInfoPtr_serverTime;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_ArchetypeChunk_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_IterateEntities_Public_Void_byref_ArchetypeChunk_byref_Runtimes_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_PDM_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_byref_GameplayEvent_byref_EntityOwner_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass21_0_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RunWithoutJobSystem_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_HandleGameplayEventsSystem_byref___c__DisplayClass21_0_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass21_0_0;
 		[StructLayout(LayoutKind.Sequential)]
 		public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
 		{
@@ -156,12 +178,12 @@ public partial class HandleGameplayEventsSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<PrefabGUID> getPrefabGuid
+		public unsafe ComponentLookup<PrefabGUID> getPrefabGuid
 		{
 			get
 			{
 				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getPrefabGuid));
-				return new ComponentDataFromEntity<PrefabGUID>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<PrefabGUID>>.NativeClassPtr, num));
+				return new ComponentLookup<PrefabGUID>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<PrefabGUID>>.NativeClassPtr, num));
 			}
 		}
 
@@ -182,12 +204,12 @@ public partial class HandleGameplayEventsSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<BuffCategory> getBuffCategory
+		public unsafe ComponentLookup<BuffCategory> getBuffCategory
 		{
 			get
 			{
 				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getBuffCategory));
-				return new ComponentDataFromEntity<BuffCategory>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<BuffCategory>>.NativeClassPtr, num));
+				return new ComponentLookup<BuffCategory>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<BuffCategory>>.NativeClassPtr, num));
 			}
 		}
 

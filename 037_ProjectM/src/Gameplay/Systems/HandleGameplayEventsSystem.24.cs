@@ -1,6 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Transforms;
 
@@ -117,26 +118,26 @@ namespace ProjectM.Gameplay.Systems
             /// The lookups numbered 0 to 7 are boxed copies taken at read time; each has the same
             /// per-read snapshot behaviour as the fields above.
             /// </summary>
-            public unsafe ComponentDataFromEntity<Attach> _ComponentDataFromEntity_Attach_0 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Attach>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_Attach_0))));
+            public unsafe ComponentLookup<Attach> _ComponentDataFromEntity_Attach_0 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Attach>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_Attach_0))));
 
-            public unsafe ComponentDataFromEntity<EntityOwner> _ComponentDataFromEntity_EntityOwner_1 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityOwner>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_EntityOwner_1))));
+            public unsafe ComponentLookup<EntityOwner> _ComponentDataFromEntity_EntityOwner_1 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityOwner>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_EntityOwner_1))));
 
-            public unsafe ComponentDataFromEntity<EntityCreator> _ComponentDataFromEntity_EntityCreator_2 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityCreator>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_EntityCreator_2))));
+            public unsafe ComponentLookup<EntityCreator> _ComponentDataFromEntity_EntityCreator_2 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityCreator>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_EntityCreator_2))));
 
-            public unsafe ComponentDataFromEntity<AbilityState> _ComponentDataFromEntity_AbilityState_3 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AbilityState>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_AbilityState_3))));
+            public unsafe ComponentLookup<AbilityState> _ComponentDataFromEntity_AbilityState_3 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AbilityState>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_AbilityState_3))));
 
-            public unsafe ComponentDataFromEntity<SpellTarget> _ComponentDataFromEntity_SpellTarget_4 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<SpellTarget>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_SpellTarget_4))));
+            public unsafe ComponentLookup<SpellTarget> _ComponentDataFromEntity_SpellTarget_4 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<SpellTarget>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_SpellTarget_4))));
 
             /// <summary>
             /// Translation, GetOwnerTranslationOnSpawn and LastTranslation are read through
             /// separate lookups, so each must be fetched on its own; one snapshot does not cover
             /// the others.
             /// </summary>
-            public unsafe ComponentDataFromEntity<Translation> _ComponentDataFromEntity_Translation_5 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_Translation_5))));
+            public unsafe ComponentLookup<Translation> _ComponentDataFromEntity_Translation_5 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_Translation_5))));
 
-            public unsafe ComponentDataFromEntity<GetOwnerTranslationOnSpawn> _ComponentDataFromEntity_GetOwnerTranslationOnSpawn_6 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<GetOwnerTranslationOnSpawn>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_GetOwnerTranslationOnSpawn_6))));
+            public unsafe ComponentLookup<GetOwnerTranslationOnSpawn> _ComponentDataFromEntity_GetOwnerTranslationOnSpawn_6 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<GetOwnerTranslationOnSpawn>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_GetOwnerTranslationOnSpawn_6))));
 
-            public unsafe ComponentDataFromEntity<LastTranslation> _ComponentDataFromEntity_LastTranslation_7 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<LastTranslation>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_LastTranslation_7))));
+            public unsafe ComponentLookup<LastTranslation> _ComponentDataFromEntity_LastTranslation_7 => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<LastTranslation>>.NativeClassPtr, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_SpawnPrefabOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_LastTranslation_7))));
 
             /// <summary>
             /// Boxed copy; like the lookups, it reflects the field only as of this read.

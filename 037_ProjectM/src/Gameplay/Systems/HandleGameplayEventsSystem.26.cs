@@ -208,6 +208,13 @@ namespace ProjectM.Gameplay.Systems
         {
             public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Pointer;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
                 public ObjectNInternalAbstractSealedInPoDeInUnique(IntPtr pointer) : base(pointer) { }
                 static ObjectNInternalAbstractSealedInPoDeInUnique()
                 {

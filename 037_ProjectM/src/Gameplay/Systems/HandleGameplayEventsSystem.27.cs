@@ -8,6 +8,7 @@ using Sequencer;
 using UnhollowerBaseLib.Attributes;
 using Unity.Burst;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Entities.Exposed;
@@ -143,84 +144,84 @@ public partial class HandleGameplayEventsSystem : SystemBase
 		/// They must match those names, because each offset is resolved through the field handle
 		/// with the same suffix.
 		/// </summary>
-		public ComponentDataFromEntity<Buff> _ComponentDataFromEntity_Buff_0
+		public ComponentLookup<Buff> _ComponentDataFromEntity_Buff_0
 		{
 			get
 			{
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Buff_0);
-				return new ComponentDataFromEntity<Buff>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<Buff>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Buff>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<Buff>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public ComponentDataFromEntity<Translation> _ComponentDataFromEntity_Translation_1
+		public ComponentLookup<Translation> _ComponentDataFromEntity_Translation_1
 		{
 			get
 			{
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Translation_1);
-				return new ComponentDataFromEntity<Translation>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Translation>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public ComponentDataFromEntity<Rotation> _ComponentDataFromEntity_Rotation_2
+		public ComponentLookup<Rotation> _ComponentDataFromEntity_Rotation_2
 		{
 			get
 			{
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_2);
-				return new ComponentDataFromEntity<Rotation>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<Rotation>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Rotation>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<Rotation>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public ComponentDataFromEntity<Attach> _ComponentDataFromEntity_Attach_3
+		public ComponentLookup<Attach> _ComponentDataFromEntity_Attach_3
 		{
 			get
 			{
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Attach_3);
-				return new ComponentDataFromEntity<Attach>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<Attach>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Attach>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<Attach>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public ComponentDataFromEntity<EntityOwner> _ComponentDataFromEntity_EntityOwner_4
+		public ComponentLookup<EntityOwner> _ComponentDataFromEntity_EntityOwner_4
 		{
 			get
 			{
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_EntityOwner_4);
-				return new ComponentDataFromEntity<EntityOwner>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<EntityOwner>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<EntityOwner>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<EntityOwner>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public ComponentDataFromEntity<EntityCreator> _ComponentDataFromEntity_EntityCreator_5
+		public ComponentLookup<EntityCreator> _ComponentDataFromEntity_EntityCreator_5
 		{
 			get
 			{
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_EntityCreator_5);
-				return new ComponentDataFromEntity<EntityCreator>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<EntityCreator>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<EntityCreator>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<EntityCreator>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public ComponentDataFromEntity<LastTranslation> _ComponentDataFromEntity_LastTranslation_6
+		public ComponentLookup<LastTranslation> _ComponentDataFromEntity_LastTranslation_6
 		{
 			get
 			{
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_LastTranslation_6);
-				return new ComponentDataFromEntity<LastTranslation>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<LastTranslation>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<LastTranslation>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<LastTranslation>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public ComponentDataFromEntity<Health> _ComponentDataFromEntity_Health_7
+		public ComponentLookup<Health> _ComponentDataFromEntity_Health_7
 		{
 			get
 			{
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Health_7);
-				return new ComponentDataFromEntity<Health>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<Health>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Health>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<Health>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public ComponentDataFromEntity<AggroConsumer> _ComponentDataFromEntity_AggroConsumer_8
+		public ComponentLookup<AggroConsumer> _ComponentDataFromEntity_AggroConsumer_8
 		{
 			get
 			{
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_AggroConsumer_8);
-				return new ComponentDataFromEntity<AggroConsumer>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<AggroConsumer>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<AggroConsumer>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<AggroConsumer>>.NativeClassPtr, intPtr));
 			}
 		}
 
@@ -246,21 +247,21 @@ public partial class HandleGameplayEventsSystem : SystemBase
 			}
 		}
 
-		public ComponentDataFromEntity<SpawnBuffIfPlayerInRange> _ComponentDataFromEntity_SpawnBuffIfPlayerInRange_11
+		public ComponentLookup<SpawnBuffIfPlayerInRange> _ComponentDataFromEntity_SpawnBuffIfPlayerInRange_11
 		{
 			get
 			{
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_SpawnBuffIfPlayerInRange_11);
-				return new ComponentDataFromEntity<SpawnBuffIfPlayerInRange>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<SpawnBuffIfPlayerInRange>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<SpawnBuffIfPlayerInRange>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<SpawnBuffIfPlayerInRange>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public ComponentDataFromEntity<SpawnTransform> _ComponentDataFromEntity_SpawnTransform_12
+		public ComponentLookup<SpawnTransform> _ComponentDataFromEntity_SpawnTransform_12
 		{
 			get
 			{
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_SpawnTransform_12);
-				return new ComponentDataFromEntity<SpawnTransform>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<SpawnTransform>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<SpawnTransform>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<SpawnTransform>>.NativeClassPtr, intPtr));
 			}
 		}
 
@@ -386,6 +387,10 @@ public partial class HandleGameplayEventsSystem : SystemBase
 			[StructLayout(LayoutKind.Sequential)]
 			public sealed partial class Runtimes : Il2CppSystem.ValueType
 			{
+				public Runtimes(System.IntPtr pointer) : base(pointer)
+				{
+				}
+
 				private static readonly IntPtr NativeFieldInfoPtr_runtime_gameplayEvent;
 
 				private static readonly IntPtr NativeFieldInfoPtr_runtime_entityOwner;

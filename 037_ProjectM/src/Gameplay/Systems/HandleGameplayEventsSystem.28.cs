@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using ProjectM;
 using Sequencer;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Mathematics;
@@ -16,6 +17,27 @@ public partial class HandleGameplayEventsSystem : SystemBase
 {
 	public sealed partial class __c__DisplayClass_ApplyKnockbackOnGameplayEvent : Il2CppSystem.ValueType
 	{
+		public __c__DisplayClass_ApplyKnockbackOnGameplayEvent(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
+		private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Dash_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Knockback_3;
+		private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_LifeTime_2;
+		private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
+		private static readonly System.IntPtr NativeFieldInfoPtr_conditionChecker;
+		private static readonly System.IntPtr NativeFieldInfoPtr_getBuffComponentFuncs;
+		private static readonly System.IntPtr NativeFieldInfoPtr_getEntityOwner;
+		private static readonly System.IntPtr NativeFieldInfoPtr_getEquipment;
+		private static readonly System.IntPtr NativeFieldInfoPtr_getTranslation;
+		private static readonly System.IntPtr NativeFieldInfoPtr_getUnitLevel;
+		private static readonly System.IntPtr NativeFieldInfoPtr_healthCommandBuffer;
+		private static readonly System.IntPtr NativeFieldInfoPtr_knockbackAssets;
+		private static readonly System.IntPtr NativeFieldInfoPtr_prefabLookupMap;
+		private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
+		private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
+		private static readonly System.IntPtr NativeFieldInfoPtr_spawnCommandBuffer;
 		/// <summary>
 		/// Managed view of the struct holding the per-parameter value providers for the knockback
 		/// lambda. Each instance wraps a pointer to native memory.
@@ -178,21 +200,21 @@ public partial class HandleGameplayEventsSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Equipment> getEquipment
+		public unsafe ComponentLookup<Equipment> getEquipment
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getEquipment));
-				return new ComponentDataFromEntity<Equipment>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Equipment>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Equipment>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Equipment>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<UnitLevel> getUnitLevel
+		public unsafe ComponentLookup<UnitLevel> getUnitLevel
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getUnitLevel));
-				return new ComponentDataFromEntity<UnitLevel>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<UnitLevel>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<UnitLevel>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<UnitLevel>>.NativeClassPtr, intPtr));
 			}
 		}
 
@@ -251,57 +273,57 @@ public partial class HandleGameplayEventsSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<EntityOwner> getEntityOwner
+		public unsafe ComponentLookup<EntityOwner> getEntityOwner
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getEntityOwner));
-				return new ComponentDataFromEntity<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityOwner>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityOwner>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Translation> getTranslation
+		public unsafe ComponentLookup<Translation> getTranslation
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getTranslation));
-				return new ComponentDataFromEntity<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Rotation> _ComponentDataFromEntity_Rotation_0
+		public unsafe ComponentLookup<Rotation> _ComponentDataFromEntity_Rotation_0
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_0));
-				return new ComponentDataFromEntity<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Rotation>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Rotation>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Dash> _ComponentDataFromEntity_Dash_1
+		public unsafe ComponentLookup<Dash> _ComponentDataFromEntity_Dash_1
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Dash_1));
-				return new ComponentDataFromEntity<Dash>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Dash>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Dash>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Dash>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<LifeTime> _ComponentDataFromEntity_LifeTime_2
+		public unsafe ComponentLookup<LifeTime> _ComponentDataFromEntity_LifeTime_2
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_LifeTime_2));
-				return new ComponentDataFromEntity<LifeTime>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<LifeTime>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<LifeTime>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<LifeTime>>.NativeClassPtr, intPtr));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Knockback> _ComponentDataFromEntity_Knockback_3
+		public unsafe ComponentLookup<Knockback> _ComponentDataFromEntity_Knockback_3
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Knockback_3));
-				return new ComponentDataFromEntity<Knockback>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Knockback>>.NativeClassPtr, intPtr));
+				return new ComponentLookup<Knockback>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Knockback>>.NativeClassPtr, intPtr));
 			}
 		}
 

@@ -67,21 +67,21 @@ namespace ProjectM.Gameplay.Systems
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.YieldResourceDisable> getDisableYield
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.YieldResourceDisable> getDisableYield
             {
                 get
                 {
                     var value = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getDisableYield));
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.YieldResourceDisable>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.YieldResourceDisable>>.NativeClassPtr, value));
+                    return new Unity.Entities.ComponentLookup<ProjectM.YieldResourceDisable>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.YieldResourceDisable>>.NativeClassPtr, value));
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.EntityOwner> getEntityOwner
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.EntityOwner> getEntityOwner
             {
                 get
                 {
                     var value = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getEntityOwner));
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.EntityOwner>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.EntityOwner>>.NativeClassPtr, value));
+                    return new Unity.Entities.ComponentLookup<ProjectM.EntityOwner>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.EntityOwner>>.NativeClassPtr, value));
                 }
             }
 
@@ -150,21 +150,21 @@ namespace ProjectM.Gameplay.Systems
                 set => *(global::EntityCommandBufferSafe*)(void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_healthCommandBuffer)) = value;
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Buff> _ComponentDataFromEntity_Buff_0
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.Buff> _ComponentDataFromEntity_Buff_0
             {
                 get
                 {
                     var value = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Buff_0));
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.Buff>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Buff>>.NativeClassPtr, value));
+                    return new Unity.Entities.ComponentLookup<ProjectM.Buff>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Buff>>.NativeClassPtr, value));
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation> _ComponentDataFromEntity_Translation_1
+            public unsafe Unity.Entities.ComponentLookup<Unity.Transforms.Translation> _ComponentDataFromEntity_Translation_1
             {
                 get
                 {
                     var value = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Translation_1));
-                    return new Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation>>.NativeClassPtr, value));
+                    return new Unity.Entities.ComponentLookup<Unity.Transforms.Translation>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Unity.Transforms.Translation>>.NativeClassPtr, value));
                 }
             }
 

@@ -5,6 +5,7 @@ using UnhollowerBaseLib;
 using Unity.Collections;
 using Unity.Mathematics;
 using Unity.Transforms;
+using Stunlock.Core;
 using Unity.Entities;
 
 namespace ProjectM.Gameplay.Systems {
@@ -157,30 +158,30 @@ namespace ProjectM.Gameplay.Systems {
 			/// Per-entity Translation lookup captured for the job. The numeric suffix matches the
 			/// native field name and has to stay exactly as it is.
 			/// </summary>
-			public ComponentDataFromEntity<Translation> _ComponentDataFromEntity_Translation_0 {
+			public ComponentLookup<Translation> _ComponentDataFromEntity_Translation_0 {
 				get {
 					IntPtr fieldOffset = Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Translation_0);
-					return new ComponentDataFromEntity<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, fieldOffset));
+					return new ComponentLookup<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, fieldOffset));
 				}
 			}
 			
 			/// <summary>
 			/// Per-entity Attach lookup, read-only through this wrapper.
 			/// </summary>
-			public ComponentDataFromEntity<Attach> _ComponentDataFromEntity_Attach_1 {
+			public ComponentLookup<Attach> _ComponentDataFromEntity_Attach_1 {
 				get {
 					IntPtr fieldOffset = Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Attach_1);
-					return new ComponentDataFromEntity<Attach>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Attach>>.NativeClassPtr, fieldOffset));
+					return new ComponentLookup<Attach>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Attach>>.NativeClassPtr, fieldOffset));
 				}
 			}
 			
 			/// <summary>
 			/// Per-entity UnitStats lookup, read-only through this wrapper.
 			/// </summary>
-			public ComponentDataFromEntity<UnitStats> _ComponentDataFromEntity_UnitStats_2 {
+			public ComponentLookup<UnitStats> _ComponentDataFromEntity_UnitStats_2 {
 				get {
 					IntPtr fieldOffset = Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_UnitStats_2);
-					return new ComponentDataFromEntity<UnitStats>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<UnitStats>>.NativeClassPtr, fieldOffset));
+					return new ComponentLookup<UnitStats>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<UnitStats>>.NativeClassPtr, fieldOffset));
 				}
 			}
 			

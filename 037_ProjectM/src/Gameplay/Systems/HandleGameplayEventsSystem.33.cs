@@ -12,7 +12,7 @@ namespace ProjectM.Gameplay.Systems
     {
         public sealed partial class __c__DisplayClass_SpawnMinionOnGameplayEvent : Il2CppSystem.ValueType
         {
-            public unsafe ComponentDataFromEntity<Equipment> _ComponentDataFromEntity_Equipment_3
+            public unsafe ComponentLookup<Equipment> _ComponentDataFromEntity_Equipment_3
             {
                 get
                 {
@@ -23,88 +23,88 @@ namespace ProjectM.Gameplay.Systems
                     // The field address inside this struct is boxed into a new native object, so
                     // the returned lookup is a snapshot; changes made through it do not reach this
                     // field.
-                    return new ComponentDataFromEntity<Equipment>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Equipment>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<Equipment>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Equipment>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<ProjectM.Health> _ComponentDataFromEntity_Health_4
+            public unsafe ComponentLookup<ProjectM.Health> _ComponentDataFromEntity_Health_4
             {
                 get
                 {
                     var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Health_4));
-                    return new ComponentDataFromEntity<ProjectM.Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.Health>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<ProjectM.Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ProjectM.Health>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<UnitLevel> _ComponentDataFromEntity_UnitLevel_5
+            public unsafe ComponentLookup<UnitLevel> _ComponentDataFromEntity_UnitLevel_5
             {
                 get
                 {
                     var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_UnitLevel_5));
-                    return new ComponentDataFromEntity<UnitLevel>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<UnitLevel>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<UnitLevel>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<UnitLevel>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<BloodConsumeSource> _ComponentDataFromEntity_BloodConsumeSource_6
+            public unsafe ComponentLookup<BloodConsumeSource> _ComponentDataFromEntity_BloodConsumeSource_6
             {
                 get
                 {
                     var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_BloodConsumeSource_6));
-                    return new ComponentDataFromEntity<BloodConsumeSource>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<BloodConsumeSource>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<BloodConsumeSource>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<BloodConsumeSource>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<HealthConstants> _ComponentDataFromEntity_HealthConstants_7
+            public unsafe ComponentLookup<HealthConstants> _ComponentDataFromEntity_HealthConstants_7
             {
                 get
                 {
                     var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_HealthConstants_7));
-                    return new ComponentDataFromEntity<HealthConstants>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<HealthConstants>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<HealthConstants>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<HealthConstants>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<MinionMaster> _ComponentDataFromEntity_MinionMaster_8
+            public unsafe ComponentLookup<MinionMaster> _ComponentDataFromEntity_MinionMaster_8
             {
                 get
                 {
                     var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_MinionMaster_8));
-                    return new ComponentDataFromEntity<MinionMaster>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<MinionMaster>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<MinionMaster>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<MinionMaster>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<Team> _ComponentDataFromEntity_Team_9
+            public unsafe ComponentLookup<Team> _ComponentDataFromEntity_Team_9
             {
                 get
                 {
                     var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Team_9));
-                    return new ComponentDataFromEntity<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Team>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Team>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<MapCollision> _ComponentDataFromEntity_MapCollision_10
+            public unsafe ComponentLookup<MapCollision> _ComponentDataFromEntity_MapCollision_10
             {
                 get
                 {
                     var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_MapCollision_10));
-                    return new ComponentDataFromEntity<MapCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<MapCollision>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<MapCollision>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<MapCollision>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<Unity.Transforms.Rotation> _ComponentDataFromEntity_Rotation_11
+            public unsafe ComponentLookup<Unity.Transforms.Rotation> _ComponentDataFromEntity_Rotation_11
             {
                 get
                 {
                     var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_11));
-                    return new ComponentDataFromEntity<Unity.Transforms.Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Unity.Transforms.Rotation>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<Unity.Transforms.Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Unity.Transforms.Rotation>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<Aggroable> _ComponentDataFromEntity_Aggroable_12
+            public unsafe ComponentLookup<Aggroable> _ComponentDataFromEntity_Aggroable_12
             {
                 get
                 {
                     var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Aggroable_12));
-                    return new ComponentDataFromEntity<Aggroable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Aggroable>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<Aggroable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Aggroable>>.NativeClassPtr, intPtr));
                 }
             }
 
@@ -344,6 +344,10 @@ namespace ProjectM.Gameplay.Systems
             [ObfuscatedName("ProjectM.Gameplay.Systems.HandleGameplayEventsSystem/ProjectM.Gameplay.Systems.<>c__DisplayClass_SpawnMinionOnGameplayEvent/ProjectM.Gameplay.Systems.RunWithoutJobSystem_0000142C$PostfixBurstDelegate")]
             public sealed partial class MulticastDelegateNPublicSealedVoObObUnique : Il2CppSystem.MulticastDelegate
             {
+                public MulticastDelegateNPublicSealedVoObObUnique(System.IntPtr pointer) : base(pointer)
+                {
+                }
+
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;

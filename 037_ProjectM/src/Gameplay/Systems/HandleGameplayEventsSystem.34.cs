@@ -12,6 +12,10 @@ public partial class HandleGameplayEventsSystem : SystemBase
     {
         public sealed partial class PostfixBurstDelegate : global::Il2CppSystem.MulticastDelegate
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_ptr_ArchetypeChunkIterator_ptr_Void_AsyncCallback_Object_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
             [CallerCount(3)]
             public unsafe void EndInvoke(global::Il2CppSystem.IAsyncResult result)
             {

@@ -309,6 +309,10 @@ namespace ProjectM.Gameplay.Systems
 		[ObfuscatedName("ProjectM.Gameplay.Systems.HandleGameplayEventsSystem/ProjectM.Gameplay.Systems.<>c__DisplayClass_ConsumeItemOnGameplayEvent")]
 		public sealed partial class __c__DisplayClass_ConsumeItemOnGameplayEvent : Il2CppSystem.ValueType
 		{
+			public __c__DisplayClass_ConsumeItemOnGameplayEvent(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
 			/// <summary>
 			/// These static handles are filled when the class's static constructor runs, before any
 			/// member here can use them.

@@ -4,7 +4,9 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using ProjectM;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 
 namespace ProjectM.Gameplay.Systems;
 

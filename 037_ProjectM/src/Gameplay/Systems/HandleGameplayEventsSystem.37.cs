@@ -1,5 +1,6 @@
 using Il2CppSystem;
 using Unity.Entities;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using IntPtr = System.IntPtr;
@@ -10,10 +11,23 @@ namespace ProjectM.Gameplay.Systems
     {
         public sealed partial class __c__DisplayClass_RemoveOnHitTrigger : ValueType
         {
+            public __c__DisplayClass_RemoveOnHitTrigger(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class LambdaParameterValueProviders : ValueType
             {
+                public LambdaParameterValueProviders(System.IntPtr pointer) : base(pointer)
+                {
+                }
+
                 public sealed partial class Runtimes : ValueType
                 {
+                    public Runtimes(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_runtime_hitTriggers;
                     public unsafe CodeGeneratedJobForEach.LambdaParameterValueProvider_DynamicBuffer<ProjectM.HitTrigger>.Runtime runtime_hitTriggers
                     {
                         get
@@ -22,7 +36,7 @@ namespace ProjectM.Gameplay.Systems
                             // object's native pointer plus the offset IL2CPP reports for the
                             // field. The NotNull conversion requires this wrapper to have a native
                             // object behind it.
-                            var field = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                            var @field = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                         (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runtime_hitTriggers);
                             // Boxes the struct found at that address into a managed Runtime
                             // wrapper. A new wrapper is built on every read of the property.
@@ -32,7 +46,7 @@ namespace ProjectM.Gameplay.Systems
                                     Il2CppClassPointerStore<
                                         CodeGeneratedJobForEach.
                                         LambdaParameterValueProvider_DynamicBuffer<ProjectM.HitTrigger>.Runtime
-                                    >.NativeClassPtr, new IntPtr(field)));
+                                    >.NativeClassPtr, new IntPtr(@field)));
                         }
                     }
                 }

@@ -123,6 +123,10 @@ namespace ProjectM.Gameplay.Systems
         [global::UnhollowerBaseLib.Attributes.ObfuscatedName("ProjectM.Gameplay.Systems.HandleGameplayEventsSystem/<>c__DisplayClass21_0")]
         public sealed partial class __c__DisplayClass21_0 : Il2CppSystem.ValueType
         {
+            public __c__DisplayClass21_0(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Each handle below names one captured variable of the closure shared by the update
             /// lambdas. Lookups, buffers, command buffers and settings captured once per update are

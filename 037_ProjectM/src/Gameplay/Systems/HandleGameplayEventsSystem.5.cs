@@ -137,21 +137,21 @@ public partial class HandleGameplayEventsSystem : SystemBase
 		/// ComponentDataFromEntity snapshots taken here carry the state they had when boxed. Take a
 		/// fresh one after any structural change instead of keeping an old copy.
 		/// </summary>
-		public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.PrefabGUID> getPrefabGuid
+		public unsafe Unity.Entities.ComponentLookup<Stunlock.Core.PrefabGUID> getPrefabGuid
 		{
 			get
 			{
 				System.IntPtr obj = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass21_0.NativeFieldInfoPtr_getPrefabGuid));
-				return new Unity.Entities.ComponentDataFromEntity<ProjectM.PrefabGUID>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.PrefabGUID>>.NativeClassPtr, obj));
+				return new Unity.Entities.ComponentLookup<Stunlock.Core.PrefabGUID>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Stunlock.Core.PrefabGUID>>.NativeClassPtr, obj));
 			}
 		}
 
-		public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.BuffCategory> getBuffCategory
+		public unsafe Unity.Entities.ComponentLookup<ProjectM.BuffCategory> getBuffCategory
 		{
 			get
 			{
 				System.IntPtr obj = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass21_0.NativeFieldInfoPtr_getBuffCategory));
-				return new Unity.Entities.ComponentDataFromEntity<ProjectM.BuffCategory>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.BuffCategory>>.NativeClassPtr, obj));
+				return new Unity.Entities.ComponentLookup<ProjectM.BuffCategory>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.BuffCategory>>.NativeClassPtr, obj));
 			}
 		}
 
@@ -182,21 +182,21 @@ public partial class HandleGameplayEventsSystem : SystemBase
 			}
 		}
 
-		public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Equipment> getEquipment
+		public unsafe Unity.Entities.ComponentLookup<ProjectM.Equipment> getEquipment
 		{
 			get
 			{
 				System.IntPtr obj = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass21_0.NativeFieldInfoPtr_getEquipment));
-				return new Unity.Entities.ComponentDataFromEntity<ProjectM.Equipment>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Equipment>>.NativeClassPtr, obj));
+				return new Unity.Entities.ComponentLookup<ProjectM.Equipment>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Equipment>>.NativeClassPtr, obj));
 			}
 		}
 
-		public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.UnitLevel> getUnitLevel
+		public unsafe Unity.Entities.ComponentLookup<ProjectM.UnitLevel> getUnitLevel
 		{
 			get
 			{
 				System.IntPtr obj = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass21_0.NativeFieldInfoPtr_getUnitLevel));
-				return new Unity.Entities.ComponentDataFromEntity<ProjectM.UnitLevel>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.UnitLevel>>.NativeClassPtr, obj));
+				return new Unity.Entities.ComponentLookup<ProjectM.UnitLevel>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.UnitLevel>>.NativeClassPtr, obj));
 			}
 		}
 
@@ -218,12 +218,12 @@ public partial class HandleGameplayEventsSystem : SystemBase
 			}
 		}
 
-		public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.EntityOwner> getEntityOwner
+		public unsafe Unity.Entities.ComponentLookup<ProjectM.EntityOwner> getEntityOwner
 		{
 			get
 			{
 				System.IntPtr obj = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass21_0.NativeFieldInfoPtr_getEntityOwner));
-				return new Unity.Entities.ComponentDataFromEntity<ProjectM.EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.EntityOwner>>.NativeClassPtr, obj));
+				return new Unity.Entities.ComponentLookup<ProjectM.EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.EntityOwner>>.NativeClassPtr, obj));
 			}
 		}
 
@@ -236,12 +236,12 @@ public partial class HandleGameplayEventsSystem : SystemBase
 			}
 		}
 
-		public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.YieldResourceDisable> getDisableYield
+		public unsafe Unity.Entities.ComponentLookup<ProjectM.YieldResourceDisable> getDisableYield
 		{
 			get
 			{
 				System.IntPtr obj = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass21_0.NativeFieldInfoPtr_getDisableYield));
-				return new Unity.Entities.ComponentDataFromEntity<ProjectM.YieldResourceDisable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.YieldResourceDisable>>.NativeClassPtr, obj));
+				return new Unity.Entities.ComponentLookup<ProjectM.YieldResourceDisable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.YieldResourceDisable>>.NativeClassPtr, obj));
 			}
 		}
 
@@ -320,12 +320,12 @@ public partial class HandleGameplayEventsSystem : SystemBase
 		/// Whether entries added through it are visible elsewhere depends on that container, not on
 		/// this getter.
 		/// </summary>
-		public unsafe Unity.Collections.NativeHashMap<ProjectM.PrefabGUID, ProjectM.ItemData> itemDataLookup
+		public unsafe Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, ProjectM.ItemData> itemDataLookup
 		{
 			get
 			{
 				System.IntPtr obj = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass21_0.NativeFieldInfoPtr_itemDataLookup));
-				return new Unity.Collections.NativeHashMap<ProjectM.PrefabGUID, ProjectM.ItemData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.NativeHashMap<ProjectM.PrefabGUID, ProjectM.ItemData>>.NativeClassPtr, obj));
+				return new Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, ProjectM.ItemData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, ProjectM.ItemData>>.NativeClassPtr, obj));
 			}
 		}
 

@@ -8,7 +8,7 @@ using UnityEngine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 
 namespace ProjectM.Gameplay.Systems
 {
@@ -269,7 +269,7 @@ namespace ProjectM.Gameplay.Systems
                 }
             }
             
-            public unsafe ComponentDataFromEntity<GameplayEvent_Debug> _ComponentDataFromEntity_GameplayEvent_Debug_0
+            public unsafe ComponentLookup<GameplayEvent_Debug> _ComponentDataFromEntity_GameplayEvent_Debug_0
             {
                 get
                 {
@@ -277,7 +277,7 @@ namespace ProjectM.Gameplay.Systems
                     // This is a boxed copy of the lookup struct. Using it outside the job's own
                     // safety scope is governed by Unity's component lookup rules, not by this
                     // wrapper.
-                    return new ComponentDataFromEntity<GameplayEvent_Debug>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<GameplayEvent_Debug>>.NativeClassPtr, (IntPtr)ptr));
+                    return new ComponentLookup<GameplayEvent_Debug>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<GameplayEvent_Debug>>.NativeClassPtr, (IntPtr)ptr));
                 }
             }
             

@@ -193,48 +193,48 @@ namespace ProjectM.Gameplay.Systems
                 }
             }
 
-            public ComponentDataFromEntity<Rotation> getSetRotation
+            public ComponentLookup<Rotation> getSetRotation
             {
                 get
                 {
                     IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass_ReflectProjectileOnGameplayEvent.NativeFieldInfoPtr_getSetRotation);
-                    return new ComponentDataFromEntity<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Rotation>>.NativeClassPtr, ptr));
+                    return new ComponentLookup<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Rotation>>.NativeClassPtr, ptr));
                 }
             }
 
-            public ComponentDataFromEntity<Team> getSetTeam
+            public ComponentLookup<Team> getSetTeam
             {
                 get
                 {
                     IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass_ReflectProjectileOnGameplayEvent.NativeFieldInfoPtr_getSetTeam);
-                    return new ComponentDataFromEntity<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Team>>.NativeClassPtr, ptr));
+                    return new ComponentLookup<Team>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Team>>.NativeClassPtr, ptr));
                 }
             }
 
-            public ComponentDataFromEntity<EntityOwner> getSetEntityOwner
+            public ComponentLookup<EntityOwner> getSetEntityOwner
             {
                 get
                 {
                     IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass_ReflectProjectileOnGameplayEvent.NativeFieldInfoPtr_getSetEntityOwner);
-                    return new ComponentDataFromEntity<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<EntityOwner>>.NativeClassPtr, ptr));
+                    return new ComponentLookup<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<EntityOwner>>.NativeClassPtr, ptr));
                 }
             }
 
-            public ComponentDataFromEntity<Projectile> _ComponentDataFromEntity_Projectile_0
+            public ComponentLookup<Projectile> _ComponentDataFromEntity_Projectile_0
             {
                 get
                 {
                     IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass_ReflectProjectileOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_Projectile_0);
-                    return new ComponentDataFromEntity<Projectile>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Projectile>>.NativeClassPtr, ptr));
+                    return new ComponentLookup<Projectile>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Projectile>>.NativeClassPtr, ptr));
                 }
             }
 
-            public ComponentDataFromEntity<Rotation> _ComponentDataFromEntity_Rotation_1
+            public ComponentLookup<Rotation> _ComponentDataFromEntity_Rotation_1
             {
                 get
                 {
                     IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass_ReflectProjectileOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_1);
-                    return new ComponentDataFromEntity<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Rotation>>.NativeClassPtr, ptr));
+                    return new ComponentLookup<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Rotation>>.NativeClassPtr, ptr));
                 }
             }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Unity.Entities;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Profiling;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

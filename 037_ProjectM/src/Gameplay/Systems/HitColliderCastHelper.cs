@@ -174,7 +174,7 @@ namespace ProjectM.Gameplay.Systems
             /// change what the native side sees, the struct has to be built anew through the native
             /// factory rather than changed through these properties.
             /// </summary>
-            public unsafe ComponentDataFromEntity<Unity.Transforms.Translation> Translation
+            public unsafe ComponentLookup<Unity.Transforms.Translation> Translation
             {
                 get
                 {
@@ -186,70 +186,70 @@ namespace ProjectM.Gameplay.Systems
 			        // il2cpp_value_box copies the lookup struct found at that address into a new
 			        // boxed object, so the returned wrapper is a snapshot of the field. Changes
 			        // made through it are not written back into this struct.
-			        return new ComponentDataFromEntity<Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<Unity.Transforms.Translation>>.NativeClassPtr, to));
+			        return new ComponentLookup<Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<Unity.Transforms.Translation>>.NativeClassPtr, to));
                 }
             }
             
-            public unsafe ComponentDataFromEntity<ProjectM.LastTranslation> LastTranslation
+            public unsafe ComponentLookup<ProjectM.LastTranslation> LastTranslation
             {
                 get
                 {
                     IntPtr to = (IntPtr)(void*)((IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastTranslation));
-			        return new ComponentDataFromEntity<ProjectM.LastTranslation>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.LastTranslation>>.NativeClassPtr, to));
+			        return new ComponentLookup<ProjectM.LastTranslation>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<ProjectM.LastTranslation>>.NativeClassPtr, to));
                 }
             }
             
-            public unsafe ComponentDataFromEntity<Unity.Transforms.Rotation> Rotation
+            public unsafe ComponentLookup<Unity.Transforms.Rotation> Rotation
             {
                 get
                 {
                     IntPtr to = (IntPtr)(void*)((IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Rotation));
-			        return new ComponentDataFromEntity<Unity.Transforms.Rotation>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<Unity.Transforms.Rotation>>.NativeClassPtr, to));
+			        return new ComponentLookup<Unity.Transforms.Rotation>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<Unity.Transforms.Rotation>>.NativeClassPtr, to));
                 }
             }
             
-            public unsafe ComponentDataFromEntity<ProjectM.EntityOwner> EntityOwner
+            public unsafe ComponentLookup<ProjectM.EntityOwner> EntityOwner
             {
                 get
                 {
                     IntPtr to = (IntPtr)(void*)((IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntityOwner));
-			        return new ComponentDataFromEntity<ProjectM.EntityOwner>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.EntityOwner>>.NativeClassPtr, to));
+			        return new ComponentLookup<ProjectM.EntityOwner>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<ProjectM.EntityOwner>>.NativeClassPtr, to));
                 }
             }
             
-            public unsafe ComponentDataFromEntity<ProjectM.EntityAimData> EntityAimData
+            public unsafe ComponentLookup<ProjectM.EntityAimData> EntityAimData
             {
                 get
                 {
                     IntPtr to = (IntPtr)(void*)((IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntityAimData));
-			        return new ComponentDataFromEntity<ProjectM.EntityAimData>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.EntityAimData>>.NativeClassPtr, to));
+			        return new ComponentLookup<ProjectM.EntityAimData>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<ProjectM.EntityAimData>>.NativeClassPtr, to));
                 }
             }
             
-            public unsafe ComponentDataFromEntity<ProjectM.AoETargetImportance> TargetImportance
+            public unsafe ComponentLookup<ProjectM.AoETargetImportance> TargetImportance
             {
                 get
                 {
                     IntPtr to = (IntPtr)(void*)((IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetImportance));
-			        return new ComponentDataFromEntity<ProjectM.AoETargetImportance>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.AoETargetImportance>>.NativeClassPtr, to));
+			        return new ComponentLookup<ProjectM.AoETargetImportance>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<ProjectM.AoETargetImportance>>.NativeClassPtr, to));
                 }
             }
             
-            public unsafe ComponentDataFromEntity<ProjectM.Health> Health
+            public unsafe ComponentLookup<ProjectM.Health> Health
             {
                 get
                 {
                     IntPtr to = (IntPtr)(void*)((IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Health));
-			        return new ComponentDataFromEntity<ProjectM.Health>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.Health>>.NativeClassPtr, to));
+			        return new ComponentLookup<ProjectM.Health>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<ProjectM.Health>>.NativeClassPtr, to));
                 }
             }
             
-            public unsafe ComponentDataFromEntity<ProjectM.EntityCategory> EntityCategory
+            public unsafe ComponentLookup<ProjectM.EntityCategory> EntityCategory
             {
                 get
                 {
                     IntPtr to = (IntPtr)(void*)((IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntityCategory));
-			        return new ComponentDataFromEntity<ProjectM.EntityCategory>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.EntityCategory>>.NativeClassPtr, to));
+			        return new ComponentLookup<ProjectM.EntityCategory>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<ProjectM.EntityCategory>>.NativeClassPtr, to));
                 }
             }
             
@@ -264,39 +264,39 @@ namespace ProjectM.Gameplay.Systems
                 }
             }
             
-            public unsafe ComponentDataFromEntity<Unity.Entities.Disabled> Disabled
+            public unsafe ComponentLookup<Unity.Entities.Disabled> Disabled
             {
                 get
                 {
                     IntPtr to = (IntPtr)(void*)((IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Disabled));
-			        return new ComponentDataFromEntity<Unity.Entities.Disabled>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<Unity.Entities.Disabled>>.NativeClassPtr, to));
+			        return new ComponentLookup<Unity.Entities.Disabled>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<Unity.Entities.Disabled>>.NativeClassPtr, to));
                 }
             }
             
-            public unsafe ComponentDataFromEntity<ProjectM.Shared.IgnoreHitsPerTarget> IgnoreHitsPerTarget
+            public unsafe ComponentLookup<ProjectM.Shared.IgnoreHitsPerTarget> IgnoreHitsPerTarget
             {
                 get
                 {
                     IntPtr to = (IntPtr)(void*)((IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IgnoreHitsPerTarget));
-			        return new ComponentDataFromEntity<ProjectM.Shared.IgnoreHitsPerTarget>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.Shared.IgnoreHitsPerTarget>>.NativeClassPtr, to));
+			        return new ComponentLookup<ProjectM.Shared.IgnoreHitsPerTarget>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<ProjectM.Shared.IgnoreHitsPerTarget>>.NativeClassPtr, to));
                 }
             }
             
-            public unsafe ComponentDataFromEntity<ProjectM.Shared.SpellGroup> SpellGroup
+            public unsafe ComponentLookup<ProjectM.Shared.SpellGroup> SpellGroup
             {
                 get
                 {
                     IntPtr to = (IntPtr)(void*)((IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellGroup));
-			        return new ComponentDataFromEntity<ProjectM.Shared.SpellGroup>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.Shared.SpellGroup>>.NativeClassPtr, to));
+			        return new ComponentLookup<ProjectM.Shared.SpellGroup>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<ProjectM.Shared.SpellGroup>>.NativeClassPtr, to));
                 }
             }
             
-            public unsafe ComponentDataFromEntity<ProjectM.AbilityOwner> AbilityOwner
+            public unsafe ComponentLookup<ProjectM.AbilityOwner> AbilityOwner
             {
                 get
                 {
                     IntPtr to = (IntPtr)(void*)((IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AbilityOwner));
-			        return new ComponentDataFromEntity<ProjectM.AbilityOwner>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.AbilityOwner>>.NativeClassPtr, to));
+			        return new ComponentLookup<ProjectM.AbilityOwner>(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ComponentLookup<ProjectM.AbilityOwner>>.NativeClassPtr, to));
                 }
             }
             

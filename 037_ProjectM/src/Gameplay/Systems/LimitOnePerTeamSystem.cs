@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Collections;
 using Unity.Entities.CodeGeneratedJobForEach;

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Entities.UniversalDelegates;
 using Unity.Entities.CodeGeneratedJobForEach;
@@ -542,12 +543,12 @@ namespace ProjectM.Gameplay.Systems
 			/// <summary>
 			/// Returns a boxed copy of the stored lookup; there is no setter.
 			/// </summary>
-			public unsafe ComponentDataFromEntity<PrefabGUID> _ComponentDataFromEntity_PrefabGUID_0
+			public unsafe ComponentLookup<PrefabGUID> _ComponentDataFromEntity_PrefabGUID_0
 			{
 				get
 				{
 					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_PrefabGUID_0));
-					return new ComponentDataFromEntity<PrefabGUID>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<PrefabGUID>>.NativeClassPtr, value));
+					return new ComponentLookup<PrefabGUID>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<PrefabGUID>>.NativeClassPtr, value));
 				}
 			}
 

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
 using Unity.Profiling;
@@ -512,39 +513,39 @@ public class PlaySequenceOnDestroySystem : SystemBase
 		/// Returned as a boxed copy of the lookup struct. It reflects the field only as it was at
 		/// the moment of the read.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<PlacementDestroyData> _ComponentDataFromEntity_PlacementDestroyData_0
+		public unsafe ComponentLookup<PlacementDestroyData> _ComponentDataFromEntity_PlacementDestroyData_0
 		{
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_PlacementDestroyData_0));
-				return new ComponentDataFromEntity<PlacementDestroyData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<PlacementDestroyData>>.NativeClassPtr, fieldAddress));
+				return new ComponentLookup<PlacementDestroyData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<PlacementDestroyData>>.NativeClassPtr, fieldAddress));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Translation> _ComponentDataFromEntity_Translation_1
+		public unsafe ComponentLookup<Translation> _ComponentDataFromEntity_Translation_1
 		{
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Translation_1));
-				return new ComponentDataFromEntity<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, fieldAddress));
+				return new ComponentLookup<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, fieldAddress));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Rotation> _ComponentDataFromEntity_Rotation_2
+		public unsafe ComponentLookup<Rotation> _ComponentDataFromEntity_Rotation_2
 		{
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Rotation_2));
-				return new ComponentDataFromEntity<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Rotation>>.NativeClassPtr, fieldAddress));
+				return new ComponentLookup<Rotation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Rotation>>.NativeClassPtr, fieldAddress));
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Buff> _ComponentDataFromEntity_Buff_3
+		public unsafe ComponentLookup<Buff> _ComponentDataFromEntity_Buff_3
 		{
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Buff_3));
-				return new ComponentDataFromEntity<Buff>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Buff>>.NativeClassPtr, fieldAddress));
+				return new ComponentLookup<Buff>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Buff>>.NativeClassPtr, fieldAddress));
 			}
 		}
 

@@ -320,34 +320,34 @@ namespace ProjectM.Gameplay.Systems
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation> getTranslationFromEntity
+            public unsafe Unity.Entities.ComponentLookup<Unity.Transforms.Translation> getTranslationFromEntity
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +(int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getTranslationFromEntity));
                     // The returned lookup is a boxed copy of the field. Mutating the wrapper does
                     // not write back into the display class.
-                    return new Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Unity.Transforms.Translation>>.NativeClassPtr, ptr));
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.LastTranslation> getLastTranslation
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.LastTranslation> getLastTranslation
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +(int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getLastTranslation));
                     // Boxed copy of the field, read only through this property.
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.LastTranslation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.LastTranslation>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<ProjectM.LastTranslation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.LastTranslation>>.NativeClassPtr, ptr));
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.PlayerCharacter> getPlayerCharacter
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.PlayerCharacter> getPlayerCharacter
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +(int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getPlayerCharacter));
                     // Boxed copy of the field, read only through this property.
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.PlayerCharacter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.PlayerCharacter>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<ProjectM.PlayerCharacter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.PlayerCharacter>>.NativeClassPtr, ptr));
                 }
             }
         }
@@ -429,55 +429,55 @@ namespace ProjectM.Gameplay.Systems
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation> getTranslationFromEntity
+            public unsafe Unity.Entities.ComponentLookup<Unity.Transforms.Translation> getTranslationFromEntity
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +(int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getTranslationFromEntity));
                     // Boxed copy of the job's field.
-                    return new Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Unity.Transforms.Translation>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<Unity.Transforms.Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Unity.Transforms.Translation>>.NativeClassPtr, ptr));
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.LastTranslation> getLastTranslation
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.LastTranslation> getLastTranslation
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +(int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getLastTranslation));
                     // Boxed copy of the job's field.
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.LastTranslation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.LastTranslation>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<ProjectM.LastTranslation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.LastTranslation>>.NativeClassPtr, ptr));
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.PlayerCharacter> getPlayerCharacter
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.PlayerCharacter> getPlayerCharacter
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +(int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getPlayerCharacter));
                     // Boxed copy of the job's field.
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.PlayerCharacter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.PlayerCharacter>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<ProjectM.PlayerCharacter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.PlayerCharacter>>.NativeClassPtr, ptr));
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Network.User> _ComponentDataFromEntity_User_0
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.Network.User> _ComponentDataFromEntity_User_0
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +(int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_User_0));
                     // Boxed copy of the job's field. This lookup exists only on the job struct,
                     // not on __c__DisplayClass3_0.
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.Network.User>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Network.User>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<ProjectM.Network.User>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Network.User>>.NativeClassPtr, ptr));
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Controller> _ComponentDataFromEntity_Controller_1
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.Controller> _ComponentDataFromEntity_Controller_1
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +(int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Controller_1));
                     // Boxed copy of the job's field. Like the User lookup, it exists only on the
                     // job struct.
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.Controller>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Controller>>.NativeClassPtr, ptr));
+                    return new Unity.Entities.ComponentLookup<ProjectM.Controller>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Controller>>.NativeClassPtr, ptr));
                 }
             }
 

@@ -167,12 +167,12 @@ public partial class HandleGameplayEventsSystem : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<Translation> getTranslation
+		public unsafe ComponentLookup<Translation> getTranslation
 		{
 			get
 			{
 				IntPtr valuePointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass_DropFromTablesOnGameplayEvent.NativeFieldInfoPtr_getTranslation));
-				return new ComponentDataFromEntity<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, valuePointer));
+				return new ComponentLookup<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, valuePointer));
 			}
 		}
 

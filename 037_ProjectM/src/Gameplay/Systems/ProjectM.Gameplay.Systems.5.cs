@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Unity.Burst;
 using Unity.Collections;
+using Stunlock.Core;
 using Unity.Entities;
 using Unity.Mathematics;
 using Unity.Transforms;
@@ -217,12 +218,12 @@ namespace ProjectM.Gameplay.Systems
                 }
             }
             
-            public unsafe ComponentDataFromEntity<SpellTarget> _ComponentDataFromEntity_SpellTarget_0
+            public unsafe ComponentLookup<SpellTarget> _ComponentDataFromEntity_SpellTarget_0
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_SpellTarget_0));
-                    return new ComponentDataFromEntity<SpellTarget>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<SpellTarget>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<SpellTarget>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<SpellTarget>>.NativeClassPtr, intPtr));
                 }
             }
             

@@ -9,6 +9,27 @@ public partial class HandleGameplayEventsSystem : Unity.Entities.SystemBase
 {
     public sealed partial class __c__DisplayClass_GenerateAggroOnGameplayEvent : Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr__BufferFromEntity_AggroBuffer_1;
+        private static readonly System.IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_Health_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
+        private static readonly System.IntPtr NativeFieldInfoPtr__runtimes;
+        private static readonly System.IntPtr NativeFieldInfoPtr_conditionChecker;
+        private static readonly System.IntPtr NativeFieldInfoPtr_getAggroDamageHistoryBuffer;
+        private static readonly System.IntPtr NativeFieldInfoPtr_getBuffComponentFuncs;
+        private static readonly System.IntPtr NativeFieldInfoPtr_getEntityOwner;
+        private static readonly System.IntPtr NativeFieldInfoPtr_getEventIdMappings;
+        private static readonly System.IntPtr NativeFieldInfoPtr_getGenerateAggroEvents;
+        private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
+        private static readonly System.IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
+        private static readonly System.IntPtr NativeFieldInfoPtr_serverTime;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_ArchetypeChunk_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IterateEntities_Public_Void_byref_ArchetypeChunk_byref_Runtimes_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_PDM_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_Entity_byref_GameplayEvent_byref_EntityOwner_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass21_0_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RunWithoutJobSystem_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_HandleGameplayEventsSystem_byref___c__DisplayClass21_0_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass21_0_0;
         [CachedScanResults(RefRangeStart = 4175942, RefRangeEnd = 4175943, XrefRangeStart = 4175941, XrefRangeEnd = 4175942, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(1)]
         public unsafe void WriteToDisplayClass(ref __c__DisplayClass21_0 displayClass)
@@ -110,12 +131,12 @@ public partial class HandleGameplayEventsSystem : Unity.Entities.SystemBase
             }
         }
 
-        public unsafe Unity.Entities.ComponentDataFromEntity<EntityOwner> getEntityOwner
+        public unsafe Unity.Entities.ComponentLookup<EntityOwner> getEntityOwner
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getEntityOwner));
-                return new Unity.Entities.ComponentDataFromEntity<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<EntityOwner>>.NativeClassPtr, intPtr));
+                return new Unity.Entities.ComponentLookup<EntityOwner>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<EntityOwner>>.NativeClassPtr, intPtr));
             }
         }
 
@@ -174,12 +195,12 @@ public partial class HandleGameplayEventsSystem : Unity.Entities.SystemBase
             }
         }
 
-        public unsafe Unity.Entities.ComponentDataFromEntity<Health> _ComponentDataFromEntity_Health_0
+        public unsafe Unity.Entities.ComponentLookup<Health> _ComponentDataFromEntity_Health_0
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Health_0));
-                return new Unity.Entities.ComponentDataFromEntity<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<Health>>.NativeClassPtr, intPtr));
+                return new Unity.Entities.ComponentLookup<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<Health>>.NativeClassPtr, intPtr));
             }
         }
 

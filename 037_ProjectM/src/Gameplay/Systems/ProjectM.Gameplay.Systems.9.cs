@@ -371,7 +371,7 @@ namespace ProjectM.Gameplay.Systems
             /// Lookup used to tell dead units apart so they can be skipped. There is no setter, so
             /// it is read-only through this wrapper.
             /// </summary>
-            public unsafe ComponentDataFromEntity<Dead> getDeadComponent
+            public unsafe ComponentLookup<Dead> getDeadComponent
             {
                 get
                 {
@@ -379,7 +379,7 @@ namespace ProjectM.Gameplay.Systems
                     IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ServantsDataUpdateSystem.__c__DisplayClass0_0.NativeFieldInfoPtr_getDeadComponent));
                     // The field is boxed into a new managed wrapper because this type is exposed
                     // as a runtime object rather than a plain struct.
-                    return new ComponentDataFromEntity<Dead>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Dead>>.NativeClassPtr, value));
+                    return new ComponentLookup<Dead>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Dead>>.NativeClassPtr, value));
                 }
             }
 
@@ -566,14 +566,14 @@ namespace ProjectM.Gameplay.Systems
             /// <summary>
             /// Dead-unit lookup copied into the job. It is read-only here.
             /// </summary>
-            public unsafe ComponentDataFromEntity<Dead> getDeadComponent
+            public unsafe ComponentLookup<Dead> getDeadComponent
             {
                 get
                 {
                     // Address of the field within the job data.
                     IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ServantsDataUpdateSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr_getDeadComponent));
                     // Boxed into a new wrapper.
-                    return new ComponentDataFromEntity<Dead>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Dead>>.NativeClassPtr, value));
+                    return new ComponentLookup<Dead>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Dead>>.NativeClassPtr, value));
                 }
             }
 

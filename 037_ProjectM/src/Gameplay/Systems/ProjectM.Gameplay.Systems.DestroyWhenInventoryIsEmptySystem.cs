@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ProjectM;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using Unity.Profiling;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

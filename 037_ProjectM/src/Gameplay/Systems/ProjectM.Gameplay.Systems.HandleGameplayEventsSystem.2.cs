@@ -170,23 +170,23 @@ namespace ProjectM.Gameplay.Systems
                 }
             }
 
-            public unsafe ComponentDataFromEntity<Health> _ComponentDataFromEntity_Health_0
+            public unsafe ComponentLookup<Health> _ComponentDataFromEntity_Health_0
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_HealOwnerOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_Health_0));
                     // This returns a boxed copy of the lookup. Without a setter the captured
                     // lookup cannot be swapped from here.
-                    return new ComponentDataFromEntity<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Health>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<Health>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Health>>.NativeClassPtr, intPtr));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<UnitStats> _ComponentDataFromEntity_UnitStats_1
+            public unsafe ComponentLookup<UnitStats> _ComponentDataFromEntity_UnitStats_1
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HandleGameplayEventsSystem.__c__DisplayClass_HealOwnerOnGameplayEvent.NativeFieldInfoPtr__ComponentDataFromEntity_UnitStats_1));
-                    return new ComponentDataFromEntity<UnitStats>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.UnitStats>>.NativeClassPtr, intPtr));
+                    return new ComponentLookup<UnitStats>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.UnitStats>>.NativeClassPtr, intPtr));
                 }
             }
 

@@ -296,32 +296,32 @@ namespace ProjectM.Gameplay.Systems
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<Translation> getTranslationFromEntity
+			public unsafe ComponentLookup<Translation> getTranslationFromEntity
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TeleportToPlayerLocationSystem.__c__DisplayClass3_0.NativeFieldInfoPtr_getTranslationFromEntity));
 					// Like networkIdToEntityMap, this returns a boxed copy and not a view of the
 					// stored field.
-					return new ComponentDataFromEntity<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, intPtr));
+					return new ComponentLookup<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, intPtr));
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<LastTranslation> getLastTranslation
+			public unsafe ComponentLookup<LastTranslation> getLastTranslation
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TeleportToPlayerLocationSystem.__c__DisplayClass3_0.NativeFieldInfoPtr_getLastTranslation));
-					return new ComponentDataFromEntity<LastTranslation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<LastTranslation>>.NativeClassPtr, intPtr));
+					return new ComponentLookup<LastTranslation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<LastTranslation>>.NativeClassPtr, intPtr));
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<PlayerCharacter> getPlayerCharacter
+			public unsafe ComponentLookup<PlayerCharacter> getPlayerCharacter
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TeleportToPlayerLocationSystem.__c__DisplayClass3_0.NativeFieldInfoPtr_getPlayerCharacter));
-					return new ComponentDataFromEntity<PlayerCharacter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<PlayerCharacter>>.NativeClassPtr, intPtr));
+					return new ComponentLookup<PlayerCharacter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<PlayerCharacter>>.NativeClassPtr, intPtr));
 				}
 			}
 		}
@@ -437,50 +437,50 @@ namespace ProjectM.Gameplay.Systems
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<Translation> getTranslationFromEntity
+			public unsafe ComponentLookup<Translation> getTranslationFromEntity
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TeleportToPlayerLocationSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr_getTranslationFromEntity));
-					return new ComponentDataFromEntity<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, intPtr));
+					return new ComponentLookup<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, intPtr));
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<LastTranslation> getLastTranslation
+			public unsafe ComponentLookup<LastTranslation> getLastTranslation
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TeleportToPlayerLocationSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr_getLastTranslation));
-					return new ComponentDataFromEntity<LastTranslation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<LastTranslation>>.NativeClassPtr, intPtr));
+					return new ComponentLookup<LastTranslation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<LastTranslation>>.NativeClassPtr, intPtr));
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<PlayerCharacter> getPlayerCharacter
+			public unsafe ComponentLookup<PlayerCharacter> getPlayerCharacter
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TeleportToPlayerLocationSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr_getPlayerCharacter));
-					return new ComponentDataFromEntity<PlayerCharacter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<PlayerCharacter>>.NativeClassPtr, intPtr));
+					return new ComponentLookup<PlayerCharacter>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<PlayerCharacter>>.NativeClassPtr, intPtr));
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<ProjectM.Network.User> _ComponentDataFromEntity_User_0
+			public unsafe ComponentLookup<ProjectM.Network.User> _ComponentDataFromEntity_User_0
 			{
 				get
 				{
 					// Like the other component lookups, this returns a boxed copy of the stored
 					// field.
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TeleportToPlayerLocationSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr__ComponentDataFromEntity_User_0));
-					return new ComponentDataFromEntity<ProjectM.Network.User>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.Network.User>>.NativeClassPtr, intPtr));
+					return new ComponentLookup<ProjectM.Network.User>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ProjectM.Network.User>>.NativeClassPtr, intPtr));
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<Controller> _ComponentDataFromEntity_Controller_1
+			public unsafe ComponentLookup<Controller> _ComponentDataFromEntity_Controller_1
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TeleportToPlayerLocationSystem.__c__DisplayClass_OnUpdate_LambdaJob0.NativeFieldInfoPtr__ComponentDataFromEntity_Controller_1));
-					return new ComponentDataFromEntity<Controller>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Controller>>.NativeClassPtr, intPtr));
+					return new ComponentLookup<Controller>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Controller>>.NativeClassPtr, intPtr));
 				}
 			}
 

@@ -289,7 +289,7 @@ namespace ProjectM.Gameplay.Systems
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Equipment> getEquipmentLevel
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.Equipment> getEquipmentLevel
             {
                 get
                 {
@@ -300,7 +300,7 @@ namespace ProjectM.Gameplay.Systems
                     // mirror. It is boxed from the field's memory, which copies it, so changes
                     // through the returned wrapper do not reach this field. That is why this
                     // property has no setter.
-                    return new ComponentDataFromEntity<ProjectM.Equipment>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.Equipment>>.NativeClassPtr, __fieldValue));
+                    return new ComponentLookup<ProjectM.Equipment>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ProjectM.Equipment>>.NativeClassPtr, __fieldValue));
                 }
             }
 
@@ -351,7 +351,7 @@ namespace ProjectM.Gameplay.Systems
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.ControlledBy> getControlledBy
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.ControlledBy> getControlledBy
             {
                 get
                 {
@@ -359,7 +359,7 @@ namespace ProjectM.Gameplay.Systems
                     var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
                     var __fieldValue = (nint)(((byte*)(nint) __thisPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getControlledBy));
                     // Boxed copy, as with the other entity lookups.
-                    return new ComponentDataFromEntity<ProjectM.ControlledBy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.ControlledBy>>.NativeClassPtr, __fieldValue));
+                    return new ComponentLookup<ProjectM.ControlledBy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ProjectM.ControlledBy>>.NativeClassPtr, __fieldValue));
                 }
             }
         }
@@ -444,7 +444,7 @@ namespace ProjectM.Gameplay.Systems
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Equipment> getEquipmentLevel
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.Equipment> getEquipmentLevel
             {
                 get
                 {
@@ -453,7 +453,7 @@ namespace ProjectM.Gameplay.Systems
                     var __fieldValue = (nint)(((byte*)(nint) __thisPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getEquipmentLevel));
                     // Boxed copy of the job's own equipment lookup. It is independent of the
                     // capture struct's copy.
-                    return new ComponentDataFromEntity<ProjectM.Equipment>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.Equipment>>.NativeClassPtr, __fieldValue));
+                    return new ComponentLookup<ProjectM.Equipment>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ProjectM.Equipment>>.NativeClassPtr, __fieldValue));
                 }
             }
 
@@ -501,14 +501,14 @@ namespace ProjectM.Gameplay.Systems
                 }
             }
 
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.ControlledBy> getControlledBy
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.ControlledBy> getControlledBy
             {
                 get
                 {
                     var __this = (__c__DisplayClass_OnUpdate_LambdaJob0)this;
                     var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
                     var __fieldValue = (nint)(((byte*)(nint) __thisPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getControlledBy));
-                    return new ComponentDataFromEntity<ProjectM.ControlledBy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ProjectM.ControlledBy>>.NativeClassPtr, __fieldValue));
+                    return new ComponentLookup<ProjectM.ControlledBy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ProjectM.ControlledBy>>.NativeClassPtr, __fieldValue));
                 }
             }
 

@@ -201,7 +201,7 @@ namespace ProjectM.Gameplay.Systems
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
-            public unsafe ComponentDataFromEntity<Blood> _ComponentDataFromEntity_Blood_0
+            public unsafe ComponentLookup<Blood> _ComponentDataFromEntity_Blood_0
             {
                 get
                 {
@@ -209,7 +209,7 @@ namespace ProjectM.Gameplay.Systems
                 	// The getter boxes a copy of the field's current bytes, so the returned
                 	// wrapper is a snapshot; writing through it does not change the job's field,
                 	// and no setter is exposed.
-                	return new ComponentDataFromEntity<Blood>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Blood>>.NativeClassPtr, ptr));
+                	return new ComponentLookup<Blood>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Blood>>.NativeClassPtr, ptr));
                 }
             }
 

@@ -142,12 +142,12 @@ public partial class RespawnDelaySystem_Client
 		/// The Translation lookup is copied out by value through a box. The copy still refers to
 		/// the same underlying component storage that the struct describes.
 		/// </summary>
-		public unsafe ComponentDataFromEntity<Translation> _ComponentDataFromEntity_Translation_0
+		public unsafe ComponentLookup<Translation> _ComponentDataFromEntity_Translation_0
 		{
 			get
 			{
 				byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Translation_0);
-				return new ComponentDataFromEntity<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<Translation>>.NativeClassPtr, (IntPtr)fieldAddress));
+				return new ComponentLookup<Translation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<Translation>>.NativeClassPtr, (IntPtr)fieldAddress));
 			}
 		}
 

@@ -187,14 +187,14 @@ public class SpellLevelSystem_Spawn : Unity.Entities.SystemBase
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr));
 
-        public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Equipment> getEquipmentLevel
+        public unsafe Unity.Entities.ComponentLookup<ProjectM.Equipment> getEquipmentLevel
         {
             get
             {
                 nint fieldAddress = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getEquipmentLevel));
                 // The field is boxed from its address, so the wrapper holds a copy; changes made
                 // through it never reach the display class field.
-                return new Unity.Entities.ComponentDataFromEntity<ProjectM.Equipment>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Equipment>>.NativeClassPtr, fieldAddress));
+                return new Unity.Entities.ComponentLookup<ProjectM.Equipment>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Equipment>>.NativeClassPtr, fieldAddress));
             }
         }
 
@@ -224,12 +224,12 @@ public class SpellLevelSystem_Spawn : Unity.Entities.SystemBase
             set => *(global::EntityCommandBufferSafe*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_commandBuffer)) = value;
         }
 
-        public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.ControlledBy> getControlledBy
+        public unsafe Unity.Entities.ComponentLookup<ProjectM.ControlledBy> getControlledBy
         {
             get
             {
                 nint fieldAddress = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getControlledBy));
-                return new Unity.Entities.ComponentDataFromEntity<ProjectM.ControlledBy>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.ControlledBy>>.NativeClassPtr, fieldAddress));
+                return new Unity.Entities.ComponentLookup<ProjectM.ControlledBy>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.ControlledBy>>.NativeClassPtr, fieldAddress));
             }
         }
     }
@@ -325,12 +325,12 @@ public class SpellLevelSystem_Spawn : Unity.Entities.SystemBase
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Equipment> getEquipmentLevel
+        public unsafe Unity.Entities.ComponentLookup<ProjectM.Equipment> getEquipmentLevel
         {
             get
             {
                 nint fieldAddress = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getEquipmentLevel));
-                return new Unity.Entities.ComponentDataFromEntity<ProjectM.Equipment>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Equipment>>.NativeClassPtr, fieldAddress));
+                return new Unity.Entities.ComponentLookup<ProjectM.Equipment>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Equipment>>.NativeClassPtr, fieldAddress));
             }
         }
 
@@ -358,12 +358,12 @@ public class SpellLevelSystem_Spawn : Unity.Entities.SystemBase
             set => *(global::EntityCommandBufferSafe*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_commandBuffer)) = value;
         }
 
-        public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.ControlledBy> getControlledBy
+        public unsafe Unity.Entities.ComponentLookup<ProjectM.ControlledBy> getControlledBy
         {
             get
             {
                 nint fieldAddress = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getControlledBy));
-                return new Unity.Entities.ComponentDataFromEntity<ProjectM.ControlledBy>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.ControlledBy>>.NativeClassPtr, fieldAddress));
+                return new Unity.Entities.ComponentLookup<ProjectM.ControlledBy>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.ControlledBy>>.NativeClassPtr, fieldAddress));
             }
         }
 

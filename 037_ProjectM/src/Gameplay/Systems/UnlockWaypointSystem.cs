@@ -326,12 +326,12 @@ namespace ProjectM.Gameplay.Systems
 			/// <summary>
 			/// Same snapshot-by-box behaviour as getUnlockedWaypoints.
 			/// </summary>
-			public unsafe ComponentDataFromEntity<ChunkWaypoint> getWaypoint
+			public unsafe ComponentLookup<ChunkWaypoint> getWaypoint
 			{
 				get
 				{
 					nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getWaypoint));
-					return new ComponentDataFromEntity<ChunkWaypoint>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ChunkWaypoint>>.NativeClassPtr, fieldAddress));
+					return new ComponentLookup<ChunkWaypoint>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ChunkWaypoint>>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -511,12 +511,12 @@ namespace ProjectM.Gameplay.Systems
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<ChunkWaypoint> getWaypoint
+			public unsafe ComponentLookup<ChunkWaypoint> getWaypoint
 			{
 				get
 				{
 					nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getWaypoint));
-					return new ComponentDataFromEntity<ChunkWaypoint>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ChunkWaypoint>>.NativeClassPtr, fieldAddress));
+					return new ComponentLookup<ChunkWaypoint>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ChunkWaypoint>>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -546,12 +546,12 @@ namespace ProjectM.Gameplay.Systems
 			/// Read-only snapshot of the ControlledBy lookup that the job holds in addition to the
 			/// closure's fields.
 			/// </summary>
-			public unsafe ComponentDataFromEntity<ControlledBy> _ComponentDataFromEntity_ControlledBy_0
+			public unsafe ComponentLookup<ControlledBy> _ComponentDataFromEntity_ControlledBy_0
 			{
 				get
 				{
 					nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_ControlledBy_0));
-					return new ComponentDataFromEntity<ControlledBy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ControlledBy>>.NativeClassPtr, fieldAddress));
+					return new ComponentLookup<ControlledBy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ControlledBy>>.NativeClassPtr, fieldAddress));
 				}
 			}
 

@@ -79,7 +79,7 @@ public class UseAltarstationSystem : SystemBase
 			}
 		}
 		
-		public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.CastleWorkstation> getCastleWorkstation
+		public unsafe Unity.Entities.ComponentLookup<ProjectM.CastleWorkstation> getCastleWorkstation
 		{
 			get
 			{
@@ -87,7 +87,7 @@ public class UseAltarstationSystem : SystemBase
 				// The struct at the field address is boxed, which copies it. Changes made through
 				// the returned value never reach the field, and there is no setter to write one
 				// back.
-				return new Unity.Entities.ComponentDataFromEntity<ProjectM.CastleWorkstation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.CastleWorkstation>>.NativeClassPtr, __im__));
+				return new Unity.Entities.ComponentLookup<ProjectM.CastleWorkstation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.CastleWorkstation>>.NativeClassPtr, __im__));
 			}
 		}
 		
@@ -102,14 +102,14 @@ public class UseAltarstationSystem : SystemBase
 			}
 		}
 		
-		public unsafe Unity.Collections.NativeHashMap<ProjectM.PrefabGUID, ProjectM.StationBonusData> bonusHashLookupMap
+		public unsafe Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, ProjectM.StationBonusData> bonusHashLookupMap
 		{
 			get
 			{
 				var __im__ = (IntPtr)((byte*)(IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bonusHashLookupMap));
 				// Boxed copy of the map handle. Any data the map shares is not duplicated, only
 				// the handle struct is.
-				return new Unity.Collections.NativeHashMap<ProjectM.PrefabGUID, ProjectM.StationBonusData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.NativeHashMap<ProjectM.PrefabGUID, ProjectM.StationBonusData>>.NativeClassPtr, __im__));
+				return new Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, ProjectM.StationBonusData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, ProjectM.StationBonusData>>.NativeClassPtr, __im__));
 			}
 		}
 	}
@@ -322,12 +322,12 @@ public class UseAltarstationSystem : SystemBase
 			}
 		}
 		
-		public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.CastleWorkstation> getCastleWorkstation
+		public unsafe Unity.Entities.ComponentLookup<ProjectM.CastleWorkstation> getCastleWorkstation
 		{
 			get
 			{
 				var __im__ = (IntPtr)((byte*)(IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getCastleWorkstation));
-				return new Unity.Entities.ComponentDataFromEntity<ProjectM.CastleWorkstation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.CastleWorkstation>>.NativeClassPtr, __im__));
+				return new Unity.Entities.ComponentLookup<ProjectM.CastleWorkstation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.CastleWorkstation>>.NativeClassPtr, __im__));
 			}
 		}
 		
@@ -340,12 +340,12 @@ public class UseAltarstationSystem : SystemBase
 			}
 		}
 		
-		public unsafe Unity.Collections.NativeHashMap<ProjectM.PrefabGUID, ProjectM.StationBonusData> bonusHashLookupMap
+		public unsafe Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, ProjectM.StationBonusData> bonusHashLookupMap
 		{
 			get
 			{
 				var __im__ = (IntPtr)((byte*)(IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bonusHashLookupMap));
-				return new Unity.Collections.NativeHashMap<ProjectM.PrefabGUID, ProjectM.StationBonusData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.NativeHashMap<ProjectM.PrefabGUID, ProjectM.StationBonusData>>.NativeClassPtr, __im__));
+				return new Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, ProjectM.StationBonusData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.NativeHashMap<Stunlock.Core.PrefabGUID, ProjectM.StationBonusData>>.NativeClassPtr, __im__));
 			}
 		}
 		

@@ -301,14 +301,14 @@ namespace ProjectM.Gameplay.Systems
             /// <summary>
             /// Equipment lookup used by the job; it comes back as a copy.
             /// </summary>
-            public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.Equipment> _ComponentDataFromEntity_Equipment_0
+            public unsafe Unity.Entities.ComponentLookup<ProjectM.Equipment> _ComponentDataFromEntity_Equipment_0
             {
                 get
                 {
                     // Returns a boxed copy of the Equipment lookup, so writes made through it stay
                     // in the copy and do not reach the job struct.
                     IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_Equipment_0));
-                    return new Unity.Entities.ComponentDataFromEntity<ProjectM.Equipment>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.Equipment>>.NativeClassPtr, value));
+                    return new Unity.Entities.ComponentLookup<ProjectM.Equipment>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Entities.ComponentLookup<ProjectM.Equipment>>.NativeClassPtr, value));
                 }
             }
             

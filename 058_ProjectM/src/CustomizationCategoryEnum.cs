@@ -1,0 +1,8 @@
+namespace ProjectM;
+
+/// <summary>
+/// The Customization Category Enum values.
+/// </summary>
+public enum CustomizationCategoryEnum
+{
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace ProjectM;
+
+/// <summary>
+/// The item Category values.
+/// </summary>
+[Flags]
+public enum ItemCategory : long
+{
+}

@@ -1,0 +1,9 @@
+
+namespace ProjectM;
+
+/// <summary>
+/// The kind of a servant.
+/// </summary>
+public enum ServantType
+{
+}
