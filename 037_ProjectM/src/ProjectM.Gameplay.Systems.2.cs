@@ -123,7 +123,7 @@ public partial class AbilityModifyRotationDuringCastSystem_Shared : SystemBase
 			set
 			{
 				// Assigning null stores a zero pointer, which the getter reads back as null.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

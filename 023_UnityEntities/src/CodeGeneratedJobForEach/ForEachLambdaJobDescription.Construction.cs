@@ -10,7 +10,7 @@ namespace Unity.Entities.CodeGeneratedJobForEach
     /// run go to the engine, which matches the query's entities and runs the lambda on them. The
     /// lambda reaches the engine as its native delegate.
     /// </summary>
-    public partial struct ForEachLambdaJobDescription
+    public unsafe partial struct ForEachLambdaJobDescription
     {
         /// <summary>A managed lambda taking its entity by value and a component by in.</summary>
         public delegate void VI<T0, T1>(T0 t0, in T1 t1);

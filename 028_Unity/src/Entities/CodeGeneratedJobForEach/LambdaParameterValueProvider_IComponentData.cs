@@ -7,7 +7,7 @@ namespace Unity.Entities.CodeGeneratedJobForEach
     /// Hands a lambda of Entities.ForEach its component parameter of type T; held boxed by the
     /// generated jobs.
     /// </summary>
-    public sealed partial class LambdaParameterValueProvider_IComponentData<T> : Il2CppSystem.ValueType
+    public sealed class LambdaParameterValueProvider_IComponentData<T> : Il2CppSystem.ValueType
     {
         static LambdaParameterValueProvider_IComponentData()
         {
@@ -27,6 +27,18 @@ namespace Unity.Entities.CodeGeneratedJobForEach
             }
 
             public StructuralChangeRuntime(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
+        public sealed class Runtime : Il2CppSystem.ValueType
+        {
+            static Runtime()
+            {
+                Il2CppClassPointerStore<Runtime>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LambdaParameterValueProvider_IComponentData<T>>.NativeClassPtr, "Runtime");
+            }
+
+            public Runtime(IntPtr pointer) : base(pointer)
             {
             }
         }

@@ -1,12 +1,13 @@
 using System;
-using Il2CppInterop.Runtime;
+using UnhollowerBaseLib;
 
 namespace Unity.Entities.CodeGeneratedJobForEach
 {
     /// <summary>
-    /// Hands a lambda of Entities.ForEach its dynamic buffer parameter of element type T; held boxed by the generated jobs.
+    /// Hands a lambda of Entities.ForEach its buffer parameter of element type T; held boxed by the
+    /// generated jobs.
     /// </summary>
-    public sealed class LambdaParameterValueProvider_DynamicBuffer<T> : Il2CppSystem.ValueType
+    public sealed partial class LambdaParameterValueProvider_DynamicBuffer<T> : Il2CppSystem.ValueType
     {
         static LambdaParameterValueProvider_DynamicBuffer()
         {
@@ -17,7 +18,6 @@ namespace Unity.Entities.CodeGeneratedJobForEach
         {
         }
 
-        /// <summary>The provider's state while the lambda runs over one chunk.</summary>
         public sealed class Runtime : Il2CppSystem.ValueType
         {
             static Runtime()
@@ -26,19 +26,6 @@ namespace Unity.Entities.CodeGeneratedJobForEach
             }
 
             public Runtime(IntPtr pointer) : base(pointer)
-            {
-            }
-        }
-
-        /// <summary>The provider's state while the lambda runs with structural changes.</summary>
-        public sealed class StructuralChangeRuntime : Il2CppSystem.ValueType
-        {
-            static StructuralChangeRuntime()
-            {
-                Il2CppClassPointerStore<StructuralChangeRuntime>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LambdaParameterValueProvider_DynamicBuffer<T>>.NativeClassPtr, "StructuralChangeRuntime");
-            }
-
-            public StructuralChangeRuntime(IntPtr pointer) : base(pointer)
             {
             }
         }
