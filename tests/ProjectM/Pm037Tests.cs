@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using ProjectM;
+using ProjectM.Scripting;
+using StandInHost;
+using Stunlock.Core;
+using Tests.Entities;
+using Unity.Collections;
+using Unity.Core;
+using Unity.Entities;
+using Unity.Entities.CodeGeneratedJobForEach;
+using Xunit;
+using BuffSettings = BuffModifications.BuffModifications;
+
+namespace Tests.ProjectM;
+
+/// <summary>
+/// 037's jobs through the systems' own updates; the stand-in host plays the engine's ECS: the world the
+/// systems find, the entities a ForEach hands its lambda, and the commands their buffers record.
+/// </summary>
+public class Pm037Tests
+{
+	private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+
+	private static IntPtr Method<T>(int token)
+	{
+		RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
+		return IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T>.NativeClassPtr, token);
+	}
+
+	/// <summary>The world a system asks for, and the systems the world hands out.</summary>
+	private static unsafe List<HostBody> Engine(Func<IntPtr> existingSystem, float deltaTime)
+	{
+		IntPtr world = New<World>();
+		TimeData time = default;
+		*(float*)((byte*)&time + 8) = deltaTime;
+		IntPtr boxedTime = HostBody.Box(time);
+		return new List<HostBody>
+		{
+			new HostBody(Method<ComponentSystemBase>(100663607), (IntPtr m, IntPtr o, void** a, ref IntPtr e) => world),
+			new HostBody(Method<World>(100665087), (IntPtr m, IntPtr o, void** a, ref IntPtr e) => existingSystem()),
+			new HostBody(Method<World>(100665047), (IntPtr m, IntPtr o, void** a, ref IntPtr e) => boxedTime),
+		};
+	}
+
+	private static IntPtr ForEach() => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ForEachLambdaJobDescription>.NativeClassPtr, true, "ForEach", "Unity.Entities.CodeGeneratedJobForEach.ForEachLambdaJobDescription");
+
+	private static IntPtr CommandBuffer(bool generic, string name, string returnType, params string[] parameterTypes) => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityCommandBuffer>.NativeClassPtr, generic, name, returnType, parameterTypes);
+
+	[Fact]
+	public unsafe void ATickerWhoseTimeRunsOutCallsItsPrefabsCallbackAndIsRemovedAtPlayback()
+	{
+		PrefabGUID prefab = new PrefabGUID { _Value = 1234 };
+		Entity expiring = new Entity { Index = 1, Version = 1 };
+		Entity waiting = new Entity { Index = 2, Version = 1 };
+		var mapper = new ServerScriptMapper(New<ServerScriptMapper>());
+		var spawnSystem = new BuffScriptSpawnSystem(New<BuffScriptSpawnSystem>());
+		*(IntPtr*)(mapper.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerScriptMapper>.NativeClassPtr, "_BuffScriptSpawnSystem"))) = spawnSystem.Pointer;
+		var called = new List<Entity>();
+		spawnSystem.Ticker[prefab] = called.Add;
+
+		float waitingLeft = 0;
+		var removed = new List<Entity>();
+		int playbacks = 0;
+		List<HostBody> bodies = Engine(() => mapper.Pointer, 0.5f);
+		bodies.Add(new HostBody(ForEach(), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			var lambda = (ForEachLambdaJobDescription.VRI<Entity, Ticker, PrefabGUID>)NativeRuntime.ManagedTarget((IntPtr)a[0]);
+			Ticker first = new Ticker { time = 0.3f };
+			lambda(expiring, ref first, prefab);
+			Ticker second = new Ticker { time = 2f };
+			lambda(waiting, ref second, prefab);
+			waitingLeft = second.time;
+			return IntPtr.Zero;
+		}));
+		bodies.Add(new HostBody(CommandBuffer(true, "RemoveComponent", "System.Void", "Unity.Entities.Entity"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			Assert.Equal(typeof(Ticker), NativeRuntime.Method(m).GenericArguments[0].Managed);
+			removed.Add(*(Entity*)a[0]);
+			return IntPtr.Zero;
+		}));
+		bodies.Add(new HostBody(CommandBuffer(false, "Playback", "System.Void", "Unity.Entities.EntityManager"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			// The callbacks run before the buffer plays back.
+			Assert.Single(called);
+			playbacks++;
+			return IntPtr.Zero;
+		}));
+		try
+		{
+			var system = new TickerSystem();
+			system.OnCreate();
+			system.OnUpdate();
+		}
+		finally
+		{
+			bodies.ForEach(b => b.Dispose());
+		}
+
+		Assert.Equal(new[] { expiring }, called);
+		Assert.Equal(new[] { expiring }, removed);
+		Assert.Equal(1.5f, waitingLeft);
+		Assert.Equal(1, playbacks);
+	}
+
+	[Fact]
+	public unsafe void AMarkerBuffUndoesOnlyThePermanentBoolModificationsOfItsTarget()
+	{
+		Entity marker = new Entity { Index = 7, Version = 1 };
+		Entity target = new Entity { Index = 8, Version = 1 };
+		BoolModificationBuffer permanent = new BoolModificationBuffer { permanent = true, CanTakeDamage = true, TakeDamageInSun = true, CanBlockAttack = true };
+		BoolModificationBuffer temporary = new BoolModificationBuffer { CanBeKnockedBack = true, CanBlockAttack = true };
+		BoolModificationBuffer[] modifications = { permanent, temporary };
+		RuntimeHelpers.RunClassConstructor(typeof(BoolModificationBuffer).TypeHandle);
+		RuntimeHelpers.RunClassConstructor(typeof(BufferFromEntity<BoolModificationBuffer>).TypeHandle);
+		IntPtr endSimulation = New<EndSimulationEntityCommandBufferSystem>();
+
+		var removed = new List<(Type Component, Entity Entity)>();
+		var destroyed = new List<Entity>();
+		List<HostBody> bodies = Engine(() => endSimulation, 0);
+		bodies.Add(new HostBody(ForEach(), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			var lambda = (ForEachLambdaJobDescription.VI<Entity, Buff>)NativeRuntime.ManagedTarget((IntPtr)a[0]);
+			lambda(marker, new Buff { Target = target, BuffEffectTarget = target });
+			return IntPtr.Zero;
+		}));
+		bodies.Add(new HostBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BufferFromEntity<BoolModificationBuffer>>.NativeClassPtr, false, "HasComponent", "System.Boolean", "Unity.Entities.Entity"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+			HostBody.Box((*(Entity*)a[0]).Equals(target))));
+		bodies.Add(new HostBody(Method<DynamicBuffer<BoolModificationBuffer>>(100667071), (IntPtr m, IntPtr o, void** a, ref IntPtr e) => HostBody.Box(modifications.Length)));
+		bodies.Add(new HostBody(Method<DynamicBuffer<BoolModificationBuffer>>(100667081), (IntPtr m, IntPtr o, void** a, ref IntPtr e) => HostBody.Box(modifications[*(int*)a[0]])));
+		bodies.Add(new HostBody(CommandBuffer(true, "RemoveComponent", "System.Void", "Unity.Entities.Entity"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			removed.Add((NativeRuntime.Method(m).GenericArguments[0].Managed, *(Entity*)a[0]));
+			return IntPtr.Zero;
+		}));
+		bodies.Add(new HostBody(CommandBuffer(false, "DestroyEntity", "System.Void", "Unity.Entities.Entity"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			destroyed.Add(*(Entity*)a[0]);
+			return IntPtr.Zero;
+		}));
+		BuffSettings._Initialized = true;
+		BuffSettings.boolModifications.RemovePermanent = true;
+		try
+		{
+			var system = new Apply_BuffModificationsSystem_Server();
+			system.OnCreate();
+			system.OnUpdate();
+		}
+		finally
+		{
+			BuffSettings._Initialized = false;
+			BuffSettings.boolModifications.RemovePermanent = false;
+			bodies.ForEach(b => b.Dispose());
+		}
+
+		Assert.Equal(new[] { (typeof(CanTakeDamage), target), (typeof(TakeDamageInSun), target), (typeof(CanBlockAttack), target) }, removed);
+		Assert.Equal(new[] { marker }, destroyed);
+	}
+}
