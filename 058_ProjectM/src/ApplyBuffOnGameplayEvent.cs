@@ -5,7 +5,7 @@ using Unity.Entities;
 namespace ProjectM;
 
 /// <summary>
-/// One "apply Buff On Gameplay Event" entry of an entity's gameplay event buffer.
+/// A buff applied when a gameplay event fires.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct ApplyBuffOnGameplayEvent : IBufferElementData

@@ -5,7 +5,7 @@ using Unity.Entities;
 namespace ProjectM;
 
 /// <summary>
-/// One "destroy On Gameplay Event" entry of an entity's gameplay event buffer.
+/// Destroys the entity when a gameplay event fires.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct DestroyOnGameplayEvent : IBufferElementData

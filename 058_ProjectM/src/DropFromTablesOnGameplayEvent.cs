@@ -5,7 +5,7 @@ using Unity.Entities;
 namespace ProjectM;
 
 /// <summary>
-/// One "drop From Tables On Gameplay Event" entry of an entity's gameplay event buffer.
+/// Drops items from drop tables when a gameplay event fires.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct DropFromTablesOnGameplayEvent : IBufferElementData

@@ -5,7 +5,7 @@ using Unity.Entities;
 namespace ProjectM;
 
 /// <summary>
-/// One "generate Aggro On Gameplay Event" entry of an entity's gameplay event buffer.
+/// Generates aggro when a gameplay event fires.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct GenerateAggroOnGameplayEvent : IBufferElementData
