@@ -34,6 +34,14 @@ public partial struct DynamicBuffer<T>
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.PointerToValueGeneric<T>(ret, false, true);
 		}
+		set
+		{
+			void** args = stackalloc void*[2];
+			args[0] = &index;
+			args[1] = System.Runtime.CompilerServices.Unsafe.AsPointer(ref value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Item_Public_Virtual_Final_New_set_Void_Int32_T_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	/// <summary>The number of elements in the buffer.</summary>

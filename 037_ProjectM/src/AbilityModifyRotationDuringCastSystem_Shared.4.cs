@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 
 namespace ProjectM
 {
@@ -53,7 +53,7 @@ namespace ProjectM
 				}
 			}
 
-			public unsafe ComponentDataFromEntity<ModifyRotationDuringCast>
+			public unsafe ComponentLookup<ModifyRotationDuringCast>
 				_ComponentDataFromEntity_ModifyRotationDuringCast_0
 			{
 				get
@@ -63,8 +63,8 @@ namespace ProjectM
 					// The field sits inline in this struct, so it is boxed from its address; the
 					// result is a copy, and changes made through it never reach the captured
 					// field, which is why no setter is offered.
-					return new ComponentDataFromEntity<ModifyRotationDuringCast>(IL2CPP.il2cpp_value_box(
-						Il2CppClassPointerStore<ComponentDataFromEntity<ModifyRotationDuringCast>>.NativeClassPtr,
+					return new ComponentLookup<ModifyRotationDuringCast>(IL2CPP.il2cpp_value_box(
+						Il2CppClassPointerStore<ComponentLookup<ModifyRotationDuringCast>>.NativeClassPtr,
 						fieldPointer));
 				}
 			}
@@ -279,38 +279,6 @@ namespace ProjectM
 		[ObfuscatedName("ProjectM.AbilityModifyRotationDuringCastSystem_Shared/ProjectM.<>c__DisplayClass_RemoveModifyRotationDuringPostCast")]
 		public sealed partial class __c__DisplayClass_RemoveModifyRotationDuringPostCast : Il2CppSystem.ValueType
 		{
-			private static readonly IntPtr NativeFieldInfoPtr___4__this;
-
-			private static readonly IntPtr NativeFieldInfoPtr_commandBuffer;
-
-			private static readonly IntPtr NativeFieldInfoPtr__ComponentDataFromEntity_ModifyRotationDuringCast_0;
-
-			private static readonly IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
-
-			private static readonly IntPtr NativeFieldInfoPtr__runtimes;
-
-			private static readonly IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
-
-			private static readonly IntPtr
-				NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_Entity_byref_AbilityPostCastEndedEvent_0;
-
-			private static readonly IntPtr
-				NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass0_0_0;
-
-			private static readonly IntPtr
-				NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass0_0_0;
-
-			private static readonly IntPtr
-				NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_ArchetypeChunk_Int32_Int32_0;
-
-			private static readonly IntPtr
-				NativeMethodInfoPtr_IterateEntities_Public_Void_byref_ArchetypeChunk_byref_Runtimes_0;
-
-			private static readonly IntPtr
-				NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_AbilityModifyRotationDuringCastSystem_Shared_byref___c__DisplayClass0_0_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_RunWithoutJobSystem_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
-
 			[CallerCount(11)]
 			public unsafe void ReadFromDisplayClass(ref AbilityModifyRotationDuringCastSystem_Shared.__c__DisplayClass0_0 displayClass)
 			{

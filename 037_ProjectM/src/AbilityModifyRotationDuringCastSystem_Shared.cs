@@ -4,87 +4,6 @@ using Unity.Entities;
 namespace ProjectM {
 public partial class AbilityModifyRotationDuringCastSystem_Shared : SystemBase {
     public sealed partial class __c__DisplayClass_CreateModifyRotationDuringCast : Il2CppSystem.ValueType {
-        public unsafe global::EntityCommandBufferSafe commandBuffer {
-            get {
-                // The field offset is looked up from the native field info on every access, so the
-                // wrapper holds no cached layout. Il2CppObjectBaseToPtrNotNull throws if this
-                // wrapper has no native object behind it.
-                System.IntPtr fieldPtr = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AbilityModifyRotationDuringCastSystem_Shared.__c__DisplayClass_CreateModifyRotationDuringCast.NativeFieldInfoPtr_commandBuffer));
-                // Reads the struct by value straight from native memory, so changing the returned
-                // copy leaves the native field unchanged. Use the setter to write it back.
-                return *(global::EntityCommandBufferSafe*)fieldPtr;
-            }
-            // Writes in place at the same offset the getter reads. The value is copied bit for
-            // bit, so nothing on the managed side keeps a reference to it.
-            set {
-                *(global::EntityCommandBufferSafe*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AbilityModifyRotationDuringCastSystem_Shared.__c__DisplayClass_CreateModifyRotationDuringCast.NativeFieldInfoPtr_commandBuffer)) = value;
-            }
-        }
-
-        public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.AbilityBar_Shared> _ComponentDataFromEntity_AbilityBar_Shared_0 {
-            get {
-                System.IntPtr fieldPtr = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AbilityModifyRotationDuringCastSystem_Shared.__c__DisplayClass_CreateModifyRotationDuringCast.NativeFieldInfoPtr__ComponentDataFromEntity_AbilityBar_Shared_0));
-                // il2cpp_value_box copies the struct at fieldPtr into a new boxed native object.
-                // The returned wrapper is a snapshot, and edits to it never reach this field.
-                return new Unity.Entities.ComponentDataFromEntity<ProjectM.AbilityBar_Shared>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.AbilityBar_Shared>>.NativeClassPtr, fieldPtr));
-            }
-        }
-
-        public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.ModifyRotationDuringCast> _ComponentDataFromEntity_ModifyRotationDuringCast_1 {
-            get {
-                System.IntPtr fieldPtr = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AbilityModifyRotationDuringCastSystem_Shared.__c__DisplayClass_CreateModifyRotationDuringCast.NativeFieldInfoPtr__ComponentDataFromEntity_ModifyRotationDuringCast_1));
-                // Like the AbilityBar_Shared lookup, this returns a boxed copy of the field. There
-                // is no setter, so the field stays read-only from managed code.
-                return new Unity.Entities.ComponentDataFromEntity<ProjectM.ModifyRotationDuringCast>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.ModifyRotationDuringCast>>.NativeClassPtr, fieldPtr));
-            }
-        }
-
-        public unsafe Unity.Entities.ComponentDataFromEntity<ProjectM.AbilityTarget> _ComponentDataFromEntity_AbilityTarget_2 {
-            get {
-                System.IntPtr fieldPtr = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AbilityModifyRotationDuringCastSystem_Shared.__c__DisplayClass_CreateModifyRotationDuringCast.NativeFieldInfoPtr__ComponentDataFromEntity_AbilityTarget_2));
-                // Boxed copy of the AbilityTarget lookup. A value fetched before a structural
-                // change keeps whatever the native struct held when it was copied.
-                return new Unity.Entities.ComponentDataFromEntity<ProjectM.AbilityTarget>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentDataFromEntity<ProjectM.AbilityTarget>>.NativeClassPtr, fieldPtr));
-            }
-        }
-
-        public unsafe AbilityModifyRotationDuringCastSystem_Shared.__c__DisplayClass_CreateModifyRotationDuringCast.LambdaParameterValueProviders _lambdaParameterValueProviders {
-            get {
-                System.IntPtr fieldPtr = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AbilityModifyRotationDuringCastSystem_Shared.__c__DisplayClass_CreateModifyRotationDuringCast.NativeFieldInfoPtr__lambdaParameterValueProviders));
-                // The nested provider struct is boxed as well. Calling ScheduleTimeInitialize on
-                // the result initializes that copy, not the field stored here.
-                return new AbilityModifyRotationDuringCastSystem_Shared.__c__DisplayClass_CreateModifyRotationDuringCast.LambdaParameterValueProviders(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<AbilityModifyRotationDuringCastSystem_Shared.__c__DisplayClass_CreateModifyRotationDuringCast.LambdaParameterValueProviders>.NativeClassPtr, fieldPtr));
-            }
-        }
-
-        public unsafe static Unity.Entities.InternalCompilerInterface.JobChunkRunWithoutJobSystemDelegate s_RunWithoutJobSystemDelegateFieldNoBurst {
-            get {
-                System.IntPtr delegatePtr;
-                // Static fields have no instance base, so the value is copied out through the
-                // runtime into a local instead of being read at an offset.
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(AbilityModifyRotationDuringCastSystem_Shared.__c__DisplayClass_CreateModifyRotationDuringCast.NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst, (void*)(&delegatePtr));
-                System.IntPtr handle = delegatePtr;
-                Unity.Entities.InternalCompilerInterface.JobChunkRunWithoutJobSystemDelegate result;
-                // A zero handle means the static delegate field is unset, and it maps to null
-                // rather than to a wrapper around a null pointer.
-                if (handle == System.IntPtr.Zero) {
-                    result = null;
-                }
-                else {
-                    // Wraps the existing native delegate. No new delegate is created on the native
-                    // side.
-                    result = new Unity.Entities.InternalCompilerInterface.JobChunkRunWithoutJobSystemDelegate(handle);
-                }
-
-                return result;
-            }
-            set {
-                // Uses Il2CppObjectBaseToPtr, not the NotNull form, so assigning null clears the
-                // static field.
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(AbilityModifyRotationDuringCastSystem_Shared.__c__DisplayClass_CreateModifyRotationDuringCast.NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst, (void*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value));
-            }
-        }
-
         /// <summary>
         /// Sequential layout keeps this wrapper in line with the native value type it stands for.
         /// The fields themselves are still reached through native offsets.
@@ -196,6 +115,10 @@ public partial class AbilityModifyRotationDuringCastSystem_Shared : SystemBase {
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
     [UnhollowerBaseLib.Attributes.ObfuscatedName("ProjectM.AbilityModifyRotationDuringCastSystem_Shared/ProjectM.<>c__DisplayClass_CreateModifyRotationDuringPostCast")]
     public sealed partial class __c__DisplayClass_CreateModifyRotationDuringPostCast : Il2CppSystem.ValueType {
+        public __c__DisplayClass_CreateModifyRotationDuringPostCast(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// The field handles below are filled outside the part shown here. Each one must match a
         /// field name in the native post-cast display class.

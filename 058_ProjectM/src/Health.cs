@@ -10,6 +10,15 @@ namespace ProjectM;
 [StructLayout(LayoutKind.Explicit)]
 public struct Health : IComponentData
 {
+	[FieldOffset(0)]
+	public float Value;
+
+	/// <summary>
+	/// The health that changes are measured from.
+	/// </summary>
+	[FieldOffset(4)]
+	public float PreviousRecordedHealth;
+
 	static Health()
 	{
 		Il2CppClassPointerStore<Health>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "Health");

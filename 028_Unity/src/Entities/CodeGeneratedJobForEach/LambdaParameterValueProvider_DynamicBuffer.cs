@@ -7,7 +7,7 @@ namespace Unity.Entities.CodeGeneratedJobForEach
     /// Hands a lambda of Entities.ForEach its buffer parameter of element type T; held boxed by the
     /// generated jobs.
     /// </summary>
-    public sealed class LambdaParameterValueProvider_DynamicBuffer<T> : Il2CppSystem.ValueType
+    public sealed partial class LambdaParameterValueProvider_DynamicBuffer<T> : Il2CppSystem.ValueType
     {
         static LambdaParameterValueProvider_DynamicBuffer()
         {

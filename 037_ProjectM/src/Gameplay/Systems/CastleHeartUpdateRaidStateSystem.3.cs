@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM.Gameplay.Systems;
 
@@ -12,7 +13,6 @@ public partial class CastleHeartUpdateRaidStateSystem : SystemBase
 {
     public partial struct UpdateHealth_Job
     {
-        [ObfuscatedName("ProjectM.Gameplay.Systems.CastleHeartUpdateRaidStateSystem/UpdateHealth_Job/RunWithoutJobSystem_00001509$BurstDirectCall")]
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
         {
             static ObjectNInternalAbstractSealedInPoDeInUnique()
@@ -35,20 +35,6 @@ public partial class CastleHeartUpdateRaidStateSystem : SystemBase
                 NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInUnique>.NativeClassPtr, 100672193);
                 NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_EntityQuery_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInUnique>.NativeClassPtr, 100672195);
             }
-
-            private static readonly nint NativeFieldInfoPtr_Pointer;
-
-            private static readonly nint NativeFieldInfoPtr_DeferredCompilation;
-
-            private static readonly nint NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
-
-            private static readonly nint NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
-
-            private static readonly nint NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
-
-            private static readonly nint NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
-
-            private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_EntityQuery_IntPtr_0;
 
             public ObjectNInternalAbstractSealedInPoDeInUnique(nint pointer)
                 : base(pointer)
@@ -132,6 +118,9 @@ public partial class CastleHeartUpdateRaidStateSystem : SystemBase
         [ObfuscatedName("ProjectM.Gameplay.Systems.CastleHeartUpdateRaidStateSystem/UpdateSwapArtWhileRaided_Job/RunWithoutJobSystem_0000150D$BurstDirectCall")]
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
             /// <summary>
             /// Calls the static native method with no instance and no arguments, hence the zero
             /// target and null argument array.
