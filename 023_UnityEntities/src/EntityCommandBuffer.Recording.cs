@@ -20,14 +20,6 @@ namespace Unity.Entities
             Call(Method(false, ".ctor", "System.Void", "Unity.Collections.Allocator"), args);
         }
 
-        public void AddComponent<T>(Entity e, T component)
-        {
-            void** args = stackalloc void*[2];
-            args[0] = &e;
-            args[1] = System.Runtime.CompilerServices.Unsafe.AsPointer(ref component);
-            Call(Close<T>(Method(true, "AddComponent", "System.Void", "Unity.Entities.Entity", "T")), args);
-        }
-
         public void SetComponent<T>(Entity e, T component)
         {
             void** args = stackalloc void*[2];

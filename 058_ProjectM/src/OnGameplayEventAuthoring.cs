@@ -38,11 +38,4 @@ public class OnGameplayEventAuthoring : StunlockBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(GameplayEventTypeEnum*)IL2CPP.il2cpp_object_unbox(result);
 	}
-
-	/// <summary>
-	/// Allocates the native object of this class.
-	/// </summary>
-	public OnGameplayEventAuthoring() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnGameplayEventAuthoring>.NativeClassPtr))
-	{
-	}
 }
