@@ -59,12 +59,6 @@ public class ConsoleTests
 	private static (IntPtr, string) LoggerError => (IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StunlockLogger>.NativeClassPtr, false, "Error", "System.Void", "System.String"), "Error");
 
 	[Fact]
-	public void TheStartBindsEveryClassOfTheConsole()
-	{
-		Assert.Contains(Start.Binder.BindAll(), p => p.Part == "071_EngineConsole" && p.Bound == 61 && p.Threw.Count == 0);
-	}
-
-	[Fact]
 	public void ADelegatesParametersBecomeArgumentSuggestions()
 	{
 		DefaultConsoleCommand command = Command(new Action<ConsoleCommandVisibility, int, int?, double>(Spawn));

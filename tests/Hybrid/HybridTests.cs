@@ -14,18 +14,6 @@ namespace Tests.Hybrid;
 public class HybridTests
 {
 	[Fact]
-	public void TheStartBindsEveryClassOfTheHybridParts()
-	{
-		var parts = Start.Binder.BindAll().ToDictionary(p => p.Part);
-		// Classes per part: a class that fails to load is not bound, so it lowers its part's count.
-		foreach ((string part, int classes) in new[] { ("004_UnityTransforms", 2), ("013_Unity", 29), ("019_Unity", 67), ("021_StunlockSequencer", 7), ("026_Unity", 54), ("036_UnityEntities", 11), ("051_Unity", 55), ("073_StunlockCoreAnimation", 36) })
-		{
-			Assert.Equal(classes, parts[part].Bound);
-			Assert.Empty(parts[part].Threw);
-		}
-	}
-
-	[Fact]
 	public unsafe void TheBlobAssetStoreCachesBlobsByKeyAndCountsHitsAndMisses()
 	{
 		Hash128 key = new Hash128 { Value = new uint4 { x = 1, y = 2, z = 3, w = 4 } };

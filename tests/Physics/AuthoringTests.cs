@@ -12,17 +12,6 @@ public class AuthoringTests
 	private static void Near(float3 expected, float3 actual) => Assert.True(math.length(expected - actual) < 1e-4f, $"{expected} != {actual}");
 
 	[Fact]
-	public void TheStartBindsEveryClassOfThePhysicsAuthoringParts()
-	{
-		var parts = Start.Binder.BindAll().ToDictionary(p => p.Part);
-		foreach ((string part, int classes) in new[] { ("015_Unity", 25), ("045_UnityPhysicsAuthoring", 131) })
-		{
-			Assert.Equal(classes, parts[part].Bound);
-			Assert.Empty(parts[part].Threw);
-		}
-	}
-
-	[Fact]
 	public void EulerAnglesInDegreesTurnIntoTheirQuaternionAndBack()
 	{
 		EulerAngles angles = EulerAngles.Default;

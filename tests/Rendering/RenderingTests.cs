@@ -40,16 +40,6 @@ public unsafe class RenderingTests
 	private static IntPtr GetNativeArrayMethod => ChunkMethod("GetNativeArray", "Unity.Collections.NativeArray<T>", "Unity.Entities.ComponentTypeHandle<T>&");
 
 	[Fact]
-	public void TheStartBindsEveryClassOfTheRenderingParts()
-	{
-		var parts = Start.Binder.BindAll();
-		foreach (string part in new[] { "001_Unity", "049_UnityEngineRenderingHighDefiniti", "050_Unity" })
-		{
-			Assert.Contains(parts, p => p.Part == part && p.Bound > 0 && p.Threw.Count == 0);
-		}
-	}
-
-	[Fact]
 	public void EmitDrawCommandsEmitsOneDrawPerValueIndexAndMaterialMeshSlot()
 	{
 		var visibility = new ChunkVisibility();

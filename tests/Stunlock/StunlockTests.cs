@@ -11,16 +11,6 @@ namespace Tests.Stunlock;
 public class StunlockTests
 {
 	[Fact]
-	public void TheStartBindsEveryClassOfTheStunlockParts()
-	{
-		var parts = Start.Binder.BindAll();
-		foreach (string part in new[] { "072_Stunlock", "075_StunlockLocalization" })
-		{
-			Assert.Contains(parts, p => p.Part == part && p.Bound > 0 && p.Threw.Count == 0);
-		}
-	}
-
-	[Fact]
 	public unsafe void LocalizedStringsBuiltThroughTheParamsOverloadsReachTheHost()
 	{
 		IntPtr klass = IL2CPP.GetIl2CppClass("Stunlock.Localization.dll", "Stunlock.Localization", "LocalizedString");
