@@ -161,6 +161,12 @@ public partial class ServerBootstrapSystem : Unity.Entities.SystemBase
 			}
 			#endregion
 		}
+
+		static ServerBootstrapSystem_1167F776_LambdaJob_14_Job()
+		{
+			Il2CppClassPointerStore<ServerBootstrapSystem_1167F776_LambdaJob_14_Job>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ServerBootstrapSystem>.NativeClassPtr, "ServerBootstrapSystem_1167F776_LambdaJob_14_Job");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ServerBootstrapSystem_1167F776_LambdaJob_14_Job>.NativeClassPtr);
+		}
 	}
 
 	[StructLayout(LayoutKind.Explicit)]
