@@ -22,6 +22,13 @@ public class OnGameplayEventAuthoring : StunlockBehaviour
 	}
 
 	/// <summary>
+	/// Allocates the native object of this class.
+	/// </summary>
+	public OnGameplayEventAuthoring() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnGameplayEventAuthoring>.NativeClassPtr))
+	{
+	}
+
+	/// <summary>
 	/// Dispatched on the object's native class, so the subclass's native override names the type.
 	/// </summary>
 	public virtual unsafe GameplayEventTypeEnum GetGameplayEventType()
@@ -30,12 +37,5 @@ public class OnGameplayEventAuthoring : StunlockBehaviour
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetGameplayEventType_Public_Virtual_New_GameplayEventTypeEnum_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(GameplayEventTypeEnum*)IL2CPP.il2cpp_object_unbox(result);
-	}
-
-	/// <summary>
-	/// Allocates the native object of this class.
-	/// </summary>
-	public OnGameplayEventAuthoring() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnGameplayEventAuthoring>.NativeClassPtr))
-	{
 	}
 }

@@ -1,5 +1,6 @@
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
+using Unity.Mathematics;
 
 namespace ProjectM;
 
@@ -9,6 +10,12 @@ namespace ProjectM;
 [StructLayout(LayoutKind.Explicit)]
 public struct Sun
 {
+	[FieldOffset(0)]
+	public float3 Position;
+
+	[FieldOffset(12)]
+	public float PolarFrontDegree;
+
 	static Sun()
 	{
 		Il2CppClassPointerStore<Sun>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM", "Sun");

@@ -25,6 +25,12 @@ public class TileMapCollisionMath : Il2CppSystem.Object
 	[StructLayout(LayoutKind.Explicit, Size = 80)]
 	public struct TilePolygons
 	{
+		/// <summary>The value a boxed native TilePolygons holds, as the systems that capture it hand it over.</summary>
+		public unsafe TilePolygons(System.IntPtr boxed)
+		{
+			this = *(TilePolygons*)IL2CPP.il2cpp_object_unbox(boxed);
+		}
+
 		static TilePolygons()
 		{
 			Il2CppClassPointerStore<TilePolygons>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TileMapCollisionMath>.NativeClassPtr, "TilePolygons");
@@ -38,6 +44,12 @@ public class TileMapCollisionMath : Il2CppSystem.Object
 	[StructLayout(LayoutKind.Explicit, Size = 96)]
 	public struct MapData
 	{
+		/// <summary>The value a boxed native MapData holds, as the systems that capture it hand it over.</summary>
+		public unsafe MapData(System.IntPtr boxed)
+		{
+			this = *(MapData*)IL2CPP.il2cpp_object_unbox(boxed);
+		}
+
 		static MapData()
 		{
 			Il2CppClassPointerStore<MapData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TileMapCollisionMath>.NativeClassPtr, "MapData");
