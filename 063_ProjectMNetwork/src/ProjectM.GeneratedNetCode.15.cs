@@ -104,7 +104,7 @@ namespace ProjectM.Network
         /// offset until Health_IsDead.
         /// </summary>
         [FieldOffset(167)]
-        public ProjectM.PrefabGUID BloodConsumeSource_UnitBloodType;
+        public Stunlock.Core.PrefabGUID BloodConsumeSource_UnitBloodType;
         /// <summary>
         /// Six ModifiableFloat collision values follow one another at a 12-byte stride, from 171 to
         /// 243.

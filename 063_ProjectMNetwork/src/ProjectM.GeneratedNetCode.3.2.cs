@@ -21,7 +21,7 @@ namespace ProjectM.Network
     /// sides of the connection must agree on the layout.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
-    public struct Snapshot_ajbcdehdej
+    public partial struct Snapshot_ajbcdehdej
     {
         /// <summary>
         /// ModifiableBool occupies 4 bytes here, since the next field starts at 4. Every later

@@ -571,10 +571,10 @@ namespace ProjectM.Network
         /// NetworkId takes 8 bytes: 4 to 12.
         /// </summary>
         [FieldOffset(4)]
-        public Stunlock.Network.NetworkId AbilityBar_Shared_CastAbility;
+        public ProjectM.Network.NetworkId AbilityBar_Shared_CastAbility;
 
         [FieldOffset(12)]
-        public Stunlock.Network.NetworkId AbilityBar_Shared_CastGroup;
+        public ProjectM.Network.NetworkId AbilityBar_Shared_CastGroup;
 
         /// <summary>
         /// This double sits at offset 20, which is not 8-byte aligned. The packed native layout
@@ -608,7 +608,7 @@ namespace ProjectM.Network
         public System.Single AbilityBar_Shared_PostCastTime;
 
         [FieldOffset(68)]
-        public Stunlock.Network.NetworkId AbilityBar_Shared_PreviousCastGroup;
+        public ProjectM.Network.NetworkId AbilityBar_Shared_PreviousCastGroup;
 
         [FieldOffset(76)]
         public System.Int32 AbilityBar_Shared_ServerCastCounter;
@@ -635,10 +635,10 @@ namespace ProjectM.Network
         public ProjectM.AggroReason AggroConsumer_AggroReason;
 
         [FieldOffset(124)]
-        public Stunlock.Network.NetworkId AggroConsumer_AggroTarget;
+        public ProjectM.Network.NetworkId AggroConsumer_AggroTarget;
 
         [FieldOffset(132)]
-        public Stunlock.Network.NetworkId AggroConsumer_AlertTarget;
+        public ProjectM.Network.NetworkId AggroConsumer_AlertTarget;
 
         [FieldOffset(140)]
         public ProjectM.DeaggroReason AggroConsumer_DeaggroReason;
@@ -676,7 +676,7 @@ namespace ProjectM.Network
         /// offsets.
         /// </summary>
         [FieldOffset(167)]
-        public ProjectM.PrefabGUID BloodConsumeSource_UnitBloodType;
+        public Stunlock.Core.PrefabGUID BloodConsumeSource_UnitBloodType;
 
         /// <summary>
         /// Dynamic collision group, offsets 171 to 250 (80 bytes): six 12-byte ModifiableFloats,
@@ -840,7 +840,7 @@ namespace ProjectM.Network
         /// byte at 447.
         /// </summary>
         [FieldOffset(439)]
-        public Stunlock.Network.NetworkId Team_Value;
+        public ProjectM.Network.NetworkId Team_Value;
 
         /// <summary>
         /// TileType is 1 byte wide here, since the level field starts right after it at 448.

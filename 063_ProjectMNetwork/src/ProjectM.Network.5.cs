@@ -225,7 +225,7 @@ namespace ProjectM.Network
         /// itself, not as a reference, so its length is bounded by that fixed capacity.
         /// </summary>
         [FieldOffset(77)]
-        public global::Unity.Collections.FixedString64 User_CharacterName;
+        public global::Unity.Collections.FixedString64Bytes User_CharacterName;
         /// <summary>
         /// The first field after the 64-byte name: 77 + 64 = 141.
         /// </summary>

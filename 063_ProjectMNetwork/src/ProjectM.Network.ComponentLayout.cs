@@ -1,4 +1,5 @@
 using System;
+using Stunlock.Core;
 using ProjectM;
 using System.Runtime;
 using Unity.Entities;
@@ -21,7 +22,7 @@ namespace ProjectM.Network;
 /// That makes 164 fields in 32 components.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct ComponentLayout
+public partial struct ComponentLayout
 {
     /// <summary>
     /// Native field handles, one for each instance field below and in the same order. Reading or

@@ -10,7 +10,6 @@ using Stunlock.Network;
 
 namespace ProjectM.Network
 {
-    [StructLayout(LayoutKind.Explicit)]
     public unsafe partial struct Snapshot_acegdbdeeci
     {
         /// <summary>

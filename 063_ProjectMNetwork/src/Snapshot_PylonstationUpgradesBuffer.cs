@@ -1,4 +1,5 @@
 using System;
+using Stunlock.Core;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;

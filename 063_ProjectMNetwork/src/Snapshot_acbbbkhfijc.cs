@@ -427,7 +427,7 @@ public struct Snapshot_acbbbkhfijc
 	/// The offsets imply PrefabGUID takes 4 bytes, spanning 90 to 94.
 	/// </summary>
 	[FieldOffset(90)]
-	public ProjectM.PrefabGUID Prisonstation_CurrentRecipeGuid;
+	public Stunlock.Core.PrefabGUID Prisonstation_CurrentRecipeGuid;
 
 	[FieldOffset(94)]
 	public float Prisonstation_Progress;

@@ -445,9 +445,9 @@ namespace ProjectM.Network
         [FieldOffset(166)]
         public bool BloodConsumeSource_CanBeConsumed;
         
-        // ProjectM.PrefabGUID
+        // Stunlock.Core.PrefabGUID
         [FieldOffset(167)]
-        public ProjectM.PrefabGUID BloodConsumeSource_UnitBloodType;
+        public Stunlock.Core.PrefabGUID BloodConsumeSource_UnitBloodType;
         
         // Unity.Mathematics.float3
         [FieldOffset(171)]

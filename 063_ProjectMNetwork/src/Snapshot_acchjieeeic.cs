@@ -214,13 +214,13 @@ namespace ProjectM.Network
 		/// 16 is the end of the 16-byte Guid that starts at 0.
 		/// </summary>
 		[FieldOffset(16)]
-		public FixedString64 ClanTeam_Motto;
+		public FixedString64Bytes ClanTeam_Motto;
 
 		/// <summary>
 		/// 80 = 16 + 64, the end of ClanTeam_Motto.
 		/// </summary>
 		[FieldOffset(80)]
-		public FixedString64 ClanTeam_Name;
+		public FixedString64Bytes ClanTeam_Name;
 
 		/// <summary>
 		/// 144 = 80 + 64, the end of ClanTeam_Name, so the fields end at 148 bytes before any

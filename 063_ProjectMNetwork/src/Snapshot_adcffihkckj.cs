@@ -151,7 +151,7 @@ namespace ProjectM.Network
         /// capacity would shift every field after it.
         /// </summary>
         [FieldOffset(81)]
-        public FixedString64 NameableInteractable_Name;
+        public FixedString64Bytes NameableInteractable_Name;
         private static readonly System.IntPtr NativeFieldInfoPtr_StaticTransformCompatible_NonStaticTransform_Height;
         
         /// <summary>

@@ -23,7 +23,6 @@ using Stunlock.Core;
 
 namespace ProjectM.Network;
 
-[StructLayout(LayoutKind.Explicit)]
 public partial struct Snapshot_adfjiibegc
 {
     /// <summary>

@@ -14,10 +14,7 @@ using Unity.Mathematics;
 using ProjectM;
 using Unity.Mathematics;
 using Stunlock.Core;
-using static ProjectM.DeserializeEntityUtility;
-using static ProjectM.SerializeEntityUtility;
 using Stunlock.Network;
-using RegisterGenericComponentTypeAttribute = Unity.Entities.RegisterGenericComponentTypeAttribute;
 namespace ProjectM.Network;
 
 [StructLayout(LayoutKind.Explicit)]

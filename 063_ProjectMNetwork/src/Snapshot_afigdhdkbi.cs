@@ -19,8 +19,6 @@ using FixedString64Bytes = Unity.Collections.FixedString64Bytes;
 using GameObject = UnityEngine.GameObject;
 using IntPtr = System.IntPtr;
 using Math = System.Math;
-using Mathf = UnityEngine.Mathf;
-using Random = UnityEngine.Random;
 namespace ProjectM.Network;
 
 /// <summary>

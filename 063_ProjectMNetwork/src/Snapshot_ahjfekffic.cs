@@ -383,7 +383,7 @@ public unsafe struct Snapshot_ahjfekffic
             var val = 0;
             // The local must have the same size as the native field. The runtime writes that many
             // bytes into the address, so a narrower local would be overrun.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CodeGen_EstimatedSnapshotSize, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CodeGen_EstimatedSnapshotSize, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -401,7 +401,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChanged_IndexCount, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChanged_IndexCount, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -414,7 +414,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChanged_ComponentCount, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChanged_ComponentCount, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -431,7 +431,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleFloorRoof_Start, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleFloorRoof_Start, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -444,7 +444,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleFloorRoof_Count, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleFloorRoof_Count, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -457,7 +457,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleHeartConnection_Start, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleHeartConnection_Start, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -470,7 +470,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleHeartConnection_Count, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleHeartConnection_Count, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -483,7 +483,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleRebuildPhaseState_Start, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleRebuildPhaseState_Start, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -496,7 +496,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleRebuildPhaseState_Count, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleRebuildPhaseState_Count, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -509,7 +509,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleRoomConnection_Start, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleRoomConnection_Start, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -522,7 +522,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleRoomConnection_Count, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CastleRoomConnection_Count, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -535,7 +535,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CreatedTime_Start, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CreatedTime_Start, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -548,7 +548,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CreatedTime_Count, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_CreatedTime_Count, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -561,7 +561,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_DismantleDestroyData_Start, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_DismantleDestroyData_Start, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -574,7 +574,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_DismantleDestroyData_Count, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_DismantleDestroyData_Count, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -587,7 +587,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_StaticTransformCompatible_Start, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_StaticTransformCompatible_Start, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -600,7 +600,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_StaticTransformCompatible_Count, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_StaticTransformCompatible_Count, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -613,7 +613,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_TileModel_Start, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_TileModel_Start, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -626,7 +626,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_TileModel_Count, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_TileModel_Count, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -644,7 +644,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleFloorRoof, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleFloorRoof, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -657,7 +657,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleHeartConnection, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleHeartConnection, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -670,7 +670,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleRebuildPhaseState, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleRebuildPhaseState, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -683,7 +683,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleRoomConnection, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleRoomConnection, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -696,7 +696,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CreatedTime, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CreatedTime, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -709,7 +709,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_DismantleDestroyData, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_DismantleDestroyData, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -722,7 +722,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -735,7 +735,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_TileModel, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_TileModel, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -748,7 +748,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleFloorRoof_RoofEntity, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleFloorRoof_RoofEntity, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -761,7 +761,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleHeartConnection_CastleHeartEntity, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleHeartConnection_CastleHeartEntity, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -774,7 +774,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleRebuildPhaseState_State, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleRebuildPhaseState_State, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -787,7 +787,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleRoomConnection_RoomEntity, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CastleRoomConnection_RoomEntity, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -800,7 +800,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CreatedTime_CreateTime, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_CreatedTime_CreateTime, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -813,7 +813,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_DismantleDestroyData_WasDismantled, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_DismantleDestroyData_WasDismantled, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -826,7 +826,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_NonStaticTransform_Height, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_NonStaticTransform_Height, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -839,7 +839,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_NonStaticTransform_Pos, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_NonStaticTransform_Pos, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -852,7 +852,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_NonStaticTransform_Rotation, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_NonStaticTransform_Rotation, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -865,7 +865,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_StaticTransform, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_StaticTransform, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -878,7 +878,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_UseStaticTransform, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_UseStaticTransform, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -891,7 +891,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_TileModel_DisabledTileTypes, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_TileModel_DisabledTileTypes, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -908,7 +908,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_CastleFloorRoof, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_CastleFloorRoof, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -921,7 +921,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_CastleFloorRoof, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_CastleFloorRoof, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -934,7 +934,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_CastleHeartConnection, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_CastleHeartConnection, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -947,7 +947,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_CastleHeartConnection, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_CastleHeartConnection, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -960,7 +960,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_CastleRebuildPhaseState, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_CastleRebuildPhaseState, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -973,7 +973,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_CastleRebuildPhaseState, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_CastleRebuildPhaseState, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -986,7 +986,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_CastleRoomConnection, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_CastleRoomConnection, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -999,7 +999,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_CastleRoomConnection, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_CastleRoomConnection, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1012,7 +1012,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_CreatedTime, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_CreatedTime, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1025,7 +1025,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_CreatedTime, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_CreatedTime, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1038,7 +1038,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_DismantleDestroyData, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_DismantleDestroyData, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1051,7 +1051,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_DismantleDestroyData, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_DismantleDestroyData, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1064,7 +1064,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_StaticTransformCompatible, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_StaticTransformCompatible, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1077,7 +1077,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_StaticTransformCompatible, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_StaticTransformCompatible, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1090,7 +1090,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_TileModel, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_TileModel, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1103,7 +1103,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_TileModel, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_TileModel, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1123,7 +1123,7 @@ public unsafe struct Snapshot_ahjfekffic
             // 0UL makes the local a 64-bit value. A plain 0 would make it an int, and the
             // runtime's 8-byte copy would then write past it.
             var val = 0UL;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_CastleFloorRoof, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_CastleFloorRoof, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1136,7 +1136,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0UL;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_CastleHeartConnection, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_CastleHeartConnection, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1149,7 +1149,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0UL;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_CastleRebuildPhaseState, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_CastleRebuildPhaseState, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1162,7 +1162,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0UL;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_CastleRoomConnection, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_CastleRoomConnection, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1175,7 +1175,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0UL;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_CreatedTime, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_CreatedTime, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1188,7 +1188,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0UL;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_DismantleDestroyData, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_DismantleDestroyData, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1201,7 +1201,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0UL;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_StaticTransformCompatible, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_StaticTransformCompatible, UnsafeUtility.AddressOf(ref val));
 
             return val;
 
@@ -1214,7 +1214,7 @@ public unsafe struct Snapshot_ahjfekffic
         {
 
             var val = 0UL;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_TileModel, UnsafeUtility.AddrOf(ref val));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_TileModel, UnsafeUtility.AddressOf(ref val));
 
             return val;
 

@@ -6,7 +6,6 @@ using UnhollowerRuntimeLib.XrefScans;
 
 namespace ProjectM.Network;
 
-[StructLayout(LayoutKind.Explicit)]
 public partial struct Snapshot_ajbcdehdej
 {
     // Constructors

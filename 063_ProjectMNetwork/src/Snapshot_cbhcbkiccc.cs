@@ -17,7 +17,7 @@ namespace ProjectM.Network;
 /// bytes.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct Snapshot_cbhcbkiccc
+public partial struct Snapshot_cbhcbkiccc
 {
 	/// <summary>
 	/// Native field info handles for the per-component values, one per instance field below and in

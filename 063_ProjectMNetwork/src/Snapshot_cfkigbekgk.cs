@@ -9,7 +9,6 @@ using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
 using Unity.Jobs;
 using Unity.Mathematics;
-using Random = UnityEngine.Random;
 using Stunlock.Network;
 using Stunlock.Core;
 using ProjectM.CodeGeneration;

@@ -120,7 +120,7 @@ public struct Snapshot_cifcegckhg
 	/// at 88 rather than directly after the name's text.
 	/// </summary>
 	[FieldOffset(24)]
-	public FixedString64 PlayerMapIcon_UserName;
+	public FixedString64Bytes PlayerMapIcon_UserName;
 
 	/// <summary>
 	/// A quaternion is four floats, 16 bytes, so it ends at 104 where the team id begins.

@@ -359,7 +359,7 @@ namespace ProjectM.Network {
         /// inside the struct and is not a reference to separate memory.
         /// </summary>
         [global::System.Runtime.InteropServices.FieldOffsetAttribute(82)]
-        public global::Unity.Collections.FixedString64 NameableInteractable_Name;
+        public global::Unity.Collections.FixedString64Bytes NameableInteractable_Name;
         
         /// <summary>
         /// The transform block runs from 146 to 175: Height 4 bytes, Pos 8 bytes (float2), Rotation

@@ -104,7 +104,7 @@ namespace ProjectM.Network
         /// A plain PrefabGUID takes 4 bytes here, 167 to 170, so DynamicCollision starts at the odd
         /// offset 171. Compare FactionReference_FactionGuid, whose ModifiablePrefabGUID takes 12.
         /// </summary>
-        [FieldOffset(167)] public ProjectM.PrefabGUID BloodConsumeSource_UnitBloodType;
+        [FieldOffset(167)] public Stunlock.Core.PrefabGUID BloodConsumeSource_UnitBloodType;
         /// <summary>
         /// DynamicCollision spans 171 to 250, 80 bytes. The six ModifiableFloats fill 171 to 242 (6
         /// × 12 = 72), then come a float at 243 and a ModifiableBool at 247. The AgainstPlayers

@@ -116,7 +116,7 @@ namespace ProjectM.Network
         /// NetworkIds, at 87 and 95.
         /// </summary>
         [FieldOffset(83)]
-        public ProjectM.PrefabGUID Refinementstation_CurrentRecipeGuid;
+        public Stunlock.Core.PrefabGUID Refinementstation_CurrentRecipeGuid;
         private static readonly IntPtr NativeFieldInfoPtr_Refinementstation_InputInventoryEntity;
         [FieldOffset(87)]
         public NetworkId Refinementstation_InputInventoryEntity;

@@ -305,7 +305,7 @@ public struct Snapshot_ckhcjdgdfk
 				// The local's type must match the native field's width: four bytes for the int
 				// properties here.
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CodeGen_EstimatedSnapshotSize, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CodeGen_EstimatedSnapshotSize, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -322,7 +322,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChanged_IndexCount, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChanged_IndexCount, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -335,7 +335,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChanged_ComponentCount, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChanged_ComponentCount, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -353,7 +353,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_Interactable_Start, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_Interactable_Start, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -366,7 +366,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_Interactable_Count, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_Interactable_Count, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -379,7 +379,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_InteractedUpon_Start, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_InteractedUpon_Start, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -392,7 +392,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_InteractedUpon_Count, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_InteractedUpon_Count, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -405,7 +405,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_StaticTransformCompatible_Start, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_StaticTransformCompatible_Start, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -418,7 +418,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_StaticTransformCompatible_Count, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_StaticTransformCompatible_Count, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -431,7 +431,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_Team_Start, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_Team_Start, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -444,7 +444,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_Team_Count, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_Team_Count, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -457,7 +457,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_TileModel_Start, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_TileModel_Start, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -470,7 +470,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_TileModel_Count, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_TileModel_Count, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -487,7 +487,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_Interactable, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_Interactable, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -500,7 +500,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_InteractedUpon, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_InteractedUpon, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -513,7 +513,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -526,7 +526,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_Team, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_Team, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -539,7 +539,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_TileModel, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_TileModel, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -552,7 +552,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_Interactable_Disabled, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_Interactable_Disabled, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -565,7 +565,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_InteractedUpon_Interacting, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_InteractedUpon_Interacting, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -578,7 +578,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_NonStaticTransform_Height, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_NonStaticTransform_Height, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -591,7 +591,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_NonStaticTransform_Pos, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_NonStaticTransform_Pos, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -604,7 +604,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_NonStaticTransform_Rotation, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_NonStaticTransform_Rotation, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -617,7 +617,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_StaticTransform, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_StaticTransform, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -630,7 +630,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_UseStaticTransform, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_StaticTransformCompatible_UseStaticTransform, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -643,7 +643,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_Team_FactionIndex, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_Team_FactionIndex, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -656,7 +656,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_Team_Value, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_Team_Value, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -669,7 +669,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_TileModel_DisabledTileTypes, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_TileModel_DisabledTileTypes, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -685,7 +685,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_Interactable, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_Interactable, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -698,7 +698,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_Interactable, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_Interactable, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -711,7 +711,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_InteractedUpon, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_InteractedUpon, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -724,7 +724,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_InteractedUpon, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_InteractedUpon, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -737,7 +737,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_StaticTransformCompatible, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_StaticTransformCompatible, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -750,7 +750,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_StaticTransformCompatible, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_StaticTransformCompatible, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -763,7 +763,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_Team, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_Team, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -776,7 +776,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_Team, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_Team, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -789,7 +789,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_TileModel, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_TileModel, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -802,7 +802,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_TileModel, UnsafeUtility.AddrOf<int>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_TileModel, UnsafeUtility.AddressOf<int>(ref result));
 				return result;
 			}
 		}
@@ -821,7 +821,7 @@ public struct Snapshot_ckhcjdgdfk
 				// This local must stay a ulong, because the native field is read as eight bytes
 				// into its address.
 				ulong result = default(ulong);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_Interactable, UnsafeUtility.AddrOf<ulong>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_Interactable, UnsafeUtility.AddressOf<ulong>(ref result));
 				return result;
 			}
 		}
@@ -834,7 +834,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				ulong result = default(ulong);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_InteractedUpon, UnsafeUtility.AddrOf<ulong>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_InteractedUpon, UnsafeUtility.AddressOf<ulong>(ref result));
 				return result;
 			}
 		}
@@ -847,7 +847,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				ulong result = default(ulong);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_StaticTransformCompatible, UnsafeUtility.AddrOf<ulong>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_StaticTransformCompatible, UnsafeUtility.AddressOf<ulong>(ref result));
 				return result;
 			}
 		}
@@ -860,7 +860,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				ulong result = default(ulong);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_Team, UnsafeUtility.AddrOf<ulong>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_Team, UnsafeUtility.AddressOf<ulong>(ref result));
 				return result;
 			}
 		}
@@ -873,7 +873,7 @@ public struct Snapshot_ckhcjdgdfk
 			unsafe
 			{
 				ulong result = default(ulong);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_TileModel, UnsafeUtility.AddrOf<ulong>(ref result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_TileModel, UnsafeUtility.AddressOf<ulong>(ref result));
 				return result;
 			}
 		}

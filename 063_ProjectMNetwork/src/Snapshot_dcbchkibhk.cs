@@ -126,7 +126,7 @@ namespace ProjectM.Network
         /// The last field sits at byte 24, right after the two NetworkId fields at 8 and 16.
         /// </summary>
         [FieldOffset(24)]
-        public global::ProjectM.PrefabGUID ZalnoRenBoundMapIcon_ZalnoRenUnitPrefab;
+        public global::Stunlock.Core.PrefabGUID ZalnoRenBoundMapIcon_ZalnoRenUnitPrefab;
 
         /// <summary>
         /// Each getter copies a 4-byte static value out of native memory into a local and returns

@@ -190,9 +190,9 @@ public struct Snapshot_fkbkbchgb
 	/// have the same width as the native field, because the runtime writes the field's full size
 	/// into it.
 	/// </summary>
-	public static int CodeGen_EstimatedSnapshotSize
+	public static unsafe int CodeGen_EstimatedSnapshotSize
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CodeGen_EstimatedSnapshotSize, &result);
@@ -204,9 +204,9 @@ public struct Snapshot_fkbkbchgb
 	/// Number of change indexes the native side tracks for this record, one per tracked component
 	/// or field.
 	/// </summary>
-	public static int FrameChanged_IndexCount
+	public static unsafe int FrameChanged_IndexCount
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChanged_IndexCount, &result);
@@ -218,9 +218,9 @@ public struct Snapshot_fkbkbchgb
 	/// Number of components (Buff, EntityCreator, EntityOwner) with change tracking on the native
 	/// side.
 	/// </summary>
-	public static int FrameChanged_ComponentCount
+	public static unsafe int FrameChanged_ComponentCount
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChanged_ComponentCount, &result);
@@ -232,9 +232,9 @@ public struct Snapshot_fkbkbchgb
 	/// Start and count give each component's run of field indexes inside the change index range.
 	/// Start plus count should not exceed FrameChanged_IndexCount.
 	/// </summary>
-	public static int FrameChangedFields_Buff_Start
+	public static unsafe int FrameChangedFields_Buff_Start
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_Buff_Start, &result);
@@ -242,9 +242,9 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static int FrameChangedFields_Buff_Count
+	public static unsafe int FrameChangedFields_Buff_Count
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_Buff_Count, &result);
@@ -252,9 +252,9 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static int FrameChangedFields_EntityCreator_Start
+	public static unsafe int FrameChangedFields_EntityCreator_Start
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_EntityCreator_Start, &result);
@@ -262,9 +262,9 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static int FrameChangedFields_EntityCreator_Count
+	public static unsafe int FrameChangedFields_EntityCreator_Count
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_EntityCreator_Count, &result);
@@ -272,9 +272,9 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static int FrameChangedFields_EntityOwner_Start
+	public static unsafe int FrameChangedFields_EntityOwner_Start
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_EntityOwner_Start, &result);
@@ -282,9 +282,9 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static int FrameChangedFields_EntityOwner_Count
+	public static unsafe int FrameChangedFields_EntityOwner_Count
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedFields_EntityOwner_Count, &result);
@@ -296,9 +296,9 @@ public struct Snapshot_fkbkbchgb
 	/// Index that marks the whole component as changed. The per-field indexes further down mark
 	/// single fields.
 	/// </summary>
-	public static int FrameChangedIndex_Buff
+	public static unsafe int FrameChangedIndex_Buff
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_Buff, &result);
@@ -306,9 +306,9 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static int FrameChangedIndex_EntityCreator
+	public static unsafe int FrameChangedIndex_EntityCreator
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_EntityCreator, &result);
@@ -316,9 +316,9 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static int FrameChangedIndex_EntityOwner
+	public static unsafe int FrameChangedIndex_EntityOwner
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_EntityOwner, &result);
@@ -329,9 +329,9 @@ public struct Snapshot_fkbkbchgb
 	/// <summary>
 	/// Per-field change index. It pairs with the Buff_Stacks field declared above at offset 8.
 	/// </summary>
-	public static int FrameChangedIndex_Buff_Stacks
+	public static unsafe int FrameChangedIndex_Buff_Stacks
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_Buff_Stacks, &result);
@@ -339,9 +339,9 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static int FrameChangedIndex_Buff_StartTimeUnmodified
+	public static unsafe int FrameChangedIndex_Buff_StartTimeUnmodified
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_Buff_StartTimeUnmodified, &result);
@@ -349,9 +349,9 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static int FrameChangedIndex_Buff_Target
+	public static unsafe int FrameChangedIndex_Buff_Target
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_Buff_Target, &result);
@@ -359,9 +359,9 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static int FrameChangedIndex_EntityCreator_Creator
+	public static unsafe int FrameChangedIndex_EntityCreator_Creator
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_EntityCreator_Creator, &result);
@@ -369,9 +369,9 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static int FrameChangedIndex_EntityOwner_Owner
+	public static unsafe int FrameChangedIndex_EntityOwner_Owner
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FrameChangedIndex_EntityOwner_Owner, &result);
@@ -383,9 +383,9 @@ public struct Snapshot_fkbkbchgb
 	/// Start offset and size of the component's data as the native side lays it out. Compare these
 	/// against the FieldOffset values above before trusting any manual byte copy.
 	/// </summary>
-	public static int ComponentDataStartOffset_Buff
+	public static unsafe int ComponentDataStartOffset_Buff
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_Buff, &result);
@@ -397,9 +397,9 @@ public struct Snapshot_fkbkbchgb
 	/// Size in bytes of the Buff data. Going by the explicit offsets, Stacks, StartTimeUnmodified
 	/// and Target span 1 + 8 + 12 = 21 bytes.
 	/// </summary>
-	public static int ComponentDataSize_Buff
+	public static unsafe int ComponentDataSize_Buff
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_Buff, &result);
@@ -407,9 +407,9 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static int ComponentDataStartOffset_EntityCreator
+	public static unsafe int ComponentDataStartOffset_EntityCreator
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_EntityCreator, &result);
@@ -420,9 +420,9 @@ public struct Snapshot_fkbkbchgb
 	/// <summary>
 	/// EntityCreator holds a single NetworkId, which takes 12 bytes in the explicit layout.
 	/// </summary>
-	public static int ComponentDataSize_EntityCreator
+	public static unsafe int ComponentDataSize_EntityCreator
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_EntityCreator, &result);
@@ -430,9 +430,9 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static int ComponentDataStartOffset_EntityOwner
+	public static unsafe int ComponentDataStartOffset_EntityOwner
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataStartOffset_EntityOwner, &result);
@@ -443,9 +443,9 @@ public struct Snapshot_fkbkbchgb
 	/// <summary>
 	/// EntityOwner also holds a single NetworkId, which takes 12 bytes in the explicit layout.
 	/// </summary>
-	public static int ComponentDataSize_EntityOwner
+	public static unsafe int ComponentDataSize_EntityOwner
 	{
-		unsafe get
+		get
 		{
 			int result = default(int);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ComponentDataSize_EntityOwner, &result);
@@ -457,9 +457,9 @@ public struct Snapshot_fkbkbchgb
 	/// The component bits are 64-bit, so this local and the ones in the next two getters are ulong.
 	/// Declaring them as int would let the runtime write 8 bytes into a 4-byte slot.
 	/// </summary>
-	public static ulong CompBit_Buff
+	public static unsafe ulong CompBit_Buff
 	{
-		unsafe get
+		get
 		{
 			ulong result = default(ulong);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_Buff, &result);
@@ -471,9 +471,9 @@ public struct Snapshot_fkbkbchgb
 	/// Mask bit for this component in 64-bit component masks. Bits of different components should
 	/// not overlap.
 	/// </summary>
-	public static ulong CompBit_EntityCreator
+	public static unsafe ulong CompBit_EntityCreator
 	{
-		unsafe get
+		get
 		{
 			ulong result = default(ulong);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_EntityCreator, &result);
@@ -481,9 +481,9 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static ulong CompBit_EntityOwner
+	public static unsafe ulong CompBit_EntityOwner
 	{
-		unsafe get
+		get
 		{
 			ulong result = default(ulong);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompBit_EntityOwner, &result);

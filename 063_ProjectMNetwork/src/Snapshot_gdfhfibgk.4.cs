@@ -5,94 +5,16 @@ using Il2CppInterop.Runtime;
 namespace ProjectM.Network;
 
 /// <summary>
-/// Explicit layout with no instance fields: the struct carries no data of its own and exists only
-/// to expose static values read from the native runtime through Il2CppInterop.
+/// The rest of Snapshot_gdfhfibgk: static values read from the native runtime through Il2CppInterop,
+/// through the handles that Snapshot_gdfhfibgk.cs declares and its type initializer binds.
 /// </summary>
-[StructLayout(LayoutKind.Explicit)]
-public struct Snapshot_gdfhfibgk
+public partial struct Snapshot_gdfhfibgk
 {
-	/// <summary>
-	/// Each handle identifies a static field in the native runtime. None is assigned here, so a
-	/// getter can only work once something else has set its handle; a zero handle must not reach
-	/// il2cpp_field_static_get_value.
-	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr_ComponentDataSize_SaddleBearer;
-
-	private static readonly IntPtr NativeFieldInfoPtr_ComponentDataStartOffset_Stealthable;
-
-	private static readonly IntPtr NativeFieldInfoPtr_ComponentDataSize_Stealthable;
-
-	private static readonly IntPtr NativeFieldInfoPtr_ComponentDataStartOffset_TargetDirection;
-
-	private static readonly IntPtr NativeFieldInfoPtr_ComponentDataSize_TargetDirection;
-
-	private static readonly IntPtr NativeFieldInfoPtr_ComponentDataStartOffset_Team;
-
-	private static readonly IntPtr NativeFieldInfoPtr_ComponentDataSize_Team;
-
-	private static readonly IntPtr NativeFieldInfoPtr_ComponentDataStartOffset_TileModel;
-
-	private static readonly IntPtr NativeFieldInfoPtr_ComponentDataSize_TileModel;
-
-	private static readonly IntPtr NativeFieldInfoPtr_ComponentDataStartOffset_UnitLevel;
-
-	private static readonly IntPtr NativeFieldInfoPtr_ComponentDataSize_UnitLevel;
-
-	private static readonly IntPtr NativeFieldInfoPtr_ComponentDataStartOffset_Vision;
-
-	private static readonly IntPtr NativeFieldInfoPtr_ComponentDataSize_Vision;
-
 	/// <summary>
 	/// The CompBit handles address 64-bit fields, while the ComponentData handles address 32-bit
 	/// fields. Each getter's local must match the native field width, because the runtime copies
 	/// the field's full size into the pointer it is given.
 	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_AbilityBar_Shared;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_AggroConsumer;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_AiMove_Shared;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_BuffableFlagState;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_DynamicCollision;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_Health;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_Height;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_HybridModelSeed;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_Interactable;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_InteractedUpon;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_IsMinion;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_IsSpellControlled;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_Mountable;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_Movement;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_NameableInteractable;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_NetworkInterpolated_Shared;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_SaddleBearer;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_Stealthable;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_TargetDirection;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_Team;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_TileModel;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_UnitLevel;
-
-	private static readonly IntPtr NativeFieldInfoPtr_CompBit_Vision;
-
 	/// <summary>
 	/// Every getter does a fresh native read on each access; nothing is cached. A caller that uses
 	/// a value in a hot loop should read it once and keep the local copy.

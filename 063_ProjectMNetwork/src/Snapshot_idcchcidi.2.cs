@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace ProjectM.Network
 {
-    [StructLayout(LayoutKind.Explicit)]
     public partial struct Snapshot_idcchcidi
     {
         /// <summary>

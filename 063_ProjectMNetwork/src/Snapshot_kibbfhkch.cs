@@ -1,4 +1,5 @@
 using System;
+using Stunlock.Core;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
@@ -442,7 +443,7 @@ namespace ProjectM.Network
         /// not behind a reference.
         /// </summary>
         [FieldOffset(123)]
-        public FixedString64 ServantCoffinstation_ServantName;
+        public FixedString64Bytes ServantCoffinstation_ServantName;
         [FieldOffset(187)]
         public Byte ServantCoffinstation_ServantSeed;
         /// <summary>

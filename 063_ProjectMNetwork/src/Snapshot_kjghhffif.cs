@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using ProjectM.Terrain;
+using Stunlock.Network;
 using UnhollowerBaseLib;
 using Unity.Entities;
 using Unity.Mathematics;

@@ -18,9 +18,7 @@ using Unity.Mathematics;
 namespace ProjectM.Network;
 
 public partial class UpdateWeakRefsForNewEntitiesSystem : SystemBase {
-    [StructLayout(LayoutKind.Explicit)]
     public partial struct WeakRefUpdateJob {
-        [StructLayout(LayoutKind.Explicit)]
         public partial struct JobParams {
             /// <summary>
             /// Runs once, before the first use of JobParams, and resolves the native handles that
@@ -125,88 +123,6 @@ public partial class UpdateWeakRefsForNewEntitiesSystem : SystemBase {
                 NativeFieldInfoPtr_GetSnapshot_SpawnedUnitsBuffer = IL2CPP.GetIl2CppField(classPtr, "GetSnapshot_SpawnedUnitsBuffer");
                 NativeFieldInfoPtr_GetSnapshot_UserMapZoneElement = IL2CPP.GetIl2CppField(classPtr, "GetSnapshot_UserMapZoneElement");
             }
-            /// <summary>
-            /// One handle per native field, stored statically, so every JobParams value uses the
-            /// same pointer. These are written only by the static constructor above and are never
-            /// changed afterwards. Each name is the native field name prefixed with
-            /// NativeFieldInfoPtr_, and each has exactly one matching lookup line in the
-            /// constructor.
-            /// </summary>
-            static IntPtr NativeFieldInfoPtr_GetNetworkedSpawnChainChild;
-            static IntPtr NativeFieldInfoPtr_GetEntityCreator;
-            static IntPtr NativeFieldInfoPtr_GetCastleRoofOrnaments;
-            static IntPtr NativeFieldInfoPtr_GetSpawnSequenceForEntity;
-            static IntPtr NativeFieldInfoPtr_GetEquippable;
-            static IntPtr NativeFieldInfoPtr_GetSpellTarget;
-            static IntPtr NativeFieldInfoPtr_GetCastleHeartConnection;
-            static IntPtr NativeFieldInfoPtr_GetEditableTileModel;
-            static IntPtr NativeFieldInfoPtr_GetAbilityOwner;
-            static IntPtr NativeFieldInfoPtr_GetAbilityBar_Shared;
-            static IntPtr NativeFieldInfoPtr_GetAggroConsumer;
-            static IntPtr NativeFieldInfoPtr_GetAbilityGroupState;
-            static IntPtr NativeFieldInfoPtr_GetAbilitySpellModItem;
-            static IntPtr NativeFieldInfoPtr_GetRespawnPoint;
-            static IntPtr NativeFieldInfoPtr_GetAbilityTarget;
-            static IntPtr NativeFieldInfoPtr_GetMapIconTargetEntity;
-            static IntPtr NativeFieldInfoPtr_GetSalvagestation;
-            static IntPtr NativeFieldInfoPtr_GetRefinementstation;
-            static IntPtr NativeFieldInfoPtr_GetTravelToTarget;
-            static IntPtr NativeFieldInfoPtr_GetAbilityState;
-            static IntPtr NativeFieldInfoPtr_GetCastleFloorRoof;
-            static IntPtr NativeFieldInfoPtr_GetCastleRoomConnection;
-            static IntPtr NativeFieldInfoPtr_GetServantCoffinstation;
-            static IntPtr NativeFieldInfoPtr_GetAchievementOwner;
-            static IntPtr NativeFieldInfoPtr_GetController;
-            static IntPtr NativeFieldInfoPtr_GetInputCommandDataProxy;
-            static IntPtr NativeFieldInfoPtr_GetProgressionMapper;
-            static IntPtr NativeFieldInfoPtr_GetUser;
-            static IntPtr NativeFieldInfoPtr_GetAbilityGroupSlot;
-            static IntPtr NativeFieldInfoPtr_GetBagHolder;
-            static IntPtr NativeFieldInfoPtr_GetEquipment;
-            static IntPtr NativeFieldInfoPtr_GetRespawnCharacter;
-            static IntPtr NativeFieldInfoPtr_GetCastleBuildingFusedChild;
-            static IntPtr NativeFieldInfoPtr_GetServantConnectedCoffin;
-            static IntPtr NativeFieldInfoPtr_GetServantEquipment;
-            static IntPtr NativeFieldInfoPtr_GetJewelCraftingStation;
-            static IntPtr NativeFieldInfoPtr_GetFeedableInventory;
-            static IntPtr NativeFieldInfoPtr_GetUserOwner;
-            static IntPtr NativeFieldInfoPtr_GetScript_CarriageData;
-            static IntPtr NativeFieldInfoPtr_GetPrisonCell;
-            static IntPtr NativeFieldInfoPtr_GetCastleHeartPhased;
-            static IntPtr NativeFieldInfoPtr_GetForge_Shared;
-            static IntPtr NativeFieldInfoPtr_GetScrollingCombatTextMessage;
-            static IntPtr NativeFieldInfoPtr_GetCastleBuildingAttachedChildrenBuffer;
-            static IntPtr NativeFieldInfoPtr_GetCastleBuildingAttachToParentsBuffer;
-            static IntPtr NativeFieldInfoPtr_GetInventoryInstanceElement;
-            static IntPtr NativeFieldInfoPtr_GetAbilityStateBuffer;
-            static IntPtr NativeFieldInfoPtr_GetSpawnedUnitsBuffer;
-            static IntPtr NativeFieldInfoPtr_GetAllyPermission;
-            static IntPtr NativeFieldInfoPtr_GetRespawnPointOwnerBuffer;
-            static IntPtr NativeFieldInfoPtr_GetUserMapZoneElement;
-            static IntPtr NativeFieldInfoPtr_GetFollowerBuffer;
-            static IntPtr NativeFieldInfoPtr_GetInventoryBuffer;
-            static IntPtr NativeFieldInfoPtr_GetActiveServantMission;
-            static IntPtr NativeFieldInfoPtr_GetCastleTeleporterElement;
-            static IntPtr NativeFieldInfoPtr_GetCastleBuildingFusedChildrenBuffer;
-            static IntPtr NativeFieldInfoPtr_GetScript_Dracula_WarpRiftTargetData;
-            /// <summary>
-            /// Snapshot handles sit in the same order as their lookups in the constructor, which
-            /// keeps any missing pair easy to see when fields are added or removed.
-            /// </summary>
-            static IntPtr NativeFieldInfoPtr_GetSnapshot_AbilityStateBuffer;
-            static IntPtr NativeFieldInfoPtr_GetSnapshot_ActiveServantMission;
-            static IntPtr NativeFieldInfoPtr_GetSnapshot_AllyPermission;
-            static IntPtr NativeFieldInfoPtr_GetSnapshot_CastleBuildingAttachedChildrenBuffer;
-            static IntPtr NativeFieldInfoPtr_GetSnapshot_CastleBuildingAttachToParentsBuffer;
-            static IntPtr NativeFieldInfoPtr_GetSnapshot_CastleBuildingFusedChildrenBuffer;
-            static IntPtr NativeFieldInfoPtr_GetSnapshot_CastleTeleporterElement;
-            static IntPtr NativeFieldInfoPtr_GetSnapshot_FollowerBuffer;
-            static IntPtr NativeFieldInfoPtr_GetSnapshot_InventoryBuffer;
-            static IntPtr NativeFieldInfoPtr_GetSnapshot_InventoryInstanceElement;
-            static IntPtr NativeFieldInfoPtr_GetSnapshot_RespawnPointOwnerBuffer;
-            static IntPtr NativeFieldInfoPtr_GetSnapshot_Script_Dracula_WarpRiftTargetData;
-            static IntPtr NativeFieldInfoPtr_GetSnapshot_SpawnedUnitsBuffer;
-            static IntPtr NativeFieldInfoPtr_GetSnapshot_UserMapZoneElement;
         }
     }
 }

@@ -14,7 +14,6 @@ using ProjectM.Shared;
 using ProjectM.HUD;
 using ProjectM.Network;
 using Random = System.Random;
-using Ray = UnityEngine.Ray;
 using Unity.Collections;
 using ProjectM.CodeGeneration;
 using System.Runtime.CompilerServices;

@@ -1,0 +1,8 @@
+namespace ProjectM;
+
+/// <summary>
+/// Why a unit took aggro.
+/// </summary>
+public enum AggroReason
+{
+}

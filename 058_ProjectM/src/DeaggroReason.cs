@@ -1,0 +1,8 @@
+namespace ProjectM;
+
+/// <summary>
+/// Why a unit dropped aggro.
+/// </summary>
+public enum DeaggroReason
+{
+}

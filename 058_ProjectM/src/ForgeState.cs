@@ -1,0 +1,8 @@
+namespace ProjectM;
+
+/// <summary>
+/// The state of a forge.
+/// </summary>
+public enum ForgeState : byte
+{
+}

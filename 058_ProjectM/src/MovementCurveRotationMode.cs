@@ -1,0 +1,8 @@
+namespace ProjectM;
+
+/// <summary>
+/// How a movement curve rotates its mover.
+/// </summary>
+public enum MovementCurveRotationMode
+{
+}

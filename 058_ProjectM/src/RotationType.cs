@@ -1,0 +1,8 @@
+namespace ProjectM.Gameplay.Scripting;
+
+/// <summary>
+/// How a scripted object rotates.
+/// </summary>
+public enum RotationType
+{
+}
