@@ -7,7 +7,7 @@ namespace Unity.Entities
     /// The parts of an Entities.ForEach description that the code generator reads and replaces:
     /// compiled without it, each lands where the engine reports that codegen did not run.
     /// </summary>
-    public static class LambdaJobDescriptionConstructionMethods
+    public static partial class LambdaJobDescriptionConstructionMethods
     {
         public static ForEachLambdaJobDescription WithStructuralChanges(this ForEachLambdaJobDescription description) => LambdaForEachDescriptionConstructionMethods.ThrowCodeGenException<ForEachLambdaJobDescription>();
 

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using ProjectM.Shared;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Unity.Mathematics;
 using UnityEngine;
 
@@ -1107,7 +1108,7 @@ public class HybridCameraSystem : SystemBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2088308, XrefRangeEnd = 2088319, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ConstructFrustumPlanes(Camera camera, Il2CppStructArray<Vector4> planeNormals)
+	public unsafe static void ConstructFrustumPlanes(UnityEngine.Camera camera, Il2CppStructArray<Vector4> planeNormals)
 	{
 		IntPtr intPtr = default(IntPtr);
 		// Two argument slots, camera and then plane array, in the native signature's order.

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using ProjectM.Sequencer;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Unity.Mathematics;
 
 namespace ProjectM;

@@ -23,7 +23,6 @@ namespace ProjectM.Gameplay.Scripting;
 [global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit)]
 public partial struct UpdateBloodBuffSystem
 {
-    [global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit)]
     public partial struct IFE_2145507941_23
     {
         [global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit)]

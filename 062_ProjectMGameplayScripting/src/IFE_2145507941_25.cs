@@ -20,7 +20,6 @@ using ProjectM.Gameplay.Scripting;
 using Unity.Entities.Serialization;
 namespace ProjectM.Gameplay.Scripting;
 
-[global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit)]
 public partial struct UpdateBloodBuffSystem
 {
     [global::System.Runtime.InteropServices.StructLayout(LayoutKind.Explicit)]

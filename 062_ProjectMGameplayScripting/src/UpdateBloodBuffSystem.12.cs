@@ -238,55 +238,5 @@ public partial struct UpdateBloodBuffSystem
 				NativeMethodInfoPtr_Resolve_Public_ResolvedChunk_ArchetypeChunk_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypeHandle>.NativeClassPtr, 100665742);
 			}
 		}
-
-		[StructLayout(LayoutKind.Explicit)]
-		public partial struct Enumerator
-		{
-			private static readonly nint NativeFieldInfoPtr__entityQueryEnumerator;
-
-			private static readonly nint NativeFieldInfoPtr__typeHandle;
-
-			private static readonly nint NativeFieldInfoPtr__resolvedChunk;
-
-			private static readonly nint NativeFieldInfoPtr__currentEntityIndex;
-
-			private static readonly nint NativeFieldInfoPtr__endEntityIndex;
-
-			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_EntityQuery_TypeHandle_byref_SystemState_0;
-
-			private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
-
-			private static readonly nint NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0;
-
-			private static readonly nint NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_ValueTuple_Unboxed_2_UncheckedRefRO_1_BloodBuff_Scholar_SpellLevelBonus_DataShared_UncheckedRefRO_1_EntityOwner_0;
-
-			private static readonly nint NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_0;
-
-			private static readonly nint NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0;
-
-			private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
-
-			/// <summary>
-			/// These offsets are identical to the spell-crit Enumerator's. Each set must still
-			/// match its own native struct.
-			/// </summary>
-			[FieldOffset(0)]
-			public InternalEntityQueryEnumerator _entityQueryEnumerator;
-
-			/// <summary>
-			/// The same 80-byte slot for the type handle, 256 to 335.
-			/// </summary>
-			[FieldOffset(256)]
-			public TypeHandle _typeHandle;
-
-			[FieldOffset(336)]
-			public ResolvedChunk _resolvedChunk;
-
-			[FieldOffset(352)]
-			public int _currentEntityIndex;
-
-			[FieldOffset(356)]
-			public int _endEntityIndex;
-		}
 	}
 }

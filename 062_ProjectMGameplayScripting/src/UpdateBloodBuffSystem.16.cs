@@ -117,11 +117,17 @@ public partial struct UpdateBloodBuffSystem
 
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
 
-			public Il2CppSystem.Object prop_Object_0
+			public unsafe Il2CppSystem.Object prop_Object_0
 			{
 				[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1542332, XrefRangeEnd = 1542337, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				[Il2CppInterop.Common.Attributes.CallerCount(0)]
-				get;
+				get
+				{
+					System.IntPtr exception = System.IntPtr.Zero;
+					System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			/// <summary>
@@ -263,11 +269,17 @@ public partial struct UpdateBloodBuffSystem
 
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
 
-			public Il2CppSystem.Object prop_Object_0
+			public unsafe Il2CppSystem.Object prop_Object_0
 			{
 				[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1542394, XrefRangeEnd = 1542399, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				[Il2CppInterop.Common.Attributes.CallerCount(0)]
-				get;
+				get
+				{
+					System.IntPtr exception = System.IntPtr.Zero;
+					System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 		}
 

@@ -205,11 +205,17 @@ public partial struct UpdateBloodBuffSystem
 			/// The getter has no body and no setter, so the value comes only from the struct's own
 			/// bytes.
 			/// </summary>
-			public Il2CppSystem.Object prop_Object_0
+			public unsafe Il2CppSystem.Object prop_Object_0
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1540596, XrefRangeEnd = 1540601, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					System.IntPtr exception = System.IntPtr.Zero;
+					System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			static Enumerator()

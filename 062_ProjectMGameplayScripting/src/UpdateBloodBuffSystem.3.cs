@@ -75,10 +75,16 @@ public partial struct UpdateBloodBuffSystem
             [FieldOffset(356)]
             public int _endEntityIndex;
 
-            public Il2CppSystem.Object prop_Object_0
+            public unsafe Il2CppSystem.Object prop_Object_0
             {
                 [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1540658, XrefRangeEnd = 1540663, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-                get;
+                get
+                {
+                    System.IntPtr exception = System.IntPtr.Zero;
+                    System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+                    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                    return result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+                }
             }
 
             static Enumerator()
@@ -235,10 +241,16 @@ public partial struct UpdateBloodBuffSystem
             [FieldOffset(356)]
             public int _endEntityIndex;
 
-            public Il2CppSystem.Object prop_Object_0
+            public unsafe Il2CppSystem.Object prop_Object_0
             {
                 [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1540720, XrefRangeEnd = 1540725, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-                get;
+                get
+                {
+                    System.IntPtr exception = System.IntPtr.Zero;
+                    System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+                    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                    return result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+                }
             }
 
             static Enumerator()

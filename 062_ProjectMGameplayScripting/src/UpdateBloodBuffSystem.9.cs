@@ -141,11 +141,17 @@ public partial struct UpdateBloodBuffSystem
             /// This is the native private getter that returns the current element as
             /// Il2CppSystem.Object. No native callers are recorded for it.
             /// </summary>
-            public Il2CppSystem.Object prop_Object_0
+            public unsafe Il2CppSystem.Object prop_Object_0
             {
                 [Il2CppInterop.Common.Attributes.CallerCount(0)]
                 [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1541402, XrefRangeEnd = 1541407, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                get;
+                get
+                {
+                    System.IntPtr exception = System.IntPtr.Zero;
+                    System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+                    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                    return result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+                }
             }
 
             /// <summary>
@@ -319,11 +325,17 @@ public partial struct UpdateBloodBuffSystem
             /// This is the native private getter that returns the current element as
             /// Il2CppSystem.Object. No native callers are recorded for it.
             /// </summary>
-            public Il2CppSystem.Object prop_Object_0
+            public unsafe Il2CppSystem.Object prop_Object_0
             {
                 [Il2CppInterop.Common.Attributes.CallerCount(0)]
                 [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1541465, XrefRangeEnd = 1541470, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                get;
+                get
+                {
+                    System.IntPtr exception = System.IntPtr.Zero;
+                    System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+                    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                    return result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+                }
             }
         }
     }

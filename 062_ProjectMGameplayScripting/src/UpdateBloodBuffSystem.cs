@@ -96,11 +96,17 @@ public partial struct UpdateBloodBuffSystem
 			[FieldOffset(356)]
 			public int _endEntityIndex;
 
-			public Il2CppSystem.Object prop_Object_0
+			public unsafe Il2CppSystem.Object prop_Object_0
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1540322, XrefRangeEnd = 1540327, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					System.IntPtr exception = System.IntPtr.Zero;
+					System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			/// <summary>
@@ -295,11 +301,17 @@ public partial struct UpdateBloodBuffSystem
 			[FieldOffset(372)]
 			public int _endEntityIndex;
 
-			public Il2CppSystem.Object prop_Object_0
+			public unsafe Il2CppSystem.Object prop_Object_0
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1540410, XrefRangeEnd = 1540415, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					System.IntPtr exception = System.IntPtr.Zero;
+					System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			static Enumerator()

@@ -42,8 +42,8 @@ public class AdaptiveTriggerEffectAuthoring : StunlockBehaviour
             // SpawnTime is read at bake time, not at runtime.
             AddComponent(new AdaptiveTriggerEvent{ Data=new TriggerEffectData
             {
-                triggerButton = authoring.TriggerButton,
-                triggerParams = authoring.Params
+                TriggerButton = authoring.TriggerButton,
+                EffectCommand = authoring.Params
             }, SpawnTime= UnityEngine.Time.realtimeSinceStartupAsDouble });
         }
     }

@@ -161,11 +161,17 @@ public struct DelayedAggroEventSystem
             [FieldOffset(324)]
             public int _endEntityIndex;
 
-            public Il2CppSystem.Object prop_Object_0
+            public unsafe Il2CppSystem.Object prop_Object_0
             {
                 [CallerCount(0)]
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2042276, XrefRangeEnd = 2042281, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                get;
+                get
+                {
+                    IntPtr exception = IntPtr.Zero;
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)Unsafe.AsPointer(ref this), null, ref exception);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
+                    return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+                }
             }
 
             static Enumerator()

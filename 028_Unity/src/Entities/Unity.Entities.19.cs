@@ -5,7 +5,7 @@ namespace Unity.Entities
     using UnhollowerBaseLib.Attributes;
     using Unity.Jobs;
     
-    public class SystemBase : ComponentSystemBase
+    public partial class SystemBase : ComponentSystemBase
     {
         // Fields
         private static readonly IntPtr NativeMethodInfoPtr_get_Dependency_Protected_JobHandle_0;

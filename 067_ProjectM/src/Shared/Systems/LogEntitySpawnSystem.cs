@@ -11,18 +11,18 @@ public partial class LogEntitySpawnSystem : SystemBase
 {
     NativeReference<int> _WorldFrame;
 
-    protected override void OnCreate()
+    public override void OnCreate()
     {
         _WorldFrame = new NativeReference<int>(Allocator.Persistent);
     }
 
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         if (_WorldFrame.IsCreated)
             _WorldFrame.Dispose();
     }
 
-    protected override void OnUpdate()
+    public override void OnUpdate()
     {
         //Set current frame and time of current frame for comparison
         var onlyNetworked = false;

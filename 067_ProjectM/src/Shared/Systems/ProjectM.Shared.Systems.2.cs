@@ -9,6 +9,7 @@ using ProjectM.Shared;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Unity.Jobs;
 
 namespace ProjectM.Shared.Systems;
