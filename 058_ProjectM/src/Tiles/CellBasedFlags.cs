@@ -1,0 +1,8 @@
+namespace ProjectM.Tiles;
+
+/// <summary>
+/// The flags set per tile cell.
+/// </summary>
+public enum CellBasedFlags
+{
+}

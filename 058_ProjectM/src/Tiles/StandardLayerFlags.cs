@@ -1,0 +1,8 @@
+namespace ProjectM.Tiles;
+
+/// <summary>
+/// The standard flags of a tile cell layer.
+/// </summary>
+public enum StandardLayerFlags
+{
+}
