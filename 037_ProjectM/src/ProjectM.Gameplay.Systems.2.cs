@@ -63,30 +63,30 @@ public partial class AbilityModifyRotationDuringCastSystem_Shared : SystemBase
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<AbilityBar_Shared> _ComponentDataFromEntity_AbilityBar_Shared_0
+		public unsafe ComponentLookup<AbilityBar_Shared> _ComponentDataFromEntity_AbilityBar_Shared_0
 		{
 			get
 			{
 				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_AbilityBar_Shared_0));
-				return *(ComponentDataFromEntity<AbilityBar_Shared>*)(void*)num;
+				return *(ComponentLookup<AbilityBar_Shared>*)(void*)num;
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<ModifyRotationDuringCast> _ComponentDataFromEntity_ModifyRotationDuringCast_1
+		public unsafe ComponentLookup<ModifyRotationDuringCast> _ComponentDataFromEntity_ModifyRotationDuringCast_1
 		{
 			get
 			{
 				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_ModifyRotationDuringCast_1));
-				return *(ComponentDataFromEntity<ModifyRotationDuringCast>*)(void*)num;
+				return *(ComponentLookup<ModifyRotationDuringCast>*)(void*)num;
 			}
 		}
 
-		public unsafe ComponentDataFromEntity<AbilityTarget> _ComponentDataFromEntity_AbilityTarget_2
+		public unsafe ComponentLookup<AbilityTarget> _ComponentDataFromEntity_AbilityTarget_2
 		{
 			get
 			{
 				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_AbilityTarget_2));
-				return *(ComponentDataFromEntity<AbilityTarget>*)(void*)num;
+				return *(ComponentLookup<AbilityTarget>*)(void*)num;
 			}
 		}
 
@@ -123,7 +123,7 @@ public partial class AbilityModifyRotationDuringCastSystem_Shared : SystemBase
 			set
 			{
 				// Assigning null stores a zero pointer, which the getter reads back as null.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -358,10 +358,6 @@ public partial class AbilityModifyRotationDuringCastSystem_Shared : SystemBase
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr));
 	}
-
-	private static readonly nint NativeFieldInfoPtr___RemoveModifyRotationDuringPostCast_entityQuery;
-
-	private static readonly nint NativeFieldInfoPtr___RemoveModifyRotationDuringPostCast_profilerMarker;
 
 	public unsafe EntityQuery __RemoveModifyRotationDuringPostCast_entityQuery
 	{

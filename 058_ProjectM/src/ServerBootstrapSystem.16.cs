@@ -12,6 +12,11 @@ public partial class ServerBootstrapSystem : Unity.Entities.SystemBase
 	{
 		public sealed partial class MulticastDelegateNPublicSealedVoObInUnique : Il2CppSystem.MulticastDelegate
 		{
+			private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_EntityQuery_IntPtr_AsyncCallback_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_EntityQuery_IntPtr_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
 			static MulticastDelegateNPublicSealedVoObInUnique()
 			{
 				// Binds this wrapper to the native nested delegate type by its exact native name.
@@ -155,6 +160,12 @@ public partial class ServerBootstrapSystem : Unity.Entities.SystemBase
 				}
 			}
 			#endregion
+		}
+
+		static ServerBootstrapSystem_1167F776_LambdaJob_14_Job()
+		{
+			Il2CppClassPointerStore<ServerBootstrapSystem_1167F776_LambdaJob_14_Job>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ServerBootstrapSystem>.NativeClassPtr, "ServerBootstrapSystem_1167F776_LambdaJob_14_Job");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ServerBootstrapSystem_1167F776_LambdaJob_14_Job>.NativeClassPtr);
 		}
 	}
 

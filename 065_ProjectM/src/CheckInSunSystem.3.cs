@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM;
 
@@ -14,6 +15,8 @@ public partial class CheckInSunSystem : SystemBase
 	{
 		public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr_DeferredCompilation;
+
 			public unsafe static nint DeferredCompilation
 			{
 				get

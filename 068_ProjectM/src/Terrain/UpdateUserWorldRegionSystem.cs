@@ -8,7 +8,9 @@ using Unity.Burst;
 using Unity.Burst.Intrinsics;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
+using Il2CppInterop.Runtime;
 using Unity.Entities;
+using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Transforms;
 
@@ -57,7 +59,7 @@ public partial class UpdateUserWorldRegionSystem : SystemBase
 		{
 			BuildMapRegionCache_Job buildMapRegionCache_Job = this;
 			NativeArray<Entity> nativeArray = chunk.GetNativeArray(buildMapRegionCache_Job.__entityTypeHandle);
-			NativeArray<WorldRegionPolygon> nativeArray2 = chunk.GetNativeArray(buildMapRegionCache_Job.__polygonTypeHandle);
+			NativeArray<WorldRegionPolygon> nativeArray2 = chunk.GetNativeArray(ref buildMapRegionCache_Job.__polygonTypeHandle);
 			// Base index of this chunk across the whole query, so each entity's cache slot is base
 			// plus its index within the chunk; this assumes the cache array is at least as long as
 			// the query's entity count.
@@ -109,13 +111,58 @@ public partial class UpdateUserWorldRegionSystem : SystemBase
 
 		public BufferLookup<WorldRegionPolygonVertex> __ProjectM_Terrain_WorldRegionPolygonVertex_BufferLookup;
 
+		/// <summary>
+		/// The user is in the first cached region whose outline holds its position on the ground
+		/// plane, or in none; a change is recorded as an event entity.
+		/// </summary>
+		private void OriginalLambdaBody(Entity entity, ref CurrentWorldRegion currentWorldRegion, ref User user, ref Translation translation)
+		{
+			WorldRegionType region = WorldRegionType.None;
+			for (int i = 0; i < mapRegions.Length; i++)
+			{
+				if (IsInPolygon(translation.Value.xz, __ProjectM_Terrain_WorldRegionPolygonVertex_BufferLookup[mapRegions[i].Entity]))
+				{
+					region = mapRegions[i].PolygonData.WorldRegion;
+					break;
+				}
+			}
+			if (region != currentWorldRegion.CurrentRegion)
+			{
+				Entity changed = ecb.CreateEntity();
+				ecb.AddComponent(changed, new CurrentWorldRegionChangedEvent
+				{
+					User = entity,
+					PreviousRegion = currentWorldRegion.CurrentRegion,
+					CurrentRegion = region
+				});
+				currentWorldRegion.CurrentRegion = region;
+			}
+		}
+
+		/// <summary>Even-odd rule: a point is inside when a ray from it crosses the outline an odd number of times.</summary>
+		private static bool IsInPolygon(float2 point, DynamicBuffer<WorldRegionPolygonVertex> vertices)
+		{
+			bool inside = false;
+			int count = vertices.Length;
+			for (int i = 0, j = count - 1; i < count; j = i++)
+			{
+				float2 a = vertices[i].VertexPos;
+				float2 b = vertices[j].VertexPos;
+				if ((a.y > point.y) != (b.y > point.y) && point.x < (b.x - a.x) * (point.y - a.y) / (b.y - a.y) + a.x)
+				{
+					inside = !inside;
+				}
+			}
+			return inside;
+		}
+
 		public unsafe void Execute(in ArchetypeChunk chunk, int unfilteredChunkIndex, bool useEnabledMask, in v128 chunkEnabledMask)
 		{
 			UpdateUsersCurrentMapRegions_Job updateUsersCurrentMapRegions_Job = this;
 			NativeArray<Entity> nativeArray = chunk.GetNativeArray(updateUsersCurrentMapRegions_Job.__entityTypeHandle);
-			NativeArray<User> nativeArray2 = chunk.GetNativeArray(updateUsersCurrentMapRegions_Job.__userTypeHandle);
-			NativeArray<CurrentWorldRegion> nativeArray3 = chunk.GetNativeArray(updateUsersCurrentMapRegions_Job.__currentWorldRegionTypeHandle);
-			NativeArray<Translation> nativeArray4 = chunk.GetNativeArray(updateUsersCurrentMapRegions_Job.__translationTypeHandle);
+			NativeArray<User> nativeArray2 = chunk.GetNativeArray(ref updateUsersCurrentMapRegions_Job.__userTypeHandle);
+			NativeArray<CurrentWorldRegion> nativeArray3 = chunk.GetNativeArray(ref updateUsersCurrentMapRegions_Job.__currentWorldRegionTypeHandle);
+			NativeArray<Translation> nativeArray4 = chunk.GetNativeArray(ref updateUsersCurrentMapRegions_Job.__translationTypeHandle);
 			int num = 0;
 			while (true)
 			{
@@ -182,4 +229,65 @@ public partial class UpdateUserWorldRegionSystem : SystemBase
 	public EntityQuery __query_1979656140_0;
 
 	public EntityQuery __query_1979656140_1;
+
+	static UpdateUserWorldRegionSystem()
+	{
+		Il2CppClassPointerStore<UpdateUserWorldRegionSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.Terrain.dll", "ProjectM.Terrain", "UpdateUserWorldRegionSystem");
+	}
+
+	public UpdateUserWorldRegionSystem(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public override void OnCreate()
+	{
+		_MapRegionsQuery = GetEntityQuery(ComponentType.ReadOnly<WorldRegionPolygon>(), ComponentType.ReadOnly<WorldRegionPolygonVertex>());
+		_UserQuery = GetEntityQuery(ComponentType.ReadOnly<User>(), ComponentType.ReadWrite<CurrentWorldRegion>(), ComponentType.ReadOnly<Translation>());
+		_CurrentWorldRegionChangedEventQuery = GetEntityQuery(ComponentType.ReadOnly<CurrentWorldRegionChangedEvent>());
+		_PostUpdateBarrier = World.GetOrCreateSystemManaged<PostUpdateBarrier>();
+	}
+
+	/// <summary>
+	/// The cache of the regions is built anew each update, one slot per region, then every user's
+	/// region is worked out against it; last update's change events go at the barrier.
+	/// </summary>
+	public override void OnUpdate()
+	{
+		if (_MapRegionCache.IsCreated)
+		{
+			Dependency = _MapRegionCache.Dispose(Dependency);
+		}
+		_MapRegionCache = new NativeArray<MapRegionCache>(_MapRegionsQuery.CalculateEntityCount(), Allocator.Persistent);
+		NativeArray<int> chunkBaseEntityIndices = _MapRegionsQuery.CalculateBaseEntityIndexArrayAsync(Allocator.TempJob, Dependency, out JobHandle indicesReady);
+		Dependency = new BuildMapRegionCache_Job
+		{
+			__ChunkBaseEntityIndices = chunkBaseEntityIndices,
+			mapRegionCache = _MapRegionCache,
+			__entityTypeHandle = GetEntityTypeHandle(),
+			__polygonTypeHandle = GetComponentTypeHandle<WorldRegionPolygon>(true)
+		}.ScheduleParallel(_MapRegionsQuery, indicesReady);
+		Dependency = chunkBaseEntityIndices.Dispose(Dependency);
+		EntityCommandBuffer ecb = _PostUpdateBarrier.CreateCommandBuffer();
+		ecb.DestroyEntity(_CurrentWorldRegionChangedEventQuery);
+		Dependency = new UpdateUsersCurrentMapRegions_Job
+		{
+			ecb = ecb,
+			mapRegions = _MapRegionCache,
+			__entityTypeHandle = GetEntityTypeHandle(),
+			__currentWorldRegionTypeHandle = GetComponentTypeHandle<CurrentWorldRegion>(false),
+			__userTypeHandle = GetComponentTypeHandle<User>(true),
+			__translationTypeHandle = GetComponentTypeHandle<Translation>(true),
+			__ProjectM_Terrain_WorldRegionPolygonVertex_BufferLookup = GetBufferLookup<WorldRegionPolygonVertex>(true)
+		}.Schedule(_UserQuery, Dependency);
+		_PostUpdateBarrier.AddJobHandleForProducer(Dependency);
+	}
+
+	public override void OnDestroy()
+	{
+		if (_MapRegionCache.IsCreated)
+		{
+			_MapRegionCache.Dispose();
+		}
+	}
 }
