@@ -17,4 +17,11 @@ public class ServerScript : Il2CppSystem.Object
 	public ServerScript(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// Allocates the native object of this class.
+	/// </summary>
+	public ServerScript() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ServerScript>.NativeClassPtr))
+	{
+	}
 }

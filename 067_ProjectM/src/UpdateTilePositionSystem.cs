@@ -28,9 +28,9 @@ public struct UpdateTilePositionSystem
 		/// Resizing either one moves ManualDirtyEvents.
 		/// </summary>
 		[FieldOffset(0)]
-		public global::JobHandleManager ReaderHandle;
+		public global::ProjectM.JobHandleManager ReaderHandle;
 		[FieldOffset(16)]
-		public global::JobHandleManager WriterHandle;
+		public global::ProjectM.JobHandleManager WriterHandle;
 		/// <summary>
 		/// Held as a raw pointer, not a typed queue. Reading it gives an address only, and the
 		/// queue behind it is not reached through this field.

@@ -15,7 +15,7 @@ namespace Unity.Collections
     /// binds it to the runtime class closed over T, so T must already have a class pointer
     /// registered before this type is first touched.
     /// </summary>
-    public struct NativeReference<T>
+    public partial struct NativeReference<T>
         where T : unmanaged
     {
         /// <summary>

@@ -150,7 +150,7 @@ namespace ProjectM.Shared.Systems
             // The native call takes no arguments, so the argument array is null. A native
             // exception is reported through the empty slot rather than thrown, and the returned
             // pointer is unused because the method is void.
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeMethodInfoPtr__ctor_Public_Void_0, base.ObjectPointer, (void**)temp0, ref empty);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)temp0, ref empty);
             // This turns a reported native exception into a managed throw. Without it, a failed
             // native constructor would leave a half-built object that looks valid.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
@@ -165,7 +165,7 @@ namespace ProjectM.Shared.Systems
             // The method is resolved on the actual object, so an override in a native subclass
             // runs instead of the base body. Exceptions surface the same way as in the
             // constructor.
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(base.ObjectPointer, global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0), base.ObjectPointer, (void**)temp0, ref empty);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0), base.Pointer, (void**)temp0, ref empty);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
         }
 
@@ -177,7 +177,7 @@ namespace ProjectM.Shared.Systems
             void** temp0 = null;
             // OnUpdate uses the same virtual dispatch and exception handling as OnCreate. Calling
             // it before OnCreate has set the queries leaves them unset on the native side.
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(base.ObjectPointer, global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), base.ObjectPointer, (void**)temp0, ref empty);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), base.Pointer, (void**)temp0, ref empty);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
         }
 
@@ -189,7 +189,7 @@ namespace ProjectM.Shared.Systems
             void** temp0 = null;
             // OnCreateForCompiler also dispatches virtually. The native body is expected to assign
             // queries and handles there, so it belongs before OnCreate in the system's lifecycle.
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(base.ObjectPointer, global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeMethodInfoPtr_OnCreateForCompiler_Protected_Virtual_Void_0), base.ObjectPointer, (void**)temp0, ref empty);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeMethodInfoPtr_OnCreateForCompiler_Protected_Virtual_Void_0), base.Pointer, (void**)temp0, ref empty);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
         }
 
@@ -204,13 +204,13 @@ namespace ProjectM.Shared.Systems
             {
                 // The offset is fetched from the runtime on every access instead of being cached.
                 // That keeps it correct for whatever layout the loaded native class has.
-                global::System.IntPtr value = (nint)((byte*)(void*)base.ObjectPointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeFieldInfoPtr__Query));
+                global::System.IntPtr value = (nint)((byte*)(void*)base.Pointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeFieldInfoPtr__Query));
 
                 return *(global::Unity.Entities.EntityQuery*)value;
             }
             set
             {
-                global::System.IntPtr value2 = (nint)((byte*)(void*)base.ObjectPointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeFieldInfoPtr__Query));
+                global::System.IntPtr value2 = (nint)((byte*)(void*)base.Pointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeFieldInfoPtr__Query));
 
                 *(global::Unity.Entities.EntityQuery*)value2 = value;
             }
@@ -224,13 +224,13 @@ namespace ProjectM.Shared.Systems
         {
             get
             {
-                global::System.IntPtr value = (nint)((byte*)(void*)base.ObjectPointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeFieldInfoPtr___TypeHandle));
+                global::System.IntPtr value = (nint)((byte*)(void*)base.Pointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeFieldInfoPtr___TypeHandle));
 
                 return *(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.TypeHandle*)value;
             }
             set
             {
-                global::System.IntPtr value2 = (nint)((byte*)(void*)base.ObjectPointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeFieldInfoPtr___TypeHandle));
+                global::System.IntPtr value2 = (nint)((byte*)(void*)base.Pointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeFieldInfoPtr___TypeHandle));
 
                 *(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.TypeHandle*)value2 = value;
             }
@@ -244,13 +244,13 @@ namespace ProjectM.Shared.Systems
         {
             get
             {
-                global::System.IntPtr value = (nint)((byte*)(void*)base.ObjectPointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeFieldInfoPtr___query_911968068_0));
+                global::System.IntPtr value = (nint)((byte*)(void*)base.Pointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeFieldInfoPtr___query_911968068_0));
 
                 return *(global::Unity.Entities.EntityQuery*)value;
             }
             set
             {
-                global::System.IntPtr value2 = (nint)((byte*)(void*)base.ObjectPointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeFieldInfoPtr___query_911968068_0));
+                global::System.IntPtr value2 = (nint)((byte*)(void*)base.Pointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ProjectM.Shared.Systems.StripLocalToWorldFromSpawnChainSystem.NativeFieldInfoPtr___query_911968068_0));
 
                 *(global::Unity.Entities.EntityQuery*)value2 = value;
             }

@@ -68,7 +68,7 @@ public class WindZoneMoodToZoneMapping : UnityEngine.ScriptableObject
     [System.Serializable]
     public sealed class MoodToZone : Il2CppSystem.ValueType
     {
-        public unsafe global::ProjectM.Wind.MoodSetting MoodSettings
+        public unsafe global::ProjectM.Presentation.MoodSetting MoodSettings
         {
             get
             {
@@ -76,11 +76,11 @@ public class WindZoneMoodToZoneMapping : UnityEngine.ScriptableObject
                 // Both fields hold native object pointers; zero means unset and is returned as
                 // null.
                 nint target = *(nint*)fieldPtr;
-                global::ProjectM.Wind.MoodSetting result;
+                global::ProjectM.Presentation.MoodSetting result;
                 if (target == 0)
                     result = null;
                 else
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::ProjectM.Wind.MoodSetting>(target);
+                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::ProjectM.Presentation.MoodSetting>(target);
                 return result;
             }
             set
