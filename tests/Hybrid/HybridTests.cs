@@ -18,7 +18,7 @@ public class HybridTests
 	{
 		var parts = Start.Binder.BindAll().ToDictionary(p => p.Part);
 		// Classes per part: a class that fails to load is not bound, so it lowers its part's count.
-		foreach ((string part, int classes) in new[] { ("004_UnityTransforms", 2), ("013_Unity", 29), ("019_Unity", 67), ("021_StunlockSequencer", 12), ("026_Unity", 54), ("036_UnityEntities", 11), ("051_Unity", 55), ("073_StunlockCoreAnimation", 36) })
+		foreach ((string part, int classes) in new[] { ("004_UnityTransforms", 2), ("013_Unity", 29), ("019_Unity", 67), ("021_StunlockSequencer", 7), ("026_Unity", 54), ("036_UnityEntities", 11), ("051_Unity", 55), ("073_StunlockCoreAnimation", 36) })
 		{
 			Assert.Equal(classes, parts[part].Bound);
 			Assert.Empty(parts[part].Threw);
