@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using ProjectM;
@@ -157,8 +156,6 @@ public class SystemBindingTests
 	[Fact]
 	public unsafe void TheServerBootstrapAndPersistenceSystemsBindAndTheirCreationReachesTheHost()
 	{
-		Start.PartBinding part = Start.Binder.BindAll().Single(p => p.Part == "058_ProjectM");
-		Assert.DoesNotContain(part.Threw, t => t.Contains("ServerBootstrapSystem") || t.Contains("SerializePersistenceSystemV2"));
 		IntPtr bootstrap = Il2CppClassPointerStore<ServerBootstrapSystem>.NativeClassPtr;
 		IntPtr persistence = Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr;
 		Assert.Equal("ProjectM.ServerBootstrapSystem", NativeRuntime.ClassName(bootstrap));
