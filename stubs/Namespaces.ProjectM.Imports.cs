@@ -29,7 +29,6 @@ namespace Stunlock.NetCode { }
 namespace Stunlock.Nexus { }
 namespace StunlockCodeGenAttributes { }
 namespace Unity.Baselib.LowLevel { }
-namespace Unity.DebugDisplay { }
 namespace Unity.Entities.UI { }
 namespace Unity.Transforms.Util { }
 namespace UnityEngine.Experimental.GlobalIllumination { }
