@@ -159,6 +159,12 @@ namespace Unity.Entities
         public uint m_GlobalSystemVersion;
         public readonly byte m_IsReadOnly;
         public readonly int m_Length;
+
+        /// <summary>Copies the handle out of a native object that holds it boxed.</summary>
+        public unsafe BufferTypeHandle(System.IntPtr pointer)
+        {
+            this = pointer == System.IntPtr.Zero ? default : System.Runtime.CompilerServices.Unsafe.Read<BufferTypeHandle<T>>((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(pointer));
+        }
         private static readonly nint NativeFieldInfoPtr_m_LookupCache;
         private static readonly nint NativeFieldInfoPtr_m_TypeIndex;
         private static readonly nint NativeFieldInfoPtr_m_GlobalSystemVersion;

@@ -6,7 +6,7 @@ namespace Unity.Entities.CodeGeneratedJobForEach
     /// <summary>
     /// Hands a lambda of Entities.ForEach its managed component parameter of type T; held boxed by the generated jobs.
     /// </summary>
-    public sealed class LambdaParameterValueProvider_ManagedComponentData<T> : Il2CppSystem.ValueType
+    public sealed partial class LambdaParameterValueProvider_ManagedComponentData<T> : Il2CppSystem.ValueType
     {
         static LambdaParameterValueProvider_ManagedComponentData()
         {

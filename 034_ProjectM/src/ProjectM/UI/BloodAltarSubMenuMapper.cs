@@ -8,6 +8,8 @@ using Unity.Entities;
 using Unity.Mathematics;
 using Unity.Profiling;
 using UnityEngine;
+using Stunlock.Core;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 
 namespace ProjectM.UI
 {

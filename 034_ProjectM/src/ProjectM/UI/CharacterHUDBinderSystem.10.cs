@@ -18,14 +18,49 @@ namespace ProjectM.UI
         [ObfuscatedName("ProjectM.UI.CharacterHUDBinderSystem/ProjectM.UI.<>c__DisplayClass_UpdateEntries_LambdaJob1")]
         public sealed partial class __c__DisplayClass_UpdateEntries_LambdaJob1 : Il2CppSystem.ValueType
         {
+            static __c__DisplayClass_UpdateEntries_LambdaJob1()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass_UpdateEntries_LambdaJob1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CharacterHUDBinderSystem>.NativeClassPtr, "<>c__DisplayClass_UpdateEntries_LambdaJob1");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass_UpdateEntries_LambdaJob1>.NativeClassPtr);
+            }
+
+            public __c__DisplayClass_UpdateEntries_LambdaJob1(nint pointer)
+                : base(pointer)
+            {
+            }
+
             [StructLayout(LayoutKind.Sequential)]
             public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
             {
+                static LambdaParameterValueProviders()
+                {
+                    Il2CppClassPointerStore<LambdaParameterValueProviders>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<__c__DisplayClass_UpdateEntries_LambdaJob1>.NativeClassPtr, "LambdaParameterValueProviders");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LambdaParameterValueProviders>.NativeClassPtr);
+                }
+
+                public LambdaParameterValueProviders(nint pointer)
+                    : base(pointer)
+                {
+                }
+
                 [StructLayout(LayoutKind.Sequential)]
                 public sealed partial class Runtimes : Il2CppSystem.ValueType
                 {
                     private static readonly nint NativeFieldInfoPtr_runtime_entryData;
                     private static readonly nint NativeFieldInfoPtr_runtime_hudInstance;
+
+                    static Runtimes()
+                    {
+                        Il2CppClassPointerStore<Runtimes>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LambdaParameterValueProviders>.NativeClassPtr, "Runtimes");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Runtimes>.NativeClassPtr);
+                        NativeFieldInfoPtr_runtime_entryData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Runtimes>.NativeClassPtr, "runtime_entryData");
+                        NativeFieldInfoPtr_runtime_hudInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Runtimes>.NativeClassPtr, "runtime_hudInstance");
+                    }
+
+                    public Runtimes(nint pointer)
+                        : base(pointer)
+                    {
+                    }
 
                     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
                     public static Il2CppSystem.Type Il2CppType
@@ -226,8 +261,6 @@ namespace ProjectM.UI
             }
         }
 
-        [StructLayout(LayoutKind.Sequential)]
-        [ObfuscatedName("ProjectM.UI.CharacterHUDBinderSystem/ProjectM.UI.<>c__DisplayClass_CheckIfDeallocateHudCacheInstance")]
         public sealed partial class __c__DisplayClass_CheckIfDeallocateHudCacheInstance : Il2CppSystem.ValueType
         {
             private static readonly nint NativeFieldInfoPtr_newPrefabCount;

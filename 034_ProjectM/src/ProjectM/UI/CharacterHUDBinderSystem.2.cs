@@ -13,70 +13,109 @@ namespace ProjectM.UI
         /// <summary>
         /// Parent transform under which the overlay entry objects are placed.
         /// </summary>
-        public Transform EntriesParent;
+        public unsafe Transform EntriesParent
+        {
+            get { nint value = *(nint*)FieldAddress(NativeFieldInfoPtr_EntriesParent); return value == 0 ? null : new Transform(value); }
+            set { UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)FieldAddress(NativeFieldInfoPtr_EntriesParent), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value)); }
+        }
 
-        public EntityQuery _Query;
+        public unsafe EntityQuery _Query
+        {
+            get { return *(EntityQuery*)FieldAddress(NativeFieldInfoPtr__Query); }
+            set { *(EntityQuery*)FieldAddress(NativeFieldInfoPtr__Query) = value; }
+        }
 
-        public EntityQuery _AbsorbBuffQuery;
+        public unsafe EntityQuery _AbsorbBuffQuery
+        {
+            get { return *(EntityQuery*)FieldAddress(NativeFieldInfoPtr__AbsorbBuffQuery); }
+            set { *(EntityQuery*)FieldAddress(NativeFieldInfoPtr__AbsorbBuffQuery) = value; }
+        }
 
-        public UIDataSystem _UIDataSystem;
+        public unsafe UIDataSystem _UIDataSystem
+        {
+            get { nint value = *(nint*)FieldAddress(NativeFieldInfoPtr__UIDataSystem); return value == 0 ? null : new UIDataSystem(value); }
+            set { UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)FieldAddress(NativeFieldInfoPtr__UIDataSystem), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value)); }
+        }
 
         /// <summary>
         /// One entry per bound overlay. The state of each overlay is read from and written to this
         /// list.
         /// </summary>
-        public NativeList<CharacterHUDEntry.Data> _Entries;
+        public unsafe NativeList<CharacterHUDEntry.Data> _Entries
+        {
+            get { return *(NativeList<CharacterHUDEntry.Data>*)FieldAddress(NativeFieldInfoPtr__Entries); }
+            set { *(NativeList<CharacterHUDEntry.Data>*)FieldAddress(NativeFieldInfoPtr__Entries) = value; }
+        }
 
         /// <summary>
         /// Characters whose overlays are currently hidden. They are kept apart from the modifiable
         /// and rage lists, so one character can appear in more than one list.
         /// </summary>
-        public NativeList<Entity> _EntitiesWithHideHudBuffs;
+        public unsafe NativeList<Entity> _EntitiesWithHideHudBuffs
+        {
+            get { return *(NativeList<Entity>*)FieldAddress(NativeFieldInfoPtr__EntitiesWithHideHudBuffs); }
+            set { *(NativeList<Entity>*)FieldAddress(NativeFieldInfoPtr__EntitiesWithHideHudBuffs) = value; }
+        }
 
-        public NativeList<CharacterHUDBinderSystem.EntityWithBloodRage> _EntitiesWithBloodRage;
+        public unsafe NativeList<CharacterHUDBinderSystem.EntityWithBloodRage> _EntitiesWithBloodRage
+        {
+            get { return *(NativeList<CharacterHUDBinderSystem.EntityWithBloodRage>*)FieldAddress(NativeFieldInfoPtr__EntitiesWithBloodRage); }
+            set { *(NativeList<CharacterHUDBinderSystem.EntityWithBloodRage>*)FieldAddress(NativeFieldInfoPtr__EntitiesWithBloodRage) = value; }
+        }
 
-        public NativeList<CharacterHUDBinderSystem.EntityWithModifiableHud> _EntitiesWithModifiableHud;
+        public unsafe NativeList<CharacterHUDBinderSystem.EntityWithModifiableHud> _EntitiesWithModifiableHud
+        {
+            get { return *(NativeList<CharacterHUDBinderSystem.EntityWithModifiableHud>*)FieldAddress(NativeFieldInfoPtr__EntitiesWithModifiableHud); }
+            set { *(NativeList<CharacterHUDBinderSystem.EntityWithModifiableHud>*)FieldAddress(NativeFieldInfoPtr__EntitiesWithModifiableHud) = value; }
+        }
 
         /// <summary>
         /// Single-element NativeArray, so a job can write the count and the main thread can read it
         /// back. Both counters are native containers and must be disposed with the lists.
         /// </summary>
-        public NativeArray<int> _NewEntryPrefabCount;
+        public unsafe NativeArray<int> _NewEntryPrefabCount
+        {
+            get { return *(NativeArray<int>*)FieldAddress(NativeFieldInfoPtr__NewEntryPrefabCount); }
+            set { *(NativeArray<int>*)FieldAddress(NativeFieldInfoPtr__NewEntryPrefabCount) = value; }
+        }
 
-        public NativeArray<int> _ExistingPrefabCount;
+        public unsafe NativeArray<int> _ExistingPrefabCount
+        {
+            get { return *(NativeArray<int>*)FieldAddress(NativeFieldInfoPtr__ExistingPrefabCount); }
+            set { *(NativeArray<int>*)FieldAddress(NativeFieldInfoPtr__ExistingPrefabCount) = value; }
+        }
 
         /// <summary>
         /// Overlay entities queued here are destroyed later, not during iteration.
         /// </summary>
-        public NativeList<Entity> _HUDsToDestroy;
+        public unsafe NativeList<Entity> _HUDsToDestroy
+        {
+            get { return *(NativeList<Entity>*)FieldAddress(NativeFieldInfoPtr__HUDsToDestroy); }
+            set { *(NativeList<Entity>*)FieldAddress(NativeFieldInfoPtr__HUDsToDestroy) = value; }
+        }
 
-        public EntityQuery __SetName_entityQuery;
+        public unsafe EntityQuery __SetName_entityQuery
+        {
+            get { return *(EntityQuery*)FieldAddress(NativeFieldInfoPtr___SetName_entityQuery); }
+            set { *(EntityQuery*)FieldAddress(NativeFieldInfoPtr___SetName_entityQuery) = value; }
+        }
 
-        public ProfilerMarker __SetName_profilerMarker;
+        public unsafe ProfilerMarker __SetName_profilerMarker
+        {
+            get { return *(ProfilerMarker*)FieldAddress(NativeFieldInfoPtr___SetName_profilerMarker); }
+            set { *(ProfilerMarker*)FieldAddress(NativeFieldInfoPtr___SetName_profilerMarker) = value; }
+        }
 
-        public EntityQuery __GetHideTargetHUDBuffs_entityQuery;
+        public unsafe EntityQuery __GetHideTargetHUDBuffs_entityQuery
+        {
+            get { return *(EntityQuery*)FieldAddress(NativeFieldInfoPtr___GetHideTargetHUDBuffs_entityQuery); }
+            set { *(EntityQuery*)FieldAddress(NativeFieldInfoPtr___GetHideTargetHUDBuffs_entityQuery) = value; }
+        }
 
-        public ProfilerMarker __GetHideTargetHUDBuffs_profilerMarker;
-
-        public EntityQuery __GetBloodRageBuffs_entityQuery;
-
-        public ProfilerMarker __GetBloodRageBuffs_profilerMarker;
-
-        public EntityQuery __GetModifyTargetHUDHeightBuffs_entityQuery;
-
-        public ProfilerMarker __GetModifyTargetHUDHeightBuffs_profilerMarker;
-
-        public EntityQuery __UpdateEntries_LambdaJob0_entityQuery;
-
-        public ProfilerMarker __UpdateEntries_LambdaJob0_profilerMarker;
-
-        public EntityQuery __UpdateEntries_LambdaJob1_entityQuery;
-
-        public ProfilerMarker __UpdateEntries_LambdaJob1_profilerMarker;
-
-        public EntityQuery __CheckIfDeallocateHudCacheInstance_entityQuery;
-
-        public ProfilerMarker __CheckIfDeallocateHudCacheInstance_profilerMarker;
-
+        public unsafe ProfilerMarker __GetHideTargetHUDBuffs_profilerMarker
+        {
+            get { return *(ProfilerMarker*)FieldAddress(NativeFieldInfoPtr___GetHideTargetHUDBuffs_profilerMarker); }
+            set { *(ProfilerMarker*)FieldAddress(NativeFieldInfoPtr___GetHideTargetHUDBuffs_profilerMarker) = value; }
+        }
     }
 }

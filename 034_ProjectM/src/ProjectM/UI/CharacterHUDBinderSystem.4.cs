@@ -200,12 +200,12 @@ namespace ProjectM.UI
             [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
             public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass_SetName>.NativeClassPtr));
 
-            public unsafe ComponentDataFromEntity<UserClient> _ComponentDataFromEntity_UserClient_0
+            public unsafe ComponentLookup<UserClient> _ComponentDataFromEntity_UserClient_0
             {
                 get
                 {
                     IntPtr arg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ComponentDataFromEntity_UserClient_0);
-                    return new ComponentDataFromEntity<UserClient>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<UserClient>>.NativeClassPtr, arg));
+                    return new ComponentLookup<UserClient>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<UserClient>>.NativeClassPtr, arg));
                 }
             }
 

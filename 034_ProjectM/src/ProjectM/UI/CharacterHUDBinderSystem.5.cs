@@ -386,6 +386,29 @@ public partial class CharacterHUDBinderSystem : SystemBase
     [ObfuscatedName("ProjectM.UI.CharacterHUDBinderSystem/ProjectM.UI.<>c__DisplayClass_GetHideTargetHUDBuffs")]
     public sealed partial class __c__DisplayClass_GetHideTargetHUDBuffs : Il2CppSystem.ValueType
     {
+        static __c__DisplayClass_GetHideTargetHUDBuffs()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass_GetHideTargetHUDBuffs>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CharacterHUDBinderSystem>.NativeClassPtr, "<>c__DisplayClass_GetHideTargetHUDBuffs");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass_GetHideTargetHUDBuffs>.NativeClassPtr);
+            NativeFieldInfoPtr_entitiesWithHideHudBuffs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass_GetHideTargetHUDBuffs>.NativeClassPtr, "entitiesWithHideHudBuffs");
+            NativeFieldInfoPtr__lambdaParameterValueProviders = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass_GetHideTargetHUDBuffs>.NativeClassPtr, "_lambdaParameterValueProviders");
+            NativeFieldInfoPtr__runtimes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass_GetHideTargetHUDBuffs>.NativeClassPtr, "_runtimes");
+            NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass_GetHideTargetHUDBuffs>.NativeClassPtr, "s_RunWithoutJobSystemDelegateFieldNoBurst");
+            NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass_GetHideTargetHUDBuffs>.NativeClassPtr, "s_RunWithoutJobSystemDelegateFieldBurst");
+            NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_byref_Buff_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass_GetHideTargetHUDBuffs>.NativeClassPtr, false, "OriginalLambdaBody", "System.Void");
+            NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass17_0_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass_GetHideTargetHUDBuffs>.NativeClassPtr, false, "ReadFromDisplayClass", "System.Void");
+            NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass17_0_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass_GetHideTargetHUDBuffs>.NativeClassPtr, false, "WriteToDisplayClass", "System.Void");
+            NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_ArchetypeChunk_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass_GetHideTargetHUDBuffs>.NativeClassPtr, false, "Execute", "System.Void");
+            NativeMethodInfoPtr_IterateEntities_Public_Void_byref_ArchetypeChunk_byref_Runtimes_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass_GetHideTargetHUDBuffs>.NativeClassPtr, false, "IterateEntities", "System.Void");
+            NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_CharacterHUDBinderSystem_byref___c__DisplayClass17_0_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass_GetHideTargetHUDBuffs>.NativeClassPtr, false, "ScheduleTimeInitialize", "System.Void");
+            NativeMethodInfoPtr_RunWithoutJobSystem_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass_GetHideTargetHUDBuffs>.NativeClassPtr, false, "RunWithoutJobSystem", "System.Void");
+        }
+
+        public __c__DisplayClass_GetHideTargetHUDBuffs(nint pointer)
+            : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Field and method handles for this display class; this partial declares them but does not
         /// assign them here.

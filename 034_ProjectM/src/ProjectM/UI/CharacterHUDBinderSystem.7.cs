@@ -255,40 +255,8 @@ public partial class CharacterHUDBinderSystem : SystemBase
 		}
 	}
 
-	[StructLayout(LayoutKind.Sequential)]
-	[ObfuscatedName("ProjectM.UI.CharacterHUDBinderSystem/ProjectM.UI.<>c__DisplayClass_GetModifyTargetHUDHeightBuffs")]
 	public sealed partial class __c__DisplayClass_GetModifyTargetHUDHeightBuffs : Il2CppSystem.ValueType
 	{
-		private static readonly IntPtr NativeFieldInfoPtr_entitiesWithModifiableHud;
-
-		private static readonly IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
-
-		private static readonly IntPtr NativeFieldInfoPtr__runtimes;
-
-		private static readonly IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
-
-		private static readonly IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
-
-		/// <summary>
-		/// The method pointers below are declared for every native member, though only
-		/// ReadFromDisplayClass and WriteToDisplayClass are exposed as methods here.
-		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr_OriginalLambdaBody_Internal_Void_byref_Buff_byref_ModifyTargetHUDHeight_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass17_0_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass17_0_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_ArchetypeChunk_Int32_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_IterateEntities_Public_Void_byref_ArchetypeChunk_byref_Runtimes_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_CharacterHUDBinderSystem_byref___c__DisplayClass17_0_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_RunWithoutJobSystem_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_ptr_ArchetypeChunkIterator_ptr_Void_PDM_0;
-
 		[CallerCount(2)]
 		public unsafe void ReadFromDisplayClass(ref __c__DisplayClass17_0 displayClass)
 		{

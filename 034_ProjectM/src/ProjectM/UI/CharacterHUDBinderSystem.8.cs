@@ -11,6 +11,21 @@ namespace ProjectM.UI
             [UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("ProjectM.UI.CharacterHUDBinderSystem/ProjectM.UI.<>c__DisplayClass_GetModifyTargetHUDHeightBuffs/ProjectM.UI.RunWithoutJobSystem_00000399$PostfixBurstDelegate")]
             public sealed partial class MulticastDelegateNPublicSealedVoObObUnique : Il2CppSystem.MulticastDelegate
             {
+                static MulticastDelegateNPublicSealedVoObObUnique()
+                {
+                    UnhollowerBaseLib.Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObUnique>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<ProjectM.UI.CharacterHUDBinderSystem.__c__DisplayClass_GetModifyTargetHUDHeightBuffs>.NativeClassPtr, "RunWithoutJobSystem_00000399$PostfixBurstDelegate");
+                    UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObUnique>.NativeClassPtr);
+                    NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObUnique>.NativeClassPtr, false, ".ctor", "System.Void");
+                    NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ptr_ArchetypeChunkIterator_ptr_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObUnique>.NativeClassPtr, false, "Invoke", "System.Void");
+                    NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_ptr_ArchetypeChunkIterator_ptr_Void_AsyncCallback_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObUnique>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult");
+                    NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObUnique>.NativeClassPtr, false, "EndInvoke", "System.Void");
+                }
+
+                public MulticastDelegateNPublicSealedVoObObUnique(System.IntPtr pointer)
+                    : base(pointer)
+                {
+                }
+
                 [UnhollowerBaseLib.Attributes.CallerCountAttribute(3)]
                 public unsafe void EndInvoke(Il2CppSystem.IAsyncResult asyncResult)
                 {

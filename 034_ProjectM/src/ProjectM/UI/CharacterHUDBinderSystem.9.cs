@@ -10,6 +10,24 @@ public partial class CharacterHUDBinderSystem : SystemBase
 {
 	public sealed partial class __c__DisplayClass_UpdateEntries_LambdaJob0 : global::Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__lambdaParameterValueProviders;
+		private static readonly IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst;
+		private static readonly IntPtr NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst;
+
+		static __c__DisplayClass_UpdateEntries_LambdaJob0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass_UpdateEntries_LambdaJob0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CharacterHUDBinderSystem>.NativeClassPtr, "<>c__DisplayClass_UpdateEntries_LambdaJob0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass_UpdateEntries_LambdaJob0>.NativeClassPtr);
+			NativeFieldInfoPtr__lambdaParameterValueProviders = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass_UpdateEntries_LambdaJob0>.NativeClassPtr, "_lambdaParameterValueProviders");
+			NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass_UpdateEntries_LambdaJob0>.NativeClassPtr, "s_RunWithoutJobSystemDelegateFieldNoBurst");
+			NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass_UpdateEntries_LambdaJob0>.NativeClassPtr, "s_RunWithoutJobSystemDelegateFieldBurst");
+		}
+
+		public __c__DisplayClass_UpdateEntries_LambdaJob0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Wraps the native struct that supplies the entry data and HUD instance parameters to the
 		/// job's per-entity lambda.

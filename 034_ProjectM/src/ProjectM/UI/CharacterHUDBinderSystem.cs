@@ -114,6 +114,65 @@ public partial class CharacterHUDBinderSystem : SystemBase
 
     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_6;
 
+    /// <summary>
+    /// Binds the proxy to the native system class, then its fields and methods by name, before any
+    /// member reads a handle.
+    /// </summary>
+    static CharacterHUDBinderSystem()
+    {
+        IntPtr cls = IL2CPP.GetIl2CppClass("ProjectM.HUD.dll", "ProjectM.UI", "CharacterHUDBinderSystem");
+        Il2CppClassPointerStore<CharacterHUDBinderSystem>.NativeClassPtr = cls;
+        IL2CPP.il2cpp_runtime_class_init(cls);
+        NativeFieldInfoPtr_EntriesParent = IL2CPP.GetIl2CppField(cls, "EntriesParent");
+        NativeFieldInfoPtr__Query = IL2CPP.GetIl2CppField(cls, "_Query");
+        NativeFieldInfoPtr__AbsorbBuffQuery = IL2CPP.GetIl2CppField(cls, "_AbsorbBuffQuery");
+        NativeFieldInfoPtr__UIDataSystem = IL2CPP.GetIl2CppField(cls, "_UIDataSystem");
+        NativeFieldInfoPtr__Entries = IL2CPP.GetIl2CppField(cls, "_Entries");
+        NativeFieldInfoPtr__EntitiesWithHideHudBuffs = IL2CPP.GetIl2CppField(cls, "_EntitiesWithHideHudBuffs");
+        NativeFieldInfoPtr__EntitiesWithBloodRage = IL2CPP.GetIl2CppField(cls, "_EntitiesWithBloodRage");
+        NativeFieldInfoPtr__EntitiesWithModifiableHud = IL2CPP.GetIl2CppField(cls, "_EntitiesWithModifiableHud");
+        NativeFieldInfoPtr__NewEntryPrefabCount = IL2CPP.GetIl2CppField(cls, "_NewEntryPrefabCount");
+        NativeFieldInfoPtr__ExistingPrefabCount = IL2CPP.GetIl2CppField(cls, "_ExistingPrefabCount");
+        NativeFieldInfoPtr__HUDsToDestroy = IL2CPP.GetIl2CppField(cls, "_HUDsToDestroy");
+        NativeFieldInfoPtr___SetName_entityQuery = IL2CPP.GetIl2CppField(cls, "__SetName_entityQuery");
+        NativeFieldInfoPtr___SetName_profilerMarker = IL2CPP.GetIl2CppField(cls, "__SetName_profilerMarker");
+        NativeFieldInfoPtr___GetHideTargetHUDBuffs_entityQuery = IL2CPP.GetIl2CppField(cls, "__GetHideTargetHUDBuffs_entityQuery");
+        NativeFieldInfoPtr___GetHideTargetHUDBuffs_profilerMarker = IL2CPP.GetIl2CppField(cls, "__GetHideTargetHUDBuffs_profilerMarker");
+        NativeFieldInfoPtr___GetBloodRageBuffs_entityQuery = IL2CPP.GetIl2CppField(cls, "__GetBloodRageBuffs_entityQuery");
+        NativeFieldInfoPtr___GetBloodRageBuffs_profilerMarker = IL2CPP.GetIl2CppField(cls, "__GetBloodRageBuffs_profilerMarker");
+        NativeFieldInfoPtr___GetModifyTargetHUDHeightBuffs_entityQuery = IL2CPP.GetIl2CppField(cls, "__GetModifyTargetHUDHeightBuffs_entityQuery");
+        NativeFieldInfoPtr___GetModifyTargetHUDHeightBuffs_profilerMarker = IL2CPP.GetIl2CppField(cls, "__GetModifyTargetHUDHeightBuffs_profilerMarker");
+        NativeFieldInfoPtr___UpdateEntries_LambdaJob0_entityQuery = IL2CPP.GetIl2CppField(cls, "__UpdateEntries_LambdaJob0_entityQuery");
+        NativeFieldInfoPtr___UpdateEntries_LambdaJob0_profilerMarker = IL2CPP.GetIl2CppField(cls, "__UpdateEntries_LambdaJob0_profilerMarker");
+        NativeFieldInfoPtr___UpdateEntries_LambdaJob1_entityQuery = IL2CPP.GetIl2CppField(cls, "__UpdateEntries_LambdaJob1_entityQuery");
+        NativeFieldInfoPtr___UpdateEntries_LambdaJob1_profilerMarker = IL2CPP.GetIl2CppField(cls, "__UpdateEntries_LambdaJob1_profilerMarker");
+        NativeFieldInfoPtr___CheckIfDeallocateHudCacheInstance_entityQuery = IL2CPP.GetIl2CppField(cls, "__CheckIfDeallocateHudCacheInstance_entityQuery");
+        NativeFieldInfoPtr___CheckIfDeallocateHudCacheInstance_profilerMarker = IL2CPP.GetIl2CppField(cls, "__CheckIfDeallocateHudCacheInstance_profilerMarker");
+        NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "OnCreate", "System.Void");
+        NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "OnDestroy", "System.Void");
+        NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "OnUpdate", "System.Void");
+        NativeMethodInfoPtr_UpdateBindings_Private_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "UpdateBindings", "System.Void");
+        NativeMethodInfoPtr_UpdateEntries_Private_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "UpdateEntries", "System.Void");
+        NativeMethodInfoPtr_UpdateHUDInstances_Private_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "UpdateHUDInstances", "System.Void");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr_OnCreateForCompiler_FamOrAssem_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "OnCreateForCompiler", "System.Void");
+        NativeMethodInfoPtr___GetEntityQuery_ForSetName_From_Public_Static_EntityQuery_ComponentSystemBase_0 = IL2CPP.GetIl2CppMethod(cls, false, "__GetEntityQuery_ForSetName_From", "Unity.Entities.EntityQuery", "Unity.Entities.ComponentSystemBase");
+        NativeMethodInfoPtr___GetEntityQuery_ForGetHideTargetHUDBuffs_From_Public_Static_EntityQuery_ComponentSystemBase_0 = IL2CPP.GetIl2CppMethod(cls, false, "__GetEntityQuery_ForGetHideTargetHUDBuffs_From", "Unity.Entities.EntityQuery", "Unity.Entities.ComponentSystemBase");
+        NativeMethodInfoPtr___GetEntityQuery_ForGetBloodRageBuffs_From_Public_Static_EntityQuery_ComponentSystemBase_0 = IL2CPP.GetIl2CppMethod(cls, false, "__GetEntityQuery_ForGetBloodRageBuffs_From", "Unity.Entities.EntityQuery", "Unity.Entities.ComponentSystemBase");
+        NativeMethodInfoPtr___GetEntityQuery_ForGetModifyTargetHUDHeightBuffs_From_Public_Static_EntityQuery_ComponentSystemBase_0 = IL2CPP.GetIl2CppMethod(cls, false, "__GetEntityQuery_ForGetModifyTargetHUDHeightBuffs_From", "Unity.Entities.EntityQuery", "Unity.Entities.ComponentSystemBase");
+        NativeMethodInfoPtr___GetEntityQuery_ForUpdateEntries_LambdaJob0_From_Public_Static_EntityQuery_ComponentSystemBase_0 = IL2CPP.GetIl2CppMethod(cls, false, "__GetEntityQuery_ForUpdateEntries_LambdaJob0_From", "Unity.Entities.EntityQuery", "Unity.Entities.ComponentSystemBase");
+        NativeMethodInfoPtr___GetEntityQuery_ForUpdateEntries_LambdaJob1_From_Public_Static_EntityQuery_ComponentSystemBase_0 = IL2CPP.GetIl2CppMethod(cls, false, "__GetEntityQuery_ForUpdateEntries_LambdaJob1_From", "Unity.Entities.EntityQuery", "Unity.Entities.ComponentSystemBase");
+        NativeMethodInfoPtr___GetEntityQuery_ForCheckIfDeallocateHudCacheInstance_From_Public_Static_EntityQuery_ComponentSystemBase_0 = IL2CPP.GetIl2CppMethod(cls, false, "__GetEntityQuery_ForCheckIfDeallocateHudCacheInstance_From", "Unity.Entities.EntityQuery", "Unity.Entities.ComponentSystemBase");
+    }
+
+    /// <summary>
+    /// Wraps a native system that already exists; no native constructor runs.
+    /// </summary>
+    public CharacterHUDBinderSystem(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3977981, XrefRangeEnd = 3978037, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void OnCreate()

@@ -328,9 +328,8 @@ namespace ProjectM.UI
             // Two argument slots: the entry object and the entry data.
             IntPtr* pArray = stackalloc IntPtr[2];
             *pArray = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)element);
-            // data is converted with the not-null variant, so a null data throws here instead of
-            // being passed on to the native side.
-            pArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)data);
+            // The byref data goes by its address, where the native method reads and writes it.
+            pArray[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref data);
             // An instance call that returns void, so the result is discarded.
             IntPtr num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(
                 CharacterHUDMapper.NativeMethodInfoPtr_UpdateZoom_Private_Void_CharacterHUDEntry_byref_Data_0,
@@ -355,9 +354,9 @@ namespace ProjectM.UI
             // Three argument slots: the entry, its data and the game data system.
             IntPtr* pArray = stackalloc IntPtr[3];
             *pArray = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)element);
-            // Only data is required to be non-null; the entry and the game data system are passed
-            // on even when null.
-            pArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)data);
+            // The entry and the game data system are passed on even when null; the byref data goes
+            // by its address.
+            pArray[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref data);
             // A null game data system is passed to the native side as a zero pointer.
             pArray[2] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)gameDataSystem);
             // Static, so the instance pointer is zero.
@@ -388,8 +387,8 @@ namespace ProjectM.UI
             // Slots for the entry and its data.
             IntPtr* pArray = stackalloc IntPtr[2];
             *pArray = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)element);
-            // data must be non-null.
-            pArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)data);
+            // The byref data goes by its address.
+            pArray[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref data);
             // Instance call that returns a boxed boolean.
             IntPtr num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(
                 CharacterHUDMapper.NativeMethodInfoPtr_UpdateProgressBar_Private_Boolean_CharacterHUDEntry_byref_Data_0,
@@ -417,8 +416,8 @@ namespace ProjectM.UI
             // Slots for the entry and its data.
             IntPtr* pArray = stackalloc IntPtr[2];
             *pArray = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)element);
-            // data must be non-null.
-            pArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)data);
+            // The byref data goes by its address.
+            pArray[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref data);
             // Instance call with a boxed boolean return.
             IntPtr num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(
                 CharacterHUDMapper.NativeMethodInfoPtr_UpdateWeaponCharges_Public_Boolean_CharacterHUDEntry_byref_Data_0,
@@ -445,8 +444,8 @@ namespace ProjectM.UI
             // Slots for the entry and its data.
             IntPtr* pArray = stackalloc IntPtr[2];
             *pArray = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)element);
-            // data must be non-null.
-            pArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)data);
+            // The byref data goes by its address.
+            pArray[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref data);
             // Instance call with a boxed boolean return.
             IntPtr num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(
                 CharacterHUDMapper.NativeMethodInfoPtr_UpdateJumpDown_Private_Boolean_CharacterHUDEntry_byref_Data_0,
@@ -473,8 +472,8 @@ namespace ProjectM.UI
             // Slots for the entry and its data.
             IntPtr* pArray = stackalloc IntPtr[2];
             *pArray = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)element);
-            // data must be non-null.
-            pArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)data);
+            // The byref data goes by its address.
+            pArray[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref data);
             // Instance call with a boxed boolean return.
             IntPtr num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(
                 CharacterHUDMapper.NativeMethodInfoPtr_UpdateCastTime_Private_Boolean_CharacterHUDEntry_byref_Data_0,
@@ -499,8 +498,8 @@ namespace ProjectM.UI
             // Slots for the entry and its data.
             IntPtr* pArray = stackalloc IntPtr[2];
             *pArray = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)element);
-            // data must be non-null.
-            pArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)data);
+            // The byref data goes by its address.
+            pArray[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref data);
             // A zero instance pointer marks this as a static call.
             IntPtr num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(
                 CharacterHUDMapper.NativeMethodInfoPtr_UpdateAbilityCharge_Private_Static_Boolean_CharacterHUDEntry_byref_Data_0,
@@ -528,8 +527,8 @@ namespace ProjectM.UI
             // Slots for the entry and its data.
             IntPtr* pArray = stackalloc IntPtr[2];
             *pArray = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)element);
-            // data must be non-null.
-            pArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)data);
+            // The byref data goes by its address.
+            pArray[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref data);
             // Instance call with a boxed boolean return.
             IntPtr num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(
                 CharacterHUDMapper
@@ -557,8 +556,8 @@ namespace ProjectM.UI
             // Slots for the entry and its data.
             IntPtr* pArray = stackalloc IntPtr[2];
             *pArray = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)element);
-            // data must be non-null.
-            pArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)data);
+            // The byref data goes by its address.
+            pArray[1] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref data);
             // Instance call with a boxed boolean return.
             IntPtr num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(
                 CharacterHUDMapper.NativeMethodInfoPtr_UpdateEnergy_Private_Boolean_CharacterHUDEntry_byref_Data_0,

@@ -16,7 +16,7 @@ namespace ProjectM.UI
     {
         private static readonly System.IntPtr NativeFieldInfoPtr_AbilityId;
         [FieldOffset(0)]
-        public ProjectM.PrefabGUID AbilityId;
+        public Stunlock.Core.PrefabGUID AbilityId;
         
         /// <summary>
         /// Runs once before first use: binds this type to its native class and initializes that

@@ -142,17 +142,17 @@ namespace ProjectM.UI {
                 }
             }
             
-            public unsafe StunLocalization.LocalizationKey HeaderString {
+            public unsafe Stunlock.Localization.LocalizationKey HeaderString {
                 get {
                     var __this = this.Pointer;
                     var __fieldPtr = (byte*)__this + IL2CPP.il2cpp_field_get_offset(ZalnoRenAbilityEntry.Data.NativeFieldInfoPtr_HeaderString);
-                    return *(StunLocalization.LocalizationKey*) (__fieldPtr + 0);
+                    return *(Stunlock.Localization.LocalizationKey*) (__fieldPtr + 0);
                 }
                 
                 set {
                     var __this = this.Pointer;
                     var __fieldPtr = (byte*)__this + IL2CPP.il2cpp_field_get_offset(ZalnoRenAbilityEntry.Data.NativeFieldInfoPtr_HeaderString);
-                    *(StunLocalization.LocalizationKey*) (__fieldPtr + 0) = value;
+                    *(Stunlock.Localization.LocalizationKey*) (__fieldPtr + 0) = value;
                 }
             }
             

@@ -44,34 +44,34 @@ namespace ProjectM.UI
                 }
             }
 
-            public unsafe ComponentDataFromEntity<AbilityCastTimeData> GetAbilityCastTimeData {
+            public unsafe ComponentLookup<AbilityCastTimeData> GetAbilityCastTimeData {
                 get
                 {
-                    return new ComponentDataFromEntity<AbilityCastTimeData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<AbilityCastTimeData>>.NativeClassPtr,
+                    return new ComponentLookup<AbilityCastTimeData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<AbilityCastTimeData>>.NativeClassPtr,
                                                                                                     FieldAddress(NativeFieldInfoPtr_GetAbilityCastTimeData)));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<ServantCoffinstation> GetServantCoffinstation {
+            public unsafe ComponentLookup<ServantCoffinstation> GetServantCoffinstation {
                 get
                 {
-                    return new ComponentDataFromEntity<ServantCoffinstation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ServantCoffinstation>>.NativeClassPtr,
+                    return new ComponentLookup<ServantCoffinstation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ServantCoffinstation>>.NativeClassPtr,
                                                                                                      FieldAddress(NativeFieldInfoPtr_GetServantCoffinstation)));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<CharacterVoiceActivity> GetCharVoiceActivity {
+            public unsafe ComponentLookup<CharacterVoiceActivity> GetCharVoiceActivity {
                 get
                 {
-                    return new ComponentDataFromEntity<CharacterVoiceActivity>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<CharacterVoiceActivity>>.NativeClassPtr,
+                    return new ComponentLookup<CharacterVoiceActivity>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<CharacterVoiceActivity>>.NativeClassPtr,
                                                                                                        FieldAddress(NativeFieldInfoPtr_GetCharVoiceActivity)));
                 }
             }
 
-            public unsafe ComponentDataFromEntity<ControlledBy> GetControlledBy {
+            public unsafe ComponentLookup<ControlledBy> GetControlledBy {
                 get
                 {
-                    return new ComponentDataFromEntity<ControlledBy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentDataFromEntity<ControlledBy>>.NativeClassPtr,
+                    return new ComponentLookup<ControlledBy>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComponentLookup<ControlledBy>>.NativeClassPtr,
                                                                                              FieldAddress(NativeFieldInfoPtr_GetControlledBy)));
                 }
             }

@@ -1,4 +1,6 @@
+using System;
 using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
 using ProjectM.Shared;
 using Stunlock.Localization;
 using Unity.Entities;
@@ -9,6 +11,17 @@ namespace ProjectM.UI
 {
     public class PylonstationMenu : HUDMenu
     {
+        static PylonstationMenu()
+        {
+            Il2CppClassPointerStore<PylonstationMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.HUD.dll", "ProjectM.UI", "PylonstationMenu");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PylonstationMenu>.NativeClassPtr);
+        }
+
+        public PylonstationMenu(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         public InventorySubMenu InventorySubMenu;
         public PylonstationSubMenu PylonstationSubMenu;
         public RectTransform SubMenusParent;

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using ProjectM.Scripting;
 using ProjectM.Shared;
-using StunLocalization;
+using Stunlock.Localization;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Collections;

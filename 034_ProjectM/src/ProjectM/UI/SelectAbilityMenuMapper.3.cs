@@ -10,6 +10,15 @@ namespace ProjectM.UI
         [ObfuscatedName("ProjectM.UI.SelectAbilityMenuMapper/<>c__DisplayClass27_0")]
         public sealed partial class __c__DisplayClass27_0 : Il2CppSystem.Object
         {
+			private static readonly IntPtr NativeFieldInfoPtr_gameDataSystem;
+			private static readonly IntPtr NativeFieldInfoPtr_expectedSchool;
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeFieldInfoPtr_userEntity;
+			private static readonly IntPtr NativeFieldInfoPtr_characterEntity;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__UpdateAbilities_b__0_Internal_Void_byref_ZalnoRenAbilityData_byref_PrefabGUID_0;
+			private static readonly IntPtr NativeMethodInfoPtr__UpdateAbilities_b__1_Internal_Void_byref_Buff_byref_ZalnoRenAbilityReplaceBuff_0;
+
 			[CallerCount(3476)]
 			public unsafe __c__DisplayClass27_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr))
 			{

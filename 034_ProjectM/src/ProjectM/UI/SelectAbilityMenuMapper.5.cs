@@ -4,6 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
+using Stunlock.Core;
 
 namespace ProjectM.UI
 {
@@ -11,8 +12,35 @@ namespace ProjectM.UI
     {
         public sealed partial class __c__DisplayClass_UpdateEmotes_LambdaJob0 : Il2CppSystem.ValueType
         {
+            static __c__DisplayClass_UpdateEmotes_LambdaJob0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass_UpdateEmotes_LambdaJob0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SelectAbilityMenuMapper>.NativeClassPtr, "<>c__DisplayClass_UpdateEmotes_LambdaJob0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass_UpdateEmotes_LambdaJob0>.NativeClassPtr);
+            }
+
+            public __c__DisplayClass_UpdateEmotes_LambdaJob0(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+
             public sealed partial class LambdaParameterValueProviders : Il2CppSystem.ValueType
             {
+                private static readonly IntPtr NativeFieldInfoPtr_forParameter_zalnoRenData;
+                private static readonly IntPtr NativeFieldInfoPtr_forParameter_prefabGuid;
+
+                static LambdaParameterValueProviders()
+                {
+                    Il2CppClassPointerStore<LambdaParameterValueProviders>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<__c__DisplayClass_UpdateEmotes_LambdaJob0>.NativeClassPtr, "LambdaParameterValueProviders");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LambdaParameterValueProviders>.NativeClassPtr);
+                    NativeFieldInfoPtr_forParameter_zalnoRenData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LambdaParameterValueProviders>.NativeClassPtr, "forParameter_zalnoRenData");
+                    NativeFieldInfoPtr_forParameter_prefabGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LambdaParameterValueProviders>.NativeClassPtr, "forParameter_prefabGuid");
+                }
+
+                public LambdaParameterValueProviders(IntPtr pointer)
+                    : base(pointer)
+                {
+                }
+
                 [StructLayout(LayoutKind.Sequential)]
                 public sealed class Runtimes : Il2CppSystem.ValueType
                 {

@@ -4,6 +4,8 @@ using Unity.Entities;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using ProjectM;
+using Stunlock.Core;
+using CodeGeneratedJobForEach = Unity.Entities.CodeGeneratedJobForEach;
 
 namespace ProjectM.UI;
 

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Unity.Entities;
 using Unity.Entities.CodeGeneratedJobForEach;
-using Unity.Entities.InternalCompilerInterface;
+using static Unity.Entities.InternalCompilerInterface;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -1,11 +1,12 @@
 using System;
 using ProjectM;
-using BraneMex;
+using Stunlock.Localization;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Attributes = UnhollowerBaseLib.Attributes;
+using Stunlock.Core;
 
 namespace ProjectM.UI
 {

@@ -4,6 +4,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using Stunlock.Core;
 
 namespace ProjectM.UI
 {
@@ -383,48 +384,48 @@ namespace ProjectM.UI
         /// Value-typed localization key, copied on read and written in place. It follows the same
         /// copy rules as SelectedPower.
         /// </summary>
-        public unsafe StunLocalization.LocalizationKey UnknownVampirePowerHeader
+        public unsafe Stunlock.Localization.LocalizationKey UnknownVampirePowerHeader
         {
             get
             {
                 IntPtr intPtr = (IntPtr)(void*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SelectEmoteTab.NativeFieldInfoPtr_UnknownVampirePowerHeader)));
-                return *(StunLocalization.LocalizationKey*)((byte*)intPtr);
+                return *(Stunlock.Localization.LocalizationKey*)((byte*)intPtr);
             }
             set
             {
-                *(StunLocalization.LocalizationKey*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SelectEmoteTab.NativeFieldInfoPtr_UnknownVampirePowerHeader))) = value;
+                *(Stunlock.Localization.LocalizationKey*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SelectEmoteTab.NativeFieldInfoPtr_UnknownVampirePowerHeader))) = value;
             }
         }
 
         /// <summary>
         /// Same copy-in, copy-out behaviour as UnknownVampirePowerHeader.
         /// </summary>
-        public unsafe StunLocalization.LocalizationKey UnknownVampirePowerDescription
+        public unsafe Stunlock.Localization.LocalizationKey UnknownVampirePowerDescription
         {
             get
             {
                 IntPtr intPtr = (IntPtr)(void*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SelectEmoteTab.NativeFieldInfoPtr_UnknownVampirePowerDescription)));
-                return *(StunLocalization.LocalizationKey*)((byte*)intPtr);
+                return *(Stunlock.Localization.LocalizationKey*)((byte*)intPtr);
             }
             set
             {
-                *(StunLocalization.LocalizationKey*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SelectEmoteTab.NativeFieldInfoPtr_UnknownVampirePowerDescription))) = value;
+                *(Stunlock.Localization.LocalizationKey*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SelectEmoteTab.NativeFieldInfoPtr_UnknownVampirePowerDescription))) = value;
             }
         }
 
         /// <summary>
         /// Same copy-in, copy-out behaviour as the other localization keys.
         /// </summary>
-        public unsafe StunLocalization.LocalizationKey VampirePowerKey
+        public unsafe Stunlock.Localization.LocalizationKey VampirePowerKey
         {
             get
             {
                 IntPtr intPtr = (IntPtr)(void*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SelectEmoteTab.NativeFieldInfoPtr_VampirePowerKey)));
-                return *(StunLocalization.LocalizationKey*)((byte*)intPtr);
+                return *(Stunlock.Localization.LocalizationKey*)((byte*)intPtr);
             }
             set
             {
-                *(StunLocalization.LocalizationKey*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SelectEmoteTab.NativeFieldInfoPtr_VampirePowerKey))) = value;
+                *(Stunlock.Localization.LocalizationKey*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SelectEmoteTab.NativeFieldInfoPtr_VampirePowerKey))) = value;
             }
         }
 

@@ -1,12 +1,13 @@
 using System;
 using System.Runtime.InteropServices;
-using StunLocalization;
+using Stunlock.Localization;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using Stunlock.Core;
 
 namespace ProjectM.UI;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using StunLocalization;
+using Stunlock.Localization;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

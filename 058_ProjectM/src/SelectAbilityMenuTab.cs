@@ -1,0 +1,8 @@
+namespace ProjectM.UI;
+
+/// <summary>
+/// The tabs of the vampire powers menu.
+/// </summary>
+public enum SelectAbilityMenuTab
+{
+}
