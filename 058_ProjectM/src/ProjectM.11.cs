@@ -18,7 +18,7 @@ namespace ProjectM;
 /// managed reads of Server at the same byte offset the native struct uses.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct Wallpaper_Synced_0
+public struct Wallpaper_Synced_0 : IComponentData
 {
 	internal static readonly IntPtr NativeFieldInfoPtr_Server;
 
@@ -61,7 +61,7 @@ public struct Wallpaper_Synced_0
 /// only its class name and method token differ.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct Wallpaper_Synced_90
+public struct Wallpaper_Synced_90 : IComponentData
 {
 	internal static readonly IntPtr NativeFieldInfoPtr_Server;
 
@@ -92,7 +92,7 @@ public struct Wallpaper_Synced_90
 /// Server-synced covering for the 180 rotation, laid out like the other synced variants.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct Wallpaper_Synced_180
+public struct Wallpaper_Synced_180 : IComponentData
 {
 	internal static readonly IntPtr NativeFieldInfoPtr_Server;
 
@@ -123,7 +123,7 @@ public struct Wallpaper_Synced_180
 /// Server-synced covering for the 270 rotation, laid out like the other synced variants.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct Wallpaper_Synced_270
+public struct Wallpaper_Synced_270 : IComponentData
 {
 	internal static readonly IntPtr NativeFieldInfoPtr_Server;
 
@@ -155,7 +155,7 @@ public struct Wallpaper_Synced_270
 /// and 4 so they overlay the native struct exactly.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct Wallpaper_Client_0
+public struct Wallpaper_Client_0 : IComponentData
 {
 	internal static readonly IntPtr NativeFieldInfoPtr_Current;
 
@@ -308,7 +308,7 @@ public struct Wallpaper_Client_0
 /// rotation. Only the class name and tokens differ.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct Wallpaper_Client_90
+public struct Wallpaper_Client_90 : IComponentData
 {
 	internal static readonly IntPtr NativeFieldInfoPtr_Current;
 

@@ -24,7 +24,7 @@ namespace ProjectM;
 /// exactly. A wrong offset reads or writes a neighbouring field's bytes rather than failing.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public unsafe struct Wallpaper_Client_180
+public unsafe struct Wallpaper_Client_180 : IComponentData
 {
 	/// <summary>
 	/// Current and Override sit two bytes apart, so a WallpaperDescription may take at most two
@@ -193,7 +193,7 @@ public unsafe struct Wallpaper_Client_180
 /// method tokens.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public unsafe struct Wallpaper_Client_270
+public unsafe struct Wallpaper_Client_270 : IComponentData
 {
 	[FieldOffset(0)]
 	public WallpaperDescription Current;

@@ -314,7 +314,7 @@ public class FreezeHybridAnimationSystem : SystemBase
 	public unsafe override void OnUpdate()
 	{
 		// Throws on a wrapper with no native object before any call is attempted.
-		void* obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint num = default(nint);
 		// The native method takes no arguments, so a null argument array is passed.
 		void* ptr = null;
@@ -334,7 +334,7 @@ public class FreezeHybridAnimationSystem : SystemBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1937462, XrefRangeEnd = 1937489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnCreateForCompiler()
 	{
-		void* obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint num = default(nint);
 		void* ptr = null;
 		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnCreateForCompiler_Protected_Virtual_Void_0), obj, (void**)ptr, ref num);

@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace ProjectM.Hybrid;
 
-public class GetAndSetHybridModelTransformSystem : SystemBase
+public partial class GetAndSetHybridModelTransformSystem : SystemBase
 {
 	/// <summary>
 	/// Managed view of a native value type; every field is read through the wrapped object's
@@ -251,7 +251,7 @@ public class GetAndSetHybridModelTransformSystem : SystemBase
 	/// to or read from native code.
 	/// </summary>
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
-	public struct GetAndSetHybridModelTransformSystem_39781384_LambdaJob_1_Job
+	public partial struct GetAndSetHybridModelTransformSystem_39781384_LambdaJob_1_Job
 	{
 		/// <summary>
 		/// These statics hold native field handles; the offsets below are fixed by FieldOffset

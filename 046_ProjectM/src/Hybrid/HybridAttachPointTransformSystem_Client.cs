@@ -46,7 +46,7 @@ public class HybridAttachPointTransformSystem_Client : SystemBase
 		public ComponentLookup<HybridModelDOTSAnimator> __ProjectM_Hybrid_HybridModelDOTSAnimator_RO_ComponentLookup;
 
 		[FieldOffset(240)]
-		public ComponentLookup<Animation.RukhankaBoneMapData> __Animation_RukhankaBoneMapData_RO_ComponentLookup;
+		public ComponentLookup<global::Animation.RukhankaBoneMapData> __Animation_RukhankaBoneMapData_RO_ComponentLookup;
 
 		[FieldOffset(280)]
 		public ComponentLookup<Unity.Transforms.LocalToWorld> __Unity_Transforms_LocalToWorld_RO_ComponentLookup;
@@ -237,12 +237,12 @@ public class HybridAttachPointTransformSystem_Client : SystemBase
 			}
 		}
 
-		public unsafe ComponentLookup<Animation.RukhankaBoneMapData> __Animation_RukhankaBoneMapData_ComponentLookup
+		public unsafe ComponentLookup<global::Animation.RukhankaBoneMapData> __Animation_RukhankaBoneMapData_ComponentLookup
 		{
 			get
 			{
 				nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___Animation_RukhankaBoneMapData_ComponentLookup));
-				return *(ComponentLookup<Animation.RukhankaBoneMapData>*)intPtr;
+				return *(ComponentLookup<global::Animation.RukhankaBoneMapData>*)intPtr;
 			}
 		}
 

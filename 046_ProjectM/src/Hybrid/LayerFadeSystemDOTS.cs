@@ -280,14 +280,14 @@ public struct LayerFadeSystemDOTS
 		public BufferLookup<Rukhanka.AnimatorControllerLayerComponent> __Rukhanka_AnimatorControllerLayerComponent_RW_BufferLookup;
 		
 		[FieldOffset(160)]
-		public BufferLookup<Animation.AnimationListener> __Animation_AnimationListener_RO_BufferLookup;
+		public BufferLookup<global::Animation.AnimationListener> __Animation_AnimationListener_RO_BufferLookup;
 		
 		/// <summary>
 		/// Read-only and read-write lookups over the same buffer are kept as separate fields, each
 		/// 40 bytes.
 		/// </summary>
 		[FieldOffset(200)]
-		public BufferLookup<Animation.AnimationListener> __Animation_AnimationListener_RW_BufferLookup;
+		public BufferLookup<global::Animation.AnimationListener> __Animation_AnimationListener_RW_BufferLookup;
 		
 		/// <summary>
 		/// This component lookup spans 240 to 280, which is why the system's query field starts at

@@ -220,32 +220,5 @@ namespace ProjectM.Hybrid
                 }
             }
         }
-
-        public sealed partial class VampireModels_Job : Il2CppSystem.ValueType
-        {
-            /// <summary>
-            /// Handles for the generated job's captured fields. Only the handles are declared here,
-            /// so the managed type exposes no field storage of its own.
-            /// </summary>
-            internal static readonly IntPtr NativeFieldInfoPtr___this;
-            internal static readonly IntPtr NativeFieldInfoPtr___transformTypeHandle;
-            internal static readonly IntPtr NativeFieldInfoPtr___hybridModelAimDataTypeHandle;
-            internal static readonly IntPtr NativeFieldInfoPtr___hybridModelTypeHandle;
-            internal static readonly IntPtr NativeFieldInfoPtr___ProjectM_Hybrid_HybridModelState_ComponentLookup;
-            internal static readonly IntPtr NativeFieldInfoPtr___ProjectM_TargetDirection_ComponentLookup;
-            internal static readonly IntPtr NativeFieldInfoPtr___ProjectM_Network_LocalControlled_ComponentLookup;
-            internal static readonly IntPtr NativeFieldInfoPtr___ProjectM_EntityInput_ComponentLookup;
-            internal static readonly IntPtr NativeFieldInfoPtr___ProjectM_Network_NetworkInterpolated_Shared_ComponentLookup;
-            internal static readonly IntPtr NativeFieldInfoPtr___ProjectM_Velocity_ComponentLookup;
-            internal static readonly IntPtr NativeFieldInfoPtr___ProjectM_AbilityBar_Shared_ComponentLookup;
-            internal static readonly IntPtr NativeFieldInfoPtr___Stunlock_Core_PrefabGUID_ComponentLookup;
-            /// <summary>
-            /// Handle for the lambda body the job runs per entity; it takes the transform, the anim
-            /// data and the hybrid model by reference.
-            /// </summary>
-            internal static readonly IntPtr NativeMethodInfoPtr_OriginalLambdaBody_Private_Void_Transform_byref_HybridModelAnimData_byref_HybridModel_0;
-            internal static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0;
-            internal static readonly IntPtr NativeMethodInfoPtr_Unity_Entities_IJobChunk_Execute_Private_Virtual_Final_New_Void_byref_ArchetypeChunk_Int32_Boolean_byref_v128_0;
-        }
     }
 }

@@ -13,6 +13,7 @@ using ProjectM;
 using ProjectM.Scripting;
 using System.Runtime.InteropServices;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 

@@ -9,6 +9,7 @@ using ProjectM.Presentation;
 using Unity.Burst;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Unity.Jobs;
 using Unity.Mathematics;
 

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Unity.Burst;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 
 namespace ProjectM.Presentation;
 

@@ -7,6 +7,7 @@ using ProjectM.Tiles;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Unity.Mathematics;
 using Unity.Transforms;
 

@@ -5,9 +5,10 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using ProjectM;
-using ProjectM.WallpaperUtility;
+using static ProjectM.WallpaperUtility;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Unity.Rendering;
 using Unity.Transforms;
 

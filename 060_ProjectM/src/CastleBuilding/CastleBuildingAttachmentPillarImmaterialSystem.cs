@@ -210,11 +210,17 @@ public struct CastleBuildingAttachmentPillarImmaterialSystem
             /// Exposes the current element as a boxed object, for the non-generic enumerator
             /// interface.
             /// </summary>
-            public Il2CppSystem.Object CurrentObject
+            public unsafe Il2CppSystem.Object CurrentObject
             {
                 [CallerCount(0)]
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1845647, XrefRangeEnd = 1845652, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                get;
+                get
+                {
+                    System.IntPtr exception = System.IntPtr.Zero;
+                    System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+                    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                    return result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+                }
             }
 
             static Enumerator()
@@ -347,11 +353,17 @@ public struct CastleBuildingAttachmentPillarImmaterialSystem
             [FieldOffset(308)]
             public int _endEntityIndex;
 
-            public Il2CppSystem.Object CurrentObject
+            public unsafe Il2CppSystem.Object CurrentObject
             {
                 [CallerCount(0)]
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1845694, XrefRangeEnd = 1845699, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                get;
+                get
+                {
+                    System.IntPtr exception = System.IntPtr.Zero;
+                    System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+                    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                    return result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+                }
             }
 
             static Enumerator()

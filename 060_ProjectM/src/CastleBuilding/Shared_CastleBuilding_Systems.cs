@@ -40,13 +40,3 @@ namespace ProjectM.Roofs
 		Type14 = 14
 	}
 }
-
-namespace System.Runtime.CompilerServices
-{
-	public sealed class IsUnmanagedAttribute : Attribute
-	{
-		public IsUnmanagedAttribute()
-		{
-		}
-	}
-}

@@ -15,6 +15,7 @@ using Unity.Mathematics;
 using Unity.Transforms;
 using ProjectM.Behaviours;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Unity.Jobs.LowLevel.Unsafe;
 
 namespace ProjectM.Gameplay.Systems;

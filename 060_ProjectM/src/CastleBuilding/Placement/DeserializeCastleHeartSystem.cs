@@ -293,13 +293,18 @@ namespace ProjectM.CastleBuilding.Placement
                 public int _endEntityIndex;
 
                 /// <summary>
-                /// The getter has no body here and no native handle is read. The native untyped
-                /// Current is reachable only through its method handle.
+                /// The native untyped Current, read through its method handle.
                 /// </summary>
-                public Il2CppSystem.Object prop_Object_0 {
+                public unsafe Il2CppSystem.Object prop_Object_0 {
                     [CallerCount(0)]
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1856169, XrefRangeEnd = 1856174, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                    get;
+                    get
+                    {
+                        System.IntPtr exception = System.IntPtr.Zero;
+                        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+                        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                        return result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+                    }
                 }
 
                 static Enumerator()

@@ -12,6 +12,7 @@ using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Unity.Jobs;
 
 namespace ProjectM.CastleBuilding.Systems;
@@ -271,7 +272,7 @@ public partial class BuildModeSystem : SystemBase
 		}
 
 		[ObfuscatedName("ProjectM.CastleBuilding.Systems.BuildModeSystem/BuildModeSystem_1B353BD9_LambdaJob_4_Job/RunWithoutJobSystem_000003B8$BurstDirectCall")]
-		public abstract partial class BurstDirectCall : Il2CppSystem.Object
+		public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_Pointer;
 

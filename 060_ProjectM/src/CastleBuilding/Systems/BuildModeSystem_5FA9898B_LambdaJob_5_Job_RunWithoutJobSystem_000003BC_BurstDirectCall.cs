@@ -7,12 +7,13 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using ProjectM.CastleBuilding.Placement;
-using ProjectM.CommonClientData;
+using static ProjectM.CommonClientData;
 using Stunlock.Core;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Unity.Mathematics;
 
 namespace ProjectM.CastleBuilding.Systems;

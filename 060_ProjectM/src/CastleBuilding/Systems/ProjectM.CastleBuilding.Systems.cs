@@ -245,7 +245,7 @@ public partial class BuildModeSystem : SystemBase
 		}
 
 		[ObfuscatedName("ProjectM.CastleBuilding.Systems.BuildModeSystem/BuildModeSystem_1B353BD9_LambdaJob_3_Job/RunWithoutJobSystem_000003B4$BurstDirectCall")]
-		public abstract partial class ObjectNInternalAbstractSealedInPoDeInUnique : Il2CppSystem.Object
+		public abstract partial class BurstDirectCall : Il2CppSystem.Object
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1859111, XrefRangeEnd = 1859133, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -9,6 +9,7 @@ using ProjectM.CastleBuilding;
 using ProjectM;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using InternalCompilerInterface = Unity.Entities.Internal.InternalCompilerInterface;
 using Unity.Mathematics;
 
 namespace ProjectM.CastleBuilding.Teleporters;
