@@ -5,7 +5,7 @@ namespace ProjectM;
 /// <summary>
 /// A native min-heap of T, as the path finding jobs hold it; 64 bytes, as they lay it out.
 /// </summary>
-[StructLayout(LayoutKind.Explicit, Size = 64)]
+[StructLayout(LayoutKind.Sequential, Size = 64)]
 public struct NativeMinHeap<T> where T : unmanaged
 {
 }

@@ -1,0 +1,56 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using ProjectM.CastleBuilding;
+using ProjectM.Hybrid;
+using Tests.Entities;
+using Xunit;
+
+namespace Tests.ProjectM;
+
+/// <summary>
+/// 046's and 060's mended forwarding: a presentation system's update and a castle query enumerator's
+/// untyped current reach the stand-in host on their own native objects.
+/// </summary>
+public class Pm046Tests
+{
+	private static IntPtr Method<T>(int token)
+	{
+		RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
+		return IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T>.NativeClassPtr, token);
+	}
+
+	[Fact]
+	public unsafe void TheFreezeAnimationSystemsUpdateRunsTheNativeUpdateOnItsOwnObject()
+	{
+		var system = new FreezeHybridAnimationSystem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FreezeHybridAnimationSystem>.NativeClassPtr));
+		IntPtr updated = IntPtr.Zero;
+		using var update = new HostBody(Method<FreezeHybridAnimationSystem>(100663786), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			updated = o;
+			return IntPtr.Zero;
+		});
+
+		system.OnUpdate();
+
+		Assert.Equal(system.Pointer, updated);
+	}
+
+	[Fact]
+	public unsafe void AnAttachmentEventEnumeratorHandsOutTheObjectItsNativeUntypedCurrentReturns()
+	{
+		var current = new Il2CppSystem.Object(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Object>.NativeClassPtr));
+		var enumerator = new CastleBuildingAttachmentPillarImmaterialSystem.IFE_1854936191_0.Enumerator { _currentEntityIndex = 3 };
+		IntPtr self = IntPtr.Zero;
+		using var getter = new HostBody(Method<CastleBuildingAttachmentPillarImmaterialSystem.IFE_1854936191_0.Enumerator>(100663730), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			self = o;
+			return current.Pointer;
+		});
+
+		Il2CppSystem.Object read = enumerator.CurrentObject;
+
+		Assert.Equal(current.Pointer, read.Pointer);
+		Assert.Equal(3, *(int*)((byte*)self + 304));
+	}
+}
