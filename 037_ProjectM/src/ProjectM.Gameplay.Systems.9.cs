@@ -28,11 +28,11 @@ namespace ProjectM
                 {
                     get
                     {
-                        System.IntPtr @field;
+                        System.IntPtr field;
                         // The static field is read through the runtime into a local variable. The
                         // value returned is the pointer itself, and no object is wrapped.
-                        UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(Destroy_BuffModificationsSystem_Server.__c__DisplayClass_OnUpdate_LambdaJob0.ObjectNInternalAbstractSealedInPoDeInUnique.NativeFieldInfoPtr_Pointer, &@field);
-                        return @field;
+                        UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(Destroy_BuffModificationsSystem_Server.__c__DisplayClass_OnUpdate_LambdaJob0.ObjectNInternalAbstractSealedInPoDeInUnique.NativeFieldInfoPtr_Pointer, &field);
+                        return field;
                     }
                 }
 
@@ -41,11 +41,11 @@ namespace ProjectM
                 {
                     get
                     {
-                        System.IntPtr @field;
+                        System.IntPtr field;
                         // This is read in the same way as Pointer. Zero is returned without any
                         // change.
-                        UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(Destroy_BuffModificationsSystem_Server.__c__DisplayClass_OnUpdate_LambdaJob0.ObjectNInternalAbstractSealedInPoDeInUnique.NativeFieldInfoPtr_DeferredCompilation, &@field);
-                        return @field;
+                        UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(Destroy_BuffModificationsSystem_Server.__c__DisplayClass_OnUpdate_LambdaJob0.ObjectNInternalAbstractSealedInPoDeInUnique.NativeFieldInfoPtr_DeferredCompilation, &field);
+                        return field;
                     }
                 }
             }
@@ -117,11 +117,11 @@ namespace ProjectM
                     // A field's address is the object pointer plus the native offset of that
                     // field. Il2CppObjectBaseToPtrNotNull throws when the wrapper has no native
                     // object, so no read happens through a null pointer.
-                    System.IntPtr @field = (System.IntPtr) ((byte*) (System.IntPtr) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAbilityBar_Shared));
+                    System.IntPtr field = (System.IntPtr) ((byte*) (System.IntPtr) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getAbilityBar_Shared));
                     // Boxing copies the struct found at that address into a new native object. The
                     // wrapper that comes back is a snapshot, and writes to it never reach this
                     // job's field.
-                    return new Unity.Entities.ComponentLookup<AbilityBar_Shared>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentLookup<AbilityBar_Shared>>.NativeClassPtr, @field));
+                    return new Unity.Entities.ComponentLookup<AbilityBar_Shared>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.ComponentLookup<AbilityBar_Shared>>.NativeClassPtr, field));
                 }
             }
             
@@ -132,10 +132,10 @@ namespace ProjectM
                 {
                     // The field address is computed the same way as for getAbilityBar_Shared: the
                     // object pointer plus the offset of getBoolModifications.
-                    System.IntPtr @field = (System.IntPtr) ((byte*) (System.IntPtr) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getBoolModifications));
+                    System.IntPtr field = (System.IntPtr) ((byte*) (System.IntPtr) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getBoolModifications));
                     // The result is a boxed copy of the buffer lookup. Changing it leaves the
                     // job's own copy as it was.
-                    return new Unity.Entities.BufferFromEntity<BoolModificationBuffer>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.BufferFromEntity<BoolModificationBuffer>>.NativeClassPtr, @field));
+                    return new Unity.Entities.BufferFromEntity<BoolModificationBuffer>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.BufferFromEntity<BoolModificationBuffer>>.NativeClassPtr, field));
                 }
             }
             
@@ -144,10 +144,10 @@ namespace ProjectM
             {
                 get
                 {
-                    System.IntPtr @field = (System.IntPtr) ((byte*) (System.IntPtr) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lambdaParameterValueProviders));
+                    System.IntPtr field = (System.IntPtr) ((byte*) (System.IntPtr) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lambdaParameterValueProviders));
                     // The nested provider struct is returned as a boxed copy. Setting a provider
                     // on the result does not update this job.
-                    return new ProjectM.Destroy_BuffModificationsSystem_Server.__c__DisplayClass_OnUpdate_LambdaJob1.LambdaParameterValueProviders(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ProjectM.Destroy_BuffModificationsSystem_Server.__c__DisplayClass_OnUpdate_LambdaJob1.LambdaParameterValueProviders>.NativeClassPtr, @field));
+                    return new ProjectM.Destroy_BuffModificationsSystem_Server.__c__DisplayClass_OnUpdate_LambdaJob1.LambdaParameterValueProviders(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ProjectM.Destroy_BuffModificationsSystem_Server.__c__DisplayClass_OnUpdate_LambdaJob1.LambdaParameterValueProviders>.NativeClassPtr, field));
                 }
             }
             
@@ -156,11 +156,11 @@ namespace ProjectM
             {
                 get
                 {
-                    System.IntPtr @field;
+                    System.IntPtr field;
                     // A static field is read through the runtime, not by an offset, because
                     // statics live in storage that belongs to the class and not to the instance.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst, &@field);
-                    System.IntPtr obj = @field;
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldNoBurst, &field);
+                    System.IntPtr obj = field;
                     // A null native pointer becomes a managed null, not a wrapper around address
                     // zero. A caller can therefore check for null to find out whether the delegate
                     // has been set.
@@ -180,11 +180,11 @@ namespace ProjectM
             {
                 get
                 {
-                    System.IntPtr @field;
+                    System.IntPtr field;
                     // This follows the same null rule as the NoBurst field: a zero pointer gives
                     // back null.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst, &@field);
-                    System.IntPtr obj = @field;
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RunWithoutJobSystemDelegateFieldBurst, &field);
+                    System.IntPtr obj = field;
                     return obj == System.IntPtr.Zero ? null : new Unity.Entities.InternalCompilerInterface.JobChunkRunWithoutJobSystemDelegate(obj);
                 }
                 set
@@ -234,11 +234,11 @@ namespace ProjectM
                 {
                     get
                     {
-                        System.IntPtr @field = (System.IntPtr) ((byte*) (System.IntPtr) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_forParameter_entity));
+                        System.IntPtr field = (System.IntPtr) ((byte*) (System.IntPtr) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_forParameter_entity));
                         // LambdaParameterValueProvider_Entity is read straight from memory as a
                         // blittable struct, without boxing. The value returned is a copy of the
                         // field.
-                        return *(Unity.Entities.CodeGeneratedJobForEach.LambdaParameterValueProvider_Entity*) ((byte*) @field);
+                        return *(Unity.Entities.CodeGeneratedJobForEach.LambdaParameterValueProvider_Entity*) ((byte*) field);
                     }
                     set
                     {
@@ -254,10 +254,10 @@ namespace ProjectM
                 {
                     get
                     {
-                        System.IntPtr @field = (System.IntPtr) ((byte*) (System.IntPtr) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_forParameter_buff));
+                        System.IntPtr field = (System.IntPtr) ((byte*) (System.IntPtr) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_forParameter_buff));
                         // The Buff provider is returned as a boxed copy. This class has no setter
                         // for it.
-                        return new Unity.Entities.CodeGeneratedJobForEach.LambdaParameterValueProvider_IComponentData<Buff>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.CodeGeneratedJobForEach.LambdaParameterValueProvider_IComponentData<Buff>>.NativeClassPtr, @field));
+                        return new Unity.Entities.CodeGeneratedJobForEach.LambdaParameterValueProvider_IComponentData<Buff>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<Unity.Entities.CodeGeneratedJobForEach.LambdaParameterValueProvider_IComponentData<Buff>>.NativeClassPtr, field));
                     }
                 }
                 

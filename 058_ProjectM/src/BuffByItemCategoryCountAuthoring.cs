@@ -59,8 +59,8 @@ public class BuffByItemCategoryCountAuthoring : StunlockBehaviour
     get
     {
       // The field offset is read at runtime from the field handle, not fixed in managed code.
-      IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(BuffByItemCategoryCountAuthoring.NativeFieldInfoPtr_Buff);
-      IntPtr ptr = *(IntPtr*) (void*) @field;
+      IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(BuffByItemCategoryCountAuthoring.NativeFieldInfoPtr_Buff);
+      IntPtr ptr = *(IntPtr*) (void*) field;
       PrefabGuidComponent prefabGuidComponent;
       // A zero native pointer yields null. Otherwise the managed wrapper comes from the object
       // pool.

@@ -443,8 +443,8 @@ namespace ProjectM {
                     get {
                         // Instance fields are reached by adding the runtime field offset to the
                         // object pointer. A null wrapper throws before any memory is read.
-                        IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_args);
-                        IntPtr pointer = *(IntPtr*)@field;
+                        IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_args);
+                        IntPtr pointer = *(IntPtr*)field;
                         // A zero slot maps to null instead of a wrapper. Non-zero pointers reuse
                         // pooled wrappers for the same object.
                         return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>>(pointer);
@@ -483,8 +483,8 @@ namespace ProjectM {
                 /// </summary>
                 public unsafe ProjectM.Auth.PlatformSystemBase platformSystem {
                     get {
-                        IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_platformSystem);
-                        IntPtr pointer = *(IntPtr*)@field;
+                        IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_platformSystem);
+                        IntPtr pointer = *(IntPtr*)field;
                         return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ProjectM.Auth.PlatformSystemBase>(pointer);
                     }
                     set {
@@ -683,12 +683,12 @@ namespace ProjectM {
                 /// </summary>
                 public unsafe Il2CppSystem.DateTime _DateTime {
                     get {
-                        IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DateTime);
-                        return *(Il2CppSystem.DateTime*)@field;
+                        IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DateTime);
+                        return *(Il2CppSystem.DateTime*)field;
                     }
                     set {
-                        IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DateTime);
-                        *(Il2CppSystem.DateTime*)@field = value;
+                        IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DateTime);
+                        *(Il2CppSystem.DateTime*)field = value;
                     }
                 }
 
@@ -756,20 +756,20 @@ namespace ProjectM {
 
                     public unsafe int Code {
                         get {
-                            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Code);
+                            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Code);
                             // An int is read straight from the field offset; no conversion or
                             // barrier is involved.
-                            return *(int*)@field;
+                            return *(int*)field;
                         }
                         set {
-                            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Code);
-                            *(int*)@field = value;
+                            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Code);
+                            *(int*)field = value;
                         }
                     }
                     public unsafe string Message {
                         get {
-                            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message);
-                            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
+                            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message);
+                            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
                         }
                         set {
                             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -864,8 +864,8 @@ namespace ProjectM {
                     /// </summary>
                     public unsafe UnityEngine.Networking.UnityWebRequest request {
                         get {
-                            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
-                            IntPtr pointer = *(IntPtr*)@field;
+                            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request);
+                            IntPtr pointer = *(IntPtr*)field;
                             return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Networking.UnityWebRequest>(pointer);
                         }
                         set {
@@ -875,8 +875,8 @@ namespace ProjectM {
                     }
                     public unsafe string eventName {
                         get {
-                            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventName);
-                            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
+                            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventName);
+                            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
                         }
                         set {
                             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -885,8 +885,8 @@ namespace ProjectM {
                     }
                     public unsafe string payload {
                         get {
-                            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_payload);
-                            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
+                            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_payload);
+                            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
                         }
                         set {
                             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

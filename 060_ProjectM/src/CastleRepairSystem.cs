@@ -374,9 +374,9 @@ public class CastleRepairSystem : SystemBase
 		{
 			get
 			{
-				nint @field;
-				IL2CPP.il2cpp_field_static_get_value(CastleRepairSystem.CastleRepairSystem_1AFCE23D_LambdaJob_0_Job.NativeFieldInfoPtr_FunctionPtrFieldNoBurst, &@field);
-				nint num = @field;
+				nint field;
+				IL2CPP.il2cpp_field_static_get_value(CastleRepairSystem.CastleRepairSystem_1AFCE23D_LambdaJob_0_Job.NativeFieldInfoPtr_FunctionPtrFieldNoBurst, &field);
+				nint num = field;
 				InternalCompilerInterface.JobChunkRunWithoutJobSystemDelegate val;
 				if (!(num == 0))
 				{
@@ -403,9 +403,9 @@ public class CastleRepairSystem : SystemBase
 		{
 			get
 			{
-				nint @field;
-				IL2CPP.il2cpp_field_static_get_value(CastleRepairSystem.CastleRepairSystem_1AFCE23D_LambdaJob_0_Job.NativeFieldInfoPtr_FunctionPtrFieldBurst, &@field);
-				nint num = @field;
+				nint field;
+				IL2CPP.il2cpp_field_static_get_value(CastleRepairSystem.CastleRepairSystem_1AFCE23D_LambdaJob_0_Job.NativeFieldInfoPtr_FunctionPtrFieldBurst, &field);
+				nint num = field;
 				InternalCompilerInterface.JobChunkRunWithoutJobSystemDelegate val;
 				if (!(num == 0))
 				{

@@ -27,7 +27,7 @@ namespace ProjectM.Network
             {
                 // The local is never initialised on the managed side. Its value comes only from
                 // the native copy below, so callers see exactly the number the native field holds.
-                int @field;
+                int field;
                 // An unsafe block is needed because taking the address of a local and passing it
                 // as void* is pointer code. The local lives on the stack, so its address stays
                 // fixed for the call and no pinning is needed.
@@ -37,12 +37,12 @@ namespace ProjectM.Network
                     // address. The local is declared as int, so exactly four bytes are reserved.
                     // If the native field were wider than an int, the copy would write past the
                     // local. The declared type must therefore match the native field type.
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogIndexCloakCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogIndexCloakCosmeticSlot, (void*)&field);
                 }
                 // The returned number identifies the field, not the synchronised value itself. It
                 // is plain data, so holding on to it after the getter returns keeps no native
                 // memory alive.
-                return @field;
+                return field;
             }
         }
 
@@ -55,12 +55,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyAssetGuidCloakCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyAssetGuidCloakCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -68,12 +68,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyStartIndexCloakCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyStartIndexCloakCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -85,12 +85,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_HideEquipmentCloakSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_HideEquipmentCloakSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -98,12 +98,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_IsBrokenCloakSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_IsBrokenCloakSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -111,12 +111,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotEntityCloakSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotEntityCloakSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -124,12 +124,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotIdCloakSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotIdCloakSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -137,12 +137,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogIndexCloakSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogIndexCloakSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -150,12 +150,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyAssetGuidCloakSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyAssetGuidCloakSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -163,12 +163,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyStartIndexCloakSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyStartIndexCloakSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -181,12 +181,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_HideEquipmentFootgearCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_HideEquipmentFootgearCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -194,12 +194,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotEntityFootgearCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotEntityFootgearCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -207,12 +207,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotIdFootgearCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotIdFootgearCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -220,12 +220,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogIndexFootgearCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogIndexFootgearCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -233,12 +233,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyAssetGuidFootgearCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyAssetGuidFootgearCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -246,12 +246,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyStartIndexFootgearCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyStartIndexFootgearCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -259,12 +259,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_HideEquipmentGlovesCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_HideEquipmentGlovesCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -272,12 +272,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotEntityGlovesCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotEntityGlovesCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -285,12 +285,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotIdGlovesCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotIdGlovesCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -298,12 +298,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogIndexGlovesCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogIndexGlovesCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -311,12 +311,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyAssetGuidGlovesCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyAssetGuidGlovesCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -324,12 +324,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyStartIndexGlovesCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyStartIndexGlovesCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -341,12 +341,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_IsBrokenGrimoireSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_IsBrokenGrimoireSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -354,12 +354,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotEntityGrimoireSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotEntityGrimoireSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -367,12 +367,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotIdGrimoireSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotIdGrimoireSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -380,12 +380,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_HideEquipmentLegsCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_HideEquipmentLegsCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -393,12 +393,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotEntityLegsCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotEntityLegsCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -406,12 +406,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotIdLegsCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotIdLegsCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -419,12 +419,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogIndexLegsCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogIndexLegsCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -432,12 +432,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyAssetGuidLegsCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyAssetGuidLegsCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -445,12 +445,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyStartIndexLegsCosmeticSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TransmogKeyStartIndexLegsCosmeticSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -462,12 +462,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpellLevel, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpellLevel, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -475,12 +475,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_WeaponLevel, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_WeaponLevel, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -492,12 +492,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_IsBrokenWeaponSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_IsBrokenWeaponSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -505,12 +505,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotEntityWeaponSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotEntityWeaponSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -518,12 +518,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotIdWeaponSlot, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SlotIdWeaponSlot, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -535,12 +535,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_AffectRecovery, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_AffectRecovery, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -548,12 +548,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PhysicalLifeLeechFactor, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PhysicalLifeLeechFactor, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -561,12 +561,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PrimaryLeechFactor, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PrimaryLeechFactor, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -574,12 +574,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpellLifeLeechFactor, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpellLifeLeechFactor, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -591,12 +591,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_GallopMaxSpeed, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_GallopMaxSpeed, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -604,12 +604,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_GallopMaxSpeedMultiplier, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_GallopMaxSpeedMultiplier, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -617,12 +617,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TurnRate, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_TurnRate, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -630,12 +630,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SmartClanName, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SmartClanName, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -647,12 +647,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_IsReadyToRespawn, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_IsReadyToRespawn, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -660,12 +660,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_KillerEntity, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_KillerEntity, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -673,12 +673,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_KillerPrefabGUID, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_KillerPrefabGUID, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -686,12 +686,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_KillerSpell, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_KillerSpell, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -699,12 +699,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_KillerSpellPrefabGUID, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_KillerSpellPrefabGUID, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -712,12 +712,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SunDamageDisabled, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SunDamageDisabled, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -725,12 +725,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_Radius, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_Radius, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -742,12 +742,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_BloodEfficiency, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_BloodEfficiency, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -755,12 +755,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_CCReduction, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_CCReduction, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -768,12 +768,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_DamageReduction, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_DamageReduction, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -781,12 +781,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_FireResistance, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_FireResistance, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -794,12 +794,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_GarlicResistance, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_GarlicResistance, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -807,12 +807,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_HealingReceived, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_HealingReceived, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -820,12 +820,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_HealthRecovery, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_HealthRecovery, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -833,12 +833,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_HolyResistance, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_HolyResistance, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -846,12 +846,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PassiveHealthRegen, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PassiveHealthRegen, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -859,12 +859,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PhysicalCriticalStrikeChance, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PhysicalCriticalStrikeChance, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -872,12 +872,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PhysicalCriticalStrikeDamage, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PhysicalCriticalStrikeDamage, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -885,12 +885,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PhysicalPower, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PhysicalPower, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -898,12 +898,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PhysicalResistance, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PhysicalResistance, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -911,12 +911,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PvPProtected, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PvPProtected, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -924,12 +924,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PvPResilience, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_PvPResilience, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -937,12 +937,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ReducedResourceDurabilityLoss, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ReducedResourceDurabilityLoss, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -950,12 +950,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ResourcePower, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ResourcePower, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -963,12 +963,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ResourceYieldModifier, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ResourceYieldModifier, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -976,12 +976,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ShieldAbsorbModifier, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ShieldAbsorbModifier, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -989,12 +989,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SiegePower, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SiegePower, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1002,12 +1002,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SilverCoinResistance, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SilverCoinResistance, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1015,12 +1015,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SilverResistance, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SilverResistance, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1028,12 +1028,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpellCriticalStrikeChance, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpellCriticalStrikeChance, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1041,12 +1041,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpellCriticalStrikeDamage, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpellCriticalStrikeDamage, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1054,12 +1054,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpellPower, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpellPower, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1067,12 +1067,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpellResistance, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpellResistance, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1080,12 +1080,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SunResistance, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SunResistance, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1093,12 +1093,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_UserName, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_UserName, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1109,12 +1109,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_OpenLeftDoor, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_OpenLeftDoor, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1122,12 +1122,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_OpenState, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_OpenState, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1135,12 +1135,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_IsActive, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_IsActive, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1148,12 +1148,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_Strength, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_Strength, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1161,12 +1161,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_Enabled, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_Enabled, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1174,12 +1174,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_Tier, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_Tier, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1187,12 +1187,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpawnTileRotation, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpawnTileRotation, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1200,12 +1200,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpawnTranslation, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_SpawnTranslation, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1213,12 +1213,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_Perk, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_Perk, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1226,12 +1226,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_CoffinEntity, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_CoffinEntity, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1244,12 +1244,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorChestSlotEntity, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorChestSlotEntity, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1257,12 +1257,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorChestSlotId, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorChestSlotId, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1270,12 +1270,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorFootgearSlotEntity, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorFootgearSlotEntity, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1283,12 +1283,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorFootgearSlotId, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorFootgearSlotId, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1296,12 +1296,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorGlovesSlotEntity, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorGlovesSlotEntity, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1309,12 +1309,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorGlovesSlotId, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorGlovesSlotId, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1322,12 +1322,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorLegsSlotEntity, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorLegsSlotEntity, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1335,12 +1335,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorLegsSlotId, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ArmorLegsSlotId, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1352,12 +1352,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_GrimoireSlotEntity, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_GrimoireSlotEntity, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1365,12 +1365,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_GrimoireSlotId, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_GrimoireSlotId, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1378,12 +1378,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_WeaponSlotEntity, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_WeaponSlotEntity, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1391,12 +1391,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_WeaponSlotId, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_WeaponSlotId, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1407,12 +1407,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_Expertise, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_Expertise, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1420,12 +1420,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_GearLevel, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_GearLevel, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1433,12 +1433,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_Power, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_Power, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1450,12 +1450,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ProcessingRecipe, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ProcessingRecipe, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1463,12 +1463,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ActiveRecipeGuid, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_ActiveRecipeGuid, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1476,12 +1476,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_CraftedItem, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_CraftedItem, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1489,12 +1489,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_CraftProgress, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_CraftProgress, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1502,12 +1502,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_FadeState, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_FadeState, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
 
@@ -1518,12 +1518,12 @@ namespace ProjectM.Network
         {
             get
             {
-                int @field;
+                int field;
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_FeedableInventoryEntity, (void*)&@field);
+                    IL2CPP.il2cpp_field_static_get_value(SyncFieldIds.NativeFieldInfoPtr_FeedableInventoryEntity, (void*)&field);
                 }
-                return @field;
+                return field;
             }
         }
     }

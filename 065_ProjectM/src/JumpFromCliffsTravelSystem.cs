@@ -118,13 +118,13 @@ namespace ProjectM
                 // The offset comes from the runtime on every access, and the value is read and
                 // written straight inside the native object, so the setter changes native state at
                 // once and no managed copy is kept.
-                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___TypeHandle);
-                return *(TypeHandle*)@field;
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___TypeHandle);
+                return *(TypeHandle*)field;
             }
             set
             {
-                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___TypeHandle);
-                *(TypeHandle*)@field = value;
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___TypeHandle);
+                *(TypeHandle*)field = value;
             }
         }
 
@@ -134,13 +134,13 @@ namespace ProjectM
             {
                 // Same pattern as the type handle: the query sits at a runtime-reported offset
                 // inside the native object, and assigning it overwrites the native field directly.
-                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___query_1619853765_0);
-                return *(EntityQuery*)@field;
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___query_1619853765_0);
+                return *(EntityQuery*)field;
             }
             set
             {
-                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___query_1619853765_0);
-                *(EntityQuery*)@field = value;
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___query_1619853765_0);
+                *(EntityQuery*)field = value;
             }
         }
 

@@ -185,8 +185,8 @@ namespace Unity.Entities
 				// The offset is read from the runtime on every access rather than cached, so the
 				// managed side never assumes a layout for the native object; the read goes
 				// straight to native memory with no copy held here.
-				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_PreviousFrameDependency));
-				return *(JobHandle*)@field;
+				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_PreviousFrameDependency));
+				return *(JobHandle*)field;
 			}
 			set
 			{
@@ -198,9 +198,9 @@ namespace Unity.Entities
 		{
 			get
 			{
-				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AlwaysSynchronizeSystem));
+				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AlwaysSynchronizeSystem));
 				// The field is read as a single byte-sized bool at the runtime-reported offset.
-				return *(bool*)@field;
+				return *(bool*)field;
 			}
 			set
 			{

@@ -18,10 +18,10 @@ namespace Unity.Entities
                     // so the address stays correct even when the native layout differs between
                     // builds. The object pointer must be non-null or the call throws before any
                     // memory is read.
-                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
+                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
                     // Reads the value in place; T's native class decides whether this copies a
                     // value type or wraps a reference.
-                    return IL2CPP.PointerToValueGeneric<T>(@field, true, false);
+                    return IL2CPP.PointerToValueGeneric<T>(field, true, false);
                 }
             }
 
@@ -29,11 +29,11 @@ namespace Unity.Entities
             {
                 get
                 {
-                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrefilterData);
+                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrefilterData);
                     // Boxing copies the NativeArray header (pointer and length) into a new managed
                     // wrapper; the bytes it points to are not copied, so writes through the result
                     // reach the runner's prefilter buffer.
-                    return new NativeArray<byte>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<byte>>.NativeClassPtr, @field));
+                    return new NativeArray<byte>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<byte>>.NativeClassPtr, field));
                 }
             }
 
@@ -139,18 +139,18 @@ namespace Unity.Entities
             {
                 get
                 {
-                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator);
+                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator);
                     // Copies the whole iteration struct out by value; changes to the returned copy
                     // do not reach the runner until written back through the setter.
-                    return *(ProcessIterationData*)@field.ToPointer();
+                    return *(ProcessIterationData*)field.ToPointer();
                 }
                 set
                 {
                     // Writes the struct over the native field without any runtime barrier, which
                     // is acceptable only as long as ProcessIterationData holds no managed
                     // references.
-                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator);
-                    *(ProcessIterationData*)@field.ToPointer() = value;
+                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator);
+                    *(ProcessIterationData*)field.ToPointer() = value;
                 }
             }
 
@@ -159,8 +159,8 @@ namespace Unity.Entities
                 get
                 {
                     // Same per-access offset lookup as Iterator; only the field handle differs.
-                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
-                    return IL2CPP.PointerToValueGeneric<T>(@field, true, false);
+                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
+                    return IL2CPP.PointerToValueGeneric<T>(field, true, false);
                 }
             }
 
@@ -168,10 +168,10 @@ namespace Unity.Entities
             {
                 get
                 {
-                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrefilterData);
+                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrefilterData);
                     // Returns a new wrapper on every read, each sharing the same underlying native
                     // buffer.
-                    return new NativeArray<byte>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<byte>>.NativeClassPtr, @field));
+                    return new NativeArray<byte>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<byte>>.NativeClassPtr, field));
                 }
             }
 
@@ -301,15 +301,15 @@ namespace Unity.Entities
                 {
                     // Offset is resolved per access; this must not be called on a wrapper whose
                     // native pointer has been released.
-                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator);
-                    return *(ProcessIterationData*)@field.ToPointer();
+                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator);
+                    return *(ProcessIterationData*)field.ToPointer();
                 }
                 set
                 {
                     // Overwrites the runner's iteration state in place; the next pass of the
                     // runner sees this value.
-                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator);
-                    *(ProcessIterationData*)@field.ToPointer() = value;
+                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator);
+                    *(ProcessIterationData*)field.ToPointer() = value;
                 }
             }
 
@@ -317,9 +317,9 @@ namespace Unity.Entities
             {
                 get
                 {
-                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
+                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
                     // Read-only access; the job data cannot be replaced through this wrapper.
-                    return IL2CPP.PointerToValueGeneric<T>(@field, true, false);
+                    return IL2CPP.PointerToValueGeneric<T>(field, true, false);
                 }
             }
 
@@ -327,10 +327,10 @@ namespace Unity.Entities
             {
                 get
                 {
-                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrefilterData);
+                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrefilterData);
                     // The NativeArray is a view onto the native buffer, so it is only usable while
                     // the runner keeps that buffer allocated.
-                    return new NativeArray<byte>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<byte>>.NativeClassPtr, @field));
+                    return new NativeArray<byte>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<byte>>.NativeClassPtr, field));
                 }
             }
         }
@@ -372,14 +372,14 @@ namespace Unity.Entities
                 {
                     // Copy-out read; write the result back with the setter to make changes take
                     // effect.
-                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator);
-                    return *(ProcessIterationData*)@field.ToPointer();
+                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator);
+                    return *(ProcessIterationData*)field.ToPointer();
                 }
                 set
                 {
                     // Same unbarriered raw write as the other Iterator setters.
-                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator);
-                    *(ProcessIterationData*)@field.ToPointer() = value;
+                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator);
+                    *(ProcessIterationData*)field.ToPointer() = value;
                 }
             }
 
@@ -387,9 +387,9 @@ namespace Unity.Entities
             {
                 get
                 {
-                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
+                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
                     // Same in-place read as the other Data getters.
-                    return IL2CPP.PointerToValueGeneric<T>(@field, true, false);
+                    return IL2CPP.PointerToValueGeneric<T>(field, true, false);
                 }
             }
 
@@ -398,8 +398,8 @@ namespace Unity.Entities
                 get
                 {
                     // Same header-copy boxing as the other PrefilterData getters.
-                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrefilterData);
-                    return new NativeArray<byte>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<byte>>.NativeClassPtr, @field));
+                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrefilterData);
+                    return new NativeArray<byte>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<byte>>.NativeClassPtr, field));
                 }
             }
         }

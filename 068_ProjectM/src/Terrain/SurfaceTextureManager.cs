@@ -289,9 +289,9 @@ public class SurfaceTextureManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr @field;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &@field);
-				Il2CppObjectBase obj = ((@field == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LambdaCache>(@field));
+				IntPtr field;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &field);
+				Il2CppObjectBase obj = ((field == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LambdaCache>(field));
 				return (LambdaCache)obj;
 			}
 			set
@@ -308,9 +308,9 @@ public class SurfaceTextureManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr @field;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TryFindSingletonSelector, &@field);
-				Il2CppObjectBase obj = ((@field == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<GameObject, Il2CppSystem.Collections.Generic.IEnumerable<SurfaceTextureManager>>>(@field));
+				IntPtr field;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TryFindSingletonSelector, &field);
+				Il2CppObjectBase obj = ((field == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<GameObject, Il2CppSystem.Collections.Generic.IEnumerable<SurfaceTextureManager>>>(field));
 				return (Il2CppSystem.Func<GameObject, Il2CppSystem.Collections.Generic.IEnumerable<SurfaceTextureManager>>)obj;
 			}
 			set
@@ -396,9 +396,9 @@ public class SurfaceTextureManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr @field;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Singleton, &@field);
-			Il2CppObjectBase obj = ((@field == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SurfaceTextureManager>(@field));
+			IntPtr field;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Singleton, &field);
+			Il2CppObjectBase obj = ((field == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SurfaceTextureManager>(field));
 			return (SurfaceTextureManager)obj;
 		}
 		set

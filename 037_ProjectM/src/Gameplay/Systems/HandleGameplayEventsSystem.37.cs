@@ -36,7 +36,7 @@ namespace ProjectM.Gameplay.Systems
                             // object's native pointer plus the offset IL2CPP reports for the
                             // field. The NotNull conversion requires this wrapper to have a native
                             // object behind it.
-                            var @field = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                            var field = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                         (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runtime_hitTriggers);
                             // Boxes the struct found at that address into a managed Runtime
                             // wrapper. A new wrapper is built on every read of the property.
@@ -46,7 +46,7 @@ namespace ProjectM.Gameplay.Systems
                                     Il2CppClassPointerStore<
                                         CodeGeneratedJobForEach.
                                         LambdaParameterValueProvider_DynamicBuffer<ProjectM.HitTrigger>.Runtime
-                                    >.NativeClassPtr, new IntPtr(@field)));
+                                    >.NativeClassPtr, new IntPtr(field)));
                         }
                     }
                 }

@@ -51,9 +51,9 @@ namespace ProjectM.Gameplay.Systems
 			{
 				get
 				{
-					IntPtr @field;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&@field));
-					IntPtr intPtr = @field;
+					IntPtr field;
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&field));
+					IntPtr intPtr = field;
 					// A zero native pointer becomes null rather than a wrapper around nothing, so
 					// callers must check for null before use.
 					__c result = (intPtr == IntPtr.Zero) ? null : new __c(intPtr);
@@ -74,9 +74,9 @@ namespace ProjectM.Gameplay.Systems
 			{
 				get
 				{
-					IntPtr @field;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__21_16, (void*)(&@field));
-					IntPtr intPtr = @field;
+					IntPtr field;
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__21_16, (void*)(&field));
+					IntPtr intPtr = field;
 					global::Unity.Entities.UniversalDelegates.R<MinionMaster> result = (intPtr == IntPtr.Zero) ? null : new global::Unity.Entities.UniversalDelegates.R<MinionMaster>(intPtr);
 					return result;
 				}
@@ -94,9 +94,9 @@ namespace ProjectM.Gameplay.Systems
 			{
 				get
 				{
-					IntPtr @field;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__21_22, (void*)(&@field));
-					IntPtr intPtr = @field;
+					IntPtr field;
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__21_22, (void*)(&field));
+					IntPtr intPtr = field;
 					global::Unity.Entities.UniversalDelegates.VR<global::Unity.Entities.Entity, DynamicBuffer<HitTrigger>> result = (intPtr == IntPtr.Zero) ? null : new global::Unity.Entities.UniversalDelegates.VR<global::Unity.Entities.Entity, DynamicBuffer<HitTrigger>>(intPtr);
 					return result;
 				}

@@ -141,13 +141,13 @@ public class TagDraculaSpawnChainsSystem : SystemBase
             // the read always follows the native layout. The result is a copy of the struct;
             // changing a member of the returned value does not write back until the setter is
             // called.
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___TypeHandle);
-            return *(TypeHandle*)@field;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___TypeHandle);
+            return *(TypeHandle*)field;
         }
         set
         {
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___TypeHandle);
-            *(TypeHandle*)@field = value;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___TypeHandle);
+            *(TypeHandle*)field = value;
         }
     }
 
@@ -157,13 +157,13 @@ public class TagDraculaSpawnChainsSystem : SystemBase
         {
             // Returns the query by value; assigning to it replaces the native field, which the
             // system's update relies on to select the entities it processes.
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___query_62796368_0);
-            return *(EntityQuery*)@field;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___query_62796368_0);
+            return *(EntityQuery*)field;
         }
         set
         {
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___query_62796368_0);
-            *(EntityQuery*)@field = value;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___query_62796368_0);
+            *(EntityQuery*)field = value;
         }
     }
 

@@ -204,11 +204,11 @@ public class MapMakerDefinition : ScriptableObject
         {
             // The offset is fetched from the field handle on every access and is not cached. The
             // field's address is the object's base pointer plus that offset.
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FinalMapTexture));
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FinalMapTexture));
             UnityEngine.Texture2D result;
             // A zero slot means the native field holds no object. It is reported as null so
             // callers never get a wrapper around a zero pointer.
-            if (*(IntPtr*)@field == IntPtr.Zero)
+            if (*(IntPtr*)field == IntPtr.Zero)
             {
                 result = null;
             }
@@ -217,7 +217,7 @@ public class MapMakerDefinition : ScriptableObject
                 // The pool hands back a wrapper for the native pointer. Callers should compare the
                 // underlying pointers, not the wrapper references, to tell whether two reads name
                 // the same object.
-                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)@field);
+                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)field);
             }
             return result;
         }
@@ -242,15 +242,15 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BakedPolygonData));
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BakedPolygonData));
             global::BakedBiomePolygonAsset result;
-            if (*(IntPtr*)@field == IntPtr.Zero)
+            if (*(IntPtr*)field == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<global::BakedBiomePolygonAsset>(*(IntPtr*)@field);
+                result = Il2CppObjectPool.Get<global::BakedBiomePolygonAsset>(*(IntPtr*)field);
             }
             return result;
         }
@@ -268,15 +268,15 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapTexture));
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapTexture));
             UnityEngine.Texture2D result;
-            if (*(IntPtr*)@field == IntPtr.Zero)
+            if (*(IntPtr*)field == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)@field);
+                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)field);
             }
             return result;
         }
@@ -294,15 +294,15 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapHeightTexture));
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapHeightTexture));
             UnityEngine.Texture2D result;
-            if (*(IntPtr*)@field == IntPtr.Zero)
+            if (*(IntPtr*)field == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)@field);
+                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)field);
             }
             return result;
         }
@@ -320,15 +320,15 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapSurfacesTexture));
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapSurfacesTexture));
             UnityEngine.Texture2D result;
-            if (*(IntPtr*)@field == IntPtr.Zero)
+            if (*(IntPtr*)field == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)@field);
+                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)field);
             }
             return result;
         }
@@ -346,15 +346,15 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapRoadsTexture));
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapRoadsTexture));
             UnityEngine.Texture2D result;
-            if (*(IntPtr*)@field == IntPtr.Zero)
+            if (*(IntPtr*)field == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)@field);
+                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)field);
             }
             return result;
         }
@@ -374,15 +374,15 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Zones));
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Zones));
             MapMakerDefinition.ZoneArray result;
-            if (*(IntPtr*)@field == IntPtr.Zero)
+            if (*(IntPtr*)field == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<MapMakerDefinition.ZoneArray>(*(IntPtr*)@field);
+                result = Il2CppObjectPool.Get<MapMakerDefinition.ZoneArray>(*(IntPtr*)field);
             }
             return result;
         }
@@ -400,15 +400,15 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackgroundTexture));
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackgroundTexture));
             UnityEngine.Texture2D result;
-            if (*(IntPtr*)@field == IntPtr.Zero)
+            if (*(IntPtr*)field == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)@field);
+                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)field);
             }
             return result;
         }
@@ -426,15 +426,15 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PaperTexture));
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PaperTexture));
             UnityEngine.Texture2D result;
-            if (*(IntPtr*)@field == IntPtr.Zero)
+            if (*(IntPtr*)field == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)@field);
+                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)field);
             }
             return result;
         }
@@ -452,15 +452,15 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScaleTexture));
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScaleTexture));
             UnityEngine.Texture2D result;
-            if (*(IntPtr*)@field == IntPtr.Zero)
+            if (*(IntPtr*)field == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)@field);
+                result = Il2CppObjectPool.Get<UnityEngine.Texture2D>(*(IntPtr*)field);
             }
             return result;
         }
@@ -479,15 +479,15 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeightGradient));
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeightGradient));
             UnityEngine.Gradient result;
-            if (*(IntPtr*)@field == IntPtr.Zero)
+            if (*(IntPtr*)field == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.Gradient>(*(IntPtr*)@field);
+                result = Il2CppObjectPool.Get<UnityEngine.Gradient>(*(IntPtr*)field);
             }
             return result;
         }
@@ -506,15 +506,15 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Shader));
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Shader));
             UnityEngine.ComputeShader result;
-            if (*(IntPtr*)@field == IntPtr.Zero)
+            if (*(IntPtr*)field == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.ComputeShader>(*(IntPtr*)@field);
+                result = Il2CppObjectPool.Get<UnityEngine.ComputeShader>(*(IntPtr*)field);
             }
             return result;
         }
@@ -533,15 +533,15 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInstanceMap));
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInstanceMap));
             // Reads a single byte at the field's offset, in the same layout the native side uses
             // for bool.
-            return *(bool*)@field;
+            return *(bool*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInstanceMap));
-            *(bool*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInstanceMap));
+            *(bool*)field = value;
         }
     }
 
@@ -553,13 +553,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SurfacesBlendFactor));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SurfacesBlendFactor));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SurfacesBlendFactor));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SurfacesBlendFactor));
+            *(float*)field = value;
         }
     }
 
@@ -570,13 +570,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OffsetSampleStrength));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OffsetSampleStrength));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OffsetSampleStrength));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OffsetSampleStrength));
+            *(float*)field = value;
         }
     }
 
@@ -587,13 +587,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OffsetNoiseScale));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OffsetNoiseScale));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OffsetNoiseScale));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OffsetNoiseScale));
+            *(float*)field = value;
         }
     }
 
@@ -604,13 +604,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NoiseBlendFactor));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NoiseBlendFactor));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NoiseBlendFactor));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NoiseBlendFactor));
+            *(float*)field = value;
         }
     }
 
@@ -621,13 +621,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SharpenFactor));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SharpenFactor));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SharpenFactor));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SharpenFactor));
+            *(float*)field = value;
         }
     }
 
@@ -640,14 +640,14 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Collision_Color));
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Collision_Color));
             // Copies all 16 bytes out of native memory in one step.
-            return *(UnityEngine.Color*)@field;
+            return *(UnityEngine.Color*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Collision_Color));
-            *(UnityEngine.Color*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Collision_Color));
+            *(UnityEngine.Color*)field = value;
         }
     }
 
@@ -658,13 +658,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_Color));
-            return *(UnityEngine.Color*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_Color));
+            return *(UnityEngine.Color*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_Color));
-            *(UnityEngine.Color*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_Color));
+            *(UnityEngine.Color*)field = value;
         }
     }
 
@@ -675,13 +675,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Water_Color));
-            return *(UnityEngine.Color*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Water_Color));
+            return *(UnityEngine.Color*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Water_Color));
-            *(UnityEngine.Color*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Water_Color));
+            *(UnityEngine.Color*)field = value;
         }
     }
 
@@ -692,13 +692,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_Color));
-            return *(UnityEngine.Color*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_Color));
+            return *(UnityEngine.Color*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_Color));
-            *(UnityEngine.Color*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_Color));
+            *(UnityEngine.Color*)field = value;
         }
     }
 
@@ -710,13 +710,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_BlurQuality));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_BlurQuality));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_BlurQuality));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_BlurQuality));
+            *(float*)field = value;
         }
     }
 
@@ -727,13 +727,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_BlurSize));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_BlurSize));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_BlurSize));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_BlurSize));
+            *(float*)field = value;
         }
     }
 
@@ -744,13 +744,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_BlurDirection));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_BlurDirection));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_BlurDirection));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_BlurDirection));
+            *(float*)field = value;
         }
     }
 
@@ -761,13 +761,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_OutlineColor));
-            return *(UnityEngine.Color*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_OutlineColor));
+            return *(UnityEngine.Color*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_OutlineColor));
-            *(UnityEngine.Color*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_OutlineColor));
+            *(UnityEngine.Color*)field = value;
         }
     }
 
@@ -778,13 +778,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_OutlineWidth));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_OutlineWidth));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_OutlineWidth));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Road_OutlineWidth));
+            *(float*)field = value;
         }
     }
 
@@ -796,13 +796,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_HorizontalBlurQuality));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_HorizontalBlurQuality));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_HorizontalBlurQuality));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_HorizontalBlurQuality));
+            *(float*)field = value;
         }
     }
 
@@ -813,13 +813,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_HorizontalBlurSize));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_HorizontalBlurSize));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_HorizontalBlurSize));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_HorizontalBlurSize));
+            *(float*)field = value;
         }
     }
 
@@ -830,13 +830,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_BlurQuality));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_BlurQuality));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_BlurQuality));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_BlurQuality));
+            *(float*)field = value;
         }
     }
 
@@ -847,13 +847,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_BlurSize));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_BlurSize));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_BlurSize));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_BlurSize));
+            *(float*)field = value;
         }
     }
 
@@ -864,13 +864,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_OutlineColor));
-            return *(UnityEngine.Color*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_OutlineColor));
+            return *(UnityEngine.Color*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_OutlineColor));
-            *(UnityEngine.Color*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_OutlineColor));
+            *(UnityEngine.Color*)field = value;
         }
     }
 
@@ -881,13 +881,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_OutlineWidth));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_OutlineWidth));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_OutlineWidth));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Abyss_OutlineWidth));
+            *(float*)field = value;
         }
     }
 
@@ -898,13 +898,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FXAA_Threshold));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FXAA_Threshold));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FXAA_Threshold));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FXAA_Threshold));
+            *(float*)field = value;
         }
     }
 
@@ -915,13 +915,13 @@ public class MapMakerDefinition : ScriptableObject
     {
         get
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FXAA_RelativeThreshold));
-            return *(float*)@field;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FXAA_RelativeThreshold));
+            return *(float*)field;
         }
         set
         {
-            var @field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FXAA_RelativeThreshold));
-            *(float*)@field = value;
+            var field = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FXAA_RelativeThreshold));
+            *(float*)field = value;
         }
     }
 }

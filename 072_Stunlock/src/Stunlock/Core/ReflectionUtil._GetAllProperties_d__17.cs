@@ -114,13 +114,13 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
             {
                 // The address is the object pointer plus the field's offset, read fresh on each
                 // access, so it tracks the object's current location.
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                return *(int*)@field;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                return *(int*)field;
             }
             set
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                *(int*)@field = value;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                *(int*)field = value;
             }
         }
 
@@ -132,8 +132,8 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                nint pointer = *(nint*)@field;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                nint pointer = *(nint*)field;
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
             }
             set
@@ -154,13 +154,13 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
-                return *(int*)@field;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+                return *(int*)field;
             }
             set
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
-                *(int*)@field = value;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+                *(int*)field = value;
             }
         }
 
@@ -172,8 +172,8 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_obj);
-                nint pointer = *(nint*)@field;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_obj);
+                nint pointer = *(nint*)field;
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
             }
             set
@@ -187,8 +187,8 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__obj);
-                nint pointer = *(nint*)@field;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__obj);
+                nint pointer = *(nint*)field;
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
             }
             set
@@ -206,13 +206,13 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingFlags);
-                return *(Il2CppSystem.Reflection.BindingFlags*)@field;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingFlags);
+                return *(Il2CppSystem.Reflection.BindingFlags*)field;
             }
             set
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingFlags);
-                *(Il2CppSystem.Reflection.BindingFlags*)@field = value;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingFlags);
+                *(Il2CppSystem.Reflection.BindingFlags*)field = value;
             }
         }
 
@@ -220,13 +220,13 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__bindingFlags);
-                return *(Il2CppSystem.Reflection.BindingFlags*)@field;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__bindingFlags);
+                return *(Il2CppSystem.Reflection.BindingFlags*)field;
             }
             set
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__bindingFlags);
-                *(Il2CppSystem.Reflection.BindingFlags*)@field = value;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__bindingFlags);
+                *(Il2CppSystem.Reflection.BindingFlags*)field = value;
             }
         }
 
@@ -238,8 +238,8 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__properties_5__2);
-                nint pointer = *(nint*)@field;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__properties_5__2);
+                nint pointer = *(nint*)field;
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppSystem.Reflection.PropertyInfo>>(pointer);
             }
             set
@@ -257,13 +257,13 @@ public abstract partial class ReflectionUtil : Il2CppSystem.Object
         {
             get
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
-                return *(int*)@field;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
+                return *(int*)field;
             }
             set
             {
-                nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
-                *(int*)@field = value;
+                nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
+                *(int*)field = value;
             }
         }
     }
