@@ -234,10 +234,6 @@ namespace Unity.Physics
             }
         }
 
-        /// <summary>
-        /// Rigid transform as matrix and translation; offsets mirror the native type exactly,
-        /// because ScaledMTransform embeds it at offset 0 and both are copied through raw pointers.
-        /// </summary>
         // Two unit vectors perpendicular to v and to each other, for a unit v.
         public static void CalculatePerpendicularNormalized(float3 v, out float3 p, out float3 q)
         {
@@ -252,6 +248,10 @@ namespace Unity.Physics
             q = math.cross(v, dir) * invLength;
         }
 
+        /// <summary>
+        /// Rigid transform as matrix and translation; offsets mirror the native type exactly,
+        /// because ScaledMTransform embeds it at offset 0 and both are copied through raw pointers.
+        /// </summary>
         [StructLayout(LayoutKind.Explicit)]
         public struct MTransform
         {

@@ -81,8 +81,7 @@ namespace Unity.Rendering
         /// </summary>
         public static float GetMatrixHandedness(float4x4 matrix)
         {
-            float3 x = matrix.c0.xyz, y = matrix.c1.xyz, z = matrix.c2.xyz;
-            return x.x * (y.y * z.z - y.z * z.y) - y.x * (x.y * z.z - x.z * z.y) + z.x * (x.y * y.z - x.z * y.y);
+            return math.determinant(new float3x3(matrix.c0.xyz, matrix.c1.xyz, matrix.c2.xyz));
         }
     }
 }
