@@ -53,8 +53,7 @@ namespace Unity.Entities
             }
             
             /// <summary>
-            /// Write-only; the value is unboxed and copied into the native static field. A null
-            /// value throws before anything is written.
+            /// Write-only; the value's bytes are copied into the native static field.
             /// </summary>
             public static unsafe SharedStatic<IntPtr> jobReflectionData
             {

@@ -56,8 +56,7 @@ namespace Unity.Entities
             {
                 set
                 {
-                    // The value is unboxed and its raw contents written into the native static
-                    // field; a null value throws here instead of writing zero.
+                    // The value's raw contents are written into the native static field.
                     IL2CPP.il2cpp_field_static_set_value(ParallelForJobStructBurstSchedulable<T>.NativeFieldInfoPtr_jobReflectionData, (void*)(IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value));
                 }
             }

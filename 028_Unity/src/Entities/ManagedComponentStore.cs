@@ -596,8 +596,7 @@ namespace Unity.Entities
             {
                 set
                 {
-                    // SharedStatic is a value type, so its payload is unboxed and copied into the
-                    // static field. A null value throws instead of being stored.
+                    // SharedStatic is a value type, so its payload is copied into the static field.
                     IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Ref, (void*)(IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value));
                 }
             }

@@ -87,8 +87,7 @@ namespace Unity.Entities
         {
             set
             {
-                // The setter unboxes the wrapper and copies the struct's bytes into the static
-                // field, so a null value throws before anything is written. There is no getter, so
+                // The setter copies the struct's bytes into the static field. There is no getter, so
                 // the current value cannot be read back through this property.
                 IL2CPP.il2cpp_field_static_set_value(SystemBaseRegistry.NativeFieldInfoPtr_s_Data,
                     (void*) (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value));

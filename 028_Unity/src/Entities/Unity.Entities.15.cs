@@ -312,8 +312,7 @@ namespace Unity.Entities
         {
             set
             {
-                // The value is unboxed and its raw bytes are copied into the static field. A null
-                // wrapper throws before any write because of the not-null conversion.
+                // The value's raw bytes are copied into the static field.
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LastSubNode, (void*)(IntPtr)(IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value));
             }
         }

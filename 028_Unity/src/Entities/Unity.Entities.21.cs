@@ -117,9 +117,8 @@ namespace Unity.Entities
 		
 		public static unsafe Unity.Burst.SharedStatic<System.UInt64> ms_NextSequenceNumber
         {
-            // SharedStatic is a struct. The setter unboxes the boxed copy and hands the runtime a
-            // pointer to its data, which is copied into the native static field. Only a setter is
-            // exposed.
+            // SharedStatic is a struct. The setter hands the runtime a pointer to its data, which
+            // is copied into the native static field. Only a setter is exposed.
             set{ IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ms_NextSequenceNumber, (void*)(IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value)); }
         }
     }

@@ -95,9 +95,8 @@ namespace Unity.Entities
             {
                 set
                 {
-                    // There is only a setter. The value must not be null, because the NotNull
-                    // conversion rejects it. The unboxed struct bytes, not the wrapper object,
-                    // become the new static field contents.
+                    // There is only a setter. The struct's bytes become the new static field
+                    // contents.
                     IL2CPP.il2cpp_field_static_set_value(JobEntityBatchExtensions.JobEntityBatchProducer<T>.NativeFieldInfoPtr_s_ReflectionData, (void*)(IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value));
                 }
             }

@@ -224,8 +224,8 @@ namespace Unity.Entities
             }
             
             /// <summary>
-            /// Write-only property. The setter copies the unboxed SharedStatic payload into the
-            /// native static field, so the value must be non-null or the conversion throws.
+            /// Write-only property. The setter copies the SharedStatic payload into the native
+            /// static field.
             /// </summary>
             public static unsafe Unity.Burst.SharedStatic<System.IntPtr> s_ReflectionData
             {

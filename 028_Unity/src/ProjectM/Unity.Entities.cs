@@ -202,8 +202,8 @@ namespace ProjectM {
 			public unsafe Unity.Collections.NativeHashSet<Unity.Entities.Entity> EntitiesToFind { 
 				get {
 					var __this__ = (Unity.Collections.NativeHashSet<Unity.Entities.Entity>*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntitiesToFind));
-					// Same pattern as AllArchetypes: the returned set wraps a boxed value built
-					// from the field's bytes.
+					// Unlike AllArchetypes, the returned set is copied straight from the field's
+					// bytes.
 					return *__this__;
 				}
 			}
@@ -211,8 +211,8 @@ namespace ProjectM {
 			public unsafe Unity.Collections.NativeQueue<LORMETROEntityRemapping.EntityReference>.ParallelWriter Result { 
 				get {
 					var __this__ = (Unity.Collections.NativeQueue<LORMETROEntityRemapping.EntityReference>.ParallelWriter*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Result));
-					// The parallel writer is returned the same way, as a wrapper over a boxed
-					// value built from the field's bytes.
+					// The parallel writer is returned the same way, copied straight from the
+					// field's bytes.
 					return *__this__;
 				}
 			}

@@ -408,8 +408,8 @@ namespace Unity.Entities.Serialization
 			args[2] = (nint)(&sharedComponentRecordArrayPtr);
 			nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadSharedComponentMetadata_Private_Static_Int32_BinaryReader_byref_NativeArray_1_Int32_byref_NativeArray_1_SharedComponentRecord_0, (nint)0, (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			// A zero out-pointer is turned into null rather than wrapped, so callers must check
-			// for null before using either returned array.
+			// A zero out-pointer is turned into a default array rather than wrapped, so callers
+			// must check IsCreated before using either returned array.
 			sharedComponentArrays = sharedComponentArraysPtr == 0 ? default : new NativeArray<int>(sharedComponentArraysPtr);
 			// Same rule as the line above: the record array is only wrapped when the native side
 			// wrote a non-zero pointer into the slot.
