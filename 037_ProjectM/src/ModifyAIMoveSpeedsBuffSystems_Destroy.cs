@@ -176,8 +176,8 @@ public struct ModifyAIMoveSpeedsBuffSystems_Destroy
             private static readonly global::System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
 
             /// <summary>
-            /// The getter has no body here. The attribute only records scan metadata for this
-            /// accessor.
+            /// Goes through the native getter, which boxes the current value into a runtime
+            /// object. The attribute only records scan metadata for this accessor.
             /// </summary>
             public unsafe global::Il2CppSystem.Object prop_Object_0
             {

@@ -290,7 +290,7 @@ public struct UpdateTranslationWithOffsetSystem
 			public int _endEntityIndex;
 
 			/// <summary>
-			/// Exposed without a native call; the getter only returns the managed backing value.
+			/// Goes through the native getter, which boxes the current value into a runtime object.
 			/// </summary>
 			public unsafe Il2CppSystem.Object prop_Object_0
 			{

@@ -238,7 +238,7 @@ public class CompanionGameObjectUpdateSystem : SystemBase
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toActivate);
-			return System.Runtime.CompilerServices.Unsafe.AsRef<EntityQuery>((void*)intPtr);
+			return Unsafe.AsRef<EntityQuery>((void*)intPtr);
 		}
 		set
 		{
@@ -252,7 +252,7 @@ public class CompanionGameObjectUpdateSystem : SystemBase
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toDeactivate);
-			return System.Runtime.CompilerServices.Unsafe.AsRef<EntityQuery>((void*)intPtr);
+			return Unsafe.AsRef<EntityQuery>((void*)intPtr);
 		}
 		set
 		{
@@ -266,7 +266,7 @@ public class CompanionGameObjectUpdateSystem : SystemBase
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toCleanup);
-			return System.Runtime.CompilerServices.Unsafe.AsRef<EntityQuery>((void*)intPtr);
+			return Unsafe.AsRef<EntityQuery>((void*)intPtr);
 		}
 		set
 		{
@@ -284,7 +284,7 @@ public class CompanionGameObjectUpdateSystem : SystemBase
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___TypeHandle);
-			return System.Runtime.CompilerServices.Unsafe.AsRef<TypeHandle>((void*)intPtr);
+			return Unsafe.AsRef<TypeHandle>((void*)intPtr);
 		}
 		set
 		{
@@ -298,7 +298,7 @@ public class CompanionGameObjectUpdateSystem : SystemBase
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___query_1334194487_0);
-			return System.Runtime.CompilerServices.Unsafe.AsRef<EntityQuery>((void*)intPtr);
+			return Unsafe.AsRef<EntityQuery>((void*)intPtr);
 		}
 		set
 		{
@@ -312,7 +312,7 @@ public class CompanionGameObjectUpdateSystem : SystemBase
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___query_1334194487_1);
-			return System.Runtime.CompilerServices.Unsafe.AsRef<EntityQuery>((void*)intPtr);
+			return Unsafe.AsRef<EntityQuery>((void*)intPtr);
 		}
 		set
 		{
