@@ -125,7 +125,7 @@ public class MusicPlayerStationTrackAuthoring : StunlockBehaviour
 				index = -1;
 				return true;
 			}
-			Debug.LogError($"ERROR: {musicPlayerAuthoring.name}, {musicPlayerAuthoring}, {musicPlayerAuthoring.GetType().FullName}, {musicPlayerAuthoring.transform.position}\nMusicPlayerStationTrackAuthoring could not be found in either MusicPlayerStationAuthoring.ActiveSequence/InactiveSequence. This object is not correctly setup.");
+			Debug.LogError($"ERROR: {musicPlayerAuthoring.name}, {musicPlayerAuthoring}, {musicPlayerAuthoring.GetType().FullName}, {musicPlayerAuthoring.transform.position}\nMusicPlayerStationTrackAuthoring could not be found in either MusicPlayerStationAuthoring.MusicPlayerStationTrackSequenceField_Active/Inactive. This object is not correctly setup.");
 			index = -1;
 			return false;
 		}

@@ -209,17 +209,22 @@ public partial struct UpdateBloodBuffSystem
 			/// This exposes the native non-generic Current getter. The call is made on this
 			/// struct's present state, so it reflects the last MoveNext.
 			/// </summary>
-			public unsafe Il2CppSystem.Object prop_Object_0
+			public Il2CppSystem.Object prop_Object_0
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1541216, XrefRangeEnd = 1541221, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IntPtr exception = IntPtr.Zero;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
-					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+					return INTERNAL_CALL_prop_Object_0(this);
 				}
+			}
+
+			private static unsafe Il2CppSystem.Object INTERNAL_CALL_prop_Object_0(Enumerator self)
+			{
+				IntPtr exception = IntPtr.Zero;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (IntPtr)(&self), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}
 
 			static Enumerator()

@@ -27,7 +27,7 @@ namespace ProjectM.Network;
 /// shifts every later field.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct Snapshot_fkbkbchgb
+public unsafe struct Snapshot_fkbkbchgb
 {
 	private unsafe static readonly IntPtr NativeFieldInfoPtr_PrefabGuid;
 
@@ -190,7 +190,7 @@ public struct Snapshot_fkbkbchgb
 	/// have the same width as the native field, because the runtime writes the field's full size
 	/// into it.
 	/// </summary>
-	public static unsafe int CodeGen_EstimatedSnapshotSize
+	public static int CodeGen_EstimatedSnapshotSize
 	{
 		get
 		{
@@ -204,7 +204,7 @@ public struct Snapshot_fkbkbchgb
 	/// Number of change indexes the native side tracks for this record, one per tracked component
 	/// or field.
 	/// </summary>
-	public static unsafe int FrameChanged_IndexCount
+	public static int FrameChanged_IndexCount
 	{
 		get
 		{
@@ -218,7 +218,7 @@ public struct Snapshot_fkbkbchgb
 	/// Number of components (Buff, EntityCreator, EntityOwner) with change tracking on the native
 	/// side.
 	/// </summary>
-	public static unsafe int FrameChanged_ComponentCount
+	public static int FrameChanged_ComponentCount
 	{
 		get
 		{
@@ -232,7 +232,7 @@ public struct Snapshot_fkbkbchgb
 	/// Start and count give each component's run of field indexes inside the change index range.
 	/// Start plus count should not exceed FrameChanged_IndexCount.
 	/// </summary>
-	public static unsafe int FrameChangedFields_Buff_Start
+	public static int FrameChangedFields_Buff_Start
 	{
 		get
 		{
@@ -242,7 +242,7 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static unsafe int FrameChangedFields_Buff_Count
+	public static int FrameChangedFields_Buff_Count
 	{
 		get
 		{
@@ -252,7 +252,7 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static unsafe int FrameChangedFields_EntityCreator_Start
+	public static int FrameChangedFields_EntityCreator_Start
 	{
 		get
 		{
@@ -262,7 +262,7 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static unsafe int FrameChangedFields_EntityCreator_Count
+	public static int FrameChangedFields_EntityCreator_Count
 	{
 		get
 		{
@@ -272,7 +272,7 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static unsafe int FrameChangedFields_EntityOwner_Start
+	public static int FrameChangedFields_EntityOwner_Start
 	{
 		get
 		{
@@ -282,7 +282,7 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static unsafe int FrameChangedFields_EntityOwner_Count
+	public static int FrameChangedFields_EntityOwner_Count
 	{
 		get
 		{
@@ -296,7 +296,7 @@ public struct Snapshot_fkbkbchgb
 	/// Index that marks the whole component as changed. The per-field indexes further down mark
 	/// single fields.
 	/// </summary>
-	public static unsafe int FrameChangedIndex_Buff
+	public static int FrameChangedIndex_Buff
 	{
 		get
 		{
@@ -306,7 +306,7 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static unsafe int FrameChangedIndex_EntityCreator
+	public static int FrameChangedIndex_EntityCreator
 	{
 		get
 		{
@@ -316,7 +316,7 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static unsafe int FrameChangedIndex_EntityOwner
+	public static int FrameChangedIndex_EntityOwner
 	{
 		get
 		{
@@ -329,7 +329,7 @@ public struct Snapshot_fkbkbchgb
 	/// <summary>
 	/// Per-field change index. It pairs with the Buff_Stacks field declared above at offset 8.
 	/// </summary>
-	public static unsafe int FrameChangedIndex_Buff_Stacks
+	public static int FrameChangedIndex_Buff_Stacks
 	{
 		get
 		{
@@ -339,7 +339,7 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static unsafe int FrameChangedIndex_Buff_StartTimeUnmodified
+	public static int FrameChangedIndex_Buff_StartTimeUnmodified
 	{
 		get
 		{
@@ -349,7 +349,7 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static unsafe int FrameChangedIndex_Buff_Target
+	public static int FrameChangedIndex_Buff_Target
 	{
 		get
 		{
@@ -359,7 +359,7 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static unsafe int FrameChangedIndex_EntityCreator_Creator
+	public static int FrameChangedIndex_EntityCreator_Creator
 	{
 		get
 		{
@@ -369,7 +369,7 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static unsafe int FrameChangedIndex_EntityOwner_Owner
+	public static int FrameChangedIndex_EntityOwner_Owner
 	{
 		get
 		{
@@ -383,7 +383,7 @@ public struct Snapshot_fkbkbchgb
 	/// Start offset and size of the component's data as the native side lays it out. Compare these
 	/// against the FieldOffset values above before trusting any manual byte copy.
 	/// </summary>
-	public static unsafe int ComponentDataStartOffset_Buff
+	public static int ComponentDataStartOffset_Buff
 	{
 		get
 		{
@@ -397,7 +397,7 @@ public struct Snapshot_fkbkbchgb
 	/// Size in bytes of the Buff data. Going by the explicit offsets, Stacks, StartTimeUnmodified
 	/// and Target span 1 + 8 + 12 = 21 bytes.
 	/// </summary>
-	public static unsafe int ComponentDataSize_Buff
+	public static int ComponentDataSize_Buff
 	{
 		get
 		{
@@ -407,7 +407,7 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static unsafe int ComponentDataStartOffset_EntityCreator
+	public static int ComponentDataStartOffset_EntityCreator
 	{
 		get
 		{
@@ -420,7 +420,7 @@ public struct Snapshot_fkbkbchgb
 	/// <summary>
 	/// EntityCreator holds a single NetworkId, which takes 12 bytes in the explicit layout.
 	/// </summary>
-	public static unsafe int ComponentDataSize_EntityCreator
+	public static int ComponentDataSize_EntityCreator
 	{
 		get
 		{
@@ -430,7 +430,7 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static unsafe int ComponentDataStartOffset_EntityOwner
+	public static int ComponentDataStartOffset_EntityOwner
 	{
 		get
 		{
@@ -443,7 +443,7 @@ public struct Snapshot_fkbkbchgb
 	/// <summary>
 	/// EntityOwner also holds a single NetworkId, which takes 12 bytes in the explicit layout.
 	/// </summary>
-	public static unsafe int ComponentDataSize_EntityOwner
+	public static int ComponentDataSize_EntityOwner
 	{
 		get
 		{
@@ -457,7 +457,7 @@ public struct Snapshot_fkbkbchgb
 	/// The component bits are 64-bit, so this local and the ones in the next two getters are ulong.
 	/// Declaring them as int would let the runtime write 8 bytes into a 4-byte slot.
 	/// </summary>
-	public static unsafe ulong CompBit_Buff
+	public static ulong CompBit_Buff
 	{
 		get
 		{
@@ -471,7 +471,7 @@ public struct Snapshot_fkbkbchgb
 	/// Mask bit for this component in 64-bit component masks. Bits of different components should
 	/// not overlap.
 	/// </summary>
-	public static unsafe ulong CompBit_EntityCreator
+	public static ulong CompBit_EntityCreator
 	{
 		get
 		{
@@ -481,7 +481,7 @@ public struct Snapshot_fkbkbchgb
 		}
 	}
 
-	public static unsafe ulong CompBit_EntityOwner
+	public static ulong CompBit_EntityOwner
 	{
 		get
 		{

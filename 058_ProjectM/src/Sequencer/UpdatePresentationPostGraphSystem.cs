@@ -11,6 +11,7 @@ using Stunlock.Sequencer;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Entities.Internal;
+using WindMotorData = ProjectM.Wind.WindMotorData;
 namespace ProjectM.Sequencer;
 public class UpdatePresentationPostGraphSystem : SystemBase
 {

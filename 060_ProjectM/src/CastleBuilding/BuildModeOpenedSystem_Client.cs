@@ -369,7 +369,7 @@ public partial struct BuildModeOpenedSystem_Client
 			[FieldOffset(324)]
 			public int _endEntityIndex;
 
-			public unsafe Il2CppSystem.Object prop_Object_0
+			public Il2CppSystem.Object prop_Object_0
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1846520, XrefRangeEnd = 1846525, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -377,11 +377,16 @@ public partial struct BuildModeOpenedSystem_Client
 				{
 					// Forwards to the native untyped Current accessor. The result is a managed
 					// wrapper around whatever object the native method returns.
-					System.IntPtr exception = System.IntPtr.Zero;
-					System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
-					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-					return result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+					return Method_Private_Virtual_Final_New_get_Object_0();
 				}
+			}
+
+			private unsafe Il2CppSystem.Object Method_Private_Virtual_Final_New_get_Object_0()
+			{
+				System.IntPtr exception = System.IntPtr.Zero;
+				System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, ref exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+				return result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}
 
 			static Enumerator()

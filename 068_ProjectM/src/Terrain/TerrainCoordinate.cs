@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using ProjectM;
+using ProjectM.Shared.Mathematics;
 using Unity.Mathematics;
 using UnityEngine;
 

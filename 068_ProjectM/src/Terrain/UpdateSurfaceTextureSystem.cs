@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Malee;
 using ProjectM;
+using ProjectM.CastleBuilding.Assets;
 using ProjectM.Hybrid;
 using ProjectM.Tiles;
 using Unity.Burst;
