@@ -194,91 +194,43 @@ public struct Wallpaper_Client_0 : IComponentData
 	[FieldOffset(4)]
 	public Entity WallpaperEntity;
 
-	public unsafe WallpaperDescription CurrentDescription
+	public WallpaperDescription CurrentDescription
 	{
 		[CallerCount(0)]
 		get
 		{
-			IntPtr exc = IntPtr.Zero;
-			IntPtr result;
-			fixed (Wallpaper_Client_0* self = &this)
-			{
-				result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IClientWallpaper_get_Current_Private_Virtual_Final_New_get_WallpaperDescription_0, (IntPtr)self, (void**)null, ref exc);
-			}
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(WallpaperDescription*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return default(WallpaperDescription);
 		}
 		[CallerCount(733)]
 		[CachedScanResults(RefRangeStart = 175239, RefRangeEnd = 175972, XrefRangeStart = 175239, XrefRangeEnd = 175239, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			WallpaperDescription val = value;
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)((void*)(&val));
-			IntPtr exc = IntPtr.Zero;
-			fixed (Wallpaper_Client_0* self = &this)
-			{
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IClientWallpaper_set_Current_Private_Virtual_Final_New_set_Void_WallpaperDescription_0, (IntPtr)self, (void**)ptr, ref exc);
-			}
-			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
-	public unsafe WallpaperDescription OverrideDescription
+	public WallpaperDescription OverrideDescription
 	{
 		[CallerCount(0)]
 		get
 		{
-			IntPtr exc = IntPtr.Zero;
-			IntPtr result;
-			fixed (Wallpaper_Client_0* self = &this)
-			{
-				result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IClientWallpaper_get_Override_Private_Virtual_Final_New_get_WallpaperDescription_0, (IntPtr)self, (void**)null, ref exc);
-			}
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(WallpaperDescription*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return default(WallpaperDescription);
 		}
 		[CallerCount(0)]
 		set
 		{
-			WallpaperDescription val = value;
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)((void*)(&val));
-			IntPtr exc = IntPtr.Zero;
-			fixed (Wallpaper_Client_0* self = &this)
-			{
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IClientWallpaper_set_Override_Private_Virtual_Final_New_set_Void_WallpaperDescription_0, (IntPtr)self, (void**)ptr, ref exc);
-			}
-			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
-	public unsafe Entity ClientEntity
+	public Entity ClientEntity
 	{
 		[CallerCount(0)]
 		get
 		{
-			IntPtr exc = IntPtr.Zero;
-			IntPtr result;
-			fixed (Wallpaper_Client_0* self = &this)
-			{
-				result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IClientWallpaper_get_WallpaperEntity_Private_Virtual_Final_New_get_Entity_0, (IntPtr)self, (void**)null, ref exc);
-			}
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Entity*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return default(Entity);
 		}
 		[CallerCount(0)]
 		set
 		{
-			Entity val = value;
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)((void*)(&val));
-			IntPtr exc = IntPtr.Zero;
-			fixed (Wallpaper_Client_0* self = &this)
-			{
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IClientWallpaper_set_WallpaperEntity_Private_Virtual_Final_New_set_Void_Entity_0, (IntPtr)self, (void**)ptr, ref exc);
-			}
-			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -346,91 +298,43 @@ public struct Wallpaper_Client_90 : IComponentData
 	[FieldOffset(4)]
 	public Entity WallpaperEntity;
 
-	public unsafe WallpaperDescription CurrentDescription
+	public WallpaperDescription CurrentDescription
 	{
 		[CallerCount(0)]
 		get
 		{
-			IntPtr exc = IntPtr.Zero;
-			IntPtr result;
-			fixed (Wallpaper_Client_90* self = &this)
-			{
-				result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IClientWallpaper_get_Current_Private_Virtual_Final_New_get_WallpaperDescription_0, (IntPtr)self, (void**)null, ref exc);
-			}
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(WallpaperDescription*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return default(WallpaperDescription);
 		}
 		[CallerCount(733)]
 		[CachedScanResults(RefRangeStart = 175239, RefRangeEnd = 175972, XrefRangeStart = 175239, XrefRangeEnd = 175972, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			WallpaperDescription val = value;
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)((void*)(&val));
-			IntPtr exc = IntPtr.Zero;
-			fixed (Wallpaper_Client_90* self = &this)
-			{
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IClientWallpaper_set_Current_Private_Virtual_Final_New_set_Void_WallpaperDescription_0, (IntPtr)self, (void**)ptr, ref exc);
-			}
-			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
-	public unsafe WallpaperDescription OverrideDescription
+	public WallpaperDescription OverrideDescription
 	{
 		[CallerCount(0)]
 		get
 		{
-			IntPtr exc = IntPtr.Zero;
-			IntPtr result;
-			fixed (Wallpaper_Client_90* self = &this)
-			{
-				result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IClientWallpaper_get_Override_Private_Virtual_Final_New_get_WallpaperDescription_0, (IntPtr)self, (void**)null, ref exc);
-			}
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(WallpaperDescription*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return default(WallpaperDescription);
 		}
 		[CallerCount(0)]
 		set
 		{
-			WallpaperDescription val = value;
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)((void*)(&val));
-			IntPtr exc = IntPtr.Zero;
-			fixed (Wallpaper_Client_90* self = &this)
-			{
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IClientWallpaper_set_Override_Private_Virtual_Final_New_set_Void_WallpaperDescription_0, (IntPtr)self, (void**)ptr, ref exc);
-			}
-			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
-	public unsafe Entity ClientEntity
+	public Entity ClientEntity
 	{
 		[CallerCount(0)]
 		get
 		{
-			IntPtr exc = IntPtr.Zero;
-			IntPtr result;
-			fixed (Wallpaper_Client_90* self = &this)
-			{
-				result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IClientWallpaper_get_WallpaperEntity_Private_Virtual_Final_New_get_Entity_0, (IntPtr)self, (void**)null, ref exc);
-			}
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Entity*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return default(Entity);
 		}
 		[CallerCount(0)]
 		set
 		{
-			Entity val = value;
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)((void*)(&val));
-			IntPtr exc = IntPtr.Zero;
-			fixed (Wallpaper_Client_90* self = &this)
-			{
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProjectM_IClientWallpaper_set_WallpaperEntity_Private_Virtual_Final_New_set_Void_Entity_0, (IntPtr)self, (void**)ptr, ref exc);
-			}
-			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
