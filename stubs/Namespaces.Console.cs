@@ -1,7 +1,6 @@
 // Namespaces that the console part's files import while the build holds none of their classes (the
 // interop runtime's and the engine's, which the stand-in leaves out where nothing calls them): declared
 // empty, so the imports resolve.
-namespace Il2CppInterop.Common { }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class { }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo { }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo { }

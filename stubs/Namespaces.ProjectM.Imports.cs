@@ -2,7 +2,6 @@
 // Namespaces.ProjectM.cs): declared empty, so the imports resolve.
 namespace MagicaCloth { }
 namespace ProjectM.Animation { }
-namespace ProjectM.CastleBuilding.Systems { }
 namespace ProjectM.Cinematics { }
 namespace ProjectM.ClaimFlag { }
 namespace ProjectM.CraftingV2 { }

@@ -1,12 +1,14 @@
 // Namespaces that files of the parts import while the build holds none of their classes (the interop
 // runtime's and the engine's, which the stand-in leaves out where nothing calls them, and the game's own
-// where their classes are in parts not yet built): declared empty, so the imports resolve.
+// where no file holds a class of them): declared empty, so the imports resolve.
 namespace Il2CppInterop.Common.XrefScans { }
 namespace Il2CppInterop.Runtime.Attributes { }
 namespace Il2CppInterop.Runtime.Injection { }
 namespace Il2CppInterop.Runtime.InteropTypes.Fields { }
-namespace UnityEngine.Events { }
-namespace UnityEngine.SceneManagement { }
+namespace UnhollowerBaseLib.Runtime { }
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo { }
+namespace UnhollowerRuntimeLib.XrefScans { }
+namespace UnityEngine.Bindings { }
 namespace UnityEngine.TextCore.LowLevel { }
-namespace Unity.Entities { }
+namespace Unity.Burst.LowLevel { }
 namespace ProjectM.Hybrid.Performance { }

@@ -68,7 +68,6 @@ public static unsafe class NativeRuntime
 		public MethodInfo GenericDefinition;
 		public ClassInfo[] GenericArguments = Array.Empty<ClassInfo>();
 		public readonly Dictionary<string, IntPtr> Instances = new();
-		public IntPtr ReflectionObject;
 	}
 
 	private static readonly object Gate = new();
@@ -622,16 +621,6 @@ public static unsafe class NativeRuntime
 		{
 			return Methods.TryGetValue(method, out MethodInfo info) ? info : null;
 		}
-	}
-
-	public static string MethodName(IntPtr method)
-	{
-		return Method(method)?.Name;
-	}
-
-	public static IntPtr MethodClass(IntPtr method)
-	{
-		return Method(method)?.Owner.Handle ?? IntPtr.Zero;
 	}
 
 	/// <summary>A generic method closed over the given classes; one per set of arguments.</summary>

@@ -47,11 +47,6 @@ public abstract unsafe class IL2CPP
 		return NativeRuntime.GetMethod(clazz, returnTypeName + " " + methodName + (isGeneric ? "<>" : "") + "(" + string.Join(",", argTypes ?? Array.Empty<string>()) + ")");
 	}
 
-	public static IntPtr GetIl2CppMethodInfo(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
-	{
-		return GetIl2CppMethod(clazz, isGeneric, methodName, returnTypeName, argTypes);
-	}
-
 	public static string RenderTypeName<T>(bool addRefMarker = false)
 	{
 		return RenderTypeName(typeof(T), addRefMarker);
@@ -246,15 +241,5 @@ public abstract unsafe class IL2CPP
 	public static IntPtr il2cpp_method_get_from_reflection(IntPtr method)
 	{
 		return Il2CppSystem.Reflection.MethodInfo.HandleOf(method);
-	}
-
-	public static IntPtr il2cpp_array_new(IntPtr elementTypeInfo, ulong length)
-	{
-		return NativeRuntime.NewArray(elementTypeInfo, (long)length, 8);
-	}
-
-	public static uint il2cpp_array_length(IntPtr array)
-	{
-		return (uint)NativeRuntime.ArrayLength(array);
 	}
 }

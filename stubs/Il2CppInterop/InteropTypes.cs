@@ -16,8 +16,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
 		public IntPtr Pointer => pointer;
 
-		public bool WasCollected => false;
-
 		public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(pointer);
 
 		/// <summary>The native object, for a call on it; a proxy always has one.</summary>

@@ -11,8 +11,6 @@ namespace Il2CppSystem
 		static Action() { Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action"); }
 
 		public void Invoke() => InvokeManaged();
-
-		public static implicit operator Action(System.Action action) => DelegateSupport.ConvertDelegate<Action>(action);
 	}
 
 	public sealed class Action<T> : MulticastDelegate
@@ -33,8 +31,6 @@ namespace Il2CppSystem
 		static Action() { Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action`2"); }
 
 		public void Invoke(T1 arg1, T2 arg2) => InvokeManaged(arg1, arg2);
-
-		public static implicit operator Action<T1, T2>(System.Action<T1, T2> action) => DelegateSupport.ConvertDelegate<Action<T1, T2>>(action);
 	}
 
 	public sealed class Action<T1, T2, T3> : MulticastDelegate
@@ -167,30 +163,17 @@ namespace Il2CppSystem
 	{
 		public Func(IntPtr pointer) : base(pointer) { }
 
-		static Func() { Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`1"); }
-
-		public TResult Invoke() => (TResult)InvokeManaged();
-
-		public static implicit operator Func<TResult>(System.Func<TResult> func) => DelegateSupport.ConvertDelegate<Func<TResult>>(func);
-	}
+		static Func() { Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`1"); }	}
 
 	public sealed class Func<T, TResult> : MulticastDelegate
 	{
 		public Func(IntPtr pointer) : base(pointer) { }
 
-		static Func() { Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`2"); }
-
-		public TResult Invoke(T arg) => (TResult)InvokeManaged(arg);
-
-		public static implicit operator Func<T, TResult>(System.Func<T, TResult> func) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(func);
-	}
+		static Func() { Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`2"); }	}
 
 	public sealed class Func<T1, T2, TResult> : MulticastDelegate
 	{
 		public Func(IntPtr pointer) : base(pointer) { }
 
-		static Func() { Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`3"); }
-
-		public TResult Invoke(T1 arg1, T2 arg2) => (TResult)InvokeManaged(arg1, arg2);
-	}
+		static Func() { Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`3"); }	}
 }

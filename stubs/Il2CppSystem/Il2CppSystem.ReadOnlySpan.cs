@@ -13,8 +13,6 @@ namespace Il2CppSystem
 			_length = length;
 		}
 
-		public int Length => _length;
-
 		public T[] ToArray()
 		{
 			return new System.ReadOnlySpan<T>(_pointer, _length).ToArray();

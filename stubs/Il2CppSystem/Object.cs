@@ -28,11 +28,6 @@ namespace Il2CppSystem
 			return Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ObjectClass));
 		}
 
-		public Type GetIl2CppType()
-		{
-			return GetType();
-		}
-
 		public override string ToString()
 		{
 			// A boxed value reads as the value, as the runtime's own ToString gives it.
@@ -111,11 +106,6 @@ namespace Il2CppSystem
 			return IL2CPP.Il2CppStringToManaged(Pointer);
 		}
 
-		public static implicit operator string(String value)
-		{
-			return value?.ToString();
-		}
-
 		public static implicit operator String(string value)
 		{
 			return value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));
@@ -146,8 +136,6 @@ namespace Il2CppSystem
 		{
 			Il2CppClassPointerStore<Exception>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Exception");
 		}
-
-		public virtual string Message => NativeRuntime.ExceptionMessage(Pointer);
 	}
 
 	public struct RuntimeTypeHandle

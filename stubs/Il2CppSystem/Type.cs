@@ -136,8 +136,6 @@ namespace Il2CppSystem
 				return obj == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)(obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mhandle));
 			}
 
-			public override string Name => NativeRuntime.MethodName(HandleOf(Pointer)) ?? Managed?.Name;
-
 			// The managed method behind a reflection object made for a managed delegate.
 			private System.Reflection.MethodInfo Managed => NativeRuntime.ManagedTarget(Pointer) as System.Reflection.MethodInfo;
 

@@ -59,8 +59,6 @@ namespace UnhollowerBaseLib
 	{
 		public Il2CppStructArray(IntPtr nativeObject) : base(nativeObject) { }
 
-		public Il2CppStructArray(long size) : base(size) { }
-
 		public Il2CppStructArray(T[] arr) : base(arr) { }
 
 		public static implicit operator Il2CppStructArray<T>(T[] arr) => arr == null ? null : new Il2CppStructArray<T>(arr);
@@ -70,22 +68,12 @@ namespace UnhollowerBaseLib
 	{
 		public Il2CppReferenceArray(IntPtr nativeObject) : base(nativeObject) { }
 
-		public Il2CppReferenceArray(long size) : base(size) { }
-
 		public Il2CppReferenceArray(T[] arr) : base(arr) { }
-
-		public static implicit operator Il2CppReferenceArray<T>(T[] arr) => arr == null ? null : new Il2CppReferenceArray<T>(arr);
 	}
 
 	public class Il2CppStringArray : Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray
 	{
 		public Il2CppStringArray(IntPtr nativeObject) : base(nativeObject) { }
-
-		public Il2CppStringArray(long size) : base(size) { }
-
-		public Il2CppStringArray(string[] arr) : base(arr) { }
-
-		public static implicit operator Il2CppStringArray(string[] arr) => arr == null ? null : new Il2CppStringArray(arr);
 	}
 }
 

@@ -3,9 +3,6 @@ namespace Unity.Burst
 {
 	public enum FloatMode
 	{
-		Default,
-		Strict,
-		Deterministic,
-		Fast
+		Strict = 1
 	}
 }

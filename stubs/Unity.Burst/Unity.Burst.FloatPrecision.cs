@@ -3,9 +3,6 @@ namespace Unity.Burst
 {
 	public enum FloatPrecision
 	{
-		Standard,
-		High,
-		Medium,
-		Low
+		Medium = 2
 	}
 }

@@ -12,7 +12,5 @@ namespace Unity.Burst
 		{
 			_ptr = ptr;
 		}
-
-		public IntPtr Value => _ptr;
 	}
 }

@@ -3,10 +3,6 @@ namespace Unity.Burst
 {
 	public enum OptimizeFor
 	{
-		Default,
-		Performance,
-		Size,
-		FastCompilation,
-		Balanced
+		Performance = 1
 	}
 }

@@ -41,11 +41,6 @@ namespace Unity.Collections.LowLevel.Unsafe
 			return 128;
 		}
 
-		public static int MemCmp(void* ptr1, void* ptr2, long size)
-		{
-			return new ReadOnlySpan<byte>(ptr1, (int)size).SequenceCompareTo(new ReadOnlySpan<byte>(ptr2, (int)size));
-		}
-
 		public static int SizeOf<T>()
 		{
 			return SysUnsafe.SizeOf<T>();

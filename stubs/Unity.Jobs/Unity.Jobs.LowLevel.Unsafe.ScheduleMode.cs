@@ -3,7 +3,6 @@ namespace Unity.Jobs.LowLevel.Unsafe
 {
 	public enum ScheduleMode
 	{
-		Run = 0,
 		Batched = 1
 	}
 }

@@ -15,10 +15,5 @@ namespace Unity.Mathematics
 			rot = rotation;
 			pos = translation;
 		}
-
-		public RigidTransform(float3x3 rotation, float3 translation)
-			: this(new quaternion(rotation), translation)
-		{
-		}
 	}
 }

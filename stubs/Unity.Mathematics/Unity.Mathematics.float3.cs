@@ -48,8 +48,6 @@ namespace Unity.Mathematics
 
 		public static implicit operator float3(float v) => new float3(v);
 
-		public static implicit operator float3(int3 v) => new float3(v.x, v.y, v.z);
-
 		public static implicit operator float3(UnityEngine.Vector3 v) => new float3(v.x, v.y, v.z);
 
 		public static implicit operator UnityEngine.Vector3(float3 v) => new UnityEngine.Vector3 { x = v.x, y = v.y, z = v.z };

@@ -12,12 +12,6 @@ namespace Unity.Mathematics
 		public float4 c2;
 		public float4 c3;
 
-		/// <summary>The matrix that rotates, then translates, as the transform does.</summary>
-		public float4x4(RigidTransform transform)
-			: this(transform.pos, transform.rot, new float3(1))
-		{
-		}
-
 		private float4x4(float3 translation, quaternion rotation, float3 scale)
 		{
 			float3x3 r = new float3x3(rotation);

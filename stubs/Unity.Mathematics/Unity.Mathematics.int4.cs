@@ -10,10 +10,5 @@ namespace Unity.Mathematics
 		public int y;
 		public int z;
 		public int w;
-
-		public int4(int v)
-		{
-			x = y = z = w = v;
-		}
 	}
 }

@@ -119,12 +119,6 @@ namespace Unity.Mathematics
 			return new quaternion(new float4(-v.x * s, -v.y * s, -v.z * s, v.w * s));
 		}
 
-		public static RigidTransform inverse(RigidTransform t)
-		{
-			quaternion rot = inverse(t.rot);
-			return new RigidTransform(rot, rotate(rot, -t.pos));
-		}
-
 		/// <summary>The rotation <paramref name="b"/> followed by <paramref name="a"/>.</summary>
 		public static quaternion mul(quaternion a, quaternion b)
 		{
@@ -137,9 +131,6 @@ namespace Unity.Mathematics
 		}
 
 		public static float3 mul(quaternion q, float3 v) => rotate(q, v);
-
-		/// <summary>The transform <paramref name="b"/> followed by <paramref name="a"/>.</summary>
-		public static RigidTransform mul(RigidTransform a, RigidTransform b) => new RigidTransform(mul(a.rot, b.rot), rotate(a.rot, b.pos) + a.pos);
 
 		public static float3 rotate(quaternion q, float3 v)
 		{

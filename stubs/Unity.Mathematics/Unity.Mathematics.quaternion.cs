@@ -18,8 +18,6 @@ namespace Unity.Mathematics
 
 		public static implicit operator quaternion(UnityEngine.Quaternion q) => new quaternion(new float4(q.x, q.y, q.z, q.w));
 
-		public static implicit operator UnityEngine.Quaternion(quaternion q) => new UnityEngine.Quaternion(q.value.x, q.value.y, q.value.z, q.value.w);
-
 		/// <summary>The rotation of an orthonormal rotation matrix.</summary>
 		public quaternion(float3x3 m)
 		{

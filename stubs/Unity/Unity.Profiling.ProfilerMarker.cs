@@ -15,10 +15,6 @@ namespace Unity.Profiling
 			m_Ptr = NativeRuntime.NewString(name);
 		}
 
-		public void Begin() { }
-
-		public void End() { }
-
 		public AutoScope Auto() => default;
 
 		public struct AutoScope : IDisposable

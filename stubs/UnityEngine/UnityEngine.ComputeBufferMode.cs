@@ -3,8 +3,6 @@ namespace UnityEngine
 {
 	public enum ComputeBufferMode
 	{
-		Immutable = 0,
-		Dynamic = 1,
-		SubUpdates = 4
+		Immutable = 0
 	}
 }

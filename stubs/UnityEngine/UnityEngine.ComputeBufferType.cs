@@ -6,12 +6,6 @@ namespace UnityEngine
 	[Flags]
 	public enum ComputeBufferType
 	{
-		Default = 0,
-		Raw = 1,
-		Append = 2,
-		Counter = 4,
-		Constant = 8,
-		Structured = 16,
-		IndirectArguments = 256
+		Structured = 16
 	}
 }

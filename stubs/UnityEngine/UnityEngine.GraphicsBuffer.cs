@@ -10,16 +10,7 @@ namespace UnityEngine
 		[Flags]
 		public enum Target
 		{
-			Vertex = 1,
-			Index = 2,
-			CopySource = 4,
-			CopyDestination = 8,
-			Structured = 16,
-			Raw = 32,
-			Append = 64,
-			Counter = 128,
-			IndirectArguments = 256,
-			Constant = 512
+			Raw = 32
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Target_Int32_Int32_0;

@@ -3,8 +3,5 @@ namespace UnityEngine
 {
 	public enum MotionVectorGenerationMode
 	{
-		Camera,
-		Object,
-		ForceNoMotion
 	}
 }

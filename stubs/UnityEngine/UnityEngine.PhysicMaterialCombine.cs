@@ -3,9 +3,5 @@ namespace UnityEngine
 {
 	public enum PhysicMaterialCombine
 	{
-		Average = 0,
-		Multiply = 1,
-		Minimum = 2,
-		Maximum = 3
 	}
 }

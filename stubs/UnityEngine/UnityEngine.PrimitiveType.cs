@@ -6,8 +6,6 @@ namespace UnityEngine
 		Sphere = 0,
 		Capsule = 1,
 		Cylinder = 2,
-		Cube = 3,
-		Plane = 4,
-		Quad = 5
+		Cube = 3
 	}
 }

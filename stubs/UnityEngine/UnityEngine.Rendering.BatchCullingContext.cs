@@ -4,6 +4,5 @@ namespace UnityEngine.Rendering
 {
 	public struct BatchCullingContext
 	{
-		public BatchCullingViewType viewType;
 	}
 }

@@ -3,11 +3,5 @@ namespace UnityEngine.Rendering
 {
 	public enum BatchCullingViewType
 	{
-		Unknown,
-		Camera,
-		Light,
-		Picking,
-		SelectionOutline,
-		Filtering
 	}
 }

@@ -41,9 +41,6 @@ namespace UnityEngine.Rendering
 			NativeRuntime.SetManagedTarget(Pointer, cullingCallback);
 		}
 
-		/// <summary>The callback the engine calls to cull this group's batches.</summary>
-		public OnPerformCulling CullingCallback => NativeRuntime.ManagedTarget(Pointer) as OnPerformCulling;
-
 		public unsafe BatchMaterialID RegisterMaterial(Material material)
 		{
 			IntPtr* args = stackalloc IntPtr[1];

@@ -3,9 +3,5 @@ namespace UnityEngine.Rendering
 {
 	public enum ShadowCastingMode
 	{
-		Off,
-		On,
-		TwoSided,
-		ShadowsOnly
 	}
 }

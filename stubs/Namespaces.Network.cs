@@ -1,4 +1,0 @@
-// Namespaces that files of the network parts (031, 038, 077) import while the build holds none of their
-// classes (the engine's, which the stand-in leaves out where nothing calls them): declared empty, so the
-// imports resolve.
-namespace UnityEngine.Rendering { }
