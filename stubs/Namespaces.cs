@@ -12,3 +12,15 @@ namespace UnityEngine.Bindings { }
 namespace UnityEngine.TextCore.LowLevel { }
 namespace Unity.Burst.LowLevel { }
 namespace ProjectM.Hybrid.Performance { }
+namespace Engine.Console.Collections { }
+namespace Engine.Console.Suggestions { }
+namespace Il2CppInterop.Runtime.CallerCount { }
+namespace Malee.List { }
+namespace ProjectM.Terrain.Compatibility { }
+namespace ProjectM.Terrain.Editing { }
+namespace ProjectM.Terrain.Tiles { }
+namespace ProjectM.Tile { }
+namespace ProjectM.Wind.Shared { }
+namespace Stunlock.Network.Steam.Native { }
+namespace Stunlock.Utilities { }
+namespace Unity.Properties.Reflection { }

@@ -18,6 +18,7 @@ using Unity.Burst.CompilerServices;
 using UnityEngine;
 using System.Reflection;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.CallerCount;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.XrefScans;

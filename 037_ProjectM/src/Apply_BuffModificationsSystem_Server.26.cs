@@ -4,6 +4,7 @@ using ProjectM;
 using ProjectM.Gameplay.Systems;
 using ProjectM.Scripting;
 using ProjectM.Shared.Systems;
+using ProjectM.Tile;
 using ProjectM.Tiles;
 using Stunlock.Core;
 using Unity.Burst;

@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Microsoft.CodeAnalysis;
+using Stunlock.Utilities;
 using Unity.Burst;
 using Unity.Burst.CompilerServices;
 using Unity.Collections;

@@ -11,6 +11,7 @@ using ProjectM;
 using Unity.Entities.UniversalDelegates;
 using Unity.Entities.Serialization;
 using UnityEngine;
+using ProjectM.Terrain.Compatibility;
 using ProjectM.Terrain;
 namespace ProjectM.Terrain;
 

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using ProjectM;
+using ProjectM.Wind.Shared;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Entities;

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Runtime.CompilerServices;
+using ProjectM.Terrain.Editing;
 using Unity.Mathematics;
 using UnityEngine;
 

@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using ProjectM.Shared;
+using ProjectM.Terrain.Tiles;
 using Unity.Entities;
 using Unity.Entities.Serialization;
 using UnityEngine;

@@ -1,3 +1,4 @@
+using ProjectM.Terrain.Tiles;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -13,6 +13,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppSystem;
 using ProjectM;
 using ProjectM.Terrain;
+using ProjectM.Wind.Shared;
 using Stunlock.Core;
 using Unity.Burst;
 using Unity.Collections;

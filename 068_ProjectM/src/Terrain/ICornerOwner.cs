@@ -8,6 +8,7 @@ using Unity.Mathematics;
 using Unity.Entities.UniversalDelegates;
 using Unity.Entities.Serialization;
 using UnityEngine;
+using ProjectM.Terrain.Compatibility;
 using ProjectM.Terrain;
 namespace ProjectM.Terrain;
 

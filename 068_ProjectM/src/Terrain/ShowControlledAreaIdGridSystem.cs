@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using ProjectM;
 using ProjectM.Terrain;
+using Malee.List;
 using Stunlock.Core;
 using Stunlock.Localization;
 using Unity.Burst;

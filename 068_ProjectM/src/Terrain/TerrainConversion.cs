@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using ProjectM;
 using ProjectM.Shared;
+using ProjectM.Wind.Shared;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Mathematics;

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 
 using Engine.Console;
+using Engine.Console.Collections;
 using Engine.Console.Commands;
+using Engine.Console.Suggestions;
 
 using UnityEngine;
 using System.IO;

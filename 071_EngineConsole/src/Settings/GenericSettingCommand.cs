@@ -1,4 +1,6 @@
 using System;
+using Engine.Console.Collections;
+using Engine.Console.Suggestions;
 using UnityEngine;
 
 

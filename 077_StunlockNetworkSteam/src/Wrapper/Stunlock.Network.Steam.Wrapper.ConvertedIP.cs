@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Collections.Generic;
 using Stunlock.Network.Steam.Wrapper;
+using Stunlock.Network.Steam.Native;
 
 namespace Stunlock.Network.Steam.Wrapper;
 

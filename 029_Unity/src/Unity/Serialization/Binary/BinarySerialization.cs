@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
+using Unity.Properties.Reflection;
 using Unity.Serialization.Binary.Adapters;
 using Reader = Unity.Serialization.Binary.BinaryPropertyReader;
 using Writer = Unity.Serialization.Binary.BinaryPropertyWriter;
