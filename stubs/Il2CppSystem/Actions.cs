@@ -163,17 +163,20 @@ namespace Il2CppSystem
 	{
 		public Func(IntPtr pointer) : base(pointer) { }
 
-		static Func() { Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`1"); }	}
+		static Func() { Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`1"); }
+	}
 
 	public sealed class Func<T, TResult> : MulticastDelegate
 	{
 		public Func(IntPtr pointer) : base(pointer) { }
 
-		static Func() { Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`2"); }	}
+		static Func() { Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`2"); }
+	}
 
 	public sealed class Func<T1, T2, TResult> : MulticastDelegate
 	{
 		public Func(IntPtr pointer) : base(pointer) { }
 
-		static Func() { Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`3"); }	}
+		static Func() { Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`3"); }
+	}
 }

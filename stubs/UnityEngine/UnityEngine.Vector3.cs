@@ -12,5 +12,6 @@ namespace UnityEngine
 
 		public float sqrMagnitude => x * x + y * y + z * z;
 
-		public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3 { x = a.x - b.x, y = a.y - b.y, z = a.z - b.z };	}
+		public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3 { x = a.x - b.x, y = a.y - b.y, z = a.z - b.z };
+	}
 }
