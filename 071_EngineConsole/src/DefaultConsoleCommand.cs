@@ -66,6 +66,7 @@ public partial class DefaultConsoleCommand : ConsoleCommand
                 delegateArguments += $" {fancyName}";
             }
             Description = $"{command} - Usage: {command}{delegateArguments}";
+            Suggestions = args;
             return;
         }
 
@@ -217,10 +218,19 @@ public partial class DefaultConsoleCommand : ConsoleCommand
                IsParseableType(Il2CppSystem.Nullable.GetUnderlyingType(type));
     }
 
+    /// <summary>
+    /// The typed text as a value of the type: an enum by its name, a nullable as its underlying type.
+    /// </summary>
+    public Object ParseArgument(string text, Type type)
+    {
+        Type underlyingType = Il2CppSystem.Nullable.GetUnderlyingType(type) ?? type;
+        return underlyingType.IsEnum ? Il2CppSystem.Enum.Parse(underlyingType, text) : Il2CppSystem.Convert.ChangeType((Il2CppSystem.String)text, underlyingType);
+    }
+
     public override void ExecuteCommand(string fullCommand, string argumentString)
     {
-        // Split arguments string (quoted text or single words) as array.
-        string[] split = Regex.Matches(argumentString, "(\".+?\")|(\\w+)").Select(match => match.Value).ToArray();
+        // Split arguments string (quoted text or text up to the next space) as array.
+        string[] split = Regex.Matches(argumentString, "(\".+?\")|(\\S+)").Select(match => match.Value).ToArray();
 
         //Parse arguments as array of objects.
 
@@ -235,9 +245,9 @@ public partial class DefaultConsoleCommand : ConsoleCommand
             }
         }
 
-        // Only reached with a proper delegate whose required count is above zero; a proper
-        // delegate with only optional or no parameters falls through to the else branch.
-        if (_ProperDelegate && _RequiredArgumentCount > 0)
+        // Reached with a proper delegate that has parameters, optional ones included; a proper
+        // delegate with no parameters falls through to the else branch.
+        if (_ProperDelegate && _DelegateArgumentTypes.Count > 0)
         {
             Object[] parameters = new Object[_DelegateArgumentTypes.Count];
 
@@ -266,7 +276,7 @@ public partial class DefaultConsoleCommand : ConsoleCommand
                     // converted; any other type goes to the catch through this FormatException.
                     if (IsParseableType(argType))
                     {
-                        parameters[i] = Il2CppSystem.Convert.ChangeType((Il2CppSystem.String)split[i], argType);
+                        parameters[i] = ParseArgument(split[i], argType);
                     }
                     else
                     {
@@ -347,7 +357,7 @@ public partial class DefaultConsoleCommand : ConsoleCommand
                     // Parsing here only validates the text; the converted value is turned back
                     // into a string because the call below passes strings, not typed values.
                     split[i] = IsParseableType(argType)
-                        ? Il2CppSystem.Convert.ChangeType((Il2CppSystem.String)split[i], argType).ToString()
+                        ? ParseArgument(split[i], argType).ToString()
                         : throw new FormatException($"{argType.FullName} cannot be parsed from text.");
                 }
                 catch (System.Exception e)

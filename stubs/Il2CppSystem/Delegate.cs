@@ -119,7 +119,10 @@ namespace Il2CppSystem
 				}
 				if (type.IsValueType)
 				{
-					return System.Runtime.InteropServices.Marshal.PtrToStructure(IL2CPP.il2cpp_object_unbox(native.Pointer), type);
+					// A boxed nullable holds its underlying value, and a boxed enum its number.
+					type = System.Nullable.GetUnderlyingType(type) ?? type;
+					object unboxed = System.Runtime.InteropServices.Marshal.PtrToStructure(IL2CPP.il2cpp_object_unbox(native.Pointer), type.IsEnum ? System.Enum.GetUnderlyingType(type) : type);
+					return type.IsEnum ? System.Enum.ToObject(type, unboxed) : unboxed;
 				}
 				return typeof(Il2CppObjectPool).GetMethod(nameof(Il2CppObjectPool.Get)).MakeGenericMethod(type).Invoke(null, new object[] { native.Pointer });
 			}
@@ -156,7 +159,7 @@ namespace Il2CppSystem
 		private static unsafe IntPtr BoxedAddress(object value)
 		{
 			IntPtr data = System.Runtime.InteropServices.Marshal.AllocHGlobal(Math.Max(NativeRuntime.ValueSizeOf(value.GetType()), 8));
-			System.Runtime.InteropServices.Marshal.StructureToPtr(value, data, false);
+			System.Runtime.InteropServices.Marshal.StructureToPtr(value is System.Enum ? System.Convert.ChangeType(value, System.Enum.GetUnderlyingType(value.GetType())) : value, data, false);
 			return data;
 		}
 	}

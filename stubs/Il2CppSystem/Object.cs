@@ -87,6 +87,11 @@ namespace Il2CppSystem
 		{
 			return new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(System.Enum.GetNames(NativeRuntime.ManagedType(enumType.Class)));
 		}
+
+		public static Object Parse(Type enumType, string value)
+		{
+			return Delegate.ToNative(System.Enum.Parse(NativeRuntime.ManagedType(enumType.Class), value));
+		}
 	}
 
 	public sealed class String : Object

@@ -18,6 +18,12 @@ public class ConsoleTests
 
 	private static void Spawn(ConsoleCommandVisibility visibility, int count, int? limit, double scale = 2.5)
 	{
+		Runs.Add($"{visibility} {count} {limit} {scale}");
+	}
+
+	private static void Zoom(int level = 4)
+	{
+		Runs.Add($"zoom {level}");
 	}
 
 	private static void Summon(int count, string name, double scale = 2.5)
@@ -84,6 +90,40 @@ public class ConsoleTests
 		command.ExecuteCommand("summon 3 \"grey wolf\"", "3 \"grey wolf\"");
 		command.ExecuteCommand("summon 4 bear 7", "4 bear 7");
 		Assert.Equal(new[] { "3 grey wolf 2.5", "4 bear 7" }, Runs);
+	}
+
+	[Fact]
+	public void ABareArgumentIsEverythingUpToTheNextSpace()
+	{
+		DefaultConsoleCommand command = Command(new Action<int, string, double>(Summon));
+		Runs.Clear();
+		command.ExecuteCommand("summon -3 dark-elf 0.75", "-3 dark-elf 0.75");
+		Assert.Equal(new[] { "-3 dark-elf 0.75" }, Runs);
+	}
+
+	[Fact]
+	public void AnEnumArgumentIsReadByItsNameAndANullableOneAsItsUnderlyingType()
+	{
+		DefaultConsoleCommand command = Command(new Action<ConsoleCommandVisibility, int, int?, double>(Spawn));
+		Runs.Clear();
+		command.ExecuteCommand("spawn IfNotLive 3 5", "IfNotLive 3 5");
+		Assert.Equal(new[] { "IfNotLive 3 5 2.5" }, Runs);
+	}
+
+	[Fact]
+	public void ACommandWhoseArgumentsAreAllOptionalRunsWithItsDefaultsWhenNoneIsTyped()
+	{
+		DefaultConsoleCommand command = Command(new Action<int>(Zoom));
+		Runs.Clear();
+		command.ExecuteCommand("zoom", "");
+		Assert.Equal(new[] { "zoom 4" }, Runs);
+	}
+
+	[Fact]
+	public void ACommandWhoseArgumentsCannotBeTypedSuggestsTheirPlaceholders()
+	{
+		DefaultConsoleCommand command = Command(new Action<ConsoleCommand, int>((target, times) => { }));
+		Assert.Equal(new[] { "<target>", "<times>" }, Enumerable.Range(0, command.Suggestions.Count).Select(i => ((ArgumentSuggestion)command.Suggestions[i]).DisplayName));
 	}
 
 	[Fact]
