@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using StandInHost;
@@ -10,6 +12,7 @@ using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Rendering;
 using Unity.Scenes;
+using Unity.Transforms;
 using UnityEngine;
 using UnityEngine.Rendering;
 using Xunit;
@@ -55,9 +58,8 @@ public unsafe class RenderingTests
 		values[0] = 7;
 		values[1] = 7;
 		values[2] = 9;
-		// The job reads items by instance index too, so the list holds one per instance.
-		var items = ArrayOf(item, item, item);
-		var list = new UnsafeList<ChunkVisibilityItem> { Ptr = (ChunkVisibilityItem*)items.GetUnsafePtr(), m_length = 3, m_capacity = 3 };
+		var items = ArrayOf(item);
+		var list = new UnsafeList<ChunkVisibilityItem> { Ptr = (ChunkVisibilityItem*)items.GetUnsafePtr(), m_length = 1, m_capacity = 1 };
 
 		var batches = new NativeParallelHashMap<EntitiesGraphicsRenderMeshArraysInfo, int>(4, Allocator.Persistent);
 		batches.m_HashMapData.TryAdd(new EntitiesGraphicsRenderMeshArraysInfo { drawCommandOffset = 10, drawCommandCount = 2 }, 5);
@@ -91,7 +93,8 @@ public unsafe class RenderingTests
 
 		// Instances 0 and 2 draw; 1 repeats 0's value index. The motion tag bit is stripped from the batch.
 		Assert.Equal(2, drawCount);
-		EmittedDraw draw = draws[10];
+		Assert.Equal(0u, draws[0].Settings.InstanceIndex);
+		EmittedDraw draw = draws[1];
 		Assert.Equal(2u, draw.Settings.InstanceIndex);
 		Assert.Equal(5, draw.Settings.BatchIndex);
 		Assert.Equal(2, draw.Settings.FilterIndex);
@@ -102,6 +105,86 @@ public unsafe class RenderingTests
 		Assert.Equal(3ul, stats.ApproxDrawnInstances);
 		Assert.Equal(0ul, stats.ProcessedButInvisibleInstances);
 	}
+
+	[Fact]
+	public void EmitDrawCommandsKeepsADrawForEachVisibleInstanceOfAChunkWithItsOwnTransformAndTheMaterialMeshInfosSubMesh()
+	{
+		// Instances 0, 2 and 3 are visible, 1 is hidden between them.
+		var visibility = new ChunkVisibility();
+		visibility.VisibleEntities.FixedElementField = 0b1101;
+		var item = new ChunkVisibilityItem
+		{
+			Visibility = &visibility,
+			BatchIndex = 5,
+			ChunkWorldAABBCenter = new float3(3, 4, 0),
+			ValueIndicesPtr = new UnsafeList<int> { m_length = 3 },
+		};
+		int* values = &item.ValueIndices.FixedElementField;
+		for (int i = 0; i < 4; i++)
+			values[i] = 7 + i;
+		var items = ArrayOf(item);
+		var list = new UnsafeList<ChunkVisibilityItem> { Ptr = (ChunkVisibilityItem*)items.GetUnsafePtr(), m_length = 1, m_capacity = 1 };
+		var batches = new NativeParallelHashMap<EntitiesGraphicsRenderMeshArraysInfo, int>(4, Allocator.Persistent);
+		batches.m_HashMapData.TryAdd(new EntitiesGraphicsRenderMeshArraysInfo { drawCommandOffset = 10, drawCommandCount = 1 }, 5);
+		var meshInfos = ArrayOf(new MaterialMeshInfo { Material = 3, Mesh = 4, SubMeshInfo = 2 });
+		// Instance 2 mirrors its mesh, instance 3 is flagged flipped.
+		var transforms = ArrayOf(LocalToWorldOf(1, 0), LocalToWorldOf(-1, 0), LocalToWorldOf(-1, 0), LocalToWorldOf(1, -1));
+		var deformed = ArrayOf(new EntityDeformedMeshIndex { Value = 100 }, new EntityDeformedMeshIndex { Value = 101 }, new EntityDeformedMeshIndex { Value = 102 }, new EntityDeformedMeshIndex { Value = 103 });
+		var draws = new NativeArray<EmittedDraw>(4, Allocator.Persistent);
+		int drawCount = 0;
+		ulong excluded = 0, hybrid = 0, lod = 0;
+		var filtered = new FilteredInstanceIndices
+		{
+			ExcludedMask = new InstanceMask { Bits = &excluded, Length = 64 },
+			IsHybridRenderedMask = new InstanceMask { Bits = &hybrid, Length = 64 },
+			IsLodRenderedMask = new InstanceMask { Bits = &lod, Length = 64 },
+		};
+		var stats = new DrawCommandStats();
+		var job = new EmitDrawCommandsJob
+		{
+			VisibilityItems = new IndirectList<ChunkVisibilityItem> { List = &list },
+			BRGRenderMeshArrays = batches,
+			DrawCommandOutput = new ChunkDrawCommandOutput
+			{
+				NeedExplicitDepthSorting = true,
+				BatchEmitter = new BatchDrawEmitter { Draws = (EmittedDraw*)draws.GetUnsafePtr(), Capacity = 4, Count = &drawCount },
+				FilteredInstanceIndicesPtr = &filtered,
+				StatsPtr = &stats,
+			},
+		};
+
+		IntPtr has = ChunkMethod("Has", "System.Boolean", "Unity.Entities.ComponentTypeHandle<T>&");
+		NativeRuntime.SetMethodBody(has, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => Boxed(true));
+		NativeRuntime.SetMethodBody(GetNativeArrayMethod, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+			NativeRuntime.Method(method).GenericArguments[0]?.Name switch
+			{
+				"MaterialMeshInfo" => Boxed(meshInfos),
+				"LocalToWorld" => Boxed(transforms),
+				_ => Boxed(deformed),
+			});
+		job.Execute(0);
+		NativeRuntime.SetMethodBody(has, null);
+		NativeRuntime.SetMethodBody(GetNativeArrayMethod, null);
+
+		Assert.Equal(3, drawCount);
+		var kept = new[] { draws[0], draws[1], draws[2] };
+		Assert.Equal(new uint[] { 0, 2, 3 }, kept.Select(draw => draw.Settings.InstanceIndex));
+		Assert.Equal(new[] { false, true, false }, kept.Select(draw => draw.Settings.FlipWinding));
+		Assert.Equal(new[] { false, false, true }, kept.Select(draw => draw.Settings.LocalToWorldIsFlipped));
+		Assert.Equal(new[] { 100, 102, 103 }, kept.Select(draw => draw.Settings.DeformedMeshIndex));
+		Assert.Equal(new[] { 0, 2, 3 }, kept.Select(draw => draw.Settings.PackedMaterialPropertyRange.InstanceIndex));
+		Assert.All(kept, draw =>
+		{
+			Assert.Equal(10, draw.DrawOffset);
+			Assert.Equal(2, draw.Settings.SubMeshIndex);
+			Assert.Equal(5f, draw.Depth);
+		});
+	}
+
+	private static LocalToWorld LocalToWorldOf(float scaleX, float flipped) => new LocalToWorld
+	{
+		Value = new float4x4 { c0 = new float4(scaleX, 0, 0, flipped), c1 = new float4(0, 1, 0, 0), c2 = new float4(0, 0, 1, 0), c3 = new float4(0, 0, 0, 1) },
+	};
 
 	[Fact]
 	public void BatchCompactionCountsOutOfBoundsMeshInfosAndScattersUnreferencedBatches()
@@ -139,13 +222,24 @@ public unsafe class RenderingTests
 	}
 
 	[Fact]
-	public void TheGraphicsSystemRegistersPropertyTypesOnceAndMeshesAndMaterialsWithItsBatchRendererGroup()
+	public void TheGraphicsSystemBuildsItsHeapsAtTheirSizesAndRegistersPropertyTypesOnceAndMeshesAndMaterialsWithItsBatchRendererGroup()
 	{
 		EntitiesGraphicsSystem.RegisterMaterialPropertyType<BuiltinMaterialPropertyUnity_DynamicLightmapST>("unity_DynamicLightmapST");
 		Assert.Throws<ArgumentException>(() => EntitiesGraphicsSystem.RegisterMaterialPropertyType(typeof(BuiltinMaterialPropertyUnity_DynamicLightmapST), "_Other", -1));
 
 		var system = new EntitiesGraphicsSystem();
+		RuntimeHelpers.RunClassConstructor(typeof(HeapAllocator).TypeHandle);
+		IntPtr heapCtor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeapAllocator>.NativeClassPtr, false, ".ctor", "System.Void", "System.UInt64", "System.UInt32");
+		var heapSizes = new List<ulong>();
+		NativeRuntime.SetMethodBody(heapCtor, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+		{
+			heapSizes.Add(*(ulong*)args[0]);
+			return IntPtr.Zero;
+		});
 		system.OnCreate();
+		NativeRuntime.SetMethodBody(heapCtor, null);
+		// The GPU heap of 1.5 GiB, then the chunk-metadata heap of 1 << 21 entries.
+		Assert.Equal(new ulong[] { 1536 << 20, 1 << 21 }, heapSizes);
 		var material = new Material(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Material>.NativeClassPtr));
 		var mesh = new Mesh(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Mesh>.NativeClassPtr));
 		IntPtr brg = Il2CppClassPointerStore<BatchRendererGroup>.NativeClassPtr;

@@ -56,12 +56,14 @@ namespace Unity.Rendering
     /// <summary>One draw as the emitter wrote it.</summary>
     public struct EmittedDraw
     {
+        /// <summary>The draw command the instance is drawn in; each instance of a command has its own draw.</summary>
+        public int DrawOffset;
         public DrawCommandSettings Settings;
         public float Depth;
         public DrawCommandFlags Flags;
     }
 
-    /// <summary>Writes each draw at the slot its batch reserved for it.</summary>
+    /// <summary>Writes each draw at the next free slot, with the draw command its batch reserved for it.</summary>
     public unsafe struct BatchDrawEmitter
     {
         public EmittedDraw* Draws;
@@ -71,10 +73,10 @@ namespace Unity.Rendering
 
         public void EmitDraw(int drawOffset, float depth, in DrawCommandSettings settings, DrawCommandFlags flags)
         {
-            if ((uint)drawOffset >= (uint)Capacity)
-                throw new System.IndexOutOfRangeException($"Draw {drawOffset} lies outside the {Capacity} draws reserved.");
-            Draws[drawOffset] = new EmittedDraw { Settings = settings, Depth = depth, Flags = flags };
-            Interlocked.Increment(ref *Count);
+            int slot = Interlocked.Increment(ref *Count) - 1;
+            if ((uint)slot >= (uint)Capacity)
+                throw new System.IndexOutOfRangeException($"Draw {slot} lies outside the {Capacity} draws reserved.");
+            Draws[slot] = new EmittedDraw { DrawOffset = drawOffset, Settings = settings, Depth = depth, Flags = flags };
         }
     }
 

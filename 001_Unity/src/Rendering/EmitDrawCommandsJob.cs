@@ -52,7 +52,8 @@ namespace Unity.Rendering
         [ReadOnly] public ProfilerMarker ProfilerEmitChunk;
 
         /// <summary>
-        /// Builds the settings for one draw and hands them to the batch emitter at slot drawOffset.
+        /// Builds the settings for one draw and hands them to the batch emitter for the draw command
+        /// at drawOffset.
         /// Chunks lacking chunk info or transforms still get a draw, but with no material
         /// properties, no flip and no deformation.
         /// </summary>
@@ -61,9 +62,9 @@ namespace Unity.Rendering
             int instanceIndex,
             int drawOffset,
             int batchIndex,
-            ArchetypeChunk chunk)
+            in ChunkVisibilityItem chunkVisibilityItem)
         {
-            int visibleInstanceIndex = VisibilityItems[instanceIndex].BatchIndex;
+            var chunk = chunkVisibilityItem.Chunk;
             float depth = 0;
             // Depth is only computed when something sorts by it; otherwise every draw carries
             // depth 0.
@@ -73,7 +74,7 @@ namespace Unity.Rendering
                 {
                     // Straight-line distance from the camera to the item's world AABB center. For
                     // example, camera at (0,0,0) and center (3,4,0) gives depth 5.
-                    depth = math.distance(CameraPosition, VisibilityItems[instanceIndex].ChunkWorldAABBCenter);
+                    depth = math.distance(CameraPosition, chunkVisibilityItem.ChunkWorldAABBCenter);
                 }
             }
 
@@ -98,7 +99,7 @@ namespace Unity.Rendering
             {
                 unsafe
                 {
-                    float4x4 localToWorldMatrix = chunk.GetNativeArray(ref LocalToWorld)[visibleInstanceIndex].Value;
+                    float4x4 localToWorldMatrix = chunk.GetNativeArray(ref LocalToWorld)[instanceIndex].Value;
                     // Some chunks match the query but do not have the DeformedMeshIndex component. For those we
                     // can use the deformed mesh index from the start of the array. They simply set the value to be
                     // 0xffffffff so that the value escapes what is set for those chunks that do have the components.
@@ -110,7 +111,7 @@ namespace Unity.Rendering
                     if (chunk.Has(ref DeformedMeshIndex))
                     {
                         var deformBuffer = chunk.GetNativeArray(ref DeformedMeshIndex);
-                        var deformedMeshIndex = deformBuffer[visibleInstanceIndex];
+                        var deformedMeshIndex = deformBuffer[instanceIndex];
                         unsafe
                         {
                             // Reinterprets the component's bits as an int instead of converting a
@@ -125,7 +126,7 @@ namespace Unity.Rendering
                     // Only chunks with a valid start index have material property overrides; the
                     // rest keep an empty default range.
                     if (chunkInfo.MaterialPropertyComponentInfoStartIndex != PropertyTypeHandleCache.s_InvalidComponentInfoStartIndex)
-                        packedMaterialProperties = ChunkDataUtility.GetMaterialPropertyRange(DrawCommandOutput.PropertyComponentTypeInfos, chunkInfo.MaterialPropertyComponentInfoStartIndex, chunk, visibleInstanceIndex);
+                        packedMaterialProperties = ChunkDataUtility.GetMaterialPropertyRange(DrawCommandOutput.PropertyComponentTypeInfos, chunkInfo.MaterialPropertyComponentInfoStartIndex, chunk, instanceIndex);
 
                     DrawCommandOutput.BatchEmitter.EmitDraw(
                         drawOffset,
@@ -186,6 +187,9 @@ namespace Unity.Rendering
             // Lambdas inside a struct cannot capture this, so a copy of the job is captured
             // instead.
             var job = this;
+            // One set for the chunk: the action runs once for each run of its visible instances.
+            var dedupSet = new ValueIndexSet();
+            dedupSet.Init();
             VisibilityItems.RunWithRange(
                 unfilteredChunkIndex,
                 (ref ChunkVisibilityItem chunkVisibilityItem, int2 instanceRange) =>
@@ -207,8 +211,6 @@ namespace Unity.Rendering
                             BRGRenderMeshArraysInfo = chunkVisibilityItem.EntitiesGraphicsRenderMeshArraysInfo,
                         };
 
-                        var dedupSet = new ValueIndexSet();
-                        dedupSet.Init();
                         for (var instanceIndex = instanceRange.x; instanceIndex < instanceRange.y; ++instanceIndex)
                         {
                             var sortedValueIndex = sortedValueIndicesPtr[instanceIndex];
@@ -232,6 +234,8 @@ namespace Unity.Rendering
                             for (int filterIndex = 0; filterIndex < drawCommandCounts; ++filterIndex)
                             {
                                 ref var matMeshInfo = ref materialMeshInfo.ElementAt(filterIndex);
+                                if (filterIndex == 0)
+                                    drawCommandSettings.FirstMaterialMeshInfo = matMeshInfo;
 
                                 if (matMeshInfo.IsHybridRendered())
                                 {
@@ -251,7 +255,7 @@ namespace Unity.Rendering
                                         instanceIndex,
                                         drawOffset + filterIndex,
                                         batchIndex,
-                                        chunk);
+                                        chunkVisibilityItem);
 
                                     // The motion vector requirement comes from the tag bit that
                                     // was stripped from batchIndex above.
@@ -262,9 +266,6 @@ namespace Unity.Rendering
                                         filteredIndices.IsLodRenderedMask.SetBits(instanceIndex, true);
                                     }
                                 }
-
-                                if (filterIndex == 0)
-                                    drawCommandSettings.FirstMaterialMeshInfo = matMeshInfo;
                             }
                         }
                     }
@@ -310,7 +311,7 @@ namespace Unity.Rendering
                                         instanceIndex,
                                         drawOffset + filterIndex,
                                         batchIndex,
-                                        chunk);
+                                        chunkVisibilityItem);
 
                                     bool needsMotionVectorPass = (batchIndexAndFlag & DrawStream.TagBits.NeedsMotionVectorPassMask) != 0x0;
                                     if (needsMotionVectorPass)

@@ -240,7 +240,7 @@ namespace Unity.Rendering
             // 65792 bytes aligned to 64. Properties without data can point here, and it must stay
             // zero, so nothing may write into it.
             m_SharedZeroAllocation = m_GPUPersistentAllocator.Allocate(256 + (1 << 16), 64); // allocate a large block we will never write to
-            m_ChunkMetadataAllocator = new HeapAllocator(kMaxChunkMetadata);
+            m_ChunkMetadataAllocator = new HeapAllocator((ulong)kMaxChunkMetadata);
 
             // Left uninitialized for speed; only entries covered by m_ChunkMetadataAllocator
             // blocks are meaningful and must be written before being read.

@@ -21,21 +21,25 @@ public static class IndirectListExtensions
 	public delegate void RangeAction<T>(ref T item, Unity.Mathematics.int2 instanceRange) where T : unmanaged;
 
 	/// <summary>
-	/// Runs the action on the visibility item at index, over the range of its chunk's instances
-	/// that lie from its first visible one to its last; an item with none visible gets an empty range.
+	/// Runs the action on the visibility item at index once for each run of its chunk's instances
+	/// that are visible one after another, so no hidden instance lies in a range; an item with none
+	/// visible runs no action.
 	/// </summary>
 	public static unsafe void RunWithRange(this IndirectList<ChunkVisibilityItem> list, int index, RangeAction<ChunkVisibilityItem> action)
 	{
 		ref ChunkVisibilityItem item = ref list.List->ElementAt(index);
-		Unity.Mathematics.int2 range = default;
-		if (item.Visibility != null)
+		if (item.Visibility == null)
+			return;
+		ulong* visible = &item.Visibility->VisibleEntities.FixedElementField;
+		for (int first = 0; first < 128; first++)
 		{
-			ulong* visible = &item.Visibility->VisibleEntities.FixedElementField;
-			int first = visible[0] != 0 ? System.Numerics.BitOperations.TrailingZeroCount(visible[0]) : visible[1] != 0 ? 64 + System.Numerics.BitOperations.TrailingZeroCount(visible[1]) : -1;
-			int last = visible[1] != 0 ? 127 - System.Numerics.BitOperations.LeadingZeroCount(visible[1]) : visible[0] != 0 ? 63 - System.Numerics.BitOperations.LeadingZeroCount(visible[0]) : -1;
-			if (first >= 0)
-				range = new Unity.Mathematics.int2 { x = first, y = last + 1 };
+			if ((visible[first >> 6] & (1UL << (first & 63))) == 0)
+				continue;
+			int end = first + 1;
+			while (end < 128 && (visible[end >> 6] & (1UL << (end & 63))) != 0)
+				end++;
+			action(ref item, new Unity.Mathematics.int2 { x = first, y = end });
+			first = end;
 		}
-		action(ref item, range);
 	}
 }
