@@ -2,7 +2,9 @@
 // There is no game code behind it. Classes, nested types, fields and methods looked up by name or
 // token get stable non-zero handles; objects are zeroed native blocks with a slot for every field of
 // their class; static fields get their own storage; strings and arrays are real native blocks; an
-// invoked method runs nothing and returns the default of its result, unless a body was set for it.
+// invoked method runs nothing and returns the default of its result, unless a body was set for it or it
+// is the Invoke of a delegate made from managed ones, which calls them. A method handle that no lookup
+// gave is refused.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -458,8 +460,40 @@ public static unsafe class NativeRuntime
 				Type type = property.PropertyType;
 				return type;
 			}
+			// A handle named otherwise (a suffix, a hashed name): the property whose accessor loads it.
+			return AccessorTypes(owner, all).TryGetValue(handle.MetadataToken, out Type read) ? read : null;
 		}
 		return null;
+	}
+
+	private static readonly Dictionary<Type, Dictionary<int, Type>> AccessorTypesByOwner = new();
+
+	// A proxy's property types by the tokens of the static fields their accessors load (ldsfld).
+	private static Dictionary<int, Type> AccessorTypes(Type owner, BindingFlags all)
+	{
+		lock (AccessorTypesByOwner)
+		{
+			if (!AccessorTypesByOwner.TryGetValue(owner, out Dictionary<int, Type> types))
+			{
+				types = new Dictionary<int, Type>();
+				foreach (PropertyInfo property in owner.GetProperties(all))
+				{
+					foreach (System.Reflection.MethodInfo accessor in property.GetAccessors(true))
+					{
+						byte[] code = accessor.GetMethodBody()?.GetILAsByteArray() ?? Array.Empty<byte>();
+						for (int i = 0; i + 4 < code.Length; i++)
+						{
+							if (code[i] == 0x7E)
+							{
+								types.TryAdd(BitConverter.ToInt32(code, i + 1), property.PropertyType);
+							}
+						}
+					}
+				}
+				AccessorTypesByOwner[owner] = types;
+			}
+			return types;
+		}
 	}
 
 	/// <summary>The bytes a value of this managed type takes.</summary>
@@ -626,11 +660,7 @@ public static unsafe class NativeRuntime
 	/// <summary>A generic method closed over the given classes; one per set of arguments.</summary>
 	public static IntPtr MakeGenericMethod(IntPtr method, IntPtr[] arguments)
 	{
-		MethodInfo def = Method(method);
-		if (def == null)
-		{
-			return IntPtr.Zero;
-		}
+		MethodInfo def = Method(method) ?? throw Unbound("MakeGenericMethod", method);
 		StringBuilder key = new StringBuilder();
 		ClassInfo[] args = new ClassInfo[arguments.Length];
 		for (int i = 0; i < arguments.Length; i++)
@@ -648,6 +678,45 @@ public static unsafe class NativeRuntime
 			}
 			return handle;
 		}
+	}
+
+	// A delegate's Invoke: looked up by name, or by token into the proxy's handle named after it.
+	private static bool IsInvoke(MethodInfo info)
+	{
+		if (info.Name.Contains(" Invoke(", StringComparison.Ordinal))
+		{
+			return true;
+		}
+		Type owner = info.Owner.Managed;
+		if (owner == null || owner.ContainsGenericParameters || !info.Name.StartsWith("#", StringComparison.Ordinal))
+		{
+			return false;
+		}
+		foreach (System.Reflection.FieldInfo handle in owner.GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static))
+		{
+			if (handle.FieldType == typeof(IntPtr) && handle.Name.StartsWith("NativeMethodInfoPtr_Invoke_", StringComparison.Ordinal) && (IntPtr)handle.GetValue(null) == info.Handle)
+			{
+				return true;
+			}
+		}
+		return false;
+	}
+
+	// A handle that no lookup gave: the real runtime would fault on it, so the host refuses it and names
+	// the proxy member that made the call.
+	private static InvalidOperationException Unbound(string call, IntPtr method)
+	{
+		string caller = "?";
+		foreach (System.Diagnostics.StackFrame frame in new System.Diagnostics.StackTrace().GetFrames())
+		{
+			Type type = frame.GetMethod()?.DeclaringType;
+			if (type != null && type.Namespace is not ("StandInHost" or "Il2CppInterop.Runtime" or "UnhollowerBaseLib"))
+			{
+				caller = type.FullName + "." + frame.GetMethod().Name;
+				break;
+			}
+		}
+		return new InvalidOperationException(call + " over the unbound method handle 0x" + method.ToString("x") + ", called by " + caller);
 	}
 
 	/// <summary>The method an object runs for a virtual method: the host has one body per method.</summary>
@@ -684,6 +753,7 @@ public static unsafe class NativeRuntime
 	public static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, ref IntPtr exception)
 	{
 		exception = IntPtr.Zero;
+		MethodInfo info = Method(method) ?? throw Unbound("il2cpp_runtime_invoke", method);
 		NativeMethodBody body;
 		lock (Gate)
 		{
@@ -693,8 +763,7 @@ public static unsafe class NativeRuntime
 		}
 		if (body == null)
 		{
-			MethodInfo info = Method(method);
-			if (info?.GenericDefinition != null)
+			if (info.GenericDefinition != null)
 			{
 				lock (Gate)
 				{
@@ -705,6 +774,11 @@ public static unsafe class NativeRuntime
 		if (body != null)
 		{
 			return body(method, obj, args, ref exception);
+		}
+		if (obj != IntPtr.Zero && IsInvoke(info) && ManagedTarget(obj) != null)
+		{
+			// A delegate object made from managed delegates: its Invoke calls them.
+			return Il2CppSystem.Delegate.InvokeFromHost(obj, args);
 		}
 		// No game code stands behind the method: its result is the default, null for an object.
 		return IntPtr.Zero;

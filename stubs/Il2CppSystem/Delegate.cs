@@ -105,6 +105,35 @@ namespace Il2CppSystem
 			return result;
 		}
 
+		/// <summary>The host invoking a delegate object: each argument as the runtime passes it (an object
+		/// pointer, or a pointer to a value) made managed for the delegates held; the last result made native.</summary>
+		internal static unsafe IntPtr InvokeFromHost(IntPtr self, void** args)
+		{
+			IntPtr result = IntPtr.Zero;
+			IntPtr[] parts = NativeRuntime.ManagedTarget(self) is Combined combined ? combined.Parts : new[] { self };
+			foreach (IntPtr part in parts)
+			{
+				if (NativeRuntime.ManagedTarget(part) is System.Delegate managed)
+				{
+					System.Reflection.ParameterInfo[] parameters = managed.Method.GetParameters();
+					object[] converted = new object[parameters.Length];
+					for (int i = 0; i < parameters.Length; i++)
+					{
+						System.Type type = parameters[i].ParameterType;
+						converted[i] = type.IsValueType ? typeof(Delegate).GetMethod(nameof(Read), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).MakeGenericMethod(type).Invoke(null, new object[] { (IntPtr)args[i] })
+							: args[i] == null ? null : ToManaged(new Object((IntPtr)args[i]), type);
+					}
+					result = IL2CPP.Il2CppObjectBaseToPtr(ToNative(managed.DynamicInvoke(converted)));
+				}
+			}
+			return result;
+		}
+
+		private static unsafe T Read<T>(IntPtr value)
+		{
+			return System.Runtime.CompilerServices.Unsafe.Read<T>((void*)value);
+		}
+
 		internal static object ToManaged(object value, System.Type type)
 		{
 			if (value == null || type.IsInstanceOfType(value))

@@ -50,4 +50,26 @@ public class HostTests
 			NativeRuntime.SetMethodBody(ctor, null);
 		}
 	}
+
+	[Fact]
+	public unsafe void AStaticReadMovesOnlyTheBytesOfTheValueItReads()
+	{
+		IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::ProjectM.Network.Snapshot_ckeiejdgib>.NativeClassPtr, "FrameChangedIndex_Buff");
+		int index = 7;
+		IL2CPP.il2cpp_field_static_set_value(field, &index);
+		Assert.Equal(7, global::ProjectM.Network.Snapshot_ckeiejdgib.FrameChangedIndex_Buff);
+		long* beside = stackalloc long[2] { -1, -1 };
+		IL2CPP.il2cpp_field_static_get_value(field, beside);
+		Assert.Equal(unchecked((long)0xFFFFFFFF00000007), beside[0]);
+		Assert.Equal(-1, beside[1]);
+	}
+
+	[Fact]
+	public unsafe void ACallThroughAnUnboundHandleThrowsAndNamesTheCall()
+	{
+		IntPtr exception = IntPtr.Zero;
+		var e = Assert.Throws<InvalidOperationException>(() => IL2CPP.il2cpp_runtime_invoke(IntPtr.Zero, IntPtr.Zero, null, ref exception));
+		Assert.Contains("il2cpp_runtime_invoke", e.Message);
+		Assert.Throws<InvalidOperationException>(() => NativeRuntime.MakeGenericMethod(IntPtr.Zero, new IntPtr[0]));
+	}
 }

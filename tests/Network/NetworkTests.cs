@@ -104,6 +104,19 @@ public class NetBufferTests
 	}
 }
 
+public class CallbackTests
+{
+	[Fact]
+	public void AManagedHandlerRunsWhenTheHostInvokesTheServerCallback()
+	{
+		NetConnectionId seen = null;
+		var callbacks = new ServerNetworkLayerCallbacks { OnUserConnected = (Action<NetConnectionId>)(id => seen = id) };
+		var user = new NetConnectionId();
+		callbacks.OnUserConnected.Invoke(user);
+		Assert.Equal(user.Pointer, seen.Pointer);
+	}
+}
+
 public class DllLoadUtilsTests
 {
 	[Fact]
@@ -117,8 +130,11 @@ public class DllLoadUtilsTests
 	}
 
 	[Fact]
-	public void AMissingLibraryLoadsAsNoHandle()
+	public void AMissingLibraryLoadsAsNoHandleAndTellsWhy()
 	{
+		// The first call binds dlerror itself, whose own library lookup would reset the error text.
+		DllLoadUtils.Native.dlerror();
 		Assert.Equal(IntPtr.Zero, DllLoadUtils.LoadLibrary("libnot-installed-here.so"));
+		Assert.Contains("libnot-installed-here.so", System.Runtime.InteropServices.Marshal.PtrToStringAnsi(DllLoadUtils.Native.dlerror()));
 	}
 }

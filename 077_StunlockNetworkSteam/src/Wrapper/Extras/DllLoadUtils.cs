@@ -30,7 +30,7 @@ public abstract partial class DllLoadUtils
 		[DllImport("kernel32")]
 		public static extern IntPtr LoadLibrary(string fileName);
 
-		[DllImport("libdl")]
+		[DllImport("libc")]
 		public static extern IntPtr dlerror();
 
 		/// <summary>Resolve every symbol when the library loads.</summary>
