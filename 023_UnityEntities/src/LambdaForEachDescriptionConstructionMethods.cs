@@ -223,6 +223,18 @@ namespace Unity.Entities
 		private static readonly System.IntPtr NativeMethodInfoPtr_ForEach_Public_Static_TDescription_TDescription_VVVVVVVI_8_T0_T1_T2_T3_T4_T5_T6_T7_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_ForEach_Public_Static_TDescription_TDescription_VVVVVVVR_8_T0_T1_T2_T3_T4_T5_T6_T7_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_ForEach_Public_Static_TDescription_TDescription_VVVVVVVV_8_T0_T1_T2_T3_T4_T5_T6_T7_0;
+		private static readonly System.IntPtr NativeClassPtr;
+
+		/// <summary>
+		/// Binds the class and the codegen marker that the description steps without a proxy call.
+		/// A static class names no class pointer store, so the class pointer is kept here.
+		/// </summary>
+		static LambdaForEachDescriptionConstructionMethods()
+		{
+			NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "LambdaForEachDescriptionConstructionMethods");
+			IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			NativeMethodInfoPtr_ThrowCodeGenException_Public_Static_TDescription_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ThrowCodeGenException", "TDescription");
+		}
 
 		/// <summary>
 		/// These attributes hold cached scan data for the interop layer. Nothing in this method
@@ -256,9 +268,8 @@ namespace Unity.Entities
 		/// A generic method needs a separate native handle for each set of concrete type arguments,
 		/// so one static field cannot serve every TDescription. The CLR gives each closed generic
 		/// type its own static storage: this class closed over one TDescription holds a Pointer
-		/// that is independent of the same class closed over another. Pointer starts as IntPtr.Zero
-		/// in each closed type. It must hold the handle for the matching instantiation before
-		/// ThrowCodeGenException reads it.
+		/// that is independent of the same class closed over another. Each closed type makes the
+		/// marker generic over its TDescription the first time ThrowCodeGenException reads it.
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_ThrowCodeGenException_Public_Static_TDescription_0<TDescription>
 		{
@@ -268,7 +279,7 @@ namespace Unity.Entities
 			/// field with no locking. Any write to it replaces the handle for every later caller
 			/// that uses the same type arguments.
 			/// </summary>
-			public static System.IntPtr Pointer;
+			public static System.IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ThrowCodeGenException_Public_Static_TDescription_0, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TDescription>.NativeClassPtr)) }))));
 		}
 		/// <summary>
 		/// Store classes follow the same order and naming as the handle fields above, one per

@@ -60,6 +60,8 @@ public partial struct EntityManager
 		NativeMethodInfoPtr_CreateEntityQuery_Internal_EntityQuery_ptr_ComponentType_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateEntityQuery", "Unity.Entities.EntityQuery", "Unity.Entities.ComponentType*", "System.Int32");
 		NativeMethodInfoPtr_SetComponentData_Public_Void_Entity_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "SetComponentData", "System.Void", "Unity.Entities.Entity", "T");
 		NativeMethodInfoPtr_SetName_Public_Void_Entity_FixedString64Bytes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetName", "System.Void", "Unity.Entities.Entity", "Unity.Collections.FixedString64Bytes");
+		NativeMethodInfoPtr_HasComponent_Public_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "HasComponent", "System.Boolean", "Unity.Entities.Entity");
+		NativeMethodInfoPtr_GetSharedComponentData_Public_T_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetSharedComponentData", "T", "Unity.Entities.Entity");
 	}
 
 	/// <summary>

@@ -23,6 +23,15 @@ public static class UnsafeWorldUtility
 
     private static readonly nint NativeMethodInfoPtr_SetBlobAssetDataPointer_Public_Static_Void_ptr_Byte_ptr_Byte_0;
 
+    static UnsafeWorldUtility()
+    {
+        // A static class names no class pointer store, so the class is looked up in place.
+        nint classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "UnsafeWorldUtility");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_GetBlobSize_Public_Static_Int32_ptr_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetBlobSize", "System.Int32", "System.Byte*");
+        NativeMethodInfoPtr_GetBlobAssetDataPointer_Public_Static_ptr_Byte_ptr_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetBlobAssetDataPointer", "System.Byte*", "System.Byte*");
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public unsafe static int GetBlobSize(byte* blobAssetReferencePtr)
     {

@@ -158,4 +158,21 @@ public class Pm037Tests
 		Assert.Equal(new[] { (typeof(CanTakeDamage), target), (typeof(TakeDamageInSun), target), (typeof(CanBlockAttack), target) }, removed);
 		Assert.Equal(new[] { marker }, destroyed);
 	}
+
+	[Fact]
+	public unsafe void AnEntityWhoseOwnerChainEndsInAPlayerWithinRangeBelongsToThePlayersTribe()
+	{
+		Entity player = new Entity { Index = 3, Version = 1 };
+		Entity servant = new Entity { Index = 2, Version = 1 };
+		Entity summon = new Entity { Index = 1, Version = 1 };
+		var owners = new Dictionary<Entity, Entity> { [summon] = servant, [servant] = player };
+		IntPtr manager = Il2CppClassPointerStore<EntityManager>.NativeClassPtr;
+		using var has = new HostBody(IL2CPP.GetIl2CppMethod(manager, true, "HasComponent", "System.Boolean", "Unity.Entities.Entity"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+			HostBody.Box(NativeRuntime.Method(m).GenericArguments[0].Managed == typeof(PlayerCharacter) ? (*(Entity*)a[0]).Equals(player) : owners.ContainsKey(*(Entity*)a[0])));
+		using var owner = new HostBody(IL2CPP.GetIl2CppMethod(manager, true, "GetComponentData", "T", "Unity.Entities.Entity"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+			HostBody.Box(new EntityOwner { Owner = owners[*(Entity*)a[0]] }));
+
+		Assert.True(summon.WithinPlayerTribeRange(default, 2));
+		Assert.False(summon.WithinPlayerTribeRange(default, 1));
+	}
 }

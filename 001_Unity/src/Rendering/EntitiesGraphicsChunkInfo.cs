@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
@@ -11,6 +12,11 @@ namespace Unity.Rendering
     /// </summary>
     public struct EntitiesGraphicsChunkInfo : IComponentData
     {
+        static EntitiesGraphicsChunkInfo()
+        {
+            Il2CppClassPointerStore<EntitiesGraphicsChunkInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.Graphics.dll", "Unity.Rendering", "EntitiesGraphicsChunkInfo");
+        }
+
         public int MaterialPropertyComponentInfoStartIndex;
     }
 
@@ -63,6 +69,11 @@ namespace Unity.Rendering
     /// </summary>
     public struct EntityDeformedMeshIndex : IComponentData
     {
+        static EntityDeformedMeshIndex()
+        {
+            Il2CppClassPointerStore<EntityDeformedMeshIndex>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.Graphics.dll", "Unity.Rendering", "EntityDeformedMeshIndex");
+        }
+
         public uint Value;
     }
 

@@ -41,6 +41,13 @@ namespace Unity.Entities.CodeGeneratedJobForEach
             }
         }
 
+        public unsafe ForEachLambdaJobDescription ForEach<T0>(UniversalDelegates.V<T0> codeToRun)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(codeToRun);
+            return Call(Generic("ForEach", Il2CppClassPointerStore<T0>.NativeClassPtr), args);
+        }
+
         public unsafe ForEachLambdaJobDescription ForEach<T0, T1>(VI<T0, T1> codeToRun)
         {
             void** args = stackalloc void*[1];

@@ -18,6 +18,14 @@ namespace Unity.Entities
     {
         private static readonly global::System.IntPtr NativeMethodInfoPtr_CreateUnmanagedSystem_Public_Static_SystemHandleUntyped_World_Type_0;
 
+        static WorldExtensions()
+        {
+            // A static class names no class pointer store, so the class is looked up in place.
+            global::System.IntPtr classPtr = global::UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "WorldExtensions");
+            global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_CreateUnmanagedSystem_Public_Static_SystemHandleUntyped_World_Type_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateUnmanagedSystem", "Unity.Entities.SystemHandleUntyped", "Unity.Entities.World", "System.Type");
+        }
+
         [global::UnhollowerBaseLib.Attributes.CallerCount(1)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 3305308, RefRangeEnd = 3305309, XrefRangeStart = 3305303, XrefRangeEnd = 3305308, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe Unity.Entities.SystemHandleUntyped CreateUnmanagedSystem(this global::Unity.Entities.World self, global::Il2CppSystem.Type unmanagedType)
