@@ -58,6 +58,20 @@ namespace Unity.Collections
 
         private static readonly IntPtr NativeMethodInfoPtr_ArraysEqual_Public_Static_Boolean_NativeArray_1_T_NativeArray_1_T_0;
 
+        private static readonly IntPtr NativeClassPtr;
+
+        /// <summary>
+        /// A static class can't hold its class pointer in the pointer store, so it keeps its own; the
+        /// methods are found by name and signature.
+        /// </summary>
+        static NativeArrayExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "NativeArrayExtensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_Reinterpret_Public_Static_NativeArray_1_U_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Reinterpret", "Unity.Collections.NativeArray<U>", "Unity.Collections.NativeArray<T>");
+            NativeMethodInfoPtr_ArraysEqual_Public_Static_Boolean_NativeArray_1_T_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ArraysEqual", "System.Boolean", "Unity.Collections.NativeArray<T>", "Unity.Collections.NativeArray<T>");
+        }
+
         /// <summary>
         /// Each closed generic type has its own static Pointer, giving one cached method handle per
         /// type-argument combination.
@@ -89,12 +103,12 @@ namespace Unity.Collections
 
         private sealed class MethodInfoStoreGeneric_Reinterpret_Public_Static_NativeArray_1_U_NativeArray_1_T_0<U, T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeArrayExtensions.NativeMethodInfoPtr_Reinterpret_Public_Static_NativeArray_1_U_NativeArray_1_T_0, NativeArrayExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<U>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_ArraysEqual_Public_Static_Boolean_NativeArray_1_T_NativeArray_1_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeArrayExtensions.NativeMethodInfoPtr_ArraysEqual_Public_Static_Boolean_NativeArray_1_T_NativeArray_1_T_0, NativeArrayExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }

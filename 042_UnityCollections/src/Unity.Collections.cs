@@ -19,6 +19,19 @@ namespace Unity.Collections
 
         private static readonly IntPtr NativeMethodInfoPtr_Remove_Public_Static_Void_NativeMultiHashMap_2_TKey_TValue_TKey_TValue_0;
 
+        private static readonly IntPtr NativeClassPtr;
+
+        /// <summary>
+        /// A static class can't hold its class pointer in the pointer store, so it keeps its own; the
+        /// methods are found by name and signature.
+        /// </summary>
+        static NativeHashMapExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "NativeHashMapExtensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_Unique_Public_Static_Int32_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Unique", "System.Int32", "Unity.Collections.NativeArray<T>");
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3207810, XrefRangeEnd = 3207811, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static int Unique<T>(this NativeArray<T> array) where T : new()
@@ -59,7 +72,7 @@ namespace Unity.Collections
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Unique_Public_Static_Int32_NativeArray_1_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeHashMapExtensions.NativeMethodInfoPtr_Unique_Public_Static_Int32_NativeArray_1_T_0, NativeHashMapExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_GetUniqueKeyArray_Public_Static_ValueTuple_2_NativeArray_1_TKey_Int32_NativeMultiHashMap_2_TKey_TValue_Allocator_0<TKey, TValue>

@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using Il2CppInterop.Runtime;
 using StandInHost;
+using Tests.Entities;
 using Unity.Collections;
+using Unity.Collections.LowLevel.Unsafe;
 using Unity.Jobs;
 using UnityEngine.Rendering;
 using Xunit;
@@ -175,5 +179,63 @@ public class ProbeVolumeTests
 			NativeRuntime.SetMethodBody(getter, null);
 			validity.Dispose();
 		}
+	}
+}
+
+/// <summary>The array and hash set extensions hand their containers to the engine's methods, which the tests play.</summary>
+public class NativeExtensionTests
+{
+	private static IntPtr EngineMethod(string type, string name, string result, params string[] parameters) =>
+		IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", type), true, name, result, parameters);
+
+	[Fact]
+	public unsafe void ArraysAreComparedByTheEngine()
+	{
+		using var body = new HostBody(EngineMethod("NativeArrayExtensions", "ArraysEqual", "System.Boolean", "Unity.Collections.NativeArray<T>", "Unity.Collections.NativeArray<T>"),
+			(IntPtr m, IntPtr o, void** a, ref IntPtr e) => HostBody.Box(((NativeArray<int>*)a[0])->ToArray().SequenceEqual(((NativeArray<int>*)a[1])->ToArray())));
+		using var array = new NativeArray<int>(new[] { 1, 2, 3 }, Allocator.Persistent);
+		using var same = new NativeArray<int>(new[] { 1, 2, 3 }, Allocator.Persistent);
+		using var other = new NativeArray<int>(new[] { 1, 2, 4 }, Allocator.Persistent);
+		Assert.True(array.ArraysEqual(same));
+		Assert.False(array.ArraysEqual(other));
+	}
+
+	[Fact]
+	public unsafe void AReinterpretedArrayIsTheEnginesViewOfTheSameMemory()
+	{
+		using var body = new HostBody(EngineMethod("NativeArrayExtensions", "Reinterpret", "Unity.Collections.NativeArray<U>", "Unity.Collections.NativeArray<T>"),
+			(IntPtr m, IntPtr o, void** a, ref IntPtr e) => HostBody.Box(new NativeArray<long> { m_Buffer = ((NativeArray<int>*)a[0])->m_Buffer, m_Length = ((NativeArray<int>*)a[0])->Length / 2 }));
+		using var ints = new NativeArray<int>(new[] { 1, 2 }, Allocator.Persistent);
+		Assert.Equal(new[] { (2L << 32) | 1 }, ints.Reinterpret<long, int>().ToArray());
+	}
+
+	[Fact]
+	public unsafe void TheEngineCountsAnArraysUniqueValues()
+	{
+		using var body = new HostBody(EngineMethod("NativeHashMapExtensions", "Unique", "System.Int32", "Unity.Collections.NativeArray<T>"),
+			(IntPtr m, IntPtr o, void** a, ref IntPtr e) => HostBody.Box(((NativeArray<int>*)a[0])->ToArray().Distinct().Count()));
+		using var array = new NativeArray<int>(new[] { 1, 1, 2, 3, 3 }, Allocator.Persistent);
+		Assert.Equal(3, array.Unique());
+	}
+
+	[Fact]
+	public unsafe void ASetIsUnitedWithAnArrayOrAnotherSetByTheEngine()
+	{
+		var union = new List<(IntPtr, int[])>();
+		using var withArray = new HostBody(EngineMethod("HashSetExtensions", "UnionWith", "System.Void", "Unity.Collections.NativeHashSet<T>", "Unity.Collections.NativeArray<T>"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			union.Add(((IntPtr)((NativeHashSet<int>*)a[0])->m_Data, ((NativeArray<int>*)a[1])->ToArray()));
+			return IntPtr.Zero;
+		});
+		using var withSet = new HostBody(EngineMethod("HashSetExtensions", "UnionWith", "System.Void", "Unity.Collections.NativeHashSet<T>", "Unity.Collections.NativeHashSet<T>"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			union.Add(((IntPtr)((NativeHashSet<int>*)a[0])->m_Data, new[] { (int)(IntPtr)((NativeHashSet<int>*)a[1])->m_Data }));
+			return IntPtr.Zero;
+		});
+		var set = new NativeHashSet<int> { m_Data = (HashMapHelper<int>*)0x100 };
+		using var array = new NativeArray<int>(new[] { 4, 5 }, Allocator.Persistent);
+		set.UnionWith(array);
+		set.UnionWith(new NativeHashSet<int> { m_Data = (HashMapHelper<int>*)0x200 });
+		Assert.Equal(new[] { ((IntPtr)0x100, new[] { 4, 5 }), ((IntPtr)0x100, new[] { 0x200 }) }, union);
 	}
 }
