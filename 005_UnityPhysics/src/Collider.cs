@@ -61,7 +61,7 @@ namespace Unity.Physics
                 Material.Friction = friction;
                 return;
             }
-            Query("SetFriction", new[] { "float" }, (IntPtr)(&friction));
+            Invoke("SetFriction", "System.Void", new[] { "System.Single" }, (IntPtr)(&friction));
         }
 
         public unsafe void SetRestitution(float restitution)
@@ -71,7 +71,7 @@ namespace Unity.Physics
                 Material.Restitution = restitution;
                 return;
             }
-            Query("SetRestitution", new[] { "float" }, (IntPtr)(&restitution));
+            Invoke("SetRestitution", "System.Void", new[] { "System.Single" }, (IntPtr)(&restitution));
         }
 
         public unsafe void SetCollisionResponse(CollisionResponsePolicy response)
@@ -81,7 +81,7 @@ namespace Unity.Physics
                 Material.CollisionResponse = response;
                 return;
             }
-            Query("SetCollisionResponse", new[] { "CollisionResponsePolicy" }, (IntPtr)(&response));
+            Invoke("SetCollisionResponse", "System.Void", new[] { "Unity.Physics.CollisionResponsePolicy" }, (IntPtr)(&response));
         }
 
         // The child a key leads to; a convex collider is its own child.
@@ -94,244 +94,244 @@ namespace Unity.Physics
                     return new ChildCollider(self);
                 }
             }
-            return *(ChildCollider*)IL2CPP.il2cpp_object_unbox(Invoke("GetChild", "Unity.Physics.ChildCollider", new[] { "ColliderKey" }, (IntPtr)(&colliderKey)));
+            return *(ChildCollider*)IL2CPP.il2cpp_object_unbox(Invoke("GetChild", "Unity.Physics.ChildCollider", new[] { "Unity.Physics.ColliderKey" }, (IntPtr)(&colliderKey)));
         }
 
         public unsafe int GetLeafCount() =>
             CollisionType == CollisionType.Convex ? 1 : *(int*)IL2CPP.il2cpp_object_unbox(Invoke("GetLeafCount", "System.Int32", Array.Empty<string>()));
 
         public unsafe ColliderKey GetLeafKey(int leafIndex) =>
-            CollisionType == CollisionType.Convex ? ColliderKey.Empty : *(ColliderKey*)IL2CPP.il2cpp_object_unbox(Invoke("GetLeafKey", "Unity.Physics.ColliderKey", new[] { "int" }, (IntPtr)(&leafIndex)));
+            CollisionType == CollisionType.Convex ? ColliderKey.Empty : *(ColliderKey*)IL2CPP.il2cpp_object_unbox(Invoke("GetLeafKey", "Unity.Physics.ColliderKey", new[] { "System.Int32" }, (IntPtr)(&leafIndex)));
 
         public unsafe void GetColliderKeyToChildMapping(out NativeHashMap<ColliderKey, ChildCollider> colliderKeyToChildMapping)
         {
             colliderKeyToChildMapping = default;
-            Query("GetColliderKeyToChildMapping", new[] { "NativeHashMap<ColliderKey, ChildCollider>&" }, (IntPtr)Unsafe.AsPointer(ref colliderKeyToChildMapping));
+            Invoke("GetColliderKeyToChildMapping", "System.Void", new[] { "Unity.Collections.NativeHashMap<Unity.Physics.ColliderKey,Unity.Physics.ChildCollider>&" }, (IntPtr)Unsafe.AsPointer(ref colliderKeyToChildMapping));
         }
 
         public unsafe Aabb CalculateAabb(LocalTransform transform) =>
-            *(Aabb*)IL2CPP.il2cpp_object_unbox(Invoke("CalculateAabb", "Unity.Physics.Aabb", new[] { "LocalTransform" }, (IntPtr)(&transform)));
+            *(Aabb*)IL2CPP.il2cpp_object_unbox(Invoke("CalculateAabb", "Unity.Physics.Aabb", new[] { "Unity.Transforms.LocalTransform" }, (IntPtr)(&transform)));
 
         public unsafe bool CastRay(RaycastInput input, out RaycastHit closestHit)
         {
             closestHit = default;
-            return Query("CastRay", new[] { "RaycastInput", "RaycastHit&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref closestHit));
+            return Query("CastRay", new[] { "Unity.Physics.RaycastInput", "Unity.Physics.RaycastHit&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref closestHit));
         }
 
         public unsafe bool CastRay(RaycastInput input, out NativeList<RaycastHit> allHits)
         {
             allHits = default;
-            return Query("CastRay", new[] { "RaycastInput", "NativeList<RaycastHit>&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
+            return Query("CastRay", new[] { "Unity.Physics.RaycastInput", "Unity.Collections.NativeList<Unity.Physics.RaycastHit>&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
         }
 
         public unsafe bool CastRay<T>(RaycastInput input, out T allHits) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("CastRay", new[] { "RaycastInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
+            return Query("CastRay", new[] { "Unity.Physics.RaycastInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
         }
 
         public unsafe bool CastCollider(ColliderCastInput input, out ColliderCastHit closestHit)
         {
             closestHit = default;
-            return Query("CastCollider", new[] { "ColliderCastInput", "ColliderCastHit&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref closestHit));
+            return Query("CastCollider", new[] { "Unity.Physics.ColliderCastInput", "Unity.Physics.ColliderCastHit&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref closestHit));
         }
 
         public unsafe bool CastCollider(ColliderCastInput input, out NativeList<ColliderCastHit> allHits)
         {
             allHits = default;
-            return Query("CastCollider", new[] { "ColliderCastInput", "NativeList<ColliderCastHit>&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
+            return Query("CastCollider", new[] { "Unity.Physics.ColliderCastInput", "Unity.Collections.NativeList<Unity.Physics.ColliderCastHit>&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
         }
 
         public unsafe bool CastCollider<T>(ColliderCastInput input, out T allHits) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("CastCollider", new[] { "ColliderCastInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
+            return Query("CastCollider", new[] { "Unity.Physics.ColliderCastInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
         }
 
         public unsafe bool CalculateDistance(PointDistanceInput input, out DistanceHit closestHit)
         {
             closestHit = default;
-            return Query("CalculateDistance", new[] { "PointDistanceInput", "DistanceHit&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref closestHit));
+            return Query("CalculateDistance", new[] { "Unity.Physics.PointDistanceInput", "Unity.Physics.DistanceHit&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref closestHit));
         }
 
         public unsafe bool CalculateDistance(PointDistanceInput input, out NativeList<DistanceHit> allHits)
         {
             allHits = default;
-            return Query("CalculateDistance", new[] { "PointDistanceInput", "NativeList<DistanceHit>&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
+            return Query("CalculateDistance", new[] { "Unity.Physics.PointDistanceInput", "Unity.Collections.NativeList<Unity.Physics.DistanceHit>&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
         }
 
         public unsafe bool CalculateDistance<T>(PointDistanceInput input, out T allHits) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("CalculateDistance", new[] { "PointDistanceInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
+            return Query("CalculateDistance", new[] { "Unity.Physics.PointDistanceInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
         }
 
         public unsafe bool CalculateDistance(ColliderDistanceInput input, out DistanceHit closestHit)
         {
             closestHit = default;
-            return Query("CalculateDistance", new[] { "ColliderDistanceInput", "DistanceHit&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref closestHit));
+            return Query("CalculateDistance", new[] { "Unity.Physics.ColliderDistanceInput", "Unity.Physics.DistanceHit&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref closestHit));
         }
 
         public unsafe bool CalculateDistance(ColliderDistanceInput input, out NativeList<DistanceHit> allHits)
         {
             allHits = default;
-            return Query("CalculateDistance", new[] { "ColliderDistanceInput", "NativeList<DistanceHit>&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
+            return Query("CalculateDistance", new[] { "Unity.Physics.ColliderDistanceInput", "Unity.Collections.NativeList<Unity.Physics.DistanceHit>&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
         }
 
         public unsafe bool CalculateDistance<T>(ColliderDistanceInput input, out T allHits) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("CalculateDistance", new[] { "ColliderDistanceInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
+            return Query("CalculateDistance", new[] { "Unity.Physics.ColliderDistanceInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
         }
 
         public unsafe bool CheckSphere(float3 position, float radius, CollisionFilter filter, QueryInteraction interaction) =>
-            Query("CheckSphere", new[] { "float3", "float", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&position), (IntPtr)(&radius), (IntPtr)(&filter), (IntPtr)(&interaction));
+            Query("CheckSphere", new[] { "Unity.Mathematics.float3", "System.Single", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&position), (IntPtr)(&radius), (IntPtr)(&filter), (IntPtr)(&interaction));
 
         public unsafe bool OverlapSphere(float3 position, float radius, out NativeList<DistanceHit> allHits, CollisionFilter filter, QueryInteraction interaction)
         {
             allHits = default;
-            return Query("OverlapSphere", new[] { "float3", "float", "NativeList<DistanceHit>&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&position), (IntPtr)(&radius), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("OverlapSphere", new[] { "Unity.Mathematics.float3", "System.Single", "Unity.Collections.NativeList<Unity.Physics.DistanceHit>&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&position), (IntPtr)(&radius), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool OverlapSphereCustom<T>(float3 position, float radius, out T allHits, CollisionFilter filter, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("OverlapSphereCustom", new[] { "float3", "float", "T&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&position), (IntPtr)(&radius), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("OverlapSphereCustom", new[] { "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&position), (IntPtr)(&radius), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool CheckCapsule(float3 pointA, float3 pointB, float radius, CollisionFilter filter, QueryInteraction interaction) =>
-            Query("CheckCapsule", new[] { "float3", "float3", "float", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)(&filter), (IntPtr)(&interaction));
+            Query("CheckCapsule", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)(&filter), (IntPtr)(&interaction));
 
         public unsafe bool OverlapCapsule(float3 pointA, float3 pointB, float radius, out NativeList<DistanceHit> allHits, CollisionFilter filter, QueryInteraction interaction)
         {
             allHits = default;
-            return Query("OverlapCapsule", new[] { "float3", "float3", "float", "NativeList<DistanceHit>&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("OverlapCapsule", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "Unity.Collections.NativeList<Unity.Physics.DistanceHit>&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool OverlapCapsuleCustom<T>(float3 pointA, float3 pointB, float radius, out T allHits, CollisionFilter filter, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("OverlapCapsuleCustom", new[] { "float3", "float3", "float", "T&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("OverlapCapsuleCustom", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool CheckBox(float3 center, quaternion orientation, float3 halfExtents, CollisionFilter filter, QueryInteraction interaction) =>
-            Query("CheckBox", new[] { "float3", "quaternion", "float3", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)(&filter), (IntPtr)(&interaction));
+            Query("CheckBox", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.quaternion", "Unity.Mathematics.float3", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)(&filter), (IntPtr)(&interaction));
 
         public unsafe bool OverlapBox(float3 center, quaternion orientation, float3 halfExtents, out NativeList<DistanceHit> allHits, CollisionFilter filter, QueryInteraction interaction)
         {
             allHits = default;
-            return Query("OverlapBox", new[] { "float3", "quaternion", "float3", "NativeList<DistanceHit>&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("OverlapBox", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.quaternion", "Unity.Mathematics.float3", "Unity.Collections.NativeList<Unity.Physics.DistanceHit>&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool OverlapBoxCustom<T>(float3 center, quaternion orientation, float3 halfExtents, out T allHits, CollisionFilter filter, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("OverlapBoxCustom", new[] { "float3", "quaternion", "float3", "T&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("OverlapBoxCustom", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.quaternion", "Unity.Mathematics.float3", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool SphereCast(float3 origin, float radius, float3 direction, float maxDistance, CollisionFilter filter, QueryInteraction interaction) =>
-            Query("SphereCast", new[] { "float3", "float", "float3", "float", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&origin), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)(&filter), (IntPtr)(&interaction));
+            Query("SphereCast", new[] { "Unity.Mathematics.float3", "System.Single", "Unity.Mathematics.float3", "System.Single", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&origin), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)(&filter), (IntPtr)(&interaction));
 
         public unsafe bool SphereCast(float3 origin, float radius, float3 direction, float maxDistance, out ColliderCastHit closestHit, CollisionFilter filter, QueryInteraction interaction)
         {
             closestHit = default;
-            return Query("SphereCast", new[] { "float3", "float", "float3", "float", "ColliderCastHit&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&origin), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref closestHit), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("SphereCast", new[] { "Unity.Mathematics.float3", "System.Single", "Unity.Mathematics.float3", "System.Single", "Unity.Physics.ColliderCastHit&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&origin), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref closestHit), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool SphereCastAll(float3 origin, float radius, float3 direction, float maxDistance, out NativeList<ColliderCastHit> allHits, CollisionFilter filter, QueryInteraction interaction)
         {
             allHits = default;
-            return Query("SphereCastAll", new[] { "float3", "float", "float3", "float", "NativeList<ColliderCastHit>&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&origin), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("SphereCastAll", new[] { "Unity.Mathematics.float3", "System.Single", "Unity.Mathematics.float3", "System.Single", "Unity.Collections.NativeList<Unity.Physics.ColliderCastHit>&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&origin), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool SphereCastCustom<T>(float3 origin, float radius, float3 direction, float maxDistance, out T allHits, CollisionFilter filter, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("SphereCastCustom", new[] { "float3", "float", "float3", "float", "T&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&origin), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("SphereCastCustom", new[] { "Unity.Mathematics.float3", "System.Single", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&origin), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool BoxCast(float3 center, quaternion orientation, float3 halfExtents, float3 direction, float maxDistance, CollisionFilter filter, QueryInteraction interaction) =>
-            Query("BoxCast", new[] { "float3", "quaternion", "float3", "float3", "float", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)(&filter), (IntPtr)(&interaction));
+            Query("BoxCast", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.quaternion", "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)(&filter), (IntPtr)(&interaction));
 
         public unsafe bool BoxCast(float3 center, quaternion orientation, float3 halfExtents, float3 direction, float maxDistance, out ColliderCastHit closestHit, CollisionFilter filter, QueryInteraction interaction)
         {
             closestHit = default;
-            return Query("BoxCast", new[] { "float3", "quaternion", "float3", "float3", "float", "ColliderCastHit&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref closestHit), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("BoxCast", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.quaternion", "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "Unity.Physics.ColliderCastHit&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref closestHit), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool BoxCastAll(float3 center, quaternion orientation, float3 halfExtents, float3 direction, float maxDistance, out NativeList<ColliderCastHit> allHits, CollisionFilter filter, QueryInteraction interaction)
         {
             allHits = default;
-            return Query("BoxCastAll", new[] { "float3", "quaternion", "float3", "float3", "float", "NativeList<ColliderCastHit>&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("BoxCastAll", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.quaternion", "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "Unity.Collections.NativeList<Unity.Physics.ColliderCastHit>&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool BoxCastCustom<T>(float3 center, quaternion orientation, float3 halfExtents, float3 direction, float maxDistance, out T allHits, CollisionFilter filter, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("BoxCastCustom", new[] { "float3", "quaternion", "float3", "float3", "float", "T&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("BoxCastCustom", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.quaternion", "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool CapsuleCast(float3 pointA, float3 pointB, float radius, float3 direction, float maxDistance, CollisionFilter filter, QueryInteraction interaction) =>
-            Query("CapsuleCast", new[] { "float3", "float3", "float", "float3", "float", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)(&filter), (IntPtr)(&interaction));
+            Query("CapsuleCast", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "Unity.Mathematics.float3", "System.Single", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)(&filter), (IntPtr)(&interaction));
 
         public unsafe bool CapsuleCast(float3 pointA, float3 pointB, float radius, float3 direction, float maxDistance, out ColliderCastHit closestHit, CollisionFilter filter, QueryInteraction interaction)
         {
             closestHit = default;
-            return Query("CapsuleCast", new[] { "float3", "float3", "float", "float3", "float", "ColliderCastHit&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref closestHit), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("CapsuleCast", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "Unity.Mathematics.float3", "System.Single", "Unity.Physics.ColliderCastHit&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref closestHit), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool CapsuleCastAll(float3 pointA, float3 pointB, float radius, float3 direction, float maxDistance, out NativeList<ColliderCastHit> allHits, CollisionFilter filter, QueryInteraction interaction)
         {
             allHits = default;
-            return Query("CapsuleCastAll", new[] { "float3", "float3", "float", "float3", "float", "NativeList<ColliderCastHit>&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("CapsuleCastAll", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "Unity.Mathematics.float3", "System.Single", "Unity.Collections.NativeList<Unity.Physics.ColliderCastHit>&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool CapsuleCastCustom<T>(float3 pointA, float3 pointB, float radius, float3 direction, float maxDistance, out T allHits, CollisionFilter filter, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("CapsuleCastCustom", new[] { "float3", "float3", "float", "float3", "float", "T&", "CollisionFilter", "QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query("CapsuleCastCustom", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool CastCollider(ref ColliderAspect other, float3 direction, float maxDistance, QueryInteraction interaction) =>
-            Query("CastCollider", new[] { "ColliderAspect&", "float3", "float", "QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)(&interaction));
+            Query("CastCollider", new[] { "Unity.Physics.Aspects.ColliderAspect&", "Unity.Mathematics.float3", "System.Single", "Unity.Physics.QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)(&interaction));
 
         public unsafe bool CastCollider(ref ColliderAspect other, float3 direction, float maxDistance, out ColliderCastHit closestHit, QueryInteraction interaction)
         {
             closestHit = default;
-            return Query("CastCollider", new[] { "ColliderAspect&", "float3", "float", "ColliderCastHit&", "QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref closestHit), (IntPtr)(&interaction));
+            return Query("CastCollider", new[] { "Unity.Physics.Aspects.ColliderAspect&", "Unity.Mathematics.float3", "System.Single", "Unity.Physics.ColliderCastHit&", "Unity.Physics.QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref closestHit), (IntPtr)(&interaction));
         }
 
         public unsafe bool CastCollider(ref ColliderAspect other, float3 direction, float maxDistance, out NativeList<ColliderCastHit> allHits, QueryInteraction interaction)
         {
             allHits = default;
-            return Query("CastCollider", new[] { "ColliderAspect&", "float3", "float", "NativeList<ColliderCastHit>&", "QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&interaction));
+            return Query("CastCollider", new[] { "Unity.Physics.Aspects.ColliderAspect&", "Unity.Mathematics.float3", "System.Single", "Unity.Collections.NativeList<Unity.Physics.ColliderCastHit>&", "Unity.Physics.QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&interaction));
         }
 
         public unsafe bool CastCollider<T>(ref ColliderAspect other, float3 direction, float maxDistance, out T allHits, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("CastCollider", new[] { "ColliderAspect&", "float3", "float", "T&", "QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&interaction));
+            return Query("CastCollider", new[] { "Unity.Physics.Aspects.ColliderAspect&", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&interaction));
         }
 
         public unsafe bool CalculateDistance(ref ColliderAspect other, float maxDistance, QueryInteraction interaction) =>
-            Query("CalculateDistance", new[] { "ColliderAspect&", "float", "QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&maxDistance), (IntPtr)(&interaction));
+            Query("CalculateDistance", new[] { "Unity.Physics.Aspects.ColliderAspect&", "System.Single", "Unity.Physics.QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&maxDistance), (IntPtr)(&interaction));
 
         public unsafe bool CalculateDistance(ref ColliderAspect other, float maxDistance, out DistanceHit closestHit, QueryInteraction interaction)
         {
             closestHit = default;
-            return Query("CalculateDistance", new[] { "ColliderAspect&", "float", "DistanceHit&", "QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref closestHit), (IntPtr)(&interaction));
+            return Query("CalculateDistance", new[] { "Unity.Physics.Aspects.ColliderAspect&", "System.Single", "Unity.Physics.DistanceHit&", "Unity.Physics.QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref closestHit), (IntPtr)(&interaction));
         }
 
         public unsafe bool CalculateDistance(ref ColliderAspect other, float maxDistance, out NativeList<DistanceHit> allHits, QueryInteraction interaction)
         {
             allHits = default;
-            return Query("CalculateDistance", new[] { "ColliderAspect&", "float", "NativeList<DistanceHit>&", "QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&interaction));
+            return Query("CalculateDistance", new[] { "Unity.Physics.Aspects.ColliderAspect&", "System.Single", "Unity.Collections.NativeList<Unity.Physics.DistanceHit>&", "Unity.Physics.QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&interaction));
         }
 
         public unsafe bool CalculateDistance<T>(ref ColliderAspect other, float maxDistance, out T allHits, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("CalculateDistance", new[] { "ColliderAspect&", "float", "T&", "QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&interaction));
+            return Query("CalculateDistance", new[] { "Unity.Physics.Aspects.ColliderAspect&", "System.Single", "T&", "Unity.Physics.QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&interaction));
         }
 
         static Collider()

@@ -11,75 +11,84 @@ namespace Unity.Physics.Authoring
             // Runs first so the collision flag matches the mode before conversion; modes other
             // than Jointed and NotJointed keep the authored flag.
             CorrectEnableCollisionFlag(ref authoring);
+            // The joint's fields are in the native object: the limits, drive and motors are filled
+            // in on copies, which are written back before the conversion.
+            float3 rotationMin = authoring.RotationMin, rotationMax = authoring.RotationMax;
+            RagdollJoint.Drive perpendicularDrive = authoring.PerpendicularDrive, twistMotor = authoring.TwistMotor, swingMotor = authoring.SwingMotor;
             switch (AnyRequiredValuesAreUndefined(authoring))
             {
                 case RagdollConstraints.Case.X_Axis:
                     // Constraint Angles Case X
-                    authoring.RotationMin.x = -75;
-                    authoring.RotationMax.x = 0;
+                    rotationMin.x = -75;
+                    rotationMax.x = 0;
                     break;
                 case RagdollConstraints.Case.Y_Z_Axis:
                     // Constraint Orbital Angles Case Y Z
-                    authoring.RotationMin.y = authoring.RotationMax.y = 3;
-                    authoring.RotationMin.z = authoring.RotationMax.z = 30;
+                    rotationMin.y = rotationMax.y = 3;
+                    rotationMin.z = rotationMax.z = 30;
                     break;
                 case RagdollConstraints.Case.Z_Axis:
                     // Constraint Swing Angle Case Z
-                    authoring.RotationMin.z = -20;
-                    authoring.RotationMax.z = 90;
+                    rotationMin.z = -20;
+                    rotationMax.z = 90;
                     break;
                 default:
                     break;
             }
 
-            if (authoring.PerpendicularDrive.Mode == JointDriveMode.Position)
+            if (perpendicularDrive.Mode == JointDriveMode.Position)
             {
                 // Zero counts as unset, so an authored zero is replaced by the default.
-                if (authoring.PerpendicularDrive.MaxForce == 0)
+                if (perpendicularDrive.MaxForce == 0)
                 {
-                    authoring.PerpendicularDrive.MaxForce = 3f;
+                    perpendicularDrive.MaxForce = 3f;
                 }
-                if (authoring.PerpendicularDrive.PositionStrength == 0)
+                if (perpendicularDrive.PositionStrength == 0)
                 {
-                    authoring.PerpendicularDrive.PositionStrength = 35f;
+                    perpendicularDrive.PositionStrength = 35f;
                 }
             }
 
-            if (authoring.TwistMotor.IsMotor)
+            if (twistMotor.IsMotor)
             {
-                if (authoring.TwistMotor.TargetVelocity == 0)
+                if (twistMotor.TargetVelocity == 0)
                 {
-                    authoring.TwistMotor.TargetVelocity = 3f;
+                    twistMotor.TargetVelocity = 3f;
                 }
-                if (authoring.TwistMotor.MaxForce == 0)
+                if (twistMotor.MaxForce == 0)
                 {
-                    authoring.TwistMotor.MaxForce = 3f;
+                    twistMotor.MaxForce = 3f;
                 }
-                if (authoring.TwistMotor.Damping == 0)
+                if (twistMotor.Damping == 0)
                 {
-                    authoring.TwistMotor.Damping = 1f;
+                    twistMotor.Damping = 1f;
                 }
                 // When IsMotor is set, the motor is switched to Velocity mode whatever mode was
                 // authored.
-                authoring.TwistMotor.Mode = JointDriveMode.Velocity;
+                twistMotor.Mode = JointDriveMode.Velocity;
             }
 
-            if (authoring.SwingMotor.IsMotor)
+            if (swingMotor.IsMotor)
             {
-                if (authoring.SwingMotor.TargetVelocity == 0)
+                if (swingMotor.TargetVelocity == 0)
                 {
-                    authoring.SwingMotor.TargetVelocity = 3f;
+                    swingMotor.TargetVelocity = 3f;
                 }
-                if (authoring.SwingMotor.MaxForce == 0)
+                if (swingMotor.MaxForce == 0)
                 {
-                    authoring.SwingMotor.MaxForce = 3f;
+                    swingMotor.MaxForce = 3f;
                 }
-                if (authoring.SwingMotor.Damping == 0)
+                if (swingMotor.Damping == 0)
                 {
-                    authoring.SwingMotor.Damping = 1f;
+                    swingMotor.Damping = 1f;
                 }
-                authoring.SwingMotor.Mode = JointDriveMode.Velocity;
+                swingMotor.Mode = JointDriveMode.Velocity;
             }
+            authoring.RotationMin = rotationMin;
+            authoring.RotationMax = rotationMax;
+            authoring.PerpendicularDrive = perpendicularDrive;
+            authoring.TwistMotor = twistMotor;
+            authoring.SwingMotor = swingMotor;
             // Must come last so the shared conversion sees the filled-in values.
             base.Bake(authoring);
         }

@@ -1,4 +1,7 @@
+using System;
 using System.Linq;
+using Il2CppInterop.Runtime;
+using StandInHost;
 using Unity.Collections;
 using Unity.Mathematics;
 using Unity.Physics;
@@ -59,23 +62,48 @@ public class AuthoringTests
 	}
 
 	[Fact]
-	public void ARagdollJointWithCoincidentAxesBakesWithTheDefaultLimitsDrivesAndMotors()
+	public unsafe void ARagdollJointTheEngineMadeBakesWithItsNativeLimitsAndTheDefaultsOfWhatItLeavesUnset()
 	{
-		var joint = new RagdollJoint
-		{
-			TwistAxis = new float3(0, 1, 0),
-			PerpendicularAxis = new float3(0, 1, 0),
-			EnableCollision = EnableCollisionMode.Jointed,
-		};
-		joint.TwistMotor.IsMotor = true;
-		joint.TwistMotor.MaxForce = 7f;
-		new RagdollJointBaker().Bake(joint);
+		// The engine's joint, authored in its native fields: limits -20/90 about x, the axes apart, a
+		// twist motor with only its force set.
+		IntPtr klass = Il2CppClassPointerStore<RagdollJoint>.NativeClassPtr;
+		IntPtr native = NativeRuntime.NewObject(klass);
+		T* Field<T>(IntPtr joint, string name) where T : unmanaged => (T*)(joint + (int)NativeRuntime.FieldOffset(IL2CPP.GetIl2CppField(klass, name)));
+		*Field<EnableCollisionMode>(native, "EnableCollision") = EnableCollisionMode.Jointed;
+		*Field<float3>(native, "TwistAxis") = new float3(1, 0, 0);
+		*Field<float3>(native, "PerpendicularAxis") = new float3(0, 1, 0);
+		*Field<float3>(native, "RotationMin") = new float3(-20, 0, 0);
+		*Field<float3>(native, "RotationMax") = new float3(90, 0, 0);
+		*Field<RagdollJoint.Drive>(native, "TwistMotor") = new RagdollJoint.Drive { IsMotor = true, MaxForce = 7f };
 
-		Assert.Equal((-20f, 90f), (joint.RotationMin.z, joint.RotationMax.z));
-		Assert.True(joint.IsCollisionEnabled);
-		Assert.Equal((3f, 35f), (joint.PerpendicularDrive.MaxForce, joint.PerpendicularDrive.PositionStrength));
-		// An authored value stays; the unset ones take their defaults, and a motor drives velocity.
-		Assert.Equal((3f, 7f, 1f, JointDriveMode.Velocity), (joint.TwistMotor.TargetVelocity, joint.TwistMotor.MaxForce, joint.TwistMotor.Damping, joint.TwistMotor.Mode));
-		Assert.Equal(0f, joint.SwingMotor.TargetVelocity);
+		// The engine's conversion reads the joint it is handed.
+		float3 min = default, max = default;
+		bool collides = false;
+		RagdollJoint.Drive drive = default, motor = default;
+		IntPtr bake = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JointBaker<RagdollJoint>>.NativeClassPtr, false, "Bake", "System.Void", "T");
+		NativeRuntime.SetMethodBody(bake, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+		{
+			(min, max, collides) = (*Field<float3>((IntPtr)args[0], "RotationMin"), *Field<float3>((IntPtr)args[0], "RotationMax"), *Field<bool>((IntPtr)args[0], "IsCollisionEnabled"));
+			(drive, motor) = (*Field<RagdollJoint.Drive>((IntPtr)args[0], "PerpendicularDrive"), *Field<RagdollJoint.Drive>((IntPtr)args[0], "TwistMotor"));
+			return IntPtr.Zero;
+		});
+		try
+		{
+			var baker = new RagdollJointBaker();
+			baker.Bake(new RagdollJoint(native));
+			Assert.Equal((new float3(-20, 0, 0), new float3(90, 0, 0), true), (min, max, collides));
+			Assert.Equal((3f, 35f), (drive.MaxForce, drive.PositionStrength));
+			// An authored value stays; the unset ones take their defaults, and a motor drives velocity.
+			Assert.Equal((3f, 7f, 1f, JointDriveMode.Velocity), (motor.TargetVelocity, motor.MaxForce, motor.Damping, motor.Mode));
+
+			// With the perpendicular axis on the twist axis, the swing limits about z take their defaults.
+			*Field<float3>(native, "PerpendicularAxis") = new float3(1, 0, 0);
+			baker.Bake(new RagdollJoint(native));
+			Assert.Equal((new float3(-20, 0, -20), new float3(90, 0, 90)), (min, max));
+		}
+		finally
+		{
+			NativeRuntime.SetMethodBody(bake, null);
+		}
 	}
 }

@@ -49,7 +49,27 @@ public unsafe class PhysicsWorldTests
 		Assert.Equal(0.75f, aspect.GetRestitution());
 		Assert.Equal(CollisionResponsePolicy.RaiseTriggerEvents, aspect.GetCollisionResponse(ColliderKey.Empty));
 		Assert.Equal(1, aspect.GetNumberOfChildren());
-		NativeMemory.Free(collider.ColliderPtr);
+
+		// A compound collider's children are the engine's: the edit reaches its void SetFriction.
+		collider.ColliderPtr->m_Header.Type = ColliderType.Compound;
+		collider.ColliderPtr->m_Header.CollisionType = CollisionType.Composite;
+		float received = 0;
+		IntPtr setFriction = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider>.NativeClassPtr, false, "SetFriction", "System.Void", "System.Single");
+		NativeRuntime.SetMethodBody(setFriction, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+		{
+			received = *(float*)args[0];
+			return IntPtr.Zero;
+		});
+		try
+		{
+			aspect.SetFriction(0.125f);
+			Assert.Equal(0.125f, received);
+		}
+		finally
+		{
+			NativeRuntime.SetMethodBody(setFriction, null);
+			NativeMemory.Free(collider.ColliderPtr);
+		}
 	}
 
 	[Fact]
@@ -58,7 +78,7 @@ public unsafe class PhysicsWorldTests
 		PhysicsCollider collider = ConvexCollider(0f);
 		var transform = new LocalTransform { Position = new float3(1, 0, 0), Rotation = quaternion.identity, Scale = 2 };
 		float3 received = default;
-		IntPtr checkSphere = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider>.NativeClassPtr, false, "CheckSphere", "System.Boolean", "float3", "float", "CollisionFilter", "QueryInteraction");
+		IntPtr checkSphere = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider>.NativeClassPtr, false, "CheckSphere", "System.Boolean", "Unity.Mathematics.float3", "System.Single", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction");
 		// The engine's answer: true, read where the host unboxes it.
 		var hit = (bool*)NativeMemory.AllocZeroed(NativeRuntime.HeaderSize + 8);
 		hit[NativeRuntime.HeaderSize] = true;
