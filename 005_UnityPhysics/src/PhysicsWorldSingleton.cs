@@ -22,6 +22,10 @@ namespace Unity.Physics
         /// <summary> Index of the physics world </summary>
         [FieldOffset(440)]
         public PhysicsWorldIndex PhysicsWorldIndex;
+        static PhysicsWorldSingleton()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<PhysicsWorldSingleton>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Physics.dll", "Unity.Physics", "PhysicsWorldSingleton");
+        }
         /// <summary>  The <see cref="CollisionWorld"/> contained in <see cref="PhysicsWorld"/>. </summary>
         public CollisionWorld CollisionWorld => this.PhysicsWorld.CollisionWorld;
         /// <summary>  The <see cref="DynamicsWorld"/> contained in <see cref="PhysicsWorld"/>. </summary>

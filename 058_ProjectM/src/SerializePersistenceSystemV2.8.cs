@@ -379,8 +379,8 @@ public partial class SerializePersistenceSystemV2 : SystemBase
 
 		static __c()
 		{
-			// No metadata tokens are known here: methods are looked up by name and the rest of their proxy name.
-			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "__c");
+			// No metadata tokens are known here: the methods its members call are looked up by name and the runtime's type names.
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr, "<>c");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
 			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
 			NativeFieldInfoPtr___9__44_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__44_0");
@@ -407,30 +407,7 @@ public partial class SerializePersistenceSystemV2 : SystemBase
 			NativeFieldInfoPtr___9__75_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_6");
 			NativeFieldInfoPtr___9__75_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_8");
 			NativeFieldInfoPtr___9__75_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_9");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_10_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_10", "Internal_String_ComponentType_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_11_Internal_String_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_11", "Internal_String_ArchetypeDebugData_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_12_Internal_Boolean_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_12", "Internal_Boolean_ArchetypeDebugData_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_13_Internal_String_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_13", "Internal_String_ArchetypeDebugData_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_14_Internal_Int64_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_14", "Internal_Int64_ArchetypeDebugData_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_15_Internal_Int32_KeyValuePair_Unboxed_2_EntityArchetype_ValueTuple_Unboxed_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_15", "Internal_Int32_KeyValuePair_Unboxed_2_EntityArchetype_ValueTuple_Unboxed_2_Int32_Int32_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_16_Internal_Int32_KeyValuePair_Unboxed_2_EntityArchetype_ValueTuple_Unboxed_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_16", "Internal_Int32_KeyValuePair_Unboxed_2_EntityArchetype_ValueTuple_Unboxed_2_Int32_Int32_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_17_Internal_ValueTuple_Unboxed_2_Int32_Int32_KeyValuePair_Unboxed_2_EntityArchetype_ValueTuple_Unboxed_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_17", "Internal_ValueTuple_Unboxed_2_Int32_Int32_KeyValuePair_Unboxed_2_EntityArchetype_ValueTuple_Unboxed_2_Int32_Int32_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_19_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_19", "Internal_String_ComponentType_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_1_Internal_Int64_DynamicNetBufferData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_1", "Internal_Int64_DynamicNetBufferData_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_21_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_21", "Internal_String_ComponentType_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_23_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_23", "Internal_String_ComponentType_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_24_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_24", "Internal_String_ComponentType_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_25_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_25", "Internal_String_ComponentType_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_26_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_26", "Internal_String_ComponentType_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_27_Internal_Boolean_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_27", "Internal_Boolean_Int64_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_28_Internal_Int64_DebugSerializedComponentSize_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_28", "Internal_Int64_DebugSerializedComponentSize_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_2_Internal_Int32_ArchetypeDebugData_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_2", "Internal_Int32_ArchetypeDebugData_ArchetypeDebugData_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_3_Internal_Int32_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_3", "Internal_Int32_ArchetypeDebugData_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_4_Internal_Int32_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_4", "Internal_Int32_ArchetypeDebugData_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_6_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_6", "Internal_String_ComponentType_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_8_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_8", "Internal_String_ComponentType_0");
-			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_9_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_PrintSerializationDebugData_b__75_9", "Internal_String_ComponentType_0");
-			NativeMethodInfoPtr__SetupQueries_b__44_0_Internal_String_ComponentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_SetupQueries_b__44_0", "Internal_String_ComponentType_0");
+			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_2_Internal_Int32_ArchetypeDebugData_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PrintSerializationDebugData>b__75_2", "System.Int32", "ProjectM.SerializePersistenceSystemV2+ArchetypeDebugData", "ProjectM.SerializePersistenceSystemV2+ArchetypeDebugData");
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "Public_Void_0");
 		}
 	}

@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using ProjectM.DualsensePC;
 using ProjectM.DualsensePC.Data;
 using Stunlock.Core;
@@ -20,6 +21,11 @@ public struct AdaptiveTriggerEvent : IComponentData
 {
     public TriggerEffectData Data;
     public double SpawnTime;
+
+    static AdaptiveTriggerEvent()
+    {
+        Il2CppClassPointerStore<AdaptiveTriggerEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.Haptics.dll", "ProjectM.Haptics", "AdaptiveTriggerEvent");
+    }
 }
 
 /// <summary>
@@ -31,6 +37,11 @@ public class AdaptiveTriggerEffectAuthoring : StunlockBehaviour
 {
     public TriggerButton TriggerButton;
     public  AdaptiveTriggerEffectParams Params;
+
+    static AdaptiveTriggerEffectAuthoring()
+    {
+        Il2CppClassPointerStore<AdaptiveTriggerEffectAuthoring>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.Haptics.dll", "ProjectM.Haptics", "AdaptiveTriggerEffectAuthoring");
+    }
 
     public class Baker : Baker<AdaptiveTriggerEffectAuthoring>
     {

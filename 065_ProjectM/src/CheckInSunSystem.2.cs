@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using Unity.Entities;
 using Unity.Mathematics;
 using Unity.Collections;
@@ -116,6 +117,11 @@ public partial class CheckInSunSystem : SystemBase
     [BurstCompile]
     public unsafe partial struct ResetIsInSunJob: IJobChunk
     {
+        static ResetIsInSunJob()
+        {
+            Il2CppClassPointerStore<ResetIsInSunJob>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CheckInSunSystem>.NativeClassPtr, "ResetIsInSunJob");
+        }
+
         public void Execute(in ArchetypeChunk chunk, int chunkIndex, bool useEnabledMask, in v128 chunkEnabledMask)
         {
             NativeArray<TakeDamageInSun> takeDamageInSuns =
@@ -142,6 +148,12 @@ public partial class CheckInSunSystem : SystemBase
         [ReadOnly]
         public NativeArray<SunBlockerRegion> SunBlockerRegions;
         public ChunkRange ChunkRange;
+
+        static RaycastJob()
+        {
+            Il2CppClassPointerStore<RaycastJob>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CheckInSunSystem>.NativeClassPtr, "RaycastJob");
+        }
+
         public void Execute(in ArchetypeChunk chunk, int chunkIndex, bool useEnabledMask, in v128 chunkEnabledMask)
         {
             NativeArray<TakeDamageInSun> takeDamageInSuns =

@@ -33,6 +33,7 @@ public class Misc10Tests
 		IntPtr addComponent = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBaker>.NativeClassPtr, true, "AddComponent", "System.Void", "T&");
 		bool client = false;
 		var added = new List<AdaptiveTriggerEvent>();
+		var classes = new List<string>();
 		NativeRuntime.SetMethodBody(isClient, (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
 		{
 			bool answer = client;
@@ -41,6 +42,7 @@ public class Misc10Tests
 		NativeRuntime.SetMethodBody(addComponent, (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
 		{
 			added.Add(*(AdaptiveTriggerEvent*)a[0]);
+			classes.Add(NativeRuntime.ClassName(NativeRuntime.Method(m).GenericArguments[0]?.Handle ?? IntPtr.Zero));
 			return IntPtr.Zero;
 		});
 		try
@@ -58,6 +60,8 @@ public class Misc10Tests
 			new AdaptiveTriggerEffectAuthoring.Baker().Bake(authoring);
 			AdaptiveTriggerEvent baked = Assert.Single(added);
 			Assert.Equal((TriggerButton.R2, AdaptiveTriggerEffectMode.Weapon), (baked.Data.TriggerButton, baked.Data.EffectCommand.Mode));
+			// The engine adds the component by its native class.
+			Assert.Equal("ProjectM.Haptics.AdaptiveTriggerEvent", Assert.Single(classes));
 		}
 		finally
 		{

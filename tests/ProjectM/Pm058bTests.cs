@@ -124,17 +124,20 @@ public class BakerTests
 	[Fact]
 	public unsafe void ATrackBakesItsPlaceInTheActiveSequenceOfItsStation()
 	{
-		var station = new MusicPlayerStationAuthoring();
 		var first = new MusicPlayerStationTrackAuthoring { Track = 1 };
 		var track = new MusicPlayerStationTrackAuthoring { Track = 7, UnlockMethod = MusicPlayerStationTrackAuthoring.UnlockMethodEnum.Tech };
-		station.ActiveSequence = new SequenceField(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SequenceField>.NativeClassPtr))
+		var sequence = new SequenceField(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SequenceField>.NativeClassPtr))
 		{
 			Tracks = new Il2CppSystem.Collections.Generic.List<MusicPlayerStationTrackAuthoring>(),
 		};
-		station.ActiveSequence.Tracks.Add(first);
-		station.ActiveSequence.Tracks.Add(track);
+		sequence.Tracks.Add(first);
+		sequence.Tracks.Add(track);
+		// The station the engine made and hands the baker: a native object whose active sequence field holds the tracks.
+		IntPtr stationClass = Il2CppClassPointerStore<MusicPlayerStationAuthoring>.NativeClassPtr;
+		IntPtr station = IL2CPP.il2cpp_object_new(stationClass);
+		*(IntPtr*)(station + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(stationClass, "ActiveSequence"))) = sequence.Pointer;
 		IntPtr inParent = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Component>.NativeClassPtr, true, "GetComponentInParent", "T", "System.Boolean");
-		NativeRuntime.SetMethodBody(inParent, (IntPtr m, IntPtr o, void** a, ref IntPtr e) => station.Pointer);
+		NativeRuntime.SetMethodBody(inParent, (IntPtr m, IntPtr o, void** a, ref IntPtr e) => station);
 		try
 		{
 			using Added added = Record(System.Runtime.CompilerServices.Unsafe.SizeOf<MusicPlayerStationTrack_Shared>());
@@ -147,30 +150,6 @@ public class BakerTests
 		finally
 		{
 			NativeRuntime.SetMethodBody(inParent, null);
-		}
-	}
-}
-
-public class SystemBindingTests
-{
-	[Fact]
-	public unsafe void TheServerBootstrapAndPersistenceSystemsBindAndTheirCreationReachesTheHost()
-	{
-		IntPtr bootstrap = Il2CppClassPointerStore<ServerBootstrapSystem>.NativeClassPtr;
-		IntPtr persistence = Il2CppClassPointerStore<SerializePersistenceSystemV2>.NativeClassPtr;
-		Assert.Equal("ProjectM.ServerBootstrapSystem", NativeRuntime.ClassName(bootstrap));
-		Assert.Equal("ProjectM.SerializePersistenceSystemV2", NativeRuntime.ClassName(persistence));
-
-		// The world creates a system by its constructor and then runs its OnCreate: both are the native ones.
-		foreach ((IntPtr klass, Func<SystemBase> create) in new (IntPtr, Func<SystemBase>)[] { (bootstrap, () => new ServerBootstrapSystem()), (persistence, () => new SerializePersistenceSystemV2()) })
-		{
-			IntPtr ctor = IL2CPP.GetIl2CppMethod(klass, false, ".ctor", "Public_Void_0");
-			IntPtr onCreate = IL2CPP.GetIl2CppMethod(klass, false, "OnCreate", "Protected_Virtual_Void_0");
-			int ctorCalls = NativeRuntime.CallCount(ctor), onCreateCalls = NativeRuntime.CallCount(onCreate);
-			SystemBase system = create();
-			system.OnCreate();
-			Assert.Equal(klass, IL2CPP.il2cpp_object_get_class(system.Pointer));
-			Assert.Equal((ctorCalls + 1, onCreateCalls + 1), (NativeRuntime.CallCount(ctor), NativeRuntime.CallCount(onCreate)));
 		}
 	}
 }

@@ -13,6 +13,7 @@ using Unity.Entities;
 using Unity.Mathematics;
 using Unity.Physics;
 using Unity.Transforms;
+using WorldBuilderClient.Entities;
 using Xunit;
 
 // The stand-in host's method bodies are process-wide: tests that give the same native method a body
@@ -43,6 +44,32 @@ internal sealed unsafe class HostChunk : IDisposable
 		Type store = typeof(ArchetypeChunk).GetNestedType("MethodInfoStoreGeneric_GetNativeArray`1", BindingFlags.NonPublic).MakeGenericType(typeof(T));
 		arrays[(IntPtr)store.GetField("Pointer", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)] = HostBody.Box(values);
 		return this;
+	}
+
+	public void Dispose() => bodies.ForEach(b => b.Dispose());
+}
+
+/// <summary>The engine's job system: each job scheduled over a query's chunks runs where the test says, and is recorded by its native class.</summary>
+internal sealed unsafe class HostJobSystem : IDisposable
+{
+	public delegate void Run(Type job, void* data);
+
+	public readonly List<string> Scheduled = new();
+
+	private readonly List<HostBody> bodies = new();
+
+	public HostJobSystem(Run run)
+	{
+		foreach (string schedule in new[] { "Schedule", "ScheduleParallel" })
+		{
+			bodies.Add(new HostBody(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "JobChunkExtensions"), true, schedule, "Unity.Jobs.JobHandle", "T", "Unity.Entities.EntityQuery", "Unity.Jobs.JobHandle"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+			{
+				IntPtr job = NativeRuntime.Method(m).GenericArguments[0]?.Handle ?? IntPtr.Zero;
+				Scheduled.Add(NativeRuntime.ClassName(job));
+				run(NativeRuntime.ManagedType(job), a[0]);
+				return IntPtr.Zero;
+			}));
+		}
 	}
 
 	public void Dispose() => bodies.ForEach(b => b.Dispose());
@@ -100,6 +127,54 @@ public class SunExposureTests
 		Assert.Equal(-1f, suns[0].Time);
 		Assert.Equal((byte)1, flags[0].State);
 	}
+
+	[Fact]
+	public unsafe void TheSunCheckSchedulesItsJobsWithTheSunTheScenesChunkRangeAndTheBlockerRegionsOfTheBind()
+	{
+		// The engine's side: one bind whose basis stands at (10, 0, 5) with one blocking surface at (2, 0, 0), a scene of 3 chunks, the sun.
+		var sun = new Sun { Position = new float3(0, 100, 0), PolarFrontDegree = 2 };
+		var bind = new SunBlockerBindWS
+		{
+			SunBlockerBinds = new NativeArray<SunBlockerBind>(new[] { new SunBlockerBind { BasisLocalToWorld = float4x4.TRS(new float3(10, 0, 5), quaternion.identity, new float3(1, 1, 1)) } }, Allocator.Temp),
+			BasisToSunBlockingSurfaceCenterWSNativeArray = new NativeArray<float3>(new[] { new float3(2, 0, 0) }, Allocator.Temp),
+			BasisToSunBlockingSurfaceExtentWSNativeArray = new NativeArray<float3>(new[] { new float3(1, 1, 1) }, Allocator.Temp),
+		};
+		using var binds = new HostBody(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("WorldBuilderClient.dll", "WorldBuilderClient.Entities", "TileModelRegistryV2"), false, "TryGetSunBlockerBindWS", "System.Boolean", "WorldBuilderClient.Entities.SunBlockerBindWS&", "System.Boolean&"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			*(SunBlockerBindWS*)a[0] = bind;
+			*(bool*)a[1] = true;
+			return HostBody.Box(true);
+		});
+		using var scene = new HostBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicBuffer<SceneSystemBuffer>>.NativeClassPtr, 100667100), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+			HostBody.Box(new NativeArray<SceneSystemBuffer>(new[] { new SceneSystemBuffer { SunBlockerChunkRangeWS = 3 } }, Allocator.Temp)));
+		using var singleton = new HostBody(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "SystemAPI"), true, "GetSingleton", "T"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+			NativeRuntime.Method(m).GenericArguments[0].Managed == typeof(SunServerData) ? HostBody.Box(new SunServerData { Sun = sun }) : IntPtr.Zero);
+		ChunkRange resetRange = default;
+		CheckInSunSystem.RaycastJob raycast = default;
+		CheckInSunSystem.SunBlockerRegion[] regions = null;
+		using var jobs = new HostJobSystem((Type job, void* data) =>
+		{
+			if (job == typeof(CheckInSunSystem.ResetIsInSunJob))
+			{
+				resetRange = ((CheckInSunSystem.ResetIsInSunJob*)data)->ChunkRange;
+			}
+			else
+			{
+				raycast = *(CheckInSunSystem.RaycastJob*)data;
+				regions = raycast.SunBlockerRegions.ToArray();
+			}
+		});
+
+		new CheckInSunSystem().OnUpdate();
+
+		Assert.Equal(new[] { "ProjectM.CheckInSunSystem+ResetIsInSunJob", "ProjectM.CheckInSunSystem+RaycastJob" }, jobs.Scheduled);
+		Assert.Equal(ChunkRange.Create(3), resetRange);
+		Assert.Equal(ChunkRange.Create(3), raycast.ChunkRange);
+		Assert.Equal((sun.Position, sun.PolarFrontDegree), (raycast.Sun.Position, raycast.Sun.PolarFrontDegree));
+		// The surface's region: centred where the basis moves it, its extent as authored, its tile the surface's own.
+		CheckInSunSystem.SunBlockerRegion region = Assert.Single(regions);
+		Assert.Equal((new float3(10, 0, 5), new float3(1, 1, 1), new int3(2, 0, 0)), (region.CenterTranslation.Value, region.Extent, region.OldTile));
+	}
 }
 
 public class UserWorldRegionTests
@@ -109,10 +184,10 @@ public class UserWorldRegionTests
 	{
 		// One region, a square from (0, 0) to (10, 10) on the ground, held by entity 7.
 		var vertices = new[] { new float2 { x = 0, y = 0 }, new float2 { x = 10, y = 0 }, new float2 { x = 10, y = 10 }, new float2 { x = 0, y = 10 } };
-		var job = new UpdateUserWorldRegionSystem.UpdateUsersCurrentMapRegions_Job
-		{
-			mapRegions = new NativeArray<UpdateUserWorldRegionSystem.MapRegionCache>(new[] { new UpdateUserWorldRegionSystem.MapRegionCache { PolygonData = new WorldRegionPolygon { WorldRegion = (WorldRegionType)3 }, Entity = new Entity { Index = 7 } } }, Allocator.Temp),
-		};
+		IntPtr queryClass = Il2CppClassPointerStore<EntityQuery>.NativeClassPtr;
+		using var count = new HostBody(IL2CPP.GetIl2CppMethodByToken(queryClass, 100666012), (IntPtr m, IntPtr o, void** a, ref IntPtr e) => HostBody.Box(1));
+		using var baseIndices = new HostBody(IL2CPP.GetIl2CppMethod(queryClass, false, "CalculateBaseEntityIndexArrayAsync", "Unity.Collections.NativeArray<System.Int32>", "Unity.Collections.AllocatorManager.AllocatorHandle", "Unity.Jobs.JobHandle", "Unity.Jobs.JobHandle&"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+			HostBody.Box(new NativeArray<int>(new[] { 0 }, Allocator.TempJob)));
 		IntPtr lookupClass = Il2CppClassPointerStore<BufferLookup<WorldRegionPolygonVertex>>.NativeClassPtr;
 		IntPtr bufferClass = Il2CppClassPointerStore<DynamicBuffer<WorldRegionPolygonVertex>>.NativeClassPtr;
 		Entity looked = default;
@@ -131,13 +206,35 @@ public class UserWorldRegionTests
 			return IntPtr.Zero;
 		});
 
-		// Two users: one inside the square, one outside it and already in no region.
+		// The region's chunk, and the users' chunk: one user inside the square, one outside it and already in no region.
+		var regionEntities = new NativeArray<Entity>(new[] { new Entity { Index = 7 } }, Allocator.Temp);
+		var polygons = new NativeArray<WorldRegionPolygon>(new[] { new WorldRegionPolygon { WorldRegion = (WorldRegionType)3 } }, Allocator.Temp);
 		var users = new NativeArray<Entity>(new[] { new Entity { Index = 1 }, new Entity { Index = 2 } }, Allocator.Temp);
 		var regions = new NativeArray<CurrentWorldRegion>(2, Allocator.Temp);
 		var positions = new NativeArray<Translation>(new[] { new Translation { Value = new float3(5, 3, 5) }, new Translation { Value = new float3(20, 0, 5) } }, Allocator.Temp);
-		using var chunk = new HostChunk(2, users).With(regions).With(positions).With(new NativeArray<User>(2, Allocator.Temp));
-		job.Execute(default, 0, false, default);
+		using var jobs = new HostJobSystem((Type job, void* data) =>
+		{
+			if (job == typeof(UpdateUserWorldRegionSystem.BuildMapRegionCache_Job))
+			{
+				using var chunk = new HostChunk(1, regionEntities).With(polygons);
+				((UpdateUserWorldRegionSystem.BuildMapRegionCache_Job*)data)->Execute(default, 0, false, default);
+			}
+			else
+			{
+				using var chunk = new HostChunk(2, users).With(regions).With(positions).With(new NativeArray<User>(2, Allocator.Temp));
+				((UpdateUserWorldRegionSystem.UpdateUsersCurrentMapRegions_Job*)data)->Execute(default, 0, false, default);
+			}
+		});
 
+		// A system the engine made, with its barrier.
+		var system = new UpdateUserWorldRegionSystem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UpdateUserWorldRegionSystem>.NativeClassPtr))
+		{
+			_PostUpdateBarrier = new PostUpdateBarrier(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PostUpdateBarrier>.NativeClassPtr)),
+		};
+		system.OnUpdate();
+		system.OnDestroy();
+
+		Assert.Equal(new[] { "ProjectM.Terrain.UpdateUserWorldRegionSystem+BuildMapRegionCache_Job", "ProjectM.Terrain.UpdateUserWorldRegionSystem+UpdateUsersCurrentMapRegions_Job" }, jobs.Scheduled);
 		Assert.Equal(7, looked.Index);
 		Assert.Equal((WorldRegionType)3, regions[0].CurrentRegion);
 		Assert.Equal(WorldRegionType.None, regions[1].CurrentRegion);

@@ -43,6 +43,11 @@ public partial class UpdateUserWorldRegionSystem : SystemBase
 
 		public ComponentTypeHandle<WorldRegionPolygon> __polygonTypeHandle;
 
+		static BuildMapRegionCache_Job()
+		{
+			Il2CppClassPointerStore<BuildMapRegionCache_Job>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UpdateUserWorldRegionSystem>.NativeClassPtr, "BuildMapRegionCache_Job");
+		}
+
 		private void OriginalLambdaBody(Entity entity, int index, ref WorldRegionPolygon polygonData)
 		{
 			BuildMapRegionCache_Job buildMapRegionCache_Job = this;
@@ -110,6 +115,11 @@ public partial class UpdateUserWorldRegionSystem : SystemBase
 		public ComponentTypeHandle<Translation> __translationTypeHandle;
 
 		public BufferLookup<WorldRegionPolygonVertex> __ProjectM_Terrain_WorldRegionPolygonVertex_BufferLookup;
+
+		static UpdateUsersCurrentMapRegions_Job()
+		{
+			Il2CppClassPointerStore<UpdateUsersCurrentMapRegions_Job>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UpdateUserWorldRegionSystem>.NativeClassPtr, "UpdateUsersCurrentMapRegions_Job");
+		}
 
 		/// <summary>
 		/// The user is in the first cached region whose outline holds its position on the ground
