@@ -75,12 +75,12 @@ namespace Unity.Physics.Authoring
         public unsafe float3 TwistAxis { get => *Field<float3>(NativeFieldInfoPtr_TwistAxis); set => *Field<float3>(NativeFieldInfoPtr_TwistAxis) = value; }
         public unsafe float3 PerpendicularAxis { get => *Field<float3>(NativeFieldInfoPtr_PerpendicularAxis); set => *Field<float3>(NativeFieldInfoPtr_PerpendicularAxis) = value; }
 
-        public unsafe float3 RotationMin { get => *Field<float3>(NativeFieldInfoPtr_RotationMin); set => *Field<float3>(NativeFieldInfoPtr_RotationMin) = value; }
-        public unsafe float3 RotationMax { get => *Field<float3>(NativeFieldInfoPtr_RotationMax); set => *Field<float3>(NativeFieldInfoPtr_RotationMax) = value; }
+        public unsafe ref float3 RotationMin => ref *Field<float3>(NativeFieldInfoPtr_RotationMin);
+        public unsafe ref float3 RotationMax => ref *Field<float3>(NativeFieldInfoPtr_RotationMax);
 
-        public unsafe Drive PerpendicularDrive { get => *Field<Drive>(NativeFieldInfoPtr_PerpendicularDrive); set => *Field<Drive>(NativeFieldInfoPtr_PerpendicularDrive) = value; }
-        public unsafe Drive TwistMotor { get => *Field<Drive>(NativeFieldInfoPtr_TwistMotor); set => *Field<Drive>(NativeFieldInfoPtr_TwistMotor) = value; }
-        public unsafe Drive SwingMotor { get => *Field<Drive>(NativeFieldInfoPtr_SwingMotor); set => *Field<Drive>(NativeFieldInfoPtr_SwingMotor) = value; }
+        public unsafe ref Drive PerpendicularDrive => ref *Field<Drive>(NativeFieldInfoPtr_PerpendicularDrive);
+        public unsafe ref Drive TwistMotor => ref *Field<Drive>(NativeFieldInfoPtr_TwistMotor);
+        public unsafe ref Drive SwingMotor => ref *Field<Drive>(NativeFieldInfoPtr_SwingMotor);
 
         static RagdollJoint()
         {

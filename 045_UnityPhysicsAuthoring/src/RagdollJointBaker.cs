@@ -11,84 +11,75 @@ namespace Unity.Physics.Authoring
             // Runs first so the collision flag matches the mode before conversion; modes other
             // than Jointed and NotJointed keep the authored flag.
             CorrectEnableCollisionFlag(ref authoring);
-            // The joint's fields are in the native object: the limits, drive and motors are filled
-            // in on copies, which are written back before the conversion.
-            float3 rotationMin = authoring.RotationMin, rotationMax = authoring.RotationMax;
-            RagdollJoint.Drive perpendicularDrive = authoring.PerpendicularDrive, twistMotor = authoring.TwistMotor, swingMotor = authoring.SwingMotor;
             switch (AnyRequiredValuesAreUndefined(authoring))
             {
                 case RagdollConstraints.Case.X_Axis:
                     // Constraint Angles Case X
-                    rotationMin.x = -75;
-                    rotationMax.x = 0;
+                    authoring.RotationMin.x = -75;
+                    authoring.RotationMax.x = 0;
                     break;
                 case RagdollConstraints.Case.Y_Z_Axis:
                     // Constraint Orbital Angles Case Y Z
-                    rotationMin.y = rotationMax.y = 3;
-                    rotationMin.z = rotationMax.z = 30;
+                    authoring.RotationMin.y = authoring.RotationMax.y = 3;
+                    authoring.RotationMin.z = authoring.RotationMax.z = 30;
                     break;
                 case RagdollConstraints.Case.Z_Axis:
                     // Constraint Swing Angle Case Z
-                    rotationMin.z = -20;
-                    rotationMax.z = 90;
+                    authoring.RotationMin.z = -20;
+                    authoring.RotationMax.z = 90;
                     break;
                 default:
                     break;
             }
 
-            if (perpendicularDrive.Mode == JointDriveMode.Position)
+            if (authoring.PerpendicularDrive.Mode == JointDriveMode.Position)
             {
                 // Zero counts as unset, so an authored zero is replaced by the default.
-                if (perpendicularDrive.MaxForce == 0)
+                if (authoring.PerpendicularDrive.MaxForce == 0)
                 {
-                    perpendicularDrive.MaxForce = 3f;
+                    authoring.PerpendicularDrive.MaxForce = 3f;
                 }
-                if (perpendicularDrive.PositionStrength == 0)
+                if (authoring.PerpendicularDrive.PositionStrength == 0)
                 {
-                    perpendicularDrive.PositionStrength = 35f;
+                    authoring.PerpendicularDrive.PositionStrength = 35f;
                 }
             }
 
-            if (twistMotor.IsMotor)
+            if (authoring.TwistMotor.IsMotor)
             {
-                if (twistMotor.TargetVelocity == 0)
+                if (authoring.TwistMotor.TargetVelocity == 0)
                 {
-                    twistMotor.TargetVelocity = 3f;
+                    authoring.TwistMotor.TargetVelocity = 3f;
                 }
-                if (twistMotor.MaxForce == 0)
+                if (authoring.TwistMotor.MaxForce == 0)
                 {
-                    twistMotor.MaxForce = 3f;
+                    authoring.TwistMotor.MaxForce = 3f;
                 }
-                if (twistMotor.Damping == 0)
+                if (authoring.TwistMotor.Damping == 0)
                 {
-                    twistMotor.Damping = 1f;
+                    authoring.TwistMotor.Damping = 1f;
                 }
                 // When IsMotor is set, the motor is switched to Velocity mode whatever mode was
                 // authored.
-                twistMotor.Mode = JointDriveMode.Velocity;
+                authoring.TwistMotor.Mode = JointDriveMode.Velocity;
             }
 
-            if (swingMotor.IsMotor)
+            if (authoring.SwingMotor.IsMotor)
             {
-                if (swingMotor.TargetVelocity == 0)
+                if (authoring.SwingMotor.TargetVelocity == 0)
                 {
-                    swingMotor.TargetVelocity = 3f;
+                    authoring.SwingMotor.TargetVelocity = 3f;
                 }
-                if (swingMotor.MaxForce == 0)
+                if (authoring.SwingMotor.MaxForce == 0)
                 {
-                    swingMotor.MaxForce = 3f;
+                    authoring.SwingMotor.MaxForce = 3f;
                 }
-                if (swingMotor.Damping == 0)
+                if (authoring.SwingMotor.Damping == 0)
                 {
-                    swingMotor.Damping = 1f;
+                    authoring.SwingMotor.Damping = 1f;
                 }
-                swingMotor.Mode = JointDriveMode.Velocity;
+                authoring.SwingMotor.Mode = JointDriveMode.Velocity;
             }
-            authoring.RotationMin = rotationMin;
-            authoring.RotationMax = rotationMax;
-            authoring.PerpendicularDrive = perpendicularDrive;
-            authoring.TwistMotor = twistMotor;
-            authoring.SwingMotor = swingMotor;
             // Must come last so the shared conversion sees the filled-in values.
             base.Bake(authoring);
         }

@@ -406,6 +406,11 @@ public static unsafe class NativeRuntime
 			return;
 		}
 		Type type = FieldType(field);
+		if (type != null && type.IsByRef)
+		{
+			// A property that hands out a reference to the field is as large as what it refers to.
+			type = type.GetElementType();
+		}
 		if (type == null)
 		{
 			field.Size = UnknownFieldSize;
