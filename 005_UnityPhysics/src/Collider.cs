@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Collections;
 using Unity.Mathematics;
 using Unity.Physics.Aspects;
@@ -127,7 +128,7 @@ namespace Unity.Physics
         public unsafe bool CastRay<T>(RaycastInput input, out T allHits) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("CastRay", new[] { "Unity.Physics.RaycastInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
+            return Query<T>("CastRay", new[] { "Unity.Physics.RaycastInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
         }
 
         public unsafe bool CastCollider(ColliderCastInput input, out ColliderCastHit closestHit)
@@ -145,7 +146,7 @@ namespace Unity.Physics
         public unsafe bool CastCollider<T>(ColliderCastInput input, out T allHits) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("CastCollider", new[] { "Unity.Physics.ColliderCastInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
+            return Query<T>("CastCollider", new[] { "Unity.Physics.ColliderCastInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
         }
 
         public unsafe bool CalculateDistance(PointDistanceInput input, out DistanceHit closestHit)
@@ -163,7 +164,7 @@ namespace Unity.Physics
         public unsafe bool CalculateDistance<T>(PointDistanceInput input, out T allHits) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("CalculateDistance", new[] { "Unity.Physics.PointDistanceInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
+            return Query<T>("CalculateDistance", new[] { "Unity.Physics.PointDistanceInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
         }
 
         public unsafe bool CalculateDistance(ColliderDistanceInput input, out DistanceHit closestHit)
@@ -181,7 +182,7 @@ namespace Unity.Physics
         public unsafe bool CalculateDistance<T>(ColliderDistanceInput input, out T allHits) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("CalculateDistance", new[] { "Unity.Physics.ColliderDistanceInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
+            return Query<T>("CalculateDistance", new[] { "Unity.Physics.ColliderDistanceInput", "T&" }, (IntPtr)(&input), (IntPtr)Unsafe.AsPointer(ref allHits));
         }
 
         public unsafe bool CheckSphere(float3 position, float radius, CollisionFilter filter, QueryInteraction interaction) =>
@@ -196,7 +197,7 @@ namespace Unity.Physics
         public unsafe bool OverlapSphereCustom<T>(float3 position, float radius, out T allHits, CollisionFilter filter, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("OverlapSphereCustom", new[] { "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&position), (IntPtr)(&radius), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query<T>("OverlapSphereCustom", new[] { "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&position), (IntPtr)(&radius), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool CheckCapsule(float3 pointA, float3 pointB, float radius, CollisionFilter filter, QueryInteraction interaction) =>
@@ -211,7 +212,7 @@ namespace Unity.Physics
         public unsafe bool OverlapCapsuleCustom<T>(float3 pointA, float3 pointB, float radius, out T allHits, CollisionFilter filter, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("OverlapCapsuleCustom", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query<T>("OverlapCapsuleCustom", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool CheckBox(float3 center, quaternion orientation, float3 halfExtents, CollisionFilter filter, QueryInteraction interaction) =>
@@ -226,7 +227,7 @@ namespace Unity.Physics
         public unsafe bool OverlapBoxCustom<T>(float3 center, quaternion orientation, float3 halfExtents, out T allHits, CollisionFilter filter, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("OverlapBoxCustom", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.quaternion", "Unity.Mathematics.float3", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query<T>("OverlapBoxCustom", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.quaternion", "Unity.Mathematics.float3", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool SphereCast(float3 origin, float radius, float3 direction, float maxDistance, CollisionFilter filter, QueryInteraction interaction) =>
@@ -247,7 +248,7 @@ namespace Unity.Physics
         public unsafe bool SphereCastCustom<T>(float3 origin, float radius, float3 direction, float maxDistance, out T allHits, CollisionFilter filter, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("SphereCastCustom", new[] { "Unity.Mathematics.float3", "System.Single", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&origin), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query<T>("SphereCastCustom", new[] { "Unity.Mathematics.float3", "System.Single", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&origin), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool BoxCast(float3 center, quaternion orientation, float3 halfExtents, float3 direction, float maxDistance, CollisionFilter filter, QueryInteraction interaction) =>
@@ -268,7 +269,7 @@ namespace Unity.Physics
         public unsafe bool BoxCastCustom<T>(float3 center, quaternion orientation, float3 halfExtents, float3 direction, float maxDistance, out T allHits, CollisionFilter filter, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("BoxCastCustom", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.quaternion", "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query<T>("BoxCastCustom", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.quaternion", "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&center), (IntPtr)(&orientation), (IntPtr)(&halfExtents), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool CapsuleCast(float3 pointA, float3 pointB, float radius, float3 direction, float maxDistance, CollisionFilter filter, QueryInteraction interaction) =>
@@ -289,7 +290,7 @@ namespace Unity.Physics
         public unsafe bool CapsuleCastCustom<T>(float3 pointA, float3 pointB, float radius, float3 direction, float maxDistance, out T allHits, CollisionFilter filter, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("CapsuleCastCustom", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
+            return Query<T>("CapsuleCastCustom", new[] { "Unity.Mathematics.float3", "Unity.Mathematics.float3", "System.Single", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction" }, (IntPtr)(&pointA), (IntPtr)(&pointB), (IntPtr)(&radius), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&filter), (IntPtr)(&interaction));
         }
 
         public unsafe bool CastCollider(ref ColliderAspect other, float3 direction, float maxDistance, QueryInteraction interaction) =>
@@ -310,7 +311,7 @@ namespace Unity.Physics
         public unsafe bool CastCollider<T>(ref ColliderAspect other, float3 direction, float maxDistance, out T allHits, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("CastCollider", new[] { "Unity.Physics.Aspects.ColliderAspect&", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&interaction));
+            return Query<T>("CastCollider", new[] { "Unity.Physics.Aspects.ColliderAspect&", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&direction), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&interaction));
         }
 
         public unsafe bool CalculateDistance(ref ColliderAspect other, float maxDistance, QueryInteraction interaction) =>
@@ -331,7 +332,7 @@ namespace Unity.Physics
         public unsafe bool CalculateDistance<T>(ref ColliderAspect other, float maxDistance, out T allHits, QueryInteraction interaction) where T : unmanaged, IQueryResult
         {
             allHits = default;
-            return Query("CalculateDistance", new[] { "Unity.Physics.Aspects.ColliderAspect&", "System.Single", "T&", "Unity.Physics.QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&interaction));
+            return Query<T>("CalculateDistance", new[] { "Unity.Physics.Aspects.ColliderAspect&", "System.Single", "T&", "Unity.Physics.QueryInteraction" }, (IntPtr)Unsafe.AsPointer(ref other), (IntPtr)(&maxDistance), (IntPtr)Unsafe.AsPointer(ref allHits), (IntPtr)(&interaction));
         }
 
         static Collider()
@@ -343,9 +344,19 @@ namespace Unity.Physics
         private unsafe bool Query(string name, string[] argTypes, params IntPtr[] args) =>
             *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(name, "System.Boolean", argTypes, args));
 
-        private unsafe IntPtr Invoke(string name, string returnType, string[] argTypes, params IntPtr[] args)
+        // A query into a collector of the caller's type: the engine's generic method, closed over T.
+        private unsafe bool Query<T>(string name, string[] argTypes, params IntPtr[] args)
         {
-            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider>.NativeClassPtr, false, name, returnType, argTypes);
+            IntPtr definition = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider>.NativeClassPtr, true, name, "System.Boolean", argTypes);
+            IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(definition, Il2CppClassPointerStore<Collider>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            return *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(method, args));
+        }
+
+        private IntPtr Invoke(string name, string returnType, string[] argTypes, params IntPtr[] args) =>
+            Invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider>.NativeClassPtr, false, name, returnType, argTypes), args);
+
+        private unsafe IntPtr Invoke(IntPtr method, IntPtr[] args)
+        {
             IntPtr exception = IntPtr.Zero;
             IntPtr result;
             fixed (Collider* self = &this)

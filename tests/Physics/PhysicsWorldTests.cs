@@ -34,6 +34,17 @@ public unsafe class PhysicsWorldTests
 		return collider;
 	}
 
+	// A collector of the caller's own, which the engine knows by its class.
+	private struct Hits : IQueryResult
+	{
+		public int Count;
+		public float Fraction => 0;
+		public int RigidBodyIndex => 0;
+		public ColliderKey ColliderKey => default;
+		public Material Material => default;
+		public Entity Entity => default;
+	}
+
 	[Fact]
 	public void MaterialEditsThroughTheAspectReachTheSharedColliderBlob()
 	{
@@ -87,6 +98,17 @@ public unsafe class PhysicsWorldTests
 			received = *(float3*)args[0];
 			return (IntPtr)hit;
 		});
+		// A query into the caller's own collector runs the engine's generic method, closed over the collector's class.
+		Il2CppClassPointerStore<Hits>.NativeClassPtr = IL2CPP.GetIl2CppClass("Tests.dll", "Tests.Physics", "Hits");
+		IntPtr overlap = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider>.NativeClassPtr, true, "OverlapSphereCustom", "System.Boolean", "Unity.Mathematics.float3", "System.Single", "T&", "Unity.Physics.CollisionFilter", "Unity.Physics.QueryInteraction");
+		Type closedOver = null;
+		NativeRuntime.SetMethodBody(overlap, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+		{
+			closedOver = NativeRuntime.Method(method).GenericArguments[0].Managed;
+			received = *(float3*)args[0];
+			((Hits*)args[2])->Count = 2;
+			return (IntPtr)hit;
+		});
 		try
 		{
 			Assert.True(Aspect(&transform, &collider).CheckSphere(new float3(3, 0, 0), 1f, default));
@@ -94,10 +116,13 @@ public unsafe class PhysicsWorldTests
 			// Without a transform the collider sits at the origin: the point reaches it as it is.
 			Assert.True(Aspect(null, &collider).CheckSphere(new float3(3, 0, 0), 1f, default));
 			Assert.Equal(new float3(3, 0, 0), received);
+			Assert.True(Aspect(&transform, &collider).OverlapSphereCustom(new float3(3, 0, 0), 1f, out Hits hits, default));
+			Assert.Equal((typeof(Hits), new float3(1, 0, 0), 2), (closedOver, received, hits.Count));
 		}
 		finally
 		{
 			NativeRuntime.SetMethodBody(checkSphere, null);
+			NativeRuntime.SetMethodBody(overlap, null);
 			NativeMemory.Free(hit);
 			NativeMemory.Free(collider.ColliderPtr);
 		}
@@ -121,7 +146,7 @@ public unsafe class PhysicsWorldTests
 		Assert.Equal(-1, singleton.GetRigidBodyIndex(new Entity { Index = 7, Version = 2 }));
 		Assert.Equal(0, singleton.GetJointIndex(new Entity { Index = 9, Version = 2 }));
 
-		IntPtr castRay = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CollisionWorld>.NativeClassPtr, false, "CastRay", "System.Boolean", "RaycastInput");
+		IntPtr castRay = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CollisionWorld>.NativeClassPtr, false, "CastRay", "System.Boolean", "Unity.Physics.RaycastInput");
 		int before = NativeRuntime.CallCount(castRay);
 		Assert.False(singleton.CastRay(new RaycastInput()));
 		Assert.Equal(before + 1, NativeRuntime.CallCount(castRay));

@@ -72,7 +72,7 @@ public class SunExposureTests
 		using var chunk = new HostChunk(4).With(suns).With(flags).With(positions);
 		// The world's colliders: only the ray from x = 30 hits something on its way to the sun.
 		RaycastInput cast = default;
-		using var ray = new HostBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CollisionWorld>.NativeClassPtr, false, "CastRay", "System.Boolean", "RaycastInput", "RaycastHit&"),
+		using var ray = new HostBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CollisionWorld>.NativeClassPtr, false, "CastRay", "System.Boolean", "Unity.Physics.RaycastInput", "Unity.Physics.RaycastHit&"),
 			(IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
 			{
 				cast = *(RaycastInput*)a[0];

@@ -255,9 +255,9 @@ public abstract partial class CommandUtility : Il2CppSystem.Object
 
     static CommandUtility()
     {
-        // No metadata tokens are known here: methods are looked up by name and the rest of their proxy name.
+        // No metadata tokens are known here: methods are looked up by name with their return and parameter types' full names.
         Il2CppClassPointerStore<CommandUtility>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM.Network", "CommandUtility");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CommandUtility>.NativeClassPtr);
-        NativeMethodInfoPtr_ResolveStaticCollision_Internal_Static_Void_byref_Translation_byref_LastTranslation_byref_MapCollision_byref_TMapData_Byte_MapCollisionFlags_byref_Boolean_WorldType_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CommandUtility>.NativeClassPtr, false, "ResolveStaticCollision", "Internal_Static_Void_byref_Translation_byref_LastTranslation_byref_MapCollision_byref_TMapData_Byte_MapCollisionFlags_byref_Boolean_WorldType_Entity_0");
+        NativeMethodInfoPtr_ResolveStaticCollision_Internal_Static_Void_byref_Translation_byref_LastTranslation_byref_MapCollision_byref_TMapData_Byte_MapCollisionFlags_byref_Boolean_WorldType_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CommandUtility>.NativeClassPtr, true, "ResolveStaticCollision", "System.Void", "Unity.Transforms.Translation&", "ProjectM.LastTranslation&", "ProjectM.MapCollision&", "TMapData&", "System.Byte", "ProjectM.Tiles.MapCollisionFlags", "System.Boolean&", "Unity.Entities.WorldType", "Unity.Entities.Entity");
     }
 }

@@ -619,10 +619,10 @@ public class GetPlacementResult : Il2CppSystem.Object
             NativeFieldInfoPtr__ServerTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, "_ServerTime");
             NativeFieldInfoPtr__EnableLocalBuildingDebugging = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, "_EnableLocalBuildingDebugging");
             NativeFieldInfoPtr__TileModelLookupSystemData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, "_TileModelLookupSystemData");
-            NativeMethodInfoPtr_HasLocalBuildingDebuggingSingleton_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, false, "HasLocalBuildingDebuggingSingleton", "Public_Boolean_0");
-            NativeMethodInfoPtr_Create_Public_Static_FullSystemData_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, false, "Create", "Public_Static_FullSystemData_byref_SystemState_0");
-            NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, false, "Dispose", "Public_Virtual_Final_New_Void_0");
-            NativeMethodInfoPtr_CreateFullJobData_Public_FullPlacementJobData_SystemBase_EntityCommandBuffer_EntityCommandBuffer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, false, "CreateFullJobData", "Public_FullPlacementJobData_SystemBase_EntityCommandBuffer_EntityCommandBuffer_0");
+            NativeMethodInfoPtr_HasLocalBuildingDebuggingSingleton_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, false, "HasLocalBuildingDebuggingSingleton", "System.Boolean");
+            NativeMethodInfoPtr_Create_Public_Static_FullSystemData_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, false, "Create", "ProjectM.CastleBuilding.Placement.GetPlacementResult.FullSystemData", "Unity.Entities.SystemState&");
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, false, "Dispose", "System.Void");
+            NativeMethodInfoPtr_CreateFullJobData_Public_FullPlacementJobData_SystemBase_EntityCommandBuffer_EntityCommandBuffer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FullSystemData>.NativeClassPtr, false, "CreateFullJobData", "ProjectM.CastleBuilding.Placement.FullPlacementJobData", "Unity.Entities.SystemBase", "Unity.Entities.EntityCommandBuffer", "Unity.Entities.EntityCommandBuffer");
         }
     }
 
@@ -748,12 +748,12 @@ public class GetPlacementResult : Il2CppSystem.Object
             NativeFieldInfoPtr__TileWorldAccessor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_TileWorldAccessor");
             NativeFieldInfoPtr__ServerTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_ServerTime");
             NativeFieldInfoPtr__EnableLocalBuildingDebugging = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemData>.NativeClassPtr, "_EnableLocalBuildingDebugging");
-            NativeMethodInfoPtr_HasLocalBuildingDebuggingSingleton_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "HasLocalBuildingDebuggingSingleton", "Public_Boolean_0");
-            NativeMethodInfoPtr_Dispose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "Dispose", "Public_Void_0");
-            NativeMethodInfoPtr__ctor_Private_Void_byref_SystemState_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, ".ctor", "Private_Void_byref_SystemState_Boolean_0");
-            NativeMethodInfoPtr_Create_Public_Static_SystemData_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "Create", "Public_Static_SystemData_byref_SystemState_0");
-            NativeMethodInfoPtr_CreateAndSetRequireForUpdate_Public_Static_SystemData_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "CreateAndSetRequireForUpdate", "Public_Static_SystemData_byref_SystemState_0");
-            NativeMethodInfoPtr_GetUpdatedJobData_Public_JobData_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "GetUpdatedJobData", "Public_JobData_byref_SystemState_0");
+            NativeMethodInfoPtr_HasLocalBuildingDebuggingSingleton_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "HasLocalBuildingDebuggingSingleton", "System.Boolean");
+            NativeMethodInfoPtr_Dispose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "Dispose", "System.Void");
+            NativeMethodInfoPtr__ctor_Private_Void_byref_SystemState_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, ".ctor", "System.Void", "Unity.Entities.SystemState&", "System.Boolean");
+            NativeMethodInfoPtr_Create_Public_Static_SystemData_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "Create", "ProjectM.CastleBuilding.Placement.GetPlacementResult.SystemData", "Unity.Entities.SystemState&");
+            NativeMethodInfoPtr_CreateAndSetRequireForUpdate_Public_Static_SystemData_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "CreateAndSetRequireForUpdate", "ProjectM.CastleBuilding.Placement.GetPlacementResult.SystemData", "Unity.Entities.SystemState&");
+            NativeMethodInfoPtr_GetUpdatedJobData_Public_JobData_byref_SystemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemData>.NativeClassPtr, false, "GetUpdatedJobData", "ProjectM.CastleBuilding.Placement.GetPlacementResult.JobData", "Unity.Entities.SystemState&");
         }
     }
 
