@@ -30,11 +30,12 @@ namespace Il2CppSystem
 
 		private static IntPtr[] PartsOf(Delegate d)
 		{
-			if (d == null)
-			{
-				return Array.Empty<IntPtr>();
-			}
-			return NativeRuntime.ManagedTarget(d.Pointer) is Combined combined ? combined.Parts : new[] { d.Pointer };
+			return d == null ? Array.Empty<IntPtr>() : PartsOf(d.Pointer);
+		}
+
+		private static IntPtr[] PartsOf(IntPtr d)
+		{
+			return NativeRuntime.ManagedTarget(d) is Combined combined ? combined.Parts : new[] { d };
 		}
 
 		private static Delegate Join(IntPtr klass, IntPtr[] parts)
@@ -110,8 +111,7 @@ namespace Il2CppSystem
 		internal static unsafe IntPtr InvokeFromHost(IntPtr self, void** args)
 		{
 			IntPtr result = IntPtr.Zero;
-			IntPtr[] parts = NativeRuntime.ManagedTarget(self) is Combined combined ? combined.Parts : new[] { self };
-			foreach (IntPtr part in parts)
+			foreach (IntPtr part in PartsOf(self))
 			{
 				if (NativeRuntime.ManagedTarget(part) is System.Delegate managed)
 				{
@@ -120,18 +120,12 @@ namespace Il2CppSystem
 					for (int i = 0; i < parameters.Length; i++)
 					{
 						System.Type type = parameters[i].ParameterType;
-						converted[i] = type.IsValueType ? typeof(Delegate).GetMethod(nameof(Read), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).MakeGenericMethod(type).Invoke(null, new object[] { (IntPtr)args[i] })
-							: args[i] == null ? null : ToManaged(new Object((IntPtr)args[i]), type);
+						converted[i] = typeof(IL2CPP).GetMethod(nameof(IL2CPP.PointerToValueGeneric)).MakeGenericMethod(type).Invoke(null, new object[] { (IntPtr)args[i], type.IsValueType, false });
 					}
 					result = IL2CPP.Il2CppObjectBaseToPtr(ToNative(managed.DynamicInvoke(converted)));
 				}
 			}
 			return result;
-		}
-
-		private static unsafe T Read<T>(IntPtr value)
-		{
-			return System.Runtime.CompilerServices.Unsafe.Read<T>((void*)value);
 		}
 
 		internal static object ToManaged(object value, System.Type type)
