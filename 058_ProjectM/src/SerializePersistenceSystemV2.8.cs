@@ -408,7 +408,7 @@ public partial class SerializePersistenceSystemV2 : SystemBase
 			NativeFieldInfoPtr___9__75_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_8");
 			NativeFieldInfoPtr___9__75_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__75_9");
 			NativeMethodInfoPtr__PrintSerializationDebugData_b__75_2_Internal_Int32_ArchetypeDebugData_ArchetypeDebugData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PrintSerializationDebugData>b__75_2", "System.Int32", "ProjectM.SerializePersistenceSystemV2+ArchetypeDebugData", "ProjectM.SerializePersistenceSystemV2+ArchetypeDebugData");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "Public_Void_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
 		}
 	}
 }
