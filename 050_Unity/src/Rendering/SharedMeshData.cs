@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 using Unity.Entities;
 
 namespace Unity.Rendering
@@ -9,6 +10,11 @@ namespace Unity.Rendering
     /// </summary>
     public struct SharedMeshData : IEquatable<SharedMeshData>
     {
+        static SharedMeshData()
+        {
+            Il2CppClassPointerStore<SharedMeshData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Rendering.Hybrid.dll", "Unity.Rendering", "SharedMeshData");
+        }
+
         public BlobAssetReference<SharedMeshBlob> Value;
 
         public bool IsValid() => Value.m_data.m_Ptr != 0;
