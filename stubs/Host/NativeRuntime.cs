@@ -441,7 +441,7 @@ public static unsafe class NativeRuntime
 		const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly;
 		foreach (System.Reflection.FieldInfo handle in owner.GetFields(all))
 		{
-			if (!handle.IsStatic || handle.FieldType != typeof(IntPtr) || !handle.Name.StartsWith("NativeFieldInfoPtr_", StringComparison.Ordinal))
+			if (!handle.IsStatic || handle.FieldType != typeof(IntPtr))
 			{
 				continue;
 			}
@@ -458,8 +458,8 @@ public static unsafe class NativeRuntime
 			{
 				continue;
 			}
-			string name = handle.Name.Substring("NativeFieldInfoPtr_".Length);
-			PropertyInfo property = owner.GetProperty(name, all);
+			int at = handle.Name.IndexOf("NativeFieldInfoPtr_", StringComparison.Ordinal);
+			PropertyInfo property = at < 0 ? null : owner.GetProperty(handle.Name.Substring(at + "NativeFieldInfoPtr_".Length), all);
 			if (property != null)
 			{
 				Type type = property.PropertyType;

@@ -51,17 +51,22 @@ public class HostTests
 		}
 	}
 
-	[Fact]
-	public unsafe void AStaticReadMovesOnlyTheBytesOfTheValueItReads()
+	// Handles named with a suffix (read through the accessor that loads them) and with a prefix.
+	[Theory]
+	[InlineData(typeof(global::ProjectM.Network.Snapshot_ckeiejdgib), "FrameChangedIndex_Buff")]
+	[InlineData(typeof(global::ProjectM.Network.Snapshot_ifcecjjdg), "FrameChangedIndex_Health")]
+	public unsafe void AStaticReadMovesOnlyTheBytesOfTheValueItReads(Type snapshot, string name)
 	{
-		IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::ProjectM.Network.Snapshot_ckeiejdgib>.NativeClassPtr, "FrameChangedIndex_Buff");
+		IntPtr field = IL2CPP.GetIl2CppField(NativeRuntime.ClassPointerOf(snapshot), name);
 		int index = 7;
 		IL2CPP.il2cpp_field_static_set_value(field, &index);
-		Assert.Equal(7, global::ProjectM.Network.Snapshot_ckeiejdgib.FrameChangedIndex_Buff);
-		long* beside = stackalloc long[2] { -1, -1 };
+		// Room for what a wrongly sized read would write, so it fails the asserts, not the process.
+		long* beside = stackalloc long[8];
+		new Span<long>(beside, 8).Fill(-1);
 		IL2CPP.il2cpp_field_static_get_value(field, beside);
 		Assert.Equal(unchecked((long)0xFFFFFFFF00000007), beside[0]);
 		Assert.Equal(-1, beside[1]);
+		Assert.Equal(7, snapshot.GetProperty(name).GetValue(null));
 	}
 
 	[Fact]
