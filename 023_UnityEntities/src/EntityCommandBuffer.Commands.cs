@@ -11,7 +11,7 @@ public partial struct EntityCommandBuffer
 {
 	private sealed class MethodInfoStoreGeneric_AddComponent_Public_Void_Entity_T_0<T>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddComponent_Public_Void_Entity_T_0, Il2CppClassPointerStore<EntityCommandBuffer>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = Close<T>(NativeMethodInfoPtr_AddComponent_Public_Void_Entity_T_0);
 	}
 
 	public unsafe Entity CreateEntity()

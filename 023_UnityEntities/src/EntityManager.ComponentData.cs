@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Unity.Entities
 {
@@ -22,9 +21,7 @@ namespace Unity.Entities
 
         private static IntPtr Closed<T>(string name, string returnType)
         {
-            IntPtr definition = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityManager>.NativeClassPtr, true, name, returnType, "Unity.Entities.Entity");
-            Il2CppSystem.Reflection.MethodInfo method = new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(definition, Il2CppClassPointerStore<EntityManager>.NativeClassPtr));
-            return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(method.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            return ResolveGenericMethod<T>(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityManager>.NativeClassPtr, true, name, returnType, "Unity.Entities.Entity"));
         }
     }
 }
