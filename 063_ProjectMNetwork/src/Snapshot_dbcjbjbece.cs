@@ -16,6 +16,7 @@ using Unity.Entities;
 using Unity.Mathematics;
 using static Unity.Mathematics.math;
 using Random = Unity.Mathematics.Random;
+using Snapshot = ProjectM.Network.Snapshot_dbcjbjbece;
 
 #nullable enable
 

@@ -8,6 +8,7 @@ namespace ProjectM
 	using System.Runtime.InteropServices;
 	using System.Runtime.Versioning;
 	using System.Security;
+	using Unity.Baselib.LowLevel;
 	using Unity.Burst;
 	using Unity.Burst.Intrinsics;
 	using Unity.Collections;
