@@ -1,5 +1,5 @@
 
-namespace ProjectM;
+namespace Stunlock.Sequencer;
 
 /// <summary>
 /// The hybrid Bone Enum values.

@@ -119,7 +119,7 @@ namespace ProjectM.Sequencer
         private static readonly IntPtr NodeTypeGetterPtr;
         private static readonly IntPtr ConstructorPtr;
 
-        public unsafe HybridBoneEnum Bone
+        public unsafe Stunlock.Sequencer.HybridBoneEnum Bone
         {
             [CallerCount(0)]
             get
@@ -130,7 +130,7 @@ namespace ProjectM.Sequencer
                 // a native subclass is not reached, unlike NodeType.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoneGetterPtr, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(HybridBoneEnum*)IL2CPP.il2cpp_object_unbox(result);
+                return *(Stunlock.Sequencer.HybridBoneEnum*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -174,7 +174,7 @@ namespace ProjectM.Sequencer
 
         public SequenceGraphNode_GetBoneFromEntity(IntPtr pointer) : base(pointer) { }
 
-        public unsafe HybridBoneEnum _Bone
+        public unsafe Stunlock.Sequencer.HybridBoneEnum _Bone
         {
             get
             {
@@ -182,14 +182,14 @@ namespace ProjectM.Sequencer
                 // it is added to the native object address, so this proxy must still wrap a live
                 // object.
                 IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BoneFieldPtr);
-                return *(HybridBoneEnum*)address;
+                return *(Stunlock.Sequencer.HybridBoneEnum*)address;
             }
             set
             {
                 // The write goes straight into native memory with no setter call, so any logic a
                 // native setter might run is skipped.
                 IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BoneFieldPtr);
-                *(HybridBoneEnum*)address = value;
+                *(Stunlock.Sequencer.HybridBoneEnum*)address = value;
             }
         }
     }
