@@ -89,16 +89,9 @@ public class ConsoleTests
 		Runs.Clear();
 		command.ExecuteCommand("summon 3 \"grey wolf\"", "3 \"grey wolf\"");
 		command.ExecuteCommand("summon 4 bear 7", "4 bear 7");
-		Assert.Equal(new[] { "3 grey wolf 2.5", "4 bear 7" }, Runs);
-	}
-
-	[Fact]
-	public void ABareArgumentIsEverythingUpToTheNextSpace()
-	{
-		DefaultConsoleCommand command = Command(new Action<int, string, double>(Summon));
-		Runs.Clear();
+		// A bare argument is everything up to the next space.
 		command.ExecuteCommand("summon -3 dark-elf 0.75", "-3 dark-elf 0.75");
-		Assert.Equal(new[] { "-3 dark-elf 0.75" }, Runs);
+		Assert.Equal(new[] { "3 grey wolf 2.5", "4 bear 7", "-3 dark-elf 0.75" }, Runs);
 	}
 
 	[Fact]
