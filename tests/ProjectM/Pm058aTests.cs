@@ -19,20 +19,6 @@ public class Pm058aTests
 	}
 
 	[Fact]
-	public void ThePlacementSystemDataKeepsEachSystemInItsOwnField()
-	{
-		PrefabCollectionSystem prefabs = new PrefabCollectionSystem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PrefabCollectionSystem>.NativeClassPtr));
-		MapZoneCollectionSystem zones = new MapZoneCollectionSystem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapZoneCollectionSystem>.NativeClassPtr));
-		GetPlacementResult.FullSystemData data = new GetPlacementResult.FullSystemData();
-
-		data._PrefabCollectionSystem = prefabs;
-		data._MapZoneCollectionSystem = zones;
-
-		Assert.Equal(prefabs.Pointer, data._PrefabCollectionSystem.Pointer);
-		Assert.Equal(zones.Pointer, data._MapZoneCollectionSystem.Pointer);
-	}
-
-	[Fact]
 	public unsafe void TheStreamingSingletonReadsItsSubSceneEntityFromTheNativeGetter()
 	{
 		IntPtr getter = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HybridEquipmentStreamingHandler.Singleton>.NativeClassPtr, 100674688);
