@@ -55,39 +55,27 @@ public class Misc10Tests
 		bool client = false;
 		var added = new List<AdaptiveTriggerEvent>();
 		var classes = new List<string>();
-		NativeRuntime.SetMethodBody(isClient, (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
-		{
-			bool answer = client;
-			return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&answer));
-		});
-		NativeRuntime.SetMethodBody(addComponent, (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		using var isClientBody = new HostBody(isClient, (IntPtr m, IntPtr o, void** a, ref IntPtr e) => HostBody.Box(client));
+		using var addComponentBody = new HostBody(addComponent, (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
 		{
 			added.Add(*(AdaptiveTriggerEvent*)a[0]);
 			classes.Add(NativeRuntime.ClassName(NativeRuntime.Method(m).GenericArguments[0]?.Handle ?? IntPtr.Zero));
 			return IntPtr.Zero;
 		});
-		try
+		var authoring = new AdaptiveTriggerEffectAuthoring
 		{
-			var authoring = new AdaptiveTriggerEffectAuthoring
-			{
-				TriggerButton = TriggerButton.R2,
-				Params = new AdaptiveTriggerEffectParams { Mode = AdaptiveTriggerEffectMode.Weapon },
-			};
+			TriggerButton = TriggerButton.R2,
+			Params = new AdaptiveTriggerEffectParams { Mode = AdaptiveTriggerEffectMode.Weapon },
+		};
 
-			new AdaptiveTriggerEffectAuthoring.Baker().Bake(authoring);
-			Assert.Empty(added);
+		new AdaptiveTriggerEffectAuthoring.Baker().Bake(authoring);
+		Assert.Empty(added);
 
-			client = true;
-			new AdaptiveTriggerEffectAuthoring.Baker().Bake(authoring);
-			AdaptiveTriggerEvent baked = Assert.Single(added);
-			Assert.Equal((TriggerButton.R2, AdaptiveTriggerEffectMode.Weapon), (baked.Data.TriggerButton, baked.Data.EffectCommand.Mode));
-			// The engine adds the component by its native class.
-			Assert.Equal("ProjectM.Haptics.AdaptiveTriggerEvent", Assert.Single(classes));
-		}
-		finally
-		{
-			NativeRuntime.SetMethodBody(isClient, null);
-			NativeRuntime.SetMethodBody(addComponent, null);
-		}
+		client = true;
+		new AdaptiveTriggerEffectAuthoring.Baker().Bake(authoring);
+		AdaptiveTriggerEvent baked = Assert.Single(added);
+		Assert.Equal((TriggerButton.R2, AdaptiveTriggerEffectMode.Weapon), (baked.Data.TriggerButton, baked.Data.EffectCommand.Mode));
+		// The engine adds the component by its native class.
+		Assert.Equal("ProjectM.Haptics.AdaptiveTriggerEvent", Assert.Single(classes));
 	}
 }

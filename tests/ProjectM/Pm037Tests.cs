@@ -24,7 +24,7 @@ public class Pm037Tests
 {
 	private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
-	private static IntPtr Method<T>(int token)
+	internal static IntPtr Method<T>(int token)
 	{
 		RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
 		return IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T>.NativeClassPtr, token);

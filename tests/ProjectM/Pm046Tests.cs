@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using ProjectM.CastleBuilding;
 using ProjectM.Hybrid;
@@ -14,18 +13,12 @@ namespace Tests.ProjectM;
 /// </summary>
 public class Pm046Tests
 {
-	private static IntPtr Method<T>(int token)
-	{
-		RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
-		return IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T>.NativeClassPtr, token);
-	}
-
 	[Fact]
 	public unsafe void TheFreezeAnimationSystemsUpdateRunsTheNativeUpdateOnItsOwnObject()
 	{
 		var system = new FreezeHybridAnimationSystem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FreezeHybridAnimationSystem>.NativeClassPtr));
 		IntPtr updated = IntPtr.Zero;
-		using var update = new HostBody(Method<FreezeHybridAnimationSystem>(100663786), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		using var update = new HostBody(Pm037Tests.Method<FreezeHybridAnimationSystem>(100663786), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
 		{
 			updated = o;
 			return IntPtr.Zero;
@@ -42,7 +35,7 @@ public class Pm046Tests
 		var current = new Il2CppSystem.Object(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Object>.NativeClassPtr));
 		var enumerator = new CastleBuildingAttachmentPillarImmaterialSystem.IFE_1854936191_0.Enumerator { _currentEntityIndex = 3 };
 		IntPtr self = IntPtr.Zero;
-		using var getter = new HostBody(Method<CastleBuildingAttachmentPillarImmaterialSystem.IFE_1854936191_0.Enumerator>(100663730), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		using var getter = new HostBody(Pm037Tests.Method<CastleBuildingAttachmentPillarImmaterialSystem.IFE_1854936191_0.Enumerator>(100663730), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
 		{
 			self = o;
 			return current.Pointer;

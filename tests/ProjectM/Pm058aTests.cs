@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime;
 using ProjectM;
 using ProjectM.CastleBuilding.Placement;
 using StandInHost;
+using Tests.Entities;
 using Unity.Entities;
 using Xunit;
 
@@ -22,20 +23,11 @@ public class Pm058aTests
 	public unsafe void TheStreamingSingletonReadsItsSubSceneEntityFromTheNativeGetter()
 	{
 		IntPtr getter = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HybridEquipmentStreamingHandler.Singleton>.NativeClassPtr, 100674688);
-		Entity stored = new Entity { Index = 7, Version = 3 };
-		IntPtr boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Entity>.NativeClassPtr, (IntPtr)(&stored));
-		NativeRuntime.SetMethodBody(getter, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => boxed);
-		try
-		{
-			HybridEquipmentStreamingHandler.Singleton singleton = default;
+		using var body = new HostBody(getter, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => HostBody.Box(new Entity { Index = 7, Version = 3 }));
+		HybridEquipmentStreamingHandler.Singleton singleton = default;
 
-			Entity read = singleton.SubSceneEntity;
+		Entity read = singleton.SubSceneEntity;
 
-			Assert.Equal((7, 3), (read.Index, read.Version));
-		}
-		finally
-		{
-			NativeRuntime.SetMethodBody(getter, null);
-		}
+		Assert.Equal((7, 3), (read.Index, read.Version));
 	}
 }

@@ -9,6 +9,7 @@ using ProjectM.Sequencer;
 using ProjectM.Shared.Network;
 using StandInHost;
 using Stunlock.Network;
+using Tests.Entities;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Mathematics;
@@ -61,32 +62,23 @@ public class BakerTests
 	// Records what the bakers add: the native AddComponent and AddBuffer of the baker base, closed over each type.
 	private sealed unsafe class Added : IDisposable
 	{
-		private readonly IntPtr[] methods;
+		private readonly List<HostBody> bodies = new();
 		public readonly List<(string Type, byte[] Value)> Calls = new();
 
 		public Added(params (IntPtr Method, int ValueSize)[] hooks)
 		{
-			methods = new IntPtr[hooks.Length];
-			for (int i = 0; i < hooks.Length; i++)
+			foreach ((IntPtr method, int size) in hooks)
 			{
-				int size = hooks[i].ValueSize;
-				methods[i] = hooks[i].Method;
-				NativeRuntime.SetMethodBody(methods[i], (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+				bodies.Add(new HostBody(method, (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
 				{
 					string type = NativeRuntime.ClassName(NativeRuntime.Method(m).GenericArguments[0].Handle);
 					Calls.Add((type, size == 0 ? null : new ReadOnlySpan<byte>(a[0], size).ToArray()));
 					return IntPtr.Zero;
-				});
+				}));
 			}
 		}
 
-		public void Dispose()
-		{
-			foreach (IntPtr method in methods)
-			{
-				NativeRuntime.SetMethodBody(method, null);
-			}
-		}
+		public void Dispose() => bodies.ForEach(b => b.Dispose());
 	}
 
 	private static IntPtr BakerMethod(string name, string returnType, params string[] args) =>
