@@ -68,4 +68,13 @@ public class HostTests
 		Assert.Equal(-1, beside[1]);
 		Assert.Equal(7, snapshot.GetProperty(name).GetValue(null));
 	}
+
+	[Fact]
+	public unsafe void ACallThroughAnUnboundHandleThrowsAndNamesTheCall()
+	{
+		IntPtr exception = IntPtr.Zero;
+		var e = Assert.Throws<InvalidOperationException>(() => IL2CPP.il2cpp_runtime_invoke(IntPtr.Zero, IntPtr.Zero, null, ref exception));
+		Assert.Contains("il2cpp_runtime_invoke", e.Message);
+		Assert.Throws<InvalidOperationException>(() => NativeRuntime.MakeGenericMethod(IntPtr.Zero, new IntPtr[0]));
+	}
 }

@@ -104,6 +104,19 @@ public class NetBufferTests
 	}
 }
 
+public class CallbackTests
+{
+	[Fact]
+	public void AManagedHandlerRunsWhenTheHostInvokesTheServerCallback()
+	{
+		NetConnectionId seen = null;
+		var callbacks = new ServerNetworkLayerCallbacks { OnUserConnected = (Action<NetConnectionId>)(id => seen = id) };
+		var user = new NetConnectionId();
+		callbacks.OnUserConnected.Invoke(user);
+		Assert.Equal(user.Pointer, seen.Pointer);
+	}
+}
+
 public class DllLoadUtilsTests
 {
 	[Fact]
