@@ -665,7 +665,11 @@ public static unsafe class NativeRuntime
 	/// <summary>A generic method closed over the given classes; one per set of arguments.</summary>
 	public static IntPtr MakeGenericMethod(IntPtr method, IntPtr[] arguments)
 	{
-		MethodInfo def = Method(method) ?? throw Unbound("MakeGenericMethod", method);
+		MethodInfo def = Method(method);
+		if (def == null)
+		{
+			throw Unbound("MakeGenericMethod", method);
+		}
 		StringBuilder key = new StringBuilder();
 		ClassInfo[] args = new ClassInfo[arguments.Length];
 		for (int i = 0; i < arguments.Length; i++)

@@ -30,7 +30,11 @@ namespace Il2CppSystem
 
 		private static IntPtr[] PartsOf(Delegate d)
 		{
-			return d == null ? Array.Empty<IntPtr>() : PartsOf(d.Pointer);
+			if (d == null)
+			{
+				return Array.Empty<IntPtr>();
+			}
+			return PartsOf(d.Pointer);
 		}
 
 		private static IntPtr[] PartsOf(IntPtr d)
