@@ -123,12 +123,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		{
 		}
 
-		// A size typed as an int: IntPtr is nint now, so an int would otherwise bind to the pointer.
-		public Il2CppStructArray(int size)
-			: this((long)size)
-		{
-		}
-
 		public Il2CppStructArray(long size)
 			: base(AllocateArray(Il2CppClassPointerStore<T>.NativeClassPtr, size, sizeof(T)))
 		{
@@ -202,12 +196,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 	{
 		public Il2CppStringArray(IntPtr nativeObject)
 			: base(nativeObject)
-		{
-		}
-
-		// A size typed as an int: IntPtr is nint now, so an int would otherwise bind to the pointer.
-		public Il2CppStringArray(int size)
-			: this((long)size)
 		{
 		}
 
