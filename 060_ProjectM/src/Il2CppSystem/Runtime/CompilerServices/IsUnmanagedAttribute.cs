@@ -1,0 +1,11 @@
+using System;
+
+namespace System.Runtime.CompilerServices
+{
+	public sealed class IsUnmanagedAttribute : Attribute
+	{
+		public IsUnmanagedAttribute()
+		{
+		}
+	}
+}
