@@ -30,4 +30,19 @@ public class Pm058aTests
 
 		Assert.Equal((7, 3), (read.Index, read.Version));
 	}
+
+	[Fact]
+	public unsafe void TheEmptyPlacementIdIsWhatTheEnginesNullGetterAnswersUnderItsFullSignature()
+	{
+		IntPtr getter = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetPlacementResult.InternalOrExternalEntityId>.NativeClassPtr, false, "get_Null", "ProjectM.CastleBuilding.Placement.GetPlacementResult.InternalOrExternalEntityId");
+		GetPlacementResult.InternalOrExternalEntityId id = default;
+		*(Entity*)((byte*)&id + 8) = new Entity { Index = 9, Version = 4 };
+		GetPlacementResult.InternalOrExternalEntityId answer = id;
+		int calls = 0;
+		using var body = new HostBody(getter, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => { calls++; return HostBody.Box(answer); });
+
+		Entity read = GetPlacementResult.InternalOrExternalEntityId.Null.ExternalEntity;
+
+		Assert.Equal((1, 9, 4), (calls, read.Index, read.Version));
+	}
 }
