@@ -15,7 +15,7 @@ public class SequencerEventBuilder : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<SequencerEventBuilder>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sequencer.dll", "Stunlock.Sequencer", "SequencerEventBuilder");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SequencerEventBuilder>.NativeClassPtr);
-		NativeMethodInfoPtr_GetNodeType_Public_Virtual_NodeTypeEnum_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SequencerEventBuilder>.NativeClassPtr, false, "GetNodeType", "NodeTypeEnum");
+		NativeMethodInfoPtr_GetNodeType_Public_Virtual_NodeTypeEnum_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SequencerEventBuilder>.NativeClassPtr, false, "GetNodeType", "Stunlock.Sequencer.NodeTypeEnum");
 		NativeMethodInfoPtr_GetDebugName_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SequencerEventBuilder>.NativeClassPtr, false, "GetDebugName", "System.String");
 	}
 

@@ -21,7 +21,7 @@ public class SequenceEditorNode_WithDuration : Il2CppSystem.Object
 		NativeMethodInfoPtr_get_CurrentVersion_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SequenceEditorNode_WithDuration>.NativeClassPtr, false, "get_CurrentVersion", "System.Int32");
 		NativeMethodInfoPtr_get_ExtendedName_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SequenceEditorNode_WithDuration>.NativeClassPtr, false, "get_ExtendedName", "System.String");
 		NativeMethodInfoPtr_get_IconClass_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SequenceEditorNode_WithDuration>.NativeClassPtr, false, "get_IconClass", "System.String");
-		NativeMethodInfoPtr_GetNodeStatus_Public_Virtual_NodeStatus_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SequenceEditorNode_WithDuration>.NativeClassPtr, false, "GetNodeStatus", "NodeStatus");
+		NativeMethodInfoPtr_GetNodeStatus_Public_Virtual_NodeStatus_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SequenceEditorNode_WithDuration>.NativeClassPtr, false, "GetNodeStatus", "ProjectM.Sequencer.NodeStatus");
 		NativeMethodInfoPtr_GetDuration_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SequenceEditorNode_WithDuration>.NativeClassPtr, false, "GetDuration", "System.Single");
 	}
 

@@ -15,7 +15,7 @@ public class SequenceGraphNode : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<SequenceGraphNode>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectM.dll", "ProjectM.Sequencer", "SequenceGraphNode");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SequenceGraphNode>.NativeClassPtr);
-		NativeMethodInfoPtr_get_NodeType_Public_Virtual_GraphFunction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SequenceGraphNode>.NativeClassPtr, false, "get_NodeType", "GraphFunction");
+		NativeMethodInfoPtr_get_NodeType_Public_Virtual_GraphFunction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SequenceGraphNode>.NativeClassPtr, false, "get_NodeType", "ProjectM.Sequencer.GraphFunction");
 		NativeMethodInfoPtr_get_DisplayName_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SequenceGraphNode>.NativeClassPtr, false, "get_DisplayName", "System.String");
 	}
 
