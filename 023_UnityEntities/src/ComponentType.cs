@@ -33,6 +33,12 @@ public struct ComponentType
 	/// <summary>The chunk component of type T, read only: its type index with the chunk component flag.</summary>
 	public static ComponentType ChunkComponentReadOnly<T>() => new ComponentType { TypeIndex = new TypeIndex { Value = TypeManager.GetTypeIndex<T>().Value | TypeManager.ChunkComponentTypeFlag }, AccessModeType = AccessMode.ReadOnly };
 
+	/// <summary>The chunk component of type T, for reading and writing.</summary>
+	public static ComponentType ChunkComponent<T>() => new ComponentType { TypeIndex = new TypeIndex { Value = TypeManager.GetTypeIndex<T>().Value | TypeManager.ChunkComponentTypeFlag }, AccessModeType = AccessMode.ReadWrite };
+
+	/// <summary>The chunk component of type T, excluded.</summary>
+	public static ComponentType ChunkComponentExclude<T>() => new ComponentType { TypeIndex = new TypeIndex { Value = TypeManager.GetTypeIndex<T>().Value | TypeManager.ChunkComponentTypeFlag }, AccessModeType = AccessMode.Exclude };
+
 	/// <summary>A managed type names its component for reading and writing.</summary>
 	public static implicit operator ComponentType(Type type) => FromTypeIndex(TypeManager.GetTypeIndex(Il2CppType.From(type)));
 

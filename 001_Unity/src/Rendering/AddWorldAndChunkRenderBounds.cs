@@ -31,7 +31,7 @@ namespace Unity.Rendering
             });
 
             m_MissingWorldChunkRenderBounds = GetEntityQuery(ComponentType.ReadOnly<WorldRenderBounds>(),
-                ComponentType.Exclude<ChunkWorldRenderBounds>(), ComponentType.ReadOnly<MaterialMeshInfo>());
+                ComponentType.ChunkComponentExclude<ChunkWorldRenderBounds>(), ComponentType.ReadOnly<MaterialMeshInfo>());
         }
         public override void OnUpdate()
         {
@@ -39,7 +39,7 @@ namespace Unity.Rendering
             // query in the same update and also get ChunkWorldRenderBounds when they have
             // MaterialMeshInfo.
             EntityManager.AddComponent(m_MissingWorldRenderBounds, ComponentType.ReadWrite<WorldRenderBounds>());
-            EntityManager.AddComponent(m_MissingWorldChunkRenderBounds, ComponentType.ReadWrite<ChunkWorldRenderBounds>());
+            EntityManager.AddComponent(m_MissingWorldChunkRenderBounds, ComponentType.ChunkComponent<ChunkWorldRenderBounds>());
         }
     }
 }
