@@ -129,11 +129,11 @@ namespace Unity.Rendering
 
         public static readonly bool UseConstantBuffers = true;
         /// <summary>
-        /// OpenGL Core gets a 16 MiB window. Elsewhere 64 KiB is used only when the device allows
+        /// OpenGL Core gets the device's constant buffer limit, at most 64 KiB. Elsewhere 64 KiB is used only when the device allows
         /// 64 KiB constant buffers and its offset alignment is under 256, otherwise 32 KiB.
         /// </summary>
         public static readonly int MaxBytesPerCBuffer = SystemInfo.graphicsDeviceType == GraphicsDeviceType.OpenGLCore ?
-            (1 << 24) :
+            Math.Min(SystemInfo.maxConstantBufferSize, 64<<10) :
             ((SystemInfo.maxConstantBufferSize < (64<<10) || SystemInfo.constantBufferOffsetAlignment >= 256) ?  (32<<10) : (64<<10));
         public static readonly uint BatchAllocationAlignment = 16;
 
