@@ -148,7 +148,11 @@ namespace Unity.Physics.Aspects
         /// </summary>
         /// <param name="colliderKey">A <see cref="Unity.Physics.ColliderKey"/> that points to a child collider inside a larger collider hierarchy.</param>
         /// <returns>The friction value of the child collider's material, if <see cref="ColliderKey"/> points to a collider in the collider hierarchy. Otherwise returns 0.</returns>
-        public float GetFriction(ColliderKey colliderKey) => m_Collider.ValueRO.ColliderPtr->GetChild(colliderKey).Collider->Material.Friction;
+        public float GetFriction(ColliderKey colliderKey)
+        {
+            var child = m_Collider.ValueRO.ColliderPtr->GetChild(colliderKey);
+            return child.Collider != null ? child.Collider->Material.Friction : 0.0f;
+        }
         /// <summary>
         /// Sets a new friction level on this collider.
         /// </summary>
@@ -167,7 +171,9 @@ namespace Unity.Physics.Aspects
             // The friction is written into the child's material inside the shared blob. The child
             // is found by the key, so a key from another collider hierarchy can lead to a
             // different child.
-            ptr->GetChild(colliderKey).Collider->Material.Friction = friction;
+            var child = ptr->GetChild(colliderKey);
+            if (child.Collider != null)
+                child.Collider->Material.Friction = friction;
         }
 
         /// <summary>
@@ -180,7 +186,11 @@ namespace Unity.Physics.Aspects
         /// </summary>
         /// <param name="colliderKey">A <see cref="Unity.Physics.ColliderKey"/> that points to a child collider inside a larger collider hierarchy.</param>
         /// <returns>The collision response of the child collider's material, if <see cref="ColliderKey"/> points to a collider in the collider hierarchy. Otherwise returns default policy.</returns>
-        public CollisionResponsePolicy GetCollisionResponse(ColliderKey colliderKey) => m_Collider.ValueRO.ColliderPtr->GetChild(colliderKey).Collider->Material.CollisionResponse;
+        public CollisionResponsePolicy GetCollisionResponse(ColliderKey colliderKey)
+        {
+            var child = m_Collider.ValueRO.ColliderPtr->GetChild(colliderKey);
+            return child.Collider != null ? child.Collider->Material.CollisionResponse : default;
+        }
         /// <summary>
         /// Sets a new collision response on this collider.
         /// </summary>
@@ -198,7 +208,9 @@ namespace Unity.Physics.Aspects
             var ptr = m_Collider.ValueRW.ColliderPtr;
             // The response is written into the child's material in the blob. The root material is
             // not touched, so a root-level GetCollisionResponse can differ from the child's value.
-            ptr->GetChild(colliderKey).Collider->Material.CollisionResponse = response;
+            var child = ptr->GetChild(colliderKey);
+            if (child.Collider != null)
+                child.Collider->Material.CollisionResponse = response;
         }
 
         /// <summary>
@@ -211,7 +223,11 @@ namespace Unity.Physics.Aspects
         /// </summary>
         /// <param name="colliderKey">A <see cref="Unity.Physics.ColliderKey"/> that points to a child collider inside a larger collider hierarchy.</param>
         /// <returns>The level of restitution of the child collider's material, if <see cref="ColliderKey"/> points to a collider in the collider hierarchy. Otherwise returns 0.</returns>
-        public float GetRestitution(ColliderKey colliderKey) => m_Collider.ValueRO.ColliderPtr->GetChild(colliderKey).Collider->Material.Restitution;
+        public float GetRestitution(ColliderKey colliderKey)
+        {
+            var child = m_Collider.ValueRO.ColliderPtr->GetChild(colliderKey);
+            return child.Collider != null ? child.Collider->Material.Restitution : 0.0f;
+        }
         /// <summary>
         /// Sets a new restitution level on this collider.
         /// </summary>
@@ -229,7 +245,9 @@ namespace Unity.Physics.Aspects
             var ptr = m_Collider.ValueRW.ColliderPtr;
             // The restitution is written into the child's material in the blob. Only the child the
             // key leads to is changed.
-            ptr->GetChild(colliderKey).Collider->Material.Restitution = restitution;
+            var child = ptr->GetChild(colliderKey);
+            if (child.Collider != null)
+                child.Collider->Material.Restitution = restitution;
         }
 
         /// <summary>
