@@ -359,7 +359,7 @@ namespace Unity.Physics
                 // Re-centres the raw sums on origin, for example Σ(x-o)² = Σx² - 2oΣx + n·o², so
                 // the fit is done relative to origin.
                 Solve(m_Count, m_Sums - m_Count * origin, m_SquareSums - m_Sums * (2f * origin) + m_Count * origin * origin,
-                    m_ProductSums - (m_Sums.yzx * origin + m_Sums.zxy * origin) + m_Count * origin.yzx * origin.zxy,
+                    m_ProductSums - (m_Sums.yzx * origin.zxy + m_Sums.zxy * origin.yzx) + m_Count * origin.yzx * origin.zxy,
                     out var plane);
 
                 var normal = plane.Normal;
