@@ -234,15 +234,16 @@ namespace Unity.Physics
 
             public struct DisposeJob : IJob
             {
+                [DeallocateOnJobCompletion]
                 public NativeArray<SolvePhaseInfo> PhaseInfo;
+                [DeallocateOnJobCompletion]
                 public NativeArray<int> NumActivePhases;
+                [DeallocateOnJobCompletion]
                 public NativeArray<int> NumWorkItems;
 
                 public void Execute()
                 {
-                    PhaseInfo.Dispose();
-                    NumActivePhases.Dispose();
-                    NumWorkItems.Dispose();
+                    // The arrays are released automatically when this job completes.
                 }
             }
 
