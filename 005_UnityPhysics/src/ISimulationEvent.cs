@@ -221,13 +221,18 @@ public static class ITriggerEventJobExtensions
 
 	private static readonly nint NativeMethodInfoPtr_EarlyJobInit_Public_Static_Void_0;
 
+	static ITriggerEventJobExtensions()
+	{
+		NativeMethodInfoPtr_EarlyJobInit_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.Physics.dll", "Unity.Physics", "ITriggerEventJobExtensions"), true, "EarlyJobInit", "System.Void");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void EarlyJobInit<T>()
 	{
 		IntPtr exc = IntPtr.Zero;
-		// A static native method is invoked with no instance and no arguments. Pointer must
-		// already hold the closed method for T, since this class never fills it in.
+		// A static native method is invoked with no instance and no arguments. Pointer holds
+		// the method closed over T, built the first time its store class is touched.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_EarlyJobInit_Public_Static_Void_0<T>.Pointer, IntPtr.Zero, null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -316,7 +321,7 @@ public static class ITriggerEventJobExtensions
 
 	private sealed class MethodInfoStoreGeneric_EarlyJobInit_Public_Static_Void_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_EarlyJobInit_Public_Static_Void_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	/// <summary>
