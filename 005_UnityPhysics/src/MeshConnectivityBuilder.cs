@@ -10,16 +10,16 @@ using static Unity.Mathematics.math;
 namespace Unity.Physics
 {
     // Data structure for smooth traversal around the mesh and related queries
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Sequential)]
     public struct MeshConnectivityBuilder
     {
         /// <summary>
-        /// NativeArray fields are placed 16 bytes apart, so each one is assumed to occupy no more
-        /// than 16 bytes in this explicit layout.
+        /// NativeArray fields are laid out sequentially, so each one occupies its full size,
+        /// including any safety fields present in the current build.
         /// </summary>
-        [FieldOffset(0)] public NativeArray<Vertex> Vertices;
-        [FieldOffset(16)] public NativeArray<Triangle> Triangles;
-        [FieldOffset(32)] public NativeArray<Edge> Edges;
+        public NativeArray<Vertex> Vertices;
+        public NativeArray<Triangle> Triangles;
+        public NativeArray<Edge> Edges;
 
         [StructLayout(LayoutKind.Explicit)]
         public struct Vertex
