@@ -21,7 +21,7 @@ public sealed partial class Camera : Behaviour
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(cam);
         // A null instance pointer is passed because the native method is static.
-        IL2CPP.il2cpp_runtime_invoke(Camera.NativeMethodInfoPtr_FireOnPreRender_Private_Static_Void_Camera_0, IntPtr.Zero, (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(Camera.NativeMethodInfoPtr_FireOnPreRender_Private_Static_Void_Camera_0, IntPtr.Zero, (void**)ptr, ref exc);
         // A native exception comes back as a pointer instead of propagating, so it is rethrown
         // here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -37,7 +37,7 @@ public sealed partial class Camera : Behaviour
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(cam);
-        IL2CPP.il2cpp_runtime_invoke(Camera.NativeMethodInfoPtr_FireOnPostRender_Private_Static_Void_Camera_0, IntPtr.Zero, (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(Camera.NativeMethodInfoPtr_FireOnPostRender_Private_Static_Void_Camera_0, IntPtr.Zero, (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }
