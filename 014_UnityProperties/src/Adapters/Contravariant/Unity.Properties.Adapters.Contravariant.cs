@@ -72,14 +72,14 @@ namespace Unity.Properties.Adapters.Contravariant
             }
         }
 
-        private sealed class MethodInfoStoreGeneric_IsExcluded_Public_Abstract_Virtual_New_Boolean_IProperty_1_TContainer_byref_TContainer_TValue_0
+        private sealed class MethodInfoStoreGeneric_IsExcluded_Public_Abstract_Virtual_New_Boolean_IProperty_1_TContainer_byref_TContainer_TValue_0<TContainer>
         {
             internal static IntPtr Pointer;
             static MethodInfoStoreGeneric_IsExcluded_Public_Abstract_Virtual_New_Boolean_IProperty_1_TContainer_byref_TContainer_TValue_0()
             {
-                // Closes the generic IsExcluded with TValue and caches one native handle per
-                // TValue on the first read of Pointer.
-                Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection((UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(IExclude<TValue>.NativeMethodInfoPtr_IsExcluded_Public_Abstract_Virtual_New_Boolean_IProperty_1_TContainer_byref_TContainer_TValue_0, UnhollowerBaseLib.Il2CppClassPointerStore<IExclude<TValue>>.NativeClassPtr)).MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) })))));
+                // Closes the generic IsExcluded with TContainer and caches one native handle per
+                // TContainer on the first read of Pointer.
+                Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection((UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(IExclude<TValue>.NativeMethodInfoPtr_IsExcluded_Public_Abstract_Virtual_New_Boolean_IProperty_1_TContainer_byref_TContainer_TValue_0, UnhollowerBaseLib.Il2CppClassPointerStore<IExclude<TValue>>.NativeClassPtr)).MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContainer>.NativeClassPtr))) })))));
             }
         }
     }
