@@ -85,19 +85,19 @@ namespace Unity.Properties.Adapters
         }
 
         /// <summary>
-        /// Resolves the generic IsExcluded once per TValue, on the first read of Pointer. Being
+        /// Resolves the generic IsExcluded once per TContainer and TValue pair, on the first read of Pointer. Being
         /// nested in a generic class makes it generic over TValue too.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_IsExcluded_Public_Abstract_Virtual_New_Boolean_Property_2_TContainer_TValue_byref_TContainer_byref_TValue_0
+        private sealed class MethodInfoStoreGeneric_IsExcluded_Public_Abstract_Virtual_New_Boolean_Property_2_TContainer_TValue_byref_TContainer_byref_TValue_0<TContainer>
         {
             internal static IntPtr Pointer;
             static MethodInfoStoreGeneric_IsExcluded_Public_Abstract_Virtual_New_Boolean_Property_2_TContainer_TValue_byref_TContainer_byref_TValue_0()
             {
                 // The token handle is the generic method definition. It becomes a reflection
-                // object, is closed with TValue as its single type argument, and is converted back
+                // object, is closed with TContainer as its single type argument, and is converted back
                 // to a native method handle. Reading the outer class's statics here runs that
                 // class's static constructor first.
-                Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection((UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(IExclude<TValue>.NativeMethodInfoPtr_IsExcluded_Public_Abstract_Virtual_New_Boolean_Property_2_TContainer_TValue_byref_TContainer_byref_TValue_0, UnhollowerBaseLib.Il2CppClassPointerStore<IExclude<TValue>>.NativeClassPtr)).MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) })))));
+                Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection((UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(IExclude<TValue>.NativeMethodInfoPtr_IsExcluded_Public_Abstract_Virtual_New_Boolean_Property_2_TContainer_TValue_byref_TContainer_byref_TValue_0, UnhollowerBaseLib.Il2CppClassPointerStore<IExclude<TValue>>.NativeClassPtr)).MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContainer>.NativeClassPtr))) })))));
             }
         }
     }
@@ -209,13 +209,13 @@ namespace Unity.Properties.Adapters
             }
         }
 
-        private sealed class MethodInfoStoreGeneric_Visit_Public_Abstract_Virtual_New_VisitStatus_Property_2_TContainer_TValue_byref_TContainer_byref_TValue_0
+        private sealed class MethodInfoStoreGeneric_Visit_Public_Abstract_Virtual_New_VisitStatus_Property_2_TContainer_TValue_byref_TContainer_byref_TValue_0<TContainer>
         {
             internal static IntPtr Pointer;
             static MethodInfoStoreGeneric_Visit_Public_Abstract_Virtual_New_VisitStatus_Property_2_TContainer_TValue_byref_TContainer_byref_TValue_0()
             {
-                // Closes the generic Visit with TValue only, giving one native handle per TValue.
-                Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection((UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(IVisit<TValue>.NativeMethodInfoPtr_Visit_Public_Abstract_Virtual_New_VisitStatus_Property_2_TContainer_TValue_byref_TContainer_byref_TValue_0, UnhollowerBaseLib.Il2CppClassPointerStore<IVisit<TValue>>.NativeClassPtr)).MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TValue>.NativeClassPtr))) })))));
+                // Closes the generic Visit with TContainer only, giving one native handle per TContainer and TValue pair.
+                Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection((UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(IVisit<TValue>.NativeMethodInfoPtr_Visit_Public_Abstract_Virtual_New_VisitStatus_Property_2_TContainer_TValue_byref_TContainer_byref_TValue_0, UnhollowerBaseLib.Il2CppClassPointerStore<IVisit<TValue>>.NativeClassPtr)).MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle((UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContainer>.NativeClassPtr))) })))));
             }
         }
     }
