@@ -14,17 +14,17 @@ namespace Unity.Properties.Internal
         private static readonly IntPtr NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_ICollectionPropertyVisitor_Property_2_TContainer_TCollection_byref_TContainer_byref_TCollection_0;
 
         /// <summary>
-        /// Not generic itself: it captures TCollection from the enclosing type. Each closed outer
-        /// type therefore has its own cached pointer, built on first access.
+        /// Generic over the method's own TContainer and captures TCollection from the enclosing
+        /// type. Each closed instantiation therefore has its own cached pointer, built on first access.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_Accept_Public_Abstract_Virtual_New_Void_ICollectionPropertyVisitor_Property_2_TContainer_TCollection_byref_TContainer_byref_TCollection_0
+        private sealed class MethodInfoStoreGeneric_Accept_Public_Abstract_Virtual_New_Void_ICollectionPropertyVisitor_Property_2_TContainer_TCollection_byref_TContainer_byref_TCollection_0<TContainer>
         {
             /// <summary>
-            /// Takes the generic method definition found below and closes it over TCollection's
-            /// native type only. For example, with TCollection of type X, the method's single type
+            /// Takes the generic method definition found below and closes it over TContainer's
+            /// native type only. For example, with TContainer of type X, the method's single type
             /// argument becomes X.
             /// </summary>
-            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_ICollectionPropertyVisitor_Property_2_TContainer_TCollection_byref_TContainer_byref_TCollection_0, Il2CppClassPointerStore<ICollectionPropertyAccept<TCollection>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TCollection>.NativeClassPtr)) }))));
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_ICollectionPropertyVisitor_Property_2_TContainer_TCollection_byref_TContainer_byref_TCollection_0, Il2CppClassPointerStore<ICollectionPropertyAccept<TCollection>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContainer>.NativeClassPtr)) }))));
         }
 
         static ICollectionPropertyAccept()
