@@ -42,11 +42,11 @@ namespace Unity.Properties.Internal
 
 		private static readonly IntPtr NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_ISetPropertyVisitor_Property_2_TContainer_TSet_byref_TContainer_byref_TSet_0;
 
-		private sealed class MethodInfoStoreGeneric_Accept_Public_Abstract_Virtual_New_Void_ISetPropertyVisitor_Property_2_TContainer_TSet_byref_TContainer_byref_TSet_0
+		private sealed class MethodInfoStoreGeneric_Accept_Public_Abstract_Virtual_New_Void_ISetPropertyVisitor_Property_2_TContainer_TSet_byref_TContainer_byref_TSet_0<TContainer>
 		{
 			/// <summary>
 			/// This is resolved on first access to the nested class, not in the static constructor.
-			/// It turns the method into a reflection object, binds TSet as its generic argument and
+			/// It turns the method into a reflection object, binds TContainer as its generic argument and
 			/// converts it back to a native method pointer.
 			/// </summary>
 			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(
@@ -57,7 +57,7 @@ namespace Unity.Properties.Internal
 							Il2CppClassPointerStore<ISetPropertyAccept<TSet>>.NativeClassPtr))
 					.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 					{
-						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSet>.NativeClassPtr))
+						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContainer>.NativeClassPtr))
 					}))));
 		}
 	}
