@@ -237,8 +237,8 @@ namespace Unity.Scenes
         {
             Unloaded = 0,
             LoadRequested = 1,
-            Loaded = 2,
-            Loading = 3,
+            Loading = 2,
+            Loaded = 3,
             UnloadRequested = 4,
             FailedToLoad = 5
         }
