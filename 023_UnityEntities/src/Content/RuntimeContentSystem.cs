@@ -59,7 +59,7 @@ namespace Unity.Entities.Content
                 {
                     type = typeof(RuntimeContentSystem),
                     updateDelegate = Update,
-                    loopConditionFunction = () => true
+                    loopConditionFunction = IntPtr.Zero
                 };
 
                 int indexOf = -1;
@@ -80,7 +80,7 @@ namespace Unity.Entities.Content
 
                 // Entries are shifted up from the end. At the dispatcher index the item is put
                 // before it, so for [A, D, B] with D at 1, the result is [A, item, D, B].
-                for (int subIndex = list.subSystemList.Length - 2; subIndex >= 0; --subIndex)
+                for (int subIndex = list.subSystemList.Length - 2; indexOf != -1 && subIndex >= 0; --subIndex)
                 {
                     if (subIndex == indexOf)
                     {
@@ -93,9 +93,8 @@ namespace Unity.Entities.Content
                     list.subSystemList[subIndex + 1] = list.subSystemList[subIndex];
                 }
 
-                // When no dispatcher was found, the loop above has already moved every entry up
-                // one slot. The last slot is filled here, so slot 0 keeps its old value
-                // duplicated.
+                // When no dispatcher was found, the loop above leaves every entry in place. The
+                // new last slot is filled here.
                 if (indexOf == -1)
                     list.subSystemList[list.subSystemList.Length - 1] = item;
 
@@ -113,7 +112,8 @@ namespace Unity.Entities.Content
             for (int i = 0; i < subSystems.Length; ++i)
             {
                 var subsystem = subSystems[i];
-                subsystem.subSystemList = TryRemoveContentLoop(subsystem.subSystemList);
+                if (subsystem.subSystemList != null)
+                    subsystem.subSystemList = TryRemoveContentLoop(subsystem.subSystemList);
 
                 if (subSystems[i].type != typeof(RuntimeContentSystem))
                 {
