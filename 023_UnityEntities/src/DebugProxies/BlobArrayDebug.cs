@@ -163,7 +163,7 @@ namespace Unity.Entities.DebugProxies
             {
                 // The offset is taken from the runtime, so it follows the native layout of the
                 // closed type.
-                System.IntPtr value = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BasePtr));
+                System.IntPtr value = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BasePtr));
                 return (void*)value;
             }
         }
