@@ -140,7 +140,7 @@ namespace Unity.Entities.DebugProxies
             get
             {
                 // The field offset comes from the runtime rather than being fixed in managed code.
-                System.IntPtr value = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BasePtr));
+                System.IntPtr value = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BasePtr));
                 return (void*)value;
             }
         }
