@@ -120,9 +120,9 @@ namespace Unity.Entities.DebugProxies
         {
             get
             {
-                // Returns the address of the field inside the boxed object, not the value stored
-                // there. The address stays valid only while the box is alive and not moved.
-                return (void*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BasePtr));
+                // Returns the pointer value stored in the field of the boxed object, not the
+                // address of the field.
+                return *(void**)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BasePtr));
             }
         }
 
