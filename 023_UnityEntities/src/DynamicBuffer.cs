@@ -235,9 +235,12 @@ public partial struct DynamicBuffer<T>
 	{
 		IntPtr intPtr = default(IntPtr);
 		// The static method is invoked with no instance, so the target pointer is IntPtr.Zero and
-		// there are no arguments. The method pointer comes from DynamicBuffer<U>, not
-		// DynamicBuffer<T>, so the native method is closed over U's own buffer class.
-		IL2CPP.il2cpp_runtime_invoke(DynamicBuffer<U>.MethodInfoStoreGeneric_AssertReinterpretSizesMatch_Private_Static_Void_0.Pointer, IntPtr.Zero, (void**)null, out intPtr);
+		// there are no arguments. The method is taken from DynamicBuffer<T> and closed over U, so
+		// the native check compares T with U.
+		Il2CppSystem.Reflection.MethodInfo method = new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AssertReinterpretSizesMatch_Private_Static_Void_0, Il2CppClassPointerStore<DynamicBuffer<T>>.NativeClassPtr));
+		Il2CppSystem.Type argument = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<U>.NativeClassPtr));
+		IntPtr methodPtr = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(method.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { argument }))));
+		IL2CPP.il2cpp_runtime_invoke(methodPtr, IntPtr.Zero, (void**)null, out intPtr);
 		// A native exception raised by the assertion is rethrown here as a managed exception
 		// instead of being ignored.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
