@@ -310,7 +310,7 @@ public partial struct EntityCommandBuffer
     }
 
     /// <summary>
-    /// View of a command that targets an entity query held inline in the native object.
+    /// View of a command that targets an entity query through its native query pointer.
     /// </summary>
     public class EntityQueryCommandView : BasicCommandView
     {
@@ -328,11 +328,9 @@ public partial struct EntityCommandBuffer
                 // stored, so a change to the native layout is followed without rebuilding these
                 // wrappers.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Query);
-                // Unlike the other accessors, this returns the address of the Query field inside
-                // the native object rather than the value stored there, so the result points into
-                // the wrapped object's memory and there is no setter. It is valid only while that
-                // native object is alive and stays at the same address.
-                return (EntityQueryImpl*)(void*)intPtr;
+                // Like the other accessors, this returns the value stored in the Query field,
+                // which is the native query pointer; there is no setter.
+                return *(EntityQueryImpl**)(void*)intPtr;
             }
         }
 
