@@ -268,7 +268,7 @@ namespace Unity.Entities
                 // once per entity no matter how many of its added types already existed.
                 if (store->HasComponent(entity, componentType.TypeIndex))
                 {
-                    ComponentAlreadyExists->TryAdd(entityGuid, true);
+                    ComponentAlreadyExists->AsParallelWriter().TryAdd(entityGuid, true);
                     return;
                 }
 

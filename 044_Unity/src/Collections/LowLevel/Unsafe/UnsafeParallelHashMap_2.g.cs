@@ -203,5 +203,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         public unsafe bool TryGetValue(TKey key, out TValue item) => UnsafeParallelHashMapBase<TKey, TValue>.TryGetFirstValue(m_Buffer, key, out item);
 
         public unsafe void Clear() => UnsafeParallelHashMapBase<TKey, TValue>.Clear(m_Buffer);
+
+        public unsafe ParallelWriter AsParallelWriter() => new ParallelWriter { m_Buffer = m_Buffer };
     }
 }
