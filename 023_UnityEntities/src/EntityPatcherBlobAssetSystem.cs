@@ -18,10 +18,10 @@ public class EntityPatcherBlobAssetSystem : SystemBase
 	{
 		get
 		{
-			// The field offset is added to the native object address, so the result points into
-			// the live native instance; it stays valid only while that object is alive.
+			// The field offset is added to the native object address to locate the field slot in
+			// the live native instance, and the pointer stored in that slot is returned.
 			IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BlobAssetBatchPtr));
-			return (DynamicBlobAssetBatch*)(void*)val;
+			return *(DynamicBlobAssetBatch**)(void*)val;
 		}
 	}
 
