@@ -58,10 +58,10 @@ public sealed class ManagedComponentAccessor<T> : Il2CppSystem.ValueType where T
 	{
 		get
 		{
-			// This yields the address of the field slot inside the object, built the same way as
-			// the other fields.
+			// This reads the pointer stored in the field slot inside the object, located the same
+			// way as the other fields.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagedComponentAccessor<T>.NativeFieldInfoPtr_m_EntityComponentStore);
-			return (EntityComponentStore*)(void*)intPtr;
+			return *(EntityComponentStore**)(void*)intPtr;
 		}
 	}
 
