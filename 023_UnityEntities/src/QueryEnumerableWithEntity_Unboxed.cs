@@ -112,16 +112,16 @@ public struct QueryEnumerableWithEntity_Unboxed<T1> where T1 : unmanaged
 		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_TSharedComponent1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667845);
 		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_TSharedComponent1_TSharedComponent2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667846);
 		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667847);
-		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667848);
+		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667848);
 		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667849);
-		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667850);
-		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667851);
+		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667850);
+		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667851);
 		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667852);
-		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667853);
-		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667854);
+		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667853);
+		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667854);
 		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667855);
-		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667856);
-		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667857);
+		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667856);
+		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667857);
 		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithOptions_Public_QueryEnumerableWithEntity_Unboxed_1_T1_EntityQueryOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667858);
 		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithStoreEntityQueryInField_Public_QueryEnumerableWithEntity_Unboxed_1_T1_byref_EntityQuery_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667859);
 		QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_ValueTuple_Unboxed_2_T1_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr, 100667860);
@@ -169,7 +169,7 @@ public struct QueryEnumerableWithEntity_Unboxed<T1> where T1 : unmanaged
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TChangeFilter2>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_1, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
 		{
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TChangeFilter2>.NativeClassPtr))
@@ -191,7 +191,7 @@ public struct QueryEnumerableWithEntity_Unboxed<T1> where T1 : unmanaged
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent2>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_1, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
 		{
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr))
@@ -204,7 +204,7 @@ public struct QueryEnumerableWithEntity_Unboxed<T1> where T1 : unmanaged
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent2, TComponent3>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[3]
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_2, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[3]
 		{
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)),
@@ -226,7 +226,7 @@ public struct QueryEnumerableWithEntity_Unboxed<T1> where T1 : unmanaged
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent2>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_1, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
 		{
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr))
@@ -238,7 +238,7 @@ public struct QueryEnumerableWithEntity_Unboxed<T1> where T1 : unmanaged
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent2, TComponent3>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[3]
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_2, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[3]
 		{
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)),
@@ -259,7 +259,7 @@ public struct QueryEnumerableWithEntity_Unboxed<T1> where T1 : unmanaged
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent2>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_1, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
 		{
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr))
@@ -271,7 +271,7 @@ public struct QueryEnumerableWithEntity_Unboxed<T1> where T1 : unmanaged
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent2, TComponent3>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[3]
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_2, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[3]
 		{
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)),
