@@ -92,7 +92,7 @@ public class MemoryBinaryReader : Il2CppSystem.Object
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_content);
-            return (byte*) ptr;
+            return *(byte**) ptr;
         }
     }
 
