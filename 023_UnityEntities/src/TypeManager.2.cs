@@ -21,7 +21,7 @@ namespace Unity.Entities
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(type);
             // A null displayClass throws before the native call, since the by-ref argument must
             // point at real caller state.
-            arguments[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+            arguments[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
             IntPtr exception;
             // Static method, so the instance pointer is zero.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_TypeTreeNode_Type_byref___c__DisplayClass151_0_1, IntPtr.Zero, (void**)arguments, out exception);
