@@ -350,7 +350,7 @@ public abstract partial class TypeManager : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(type);
         // This uses the NotNull conversion, unlike the type argument, which uses the plain one.
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+        ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(TypeManager.NativeMethodInfoPtr_Method_Internal_Static_TypeTreeNode_Type_byref___c__DisplayClass151_0_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A zero pointer from the native side comes back as null rather than as an empty wrapper,
