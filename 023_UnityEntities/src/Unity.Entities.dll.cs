@@ -766,7 +766,8 @@ namespace Unity.Entities
         }
 
         /// <summary>
-        /// Returns an address computed from the object, not a value read through a managed field.
+        /// Returns the pointer stored at an address computed from the object, not a value read
+        /// through a managed field.
         /// </summary>
         public unsafe Unity.Entities.SystemState* m_StatePtr
         {
@@ -775,7 +776,7 @@ namespace Unity.Entities
                 // Object base plus the field's byte offset. For example, a base of 0x1000 and an
                 // offset of 0x10 give 0x1010.
                 nint num = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_StatePtr));
-                return (Unity.Entities.SystemState*)(void*)(System.IntPtr)num;
+                return *(Unity.Entities.SystemState**)(void*)(System.IntPtr)num;
             }
         }
 
