@@ -1160,7 +1160,7 @@ namespace Unity.Entities {
     public unsafe Unity.Entities.SystemState* m_ExternalAPIState {
       get {
         IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(World.NativeFieldInfoPtr_m_ExternalAPIState);
-        return (Unity.Entities.SystemState*) (void*) (IntPtr) num;
+        return *(Unity.Entities.SystemState**) (IntPtr) num;
       }
     }
 
