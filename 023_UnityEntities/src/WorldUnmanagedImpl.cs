@@ -172,6 +172,7 @@ namespace Unity.Entities
             if (DoubleUpdateAllocators != null)
             {
                 // Cannot automatically free the UpdateAllocator before OnDestroy, so free it here
+                DoubleUpdateAllocators->Dispose();
                 Memory.Unmanaged.Free(DoubleUpdateAllocators, AllocatorManager.Persistent);
                 DoubleUpdateAllocators = null;
             }

@@ -21,4 +21,7 @@ public struct DoubleRewindableAllocators
 		BlockAllocator = blockAllocator;
 		InitialSizeInBytes = initialSizeInBytes;
 	}
+
+	/// <summary>Gives the update allocator's blocks back.</summary>
+	public void Dispose() => UpdateAllocator.Dispose();
 }

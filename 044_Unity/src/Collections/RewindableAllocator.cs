@@ -31,4 +31,16 @@ public struct RewindableAllocator
 			return *(Allocator*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
+
+	/// <summary>Frees every block the allocator holds, which the engine does.</summary>
+	public unsafe void Dispose()
+	{
+		System.IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RewindableAllocator>.NativeClassPtr, false, "Dispose", "System.Void");
+		System.IntPtr exception = System.IntPtr.Zero;
+		fixed (RewindableAllocator* self = &this)
+		{
+			IL2CPP.il2cpp_runtime_invoke(method, (System.IntPtr)self, null, ref exception);
+		}
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
 }
