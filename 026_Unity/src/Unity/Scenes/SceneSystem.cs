@@ -115,7 +115,7 @@ namespace Unity.Scenes
                 {
                     // An entity with RequestSceneLoaded but no RequestSceneHeaderLoad loses its
                     // load request here, so it is not picked up again on later frames.
-                    EntityManager.RemoveComponent<RequestSceneLoaded>(entity);
+                    PostUpdateCommands.RemoveComponent<RequestSceneLoaded>(entity);
                     return;
                 }
             });
