@@ -92,10 +92,10 @@ namespace Unity.Entities
         [FieldOffset(32)]
         public uint Flags;
         /// <summary>
-        /// SequenceNumber begins at 36 and ends at 44; the bytes from 44 to 63 are left unmapped
+        /// SequenceNumber begins at 40 and ends at 48; the bytes from 48 to 63 are left unmapped
         /// here before the buffer at 64.
         /// </summary>
-        [FieldOffset(36)]
+        [FieldOffset(40)]
         public ulong SequenceNumber;
         /// <summary>
         /// Component data starts at byte 64, so the header may grow to 64 bytes without moving
