@@ -16,7 +16,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// The nested type is found through the parent class's pointer, so the parent must be resolved
     /// before this lookup.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 250)]
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=250")]
     public struct StaticArrayInitTypeSize250
     {
@@ -32,7 +32,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 295)]
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=295")]
     public struct StaticArrayInitTypeSize295
     {
