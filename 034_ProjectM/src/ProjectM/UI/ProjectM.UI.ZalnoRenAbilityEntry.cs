@@ -38,11 +38,12 @@ namespace ProjectM.UI {
             // The three slots must stay in the native parameter order (data, mana, input system),
             // because runtime_invoke binds them by position.
             IntPtr* __args = stackalloc IntPtr[3];
-            // Data is a boxed value type, and the native method receives a pointer to this box.
+            // Data is a boxed value type, and the native method receives a pointer to the value
+            // data inside this box.
             // The C# ref keyword never reassigns the caller's variable here. Any change the native
             // side makes can only show up through the same box. A null data throws before the
             // call.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+            __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
             // The nullable is passed as a pointer to its value data, which is what
             // il2cpp_runtime_invoke expects for a value-type argument. The wrapper object itself
             // must not be a null C# reference, or NotNull throws before the call. An empty
