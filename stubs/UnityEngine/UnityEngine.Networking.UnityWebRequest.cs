@@ -1,6 +1,7 @@
 // Stand-in for the engine's UnityEngine.Networking.UnityWebRequest (UnityEngine.UnityWebRequestModule.dll): a proxy bound to the native
 // class whose GET really runs, over HTTP, against the address the caller gives (nothing else is
-// contacted); the body received goes to its download handler, then the operation completes.
+// contacted); the body received goes to its download handler, how it ended to its result, then the
+// operation completes.
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -24,16 +25,28 @@ namespace UnityEngine.Networking
 		{
 		}
 
-		/// <summary>What the stand-in keeps on the native request: its address and its download handler.</summary>
+		/// <summary>How a request ended, as the engine reports it.</summary>
+		public enum Result
+		{
+			InProgress,
+			Success,
+			ConnectionError,
+			ProtocolError,
+		}
+
+		/// <summary>What the stand-in keeps on the native request: its address, its download handler and how it ended.</summary>
 		private sealed class Transfer
 		{
 			public string Address;
 			public IntPtr Handler;
+			public volatile Result Outcome;
 		}
 
 		private Transfer State => NativeRuntime.ManagedTarget(Pointer) as Transfer;
 
 		public DownloadHandler downloadHandler => State == null ? null : Il2CppObjectPool.Get<DownloadHandler>(State.Handler);
+
+		public Result result => State?.Outcome ?? Result.InProgress;
 
 		public static UnityWebRequest Get(string uri)
 		{
@@ -48,7 +61,8 @@ namespace UnityEngine.Networking
 		{
 			UnityWebRequestAsyncOperation operation = new UnityWebRequestAsyncOperation(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityWebRequestAsyncOperation>.NativeClassPtr));
 			operation.webRequest = this;
-			string address = State.Address;
+			Transfer transfer = State;
+			string address = transfer.Address;
 			DownloadHandler.Received received = downloadHandler.Data;
 			Task.Run(async () =>
 			{
@@ -56,10 +70,12 @@ namespace UnityEngine.Networking
 				{
 					using HttpResponseMessage response = await Http.GetAsync(address);
 					received.Text = await response.Content.ReadAsStringAsync();
+					transfer.Outcome = response.IsSuccessStatusCode ? Result.Success : Result.ProtocolError;
 				}
 				catch (Exception)
 				{
 					// A request that fails (no server, a bad address) completes with nothing downloaded.
+					transfer.Outcome = Result.ConnectionError;
 				}
 				operation.Finish();
 			});

@@ -23,13 +23,23 @@ namespace Unity.Services.Analytics.Internal
             await async;
 
             var response = new GeoIPResponse();
+            if (request.result != UnityWebRequest.Result.Success)
+            {
+                return response;
+            }
             var text = async.webRequest.downloadHandler.text;
+            var markerIndex = text.IndexOf("clientId: ");
             // Adding 10 skips the length of the "clientId: " marker, so the identifier starts just
             // after it.
-            var startIndex = text.IndexOf("clientId: ") + 10;
+            var startIndex = markerIndex + 10;
             // The identifier runs up to, but not including, the first ".~n/," marker.
+            var endIndex = text.IndexOf(".~n/,");
+            if (markerIndex < 0 || endIndex < startIndex)
+            {
+                return response;
+            }
             response.identifier = text.Substring(startIndex,
-                text.IndexOf(".~n/,") - startIndex);
+                endIndex - startIndex);
             return response;
         }
     }
