@@ -14,8 +14,8 @@ namespace Unity.Services.Analytics
     {
       // Allocates the native object through the IntPtr constructor, then runs its native
       // constructor on it. A native exception is rethrown here as a managed one.
-      IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(TransactionCurrencyConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr exc = IntPtr.Zero;
+      IL2CPP.il2cpp_runtime_invoke(TransactionCurrencyConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
