@@ -680,18 +680,20 @@ public class CompanionGameObjectUpdateTransformSystem : SystemBase
 	private static readonly nint NativeMethodInfoPtr_Method_Public_Static_Void_byref_RemoveDestroyedEntitiesArgs_PDM_0;
 
 	/// <summary>
-	/// Although these are named like statics, they are read at an offset from this instance's
-	/// pointer. The value returned is a copy of the marker.
+	/// Although these are reached through an instance, they read and write the native static
+	/// fields. The value returned is a copy of the marker.
 	/// </summary>
 	public unsafe ProfilerMarker s_ProfilerMarkerAddNew
 	{
 		get
 		{
-			return *(ProfilerMarker*)((byte*)(nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_ProfilerMarkerAddNew));
+			ProfilerMarker result = default(ProfilerMarker);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ProfilerMarkerAddNew, &result);
+			return result;
 		}
 		set
 		{
-			*(ProfilerMarker*)((byte*)(nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_ProfilerMarkerAddNew)) = value;
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_ProfilerMarkerAddNew, &value);
 		}
 	}
 
@@ -699,11 +701,13 @@ public class CompanionGameObjectUpdateTransformSystem : SystemBase
 	{
 		get
 		{
-			return *(ProfilerMarker*)((byte*)(nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_ProfilerMarkerRemove));
+			ProfilerMarker result = default(ProfilerMarker);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ProfilerMarkerRemove, &result);
+			return result;
 		}
 		set
 		{
-			*(ProfilerMarker*)((byte*)(nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_ProfilerMarkerRemove)) = value;
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_ProfilerMarkerRemove, &value);
 		}
 	}
 
@@ -711,11 +715,13 @@ public class CompanionGameObjectUpdateTransformSystem : SystemBase
 	{
 		get
 		{
-			return *(ProfilerMarker*)((byte*)(nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_ProfilerMarkerUpdate));
+			ProfilerMarker result = default(ProfilerMarker);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ProfilerMarkerUpdate, &result);
+			return result;
 		}
 		set
 		{
-			*(ProfilerMarker*)((byte*)(nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_ProfilerMarkerUpdate)) = value;
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_ProfilerMarkerUpdate, &value);
 		}
 	}
 
