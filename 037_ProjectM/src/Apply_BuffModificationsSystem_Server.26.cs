@@ -60,7 +60,7 @@ namespace ProjectM
             // Nothing runs until the modification data has been initialized.
             if (BuffModifications.BuffModifications._Initialized) {
                 #region ReadBuffers
-                var getBoolModifications = GetBufferFromEntity<BoolModificationBuffer>(true);
+                var getBoolModifications = GetBufferFromEntity<BoolModificationBuffer>();
                 var getTakeDamageInSun = GetComponentDataFromEntity<TakeDamageInSun>();
                 // IgnoreNPC is false for every update, so NPC entries are never filtered out by
                 // this flag.
@@ -69,14 +69,17 @@ namespace ProjectM
                     IgnoreNPC = false
                 };
                 // All structural changes are recorded here and played back at the end of
-                // simulation. This keeps the parallel job from changing entity layout while it
+                // simulation. This keeps the job from changing entity layout while it
                 // iterates.
                 var commandBuffer = endSim.CreateCommandBuffer();
                 #endregion
                 #region Run the job
                 Entities
+                    .WithoutBurst()
+                    .WithAll<BoolModificationBuffer, Disabled>()
+                    .WithNone<PrefabGUID>()
+                    .WithEntityQueryOptions(EntityQueryOptions.IncludeDisabled | EntityQueryOptions.FilterWriteGroup)
                     .WithStoreEntityQueryInField(ref entityQuery)
-                    .WithReadOnly(getBoolModifications)
                     .WithReadOnly(getTakeDamageInSun)
                     .WithReadOnly(modificationStruct)
                     .ForEach((Entity entity, in Buff buff) =>
@@ -144,13 +147,12 @@ namespace ProjectM
                                                     commandBuffer.RemoveComponent<StackModifiers_ExtraStacks>(buff.Target);
                                                 }
 
-                                                // Clearing these flags before the two blocks below
-                                                // changes their outcome for this entry. With
-                                                // AddSpellDatasToUnitWithCooldowns and
-                                                // AddSpellDatasToNpcs now false, the cooldown block
-                                                // is skipped and the resource block is skipped too.
+                                                // The two blocks below read the flags saved before
+                                                // they are cleared, so clearing them does not
+                                                // change the outcome for this entry.
                                                 // The buffer element is written back because the
                                                 // indexer returns a copy of the struct.
+                                                BoolModificationBuffer savedModification = currentBoolModifications[i];
                                                 if (currentBoolModifications[i].AddSpellDatas)
                                                 {
                                                     BoolModificationBuffer modification = currentBoolModifications[i];
@@ -167,7 +169,7 @@ namespace ProjectM
                                                 // for the slot whose PrefabGUID matches the stored
                                                 // ability group and stops at the first match in each
                                                 // group.
-                                                if (currentBoolModifications[i].AddSpellDatasToUnitWithCooldowns && !currentBoolModifications[i].AllowCooldowns)
+                                                if (savedModification.AddSpellDatasToUnitWithCooldowns && !currentBoolModifications[i].AllowCooldowns)
                                                 {
                                                     if (Bootstrap.GetEntityManager().HasComponent<AbilityBar_Shared>(buff.BuffEffectTarget))
                                                     {
@@ -219,7 +221,7 @@ namespace ProjectM
                                                 // update, any entry with AddSpellDatasToNpcs
                                                 // qualifies here, as well as entries for units with
                                                 // cooldowns.
-                                                if ((currentBoolModifications[i].AddSpellDatasToUnitWithCooldowns || (currentBoolModifications[i].AddSpellDatasToNpcs && !modificationStruct.IgnoreNPC)) && currentBoolModifications[i].AddResource)
+                                                if ((savedModification.AddSpellDatasToUnitWithCooldowns || (savedModification.AddSpellDatasToNpcs && !modificationStruct.IgnoreNPC)) && currentBoolModifications[i].AddResource)
                                                 {
                                                     PrefabGUID resourcePrefab;
                                                     // Only these three resource names map to a buff
@@ -298,7 +300,7 @@ namespace ProjectM
                             }
                         }
                         #endregion
-                    }).ScheduleParallel();
+                    }).Run();
                 // Registering the job handle makes the command buffer system wait for this job to
                 // finish before it plays back the recorded commands.
                 endSim.AddJobHandleForProducer(Dependency);

@@ -23,6 +23,29 @@ namespace Unity.Entities.CodeGeneratedJobForEach
             return Call(Generic("WithAll", Il2CppClassPointerStore<T>.NativeClassPtr), null);
         }
 
+        public ForEachLambdaJobDescription WithAll<T1, T2>()
+        {
+            return Call(Generic("WithAll", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr), null);
+        }
+
+        public ForEachLambdaJobDescription WithNone<T>()
+        {
+            return Call(Generic("WithNone", Il2CppClassPointerStore<T>.NativeClassPtr), null);
+        }
+
+        public unsafe ForEachLambdaJobDescription WithEntityQueryOptions(EntityQueryOptions options)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &options;
+            return Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ForEachLambdaJobDescription>.NativeClassPtr, false, "WithEntityQueryOptions", "Unity.Entities.CodeGeneratedJobForEach.ForEachLambdaJobDescription", "Unity.Entities.EntityQueryOptions"), args);
+        }
+
+        /// <summary>The engine runs the lambda as managed code, so it may call managed members.</summary>
+        public ForEachLambdaJobDescription WithoutBurst()
+        {
+            return Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ForEachLambdaJobDescription>.NativeClassPtr, false, "WithoutBurst", "Unity.Entities.CodeGeneratedJobForEach.ForEachLambdaJobDescription"), null);
+        }
+
         public unsafe ForEachLambdaJobDescription WithReadOnly<T>(T capturedVariable)
         {
             void** args = stackalloc void*[1];
