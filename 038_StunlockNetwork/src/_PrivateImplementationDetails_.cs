@@ -14,7 +14,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 	private static readonly global::System.IntPtr NativeFieldInfoPtr__698066CAA53905FEFBF898D67BC0B25D5B574FE57AB2D23EBB587E18C5376C15;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0;
 
-	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 1803)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1803")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -29,7 +29,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 		}
 	}
 
-	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 1980)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1980")]
 	public struct ValueTypeNPrivateSealed1
 	{
