@@ -42,11 +42,17 @@ public partial struct NativeQueue<T> where T : unmanaged
 		/// </summary>
 		public UnsafeQueue<T>.Enumerator m_Enumerator;
 
-		public Il2CppSystem.Object System_Collections_IEnumerator_Current
+		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1691351, XrefRangeEnd = 1691355, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
-			get;
+			get
+			{
+				IntPtr exc = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr) : null;
+			}
 		}
 
 		/// <summary>
