@@ -41,7 +41,7 @@ public struct SortJob_Unboxed<T, U> where T : unmanaged where U : unmanaged
 				// included, so it is added to the wrapper's object pointer. If the wrapper holds
 				// no pointer, the call throws.
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
-				return (T*)(void*)(IntPtr)num;
+				return *(T**)(void*)num;
 			}
 		}
 
@@ -207,7 +207,7 @@ public struct SortJob_Unboxed<T, U> where T : unmanaged where U : unmanaged
 				// Same addressing as SegmentSort: the field offset is added to the boxed object
 				// pointer.
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
-				return (T*)(void*)(IntPtr)num;
+				return *(T**)(void*)num;
 			}
 		}
 
