@@ -2,6 +2,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
+using System.Runtime.CompilerServices;
 using Unity.Collections.LowLevel.Unsafe;
 
 namespace Unity.Collections;
@@ -41,11 +42,18 @@ public struct UnsafeQueue<T> where T : unmanaged
 
 		public int m_Index;
 
-		public Il2CppSystem.Object CurrentObject
+		public unsafe Il2CppSystem.Object CurrentObject
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1693245, XrefRangeEnd = 1693248, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			get;
+			get
+			{
+				IntPtr exception = default(IntPtr);
+				void** args = null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (IntPtr)Unsafe.AsPointer(ref this), args, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return (result != (IntPtr)0) ? new Il2CppSystem.Object(result) : null;
+			}
 		}
 
 		public T value;
