@@ -89,7 +89,7 @@ namespace Unity.Entities
         /// </summary>
         static FixedListUtilities()
         {
-            Il2CppClassPointerStore<FixedListUtilities>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Entities", "FixedListUtilities");
+            Il2CppClassPointerStore<FixedListUtilities>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "FixedListUtilities");
             // Runs the native static constructor, so the first invoked method sees initialized
             // native statics.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FixedListUtilities>.NativeClassPtr);
