@@ -88,6 +88,7 @@ namespace Unity.Physics.Authoring
                                             new PhysicsColliderKeyEntityPair(key, entityCompound, indexCompound, true));
                                     // destroy the CompoundCollider or the Entity
                                     ECB.DestroyEntity(chunkIndex, entity);
+                                    break;
                                 }
                             }
                         }
