@@ -58,6 +58,7 @@ namespace Unity.Physics.Authoring
             // The runtime minimum is EPSILON rather than the recommended 1e-3, so only zero or
             // negative tolerances are raised.
             OnValidate(ref output, math.EPSILON);
+            output.MinimumAngle = math.radians(output.MinimumAngle);
 
             return output;
         }

@@ -67,6 +67,8 @@ namespace Unity.Mathematics
 
 		public static bool all(bool3 x) => x.x && x.y && x.z;
 
+		public static float radians(float degrees) => degrees * (MathF.PI / 180f);
+
 		public static float3 radians(float3 degrees) => degrees * (MathF.PI / 180f);
 
 		public static float3 degrees(float3 radians) => radians * (180f / MathF.PI);
