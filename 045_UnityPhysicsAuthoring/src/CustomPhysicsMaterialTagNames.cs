@@ -31,8 +31,8 @@ namespace Unity.Physics.Authoring
                 foreach (var name in m_TagNames)
                 {
                     Assert.IsNotNull(name, "The name must be assigned for all custom tags.");
-                    // Checked before Add, so any repeat of an earlier name fails.
-                    Assert.IsFalse(uniqueNames.Contains(name), "The same name cannot be used for multiple custom tags.");
+                    // Checked before Add, so any repeat of an earlier non-empty name fails.
+                    Assert.IsFalse(!string.IsNullOrEmpty(name) && uniqueNames.Contains(name), "The same name cannot be used for multiple custom tags.");
                     uniqueNames.Add(name);
                 }
             }
