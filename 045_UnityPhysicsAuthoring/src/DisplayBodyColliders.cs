@@ -33,6 +33,7 @@ namespace Unity.Physics.Authoring
             public Dictionary<IntPtr, UnityEngine.Mesh> _ColliderPointerHashToMesh;
             private RenderInputData _NormalRenderData;
             private RenderInputData _HighlightedRenderData;
+            private readonly List<UnityEngine.Mesh> _FrameMeshes = new List<UnityEngine.Mesh>();
 
             [StructLayout(LayoutKind.Explicit)]
             public unsafe struct MeshColliderData
@@ -126,17 +127,18 @@ namespace Unity.Physics.Authoring
                         {
                             var colliderData = colliderDisplayDataList[i];
 
+                            if (index == 1)
+                            {
+                                var highlighted = (NativeList<HighlightedCollider>*)HighlightedColliders;
+                                var isHighlighted = false;
+                                for (int h = 0; h < highlighted->Length && !isHighlighted; h++)
+                                    isHighlighted = (*highlighted)[h].RigidBodyIndex == colliderData.RigidBodyIndex;
+                                if (!isHighlighted)
+                                    continue;
+                            }
+
                             var type = colliderData.Collider.Value.Type;
-                            // In the normal pass a compound entry is skipped here, so its children
-                            // are added neither from this list nor through AddCompound in this
-                            // pass.
-                            if (index == 0 && type == ColliderType.Compound)
-                                continue; // Loop over all children below
                             var transform = (*bodies)[colliderData.RigidBodyIndex].WorldFromBody;
-                            // The mass-distribution offset is applied to every body except the
-                            // last one in the array.
-                            if (colliderData.RigidBodyIndex < bodies->Length - 1)
-                                transform = math.mul(transform, colliderData.Collider.Value.MassProperties.MassDistribution.Transform);
 
                             switch (type)
                             {
@@ -227,9 +229,9 @@ namespace Unity.Physics.Authoring
 
                     ref var sphereMatrices = ref ((SharedStaticMatrices*)data.SphereMatrices)->Data;
                     var sphereTransform = math.mul(transform, new RigidTransform(quaternion.identity, collider->Center));
-                    // The radius is used directly as a uniform scale, so a radius of 0.5 gives a
-                    // scale of 0.5 on all three axes.
-                    var matrix = float4x4.TRS(sphereTransform.pos, sphereTransform.rot, new float3(collider->Radius));
+                    // The diameter is used as a uniform scale, so a radius of 0.5 gives a
+                    // scale of 1 on all three axes.
+                    var matrix = float4x4.TRS(sphereTransform.pos, sphereTransform.rot, new float3(2 * collider->Radius));
 
                     sphereMatrices->Add(ref matrix);
                 }
@@ -247,15 +249,17 @@ namespace Unity.Physics.Authoring
                     // Height scale is half the segment length: vertices 2 apart give a Y scale of
                     // 1, radius 0.25 gives X and Z scale of 0.5.
                     var scale = new float3(2 * collider->Radius, math.length(collider->Vertex0 - collider->Vertex1) / 2f, 2 * collider->Radius);
-                    // The cylinder is placed at the midpoint of the two vertices with identity
-                    // rotation in collider space.
-                    var scaledTransform = math.mul(transform, new RigidTransform(quaternion.identity, 0.5f * (collider->Vertex0 + collider->Vertex1)));
+                    // The cylinder is placed at the midpoint of the two vertices and rotated from
+                    // the Y axis onto the segment direction in collider space.
+                    var axis = math.normalizesafe(collider->Vertex1 - collider->Vertex0, new float3(0f, 1f, 0f));
+                    var rotation = math.normalizesafe(new quaternion(new float4(math.cross(new float3(0f, 1f, 0f), axis), 1f + axis.y)));
+                    var scaledTransform = math.mul(transform, new RigidTransform(rotation, 0.5f * (collider->Vertex0 + collider->Vertex1)));
                     var matrix0 = float4x4.TRS(scaledTransform.pos, scaledTransform.rot, scale);
 
                     // Re-adjust scaling to account for sphere
                     scale = new float3(2 * collider->Radius);
-                    // One sphere caps each end of the segment, scaled by the diameter rather than
-                    // the radius used in AddSphere.
+                    // One sphere caps each end of the segment, scaled by the diameter as in
+                    // AddSphere.
                     scaledTransform = math.mul(transform, new RigidTransform(quaternion.identity, collider->Vertex0));
                     var matrix1 = float4x4.TRS(scaledTransform.pos, scaledTransform.rot, scale);
 
@@ -332,6 +336,10 @@ namespace Unity.Physics.Authoring
 
             protected unsafe void RenderWorldColliders(ShowPhysicsColliders showPhysicsColliders, ref CollisionWorld world, bool alwaysRender, NativeList<HighlightedCollider> highlightedColliders)
             {
+                foreach (var frameMesh in _FrameMeshes)
+                    UnityEngine.Object.DestroyImmediate(frameMesh);
+                _FrameMeshes.Clear();
+
                 // Generate graphics
                 Array.Resize(ref _LocalToWorld, 6000);
                 // Both buffer sets are emptied before scheduling, because the job only appends to
@@ -397,9 +405,8 @@ namespace Unity.Physics.Authoring
                     // The list starts with one default matrix element in addition to its reserved
                     // capacity.
                     var usedMatrices = new NativeList<Matrix4x4>(convexColliders->Length, Allocator.Temp) { new Matrix4x4() };
-                    // One scratch mesh is reused for every uncached convex collider, cleared and
-                    // regenerated before each draw.
-                    var mesh = new UnityEngine.Mesh();
+                    // Each uncached convex collider gets its own mesh, kept until the next render
+                    // so queued draws still see its geometry.
 
                     for (int i = 0; i < convexColliders->Length; i++)
                     {
@@ -410,10 +417,11 @@ namespace Unity.Physics.Authoring
                         if (TryRenderConvexCollider(memberData.ColliderPtr, material, usedMatrices, ref _LocalToWorld, _ColliderPointerHashToMesh, memberData.RigidTransform))
                         continue;
 
-                        mesh.Clear(false);
+                        var mesh = new UnityEngine.Mesh();
+                        _FrameMeshes.Add(mesh);
                         GenerateMeshFromColliderGeometry(ref mesh, memberData.ColliderPtr);
-                        // Bounds are recomputed after regeneration so the drawn mesh is not culled
-                        // using the previous collider's bounds.
+                        // Bounds are recomputed after generation so the drawn mesh is culled
+                        // using this collider's bounds.
                         mesh.RecalculateBounds();
 
                         DrawMatrices(material, new NativeArray<Matrix4x4>(new Matrix4x4[] { new float4x4(memberData.RigidTransform) }, Allocator.Temp), mesh);
@@ -441,7 +449,13 @@ namespace Unity.Physics.Authoring
                 // DrawMeshInstanced takes a managed array, so the native data is copied once more
                 // per call.
                 var matrices = matricesData.ToArray();
-                Graphics.DrawMeshInstanced(mesh, 0, material, matrices);
+                for (int start = 0; start < matrices.Length; start += 1023)
+                {
+                    var count = math.min(1023, matrices.Length - start);
+                    var chunk = new Matrix4x4[count];
+                    Array.Copy(matrices, start, chunk, 0, count);
+                    Graphics.DrawMeshInstanced(mesh, 0, material, chunk, count);
+                }
             }
         }
     }
