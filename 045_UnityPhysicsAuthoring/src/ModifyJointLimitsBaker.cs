@@ -11,9 +11,12 @@ namespace Unity.Physics.Authoring
 
             // Requires a PhysicsJointAuthoring on the same GameObject; its values are stored as
             // the starting joint the runtime scales from.
+            var joint = GetComponent<PhysicsJointAuthoring>();
+            if (joint == null)
+                return;
             AddSharedComponentManaged(entity, new ModifyJointLimits()
             {
-                InitialValue = authoring.GetComponent<PhysicsJointAuthoring>().ValuesInternal,
+                InitialValue = joint.ValuesInternal,
                 AngularRangeScalar = authoring.AngularRangeScalar,
                 LinearRangeScalar = authoring.LinearRangeScalar,
             });

@@ -1,11 +1,12 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Unity.Entities
 {
     /// <summary>
-    /// What a baker's own code asks of the baking: the entity of its authoring object and the
-    /// components it adds to it. Each is done by the engine, through the native method of its name,
+    /// What a baker's own code asks of the baking: the entity of its authoring object, the
+    /// components on that object and the components it adds to it. Each is done by the engine, through the native method of its name,
     /// generic ones closed over the component's type.
     /// </summary>
     public partial class IBaker
@@ -35,6 +36,16 @@ namespace Unity.Entities
             void** args = stackalloc void*[1];
             args[0] = &flags;
             return *(Entity*)IL2CPP.il2cpp_object_unbox(Invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBaker>.NativeClassPtr, false, "GetEntity", "Unity.Entities.Entity", "Unity.Entities.TransformUsageFlags"), args));
+        }
+
+        /// <summary>
+        /// The component of the type on the authoring object, or null; asked through the baking, so
+        /// the baker is run again when it changes.
+        /// </summary>
+        public unsafe T GetComponent<T>() where T : UnityEngine.Component
+        {
+            IntPtr result = Invoke(MethodInfoStoreGeneric_GetComponent_Public_T_0<T>.Pointer, null);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<T>(result);
         }
 
         /// <summary>Adds the component to the authoring object's primary entity.</summary>
