@@ -8,9 +8,12 @@ namespace Unity.Physics.Authoring
     [UpdateInGroup(typeof(PostBakingSystemGroup))]
     public partial struct PostProcessPhysicsTransformBakingSystem : ISystem
     {
+        private EntityCommandBuffer m_PostProcessEcb;
+
         public void OnUpdate(ref SystemState state)
         {
             var ecb = new EntityCommandBuffer(Allocator.TempJob);
+            m_PostProcessEcb = ecb;
             foreach (var(physicsPostProcessing, entity) in SystemAPI
                      .Query<PhysicsPostProcessData>().WithEntityAccess())
             {
@@ -34,7 +37,7 @@ namespace Unity.Physics.Authoring
             if (motion.IsKinematic || !physicsPostProcessing.IsDynamic)
             {
                 //Remove temporary motion data
-                state.EntityManager.RemoveComponent<PhysicsMotion>(entity);
+                m_PostProcessEcb.RemoveComponent<PhysicsMotion>(entity);
             }
         }
     }
