@@ -49,7 +49,7 @@ namespace Unity.Physics.Authoring
 
             {
                 var entityManager = state.EntityManager;
-                var bakedCollidersQuery = SystemAPI.QueryBuilder().WithAllRW<PhysicsColliderBakedData>().Build();
+                var bakedCollidersQuery = _IgnoreStaticBakingOfColliderQuery;
                 var es = bakedCollidersQuery.ToEntityArray(state.WorldUpdateAllocator);
                 // This only targets entities still holding PhysicsColliderBakedData, meaning their
                 // shapes already live in a root, so they are not registered twice.
