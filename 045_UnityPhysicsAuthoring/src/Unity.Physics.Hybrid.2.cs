@@ -26,7 +26,7 @@ namespace Unity.Physics.Authoring
             // A null shape is passed as a zero pointer rather than rejected here.
             arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(shape);
             arguments[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(buffer);
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BaseColliderBaker<TU>.MethodInfoStoreGeneric_FindFirstEnabledAncestor_Protected_GameObject_GameObject_List_1_TU_0.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FindFirstEnabledAncestor_Protected_GameObject_GameObject_List_1_TU_0<TU>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             // Turns a native exception into a managed one before the result is used. Without it a
             // failed call would look like a null return.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -44,7 +44,7 @@ namespace Unity.Physics.Authoring
             nint* arguments = stackalloc nint[2];
             arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(shape);
             arguments[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(buffer);
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BaseColliderBaker<TU>.MethodInfoStoreGeneric_FindTopmostEnabledAncestor_Protected_GameObject_GameObject_List_1_TU_0.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FindTopmostEnabledAncestor_Protected_GameObject_GameObject_List_1_TU_0<TU>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(result);
         }
@@ -87,14 +87,14 @@ namespace Unity.Physics.Authoring
         /// static constructor. Reading the outer NativeMethodInfoPtr field runs the outer static
         /// constructor first, so the open method pointer is set before MakeGenericMethod uses it.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_FindFirstEnabledAncestor_Protected_GameObject_GameObject_List_1_TU_0
+        private sealed class MethodInfoStoreGeneric_FindFirstEnabledAncestor_Protected_GameObject_GameObject_List_1_TU_0<TU>
         {
-            internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FindFirstEnabledAncestor_Protected_GameObject_GameObject_List_1_TU_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseColliderBaker<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FindFirstEnabledAncestor_Protected_GameObject_GameObject_List_1_TU_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseColliderBaker<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TU>.NativeClassPtr)) }))));
         }
 
-        private sealed class MethodInfoStoreGeneric_FindTopmostEnabledAncestor_Protected_GameObject_GameObject_List_1_TU_0
+        private sealed class MethodInfoStoreGeneric_FindTopmostEnabledAncestor_Protected_GameObject_GameObject_List_1_TU_0<TU>
         {
-            internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FindTopmostEnabledAncestor_Protected_GameObject_GameObject_List_1_TU_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseColliderBaker<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FindTopmostEnabledAncestor_Protected_GameObject_GameObject_List_1_TU_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseColliderBaker<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TU>.NativeClassPtr)) }))));
         }
     }
 
