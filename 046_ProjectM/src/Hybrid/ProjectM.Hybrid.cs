@@ -677,6 +677,7 @@ namespace ProjectM.Hybrid
 				// not resolve.
 				System.IntPtr classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ProjectM.Hybrid.GetHybridModelLocomotionSystem>.NativeClassPtr, "__codegen__OnUpdate_000001B9$PostfixBurstDelegate");
 				Il2CppInterop.Runtime.Il2CppClassPointerStore<ProjectM.Hybrid.GetHybridModelLocomotionSystem.OnUpdatePostfixBurstDelegate>.NativeClassPtr = classPtr;
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
 				NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663943);
 				NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663944);
 				NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_IntPtr_IntPtr_AsyncCallback_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663945);
