@@ -63,10 +63,10 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 
   /// <summary>
   /// The native size in the name is the only record of the field's length; the managed struct
-  /// declares no fields, so its own size does not follow from it.
+  /// declares no fields, so its size is set explicitly from it.
   /// </summary>
   [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3386")]
-  [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+  [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 3386)]
   public struct ValueTypeNPrivateSealed0
   {
     static ValueTypeNPrivateSealed0()
@@ -78,7 +78,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
   }
 
   [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=7925")]
-  [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+  [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 7925)]
   public struct ValueTypeNPrivateSealed1
   {
     static ValueTypeNPrivateSealed1()
