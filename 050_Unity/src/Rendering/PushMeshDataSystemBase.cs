@@ -92,6 +92,8 @@ namespace Unity.Rendering
                             // Hash keys both the per-frame shared-mesh map and the instance
                             // counts; meshes with equal hashes share one entry, and TryAdd keeps
                             // the first one seen this frame.
+                            if (!meshData.IsValid())
+                                return;
                             var hash = meshData.Value.Value.Hash;
                             m_MeshHashToSharedMeshData.TryAdd(hash, meshData);
                             changeDetected = true;
@@ -131,7 +133,10 @@ namespace Unity.Rendering
                                 if (!changeDetected || !EntityManager.HasComponent<SharedMeshData>(e))
                                     return;
 
-                                var hash = EntityManager.GetSharedComponentData<SharedMeshData>(e).Value.Value.Hash;
+                                var sharedMeshData = EntityManager.GetSharedComponentData<SharedMeshData>(e);
+                                if (!sharedMeshData.IsValid())
+                                    return;
+                                var hash = sharedMeshData.Value.Value.Hash;
                                 // A missing key leaves instanceCount at zero, so the first entity
                                 // for a hash stores 1; three entities sharing a hash end at 3.
                                 Parent.MeshHashToInstanceCount.TryGetValue(hash, out var instanceCount);
