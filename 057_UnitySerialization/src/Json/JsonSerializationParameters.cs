@@ -690,9 +690,9 @@ namespace Unity.Serialization.Json
 		[Flags]
 		public enum Overrides
 		{
-			None = 1,
-			Indent = 2,
-			StringEscapeHandling = 4
+			None = 0,
+			Indent = 1,
+			StringEscapeHandling = 2
 		}
 	}
 }
