@@ -127,7 +127,7 @@ namespace Unity.Serialization.Json
             get
             {
                 var __this = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_PinnedPtr));
-                return (char*) (void*) __this;
+                return *(char**) __this;
             }
         }
         
