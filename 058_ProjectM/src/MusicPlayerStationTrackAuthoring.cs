@@ -82,6 +82,7 @@ public class MusicPlayerStationTrackAuthoring : StunlockBehaviour
 				}
 				AddComponent(new MusicPlayerStationTrack_Shared
 				{
+					Name = authoring.Name,
 					RequiresRegionExplored = authoring.RequiresRegionExplored
 				});
 			}
@@ -89,6 +90,7 @@ public class MusicPlayerStationTrackAuthoring : StunlockBehaviour
 			{
 				AddComponent(new MusicPlayerStationTrack_Shared
 				{
+					Name = authoring.Name,
 					RequiresTechUnlock = true
 				});
 			}
