@@ -27,12 +27,12 @@ namespace ProjectM.Sequencer
             // Throws early if the wrapper no longer points at a native object, before any
             // arguments are marshalled.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exception;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* arguments = stackalloc IntPtr[1];
             *arguments = IL2CPP.Il2CppObjectBaseToPtr(blackboardBuilder);
             // The override is looked up on the object's actual class, so a native subclass's
             // IsNodeValid runs instead of this class's entry.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Node_Float4.NativeMethodInfoPtr_IsNodeValid_Public_Virtual_Boolean_BlackboardBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Node_Float4.NativeMethodInfoPtr_IsNodeValid_Public_Virtual_Boolean_BlackboardBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             // A native exception is rethrown here. Without this check the unbox below would read a
             // result that was never produced.
             Il2CppException.RaiseExceptionIfNecessary(exception);
