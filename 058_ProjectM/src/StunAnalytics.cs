@@ -365,7 +365,7 @@ namespace ProjectM {
                 // A null value becomes a zero pointer, so a key with a null argument still reaches
                 // the runtime.
                 args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                args[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+                args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
                 IntPtr exception = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEventArgument, IntPtr.Zero, (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -972,7 +972,7 @@ namespace ProjectM {
                     public unsafe bool FilterPayloadEntry(Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppSystem.Object> arg) {
                         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr* args = stackalloc IntPtr[1];
-                        args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg);
+                        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(arg));
                         IntPtr exception = IntPtr.Zero;
                         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FilterPayloadEntry, self, (void**)args, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
