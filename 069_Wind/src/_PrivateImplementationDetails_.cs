@@ -93,7 +93,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object {
     /// Explicit layout with no fields declared here; the native size is all that matters, since the
     /// value is only ever filled by a raw memory write.
     /// </summary>
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 48)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=48")]
     public struct StaticArrayInitTypeSize48 {
         static StaticArrayInitTypeSize48() {
@@ -103,7 +103,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object {
         }
     }
 
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 72)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=72")]
     public struct StaticArrayInitTypeSize72 {
         static StaticArrayInitTypeSize72() {
@@ -111,7 +111,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object {
         }
     }
 
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 605)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=605")]
     public struct StaticArrayInitTypeSize605 {
         static StaticArrayInitTypeSize605() {
@@ -119,7 +119,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object {
         }
     }
 
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 624)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=624")]
     public struct StaticArrayInitTypeSize624 {
         static StaticArrayInitTypeSize624() {
