@@ -34,10 +34,10 @@ namespace Stunlock.Core
         public static unsafe AssetReferenceType Unknown { [CallerCount(0)]
             get
             {
-                IntPtr ptr;
+                IntPtr ptr = IntPtr.Zero;
                 // A static property has no instance, so the target is IntPtr.Zero and no argument
                 // array is passed.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Unknown_Public_Static_get_AssetReferenceType_0, IntPtr.Zero, (void**) null, out ptr);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Unknown_Public_Static_get_AssetReferenceType_0, IntPtr.Zero, (void**) null, ref ptr);
                 // Any exception raised on the native side comes back through ptr and is rethrown
                 // here before the result is touched.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
