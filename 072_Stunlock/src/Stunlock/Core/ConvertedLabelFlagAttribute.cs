@@ -44,7 +44,7 @@ public class ConvertedLabelFlagAttribute : Il2CppSystem.Attribute
 		IntPtr ptr = default(IntPtr);
 		void** ptr2 = stackalloc void*[1];
 		*ptr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(label);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
 		// A native constructor failure is rethrown here.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
