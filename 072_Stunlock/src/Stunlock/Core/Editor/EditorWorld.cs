@@ -32,9 +32,10 @@ namespace Stunlock.Core.Editor
             // Converts this wrapper to its native pointer, which throws if the wrapper has no
             // native object behind it; the result is discarded.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // Instance call with no arguments. Any native exception comes back through the out
+            // Instance call with no arguments. Any native exception comes back through the ref
             // parameter instead of unwinding.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
+            IntPtr ex = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
             // Rethrows the native exception as a managed one, so a failed Enable does not go
             // unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -46,7 +47,8 @@ namespace Stunlock.Core.Editor
         {
             // Same pointer check as in Enable before invoking.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
+            IntPtr ex = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -54,7 +56,8 @@ namespace Stunlock.Core.Editor
         [CallerCount(6), CachedScanResults(RefRangeStart = 40, RefRangeEnd = 46, XrefRangeStart = 40, XrefRangeEnd = 46, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe EditorWorld() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EditorWorld>.NativeClassPtr))
 		{
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
+            IntPtr ex = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
