@@ -68,10 +68,10 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// The explicit layout has no declared fields, so its size comes from the native type, not from
-    /// this managed declaration.
+    /// The explicit layout has no declared fields, so its size is set on this managed declaration
+    /// to match the native type.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 7361)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=7361")]
     public struct StaticArrayInitTypeSize7361
     {
@@ -84,7 +84,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 8709)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=8709")]
     public struct StaticArrayInitTypeSize8709
     {
