@@ -26,8 +26,8 @@ namespace FMOD
 			// A null result is passed as a zero pointer and left for the native EndInvoke to
 			// handle.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr exc;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(DSP_CALLBACK.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(DSP_CALLBACK.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			// Any native exception is rethrown here, before the return value is unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native method returns a boxed RESULT, so the value is read from the unboxed
