@@ -22,12 +22,12 @@ namespace Stunlock.Localization
             // The first call only checks the handle and discards the result. The pointer is
             // fetched again for the invoke below.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr;
+            System.IntPtr intPtr = System.IntPtr.Zero;
             void* args = null;
             // Instance methods on a value type expect a pointer to the raw struct data, so the
             // boxed object is unboxed before the call. No arguments are passed, so args stays
             // null.
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out intPtr);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref intPtr);
             // The exception slot must be checked before converting the result. On a native throw
             // the returned pointer is not a usable string.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
