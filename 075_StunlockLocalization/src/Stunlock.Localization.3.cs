@@ -216,10 +216,10 @@ namespace Stunlock.Localization
             IntPtr exception;
             IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* arguments = stackalloc IntPtr[1];
-            // The value travels as a plain object pointer, so a null newValue throws here before
-            // the native call is made. Any change the native side makes through the by-ref slot is
-            // not copied back into newValue.
-            arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(newValue);
+            // The value travels as a pointer to its data inside the box, so a null newValue throws
+            // here before the native call is made. Any change the native side makes through the
+            // by-ref argument lands in that box, which newValue still wraps.
+            arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(newValue));
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateValue_Public_Boolean_byref_LocalizedKeyValue_0, thisPointer, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the bool boxed, so it is unboxed and read in place.
