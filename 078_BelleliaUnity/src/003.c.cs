@@ -38,11 +38,11 @@ public partial class vx_req_sessiongroup_set_tx_all_sessions_t : IDisposable {
   }
 
   /// <summary>
-  /// The upcast result owns its pointer (true), so disposing it may free memory separate from this
+  /// The upcast result does not own its pointer (false), so it must not outlive this
   /// request; a null argument yields null instead of a native call.
   /// </summary>
   public static implicit operator vx_req_base_t(vx_req_sessiongroup_set_tx_all_sessions_t t) {
-    return t == null ? null : new vx_req_base_t(BelleliaUnityPINVOKE.vx_req_sessiongroup_set_tx_all_sessions_t_op_upcast(vx_req_sessiongroup_set_tx_all_sessions_t.getCPtr(t)), true);
+    return t == null ? null : new vx_req_base_t(BelleliaUnityPINVOKE.vx_req_sessiongroup_set_tx_all_sessions_t_op_upcast(vx_req_sessiongroup_set_tx_all_sessions_t.getCPtr(t)), false);
   }
 
   public vx_req_base_t base_ {
