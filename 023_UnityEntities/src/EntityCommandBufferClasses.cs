@@ -322,10 +322,9 @@ public partial struct EntityCommandBuffer
         {
             get
             {
-                // Returns the address of the BufferNode field inside the native object, not a copy
-                // of its value. The pointer is valid only while the native object lives and stays
-                // where it is. Writes through it change the recorded command directly.
-                return (BufferHeaderNode*)(void*)(IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BufferNode));
+                // Returns the buffer node pointer stored in the field. Writes through it change the
+                // recorded command directly.
+                return *(BufferHeaderNode**)(void*)(IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BufferNode));
             }
         }
 
