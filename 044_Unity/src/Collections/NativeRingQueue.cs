@@ -139,8 +139,7 @@ namespace Unity.Collections
         }
 
         /// <summary>
-        /// Returns the address of the field inside the live native object, not a copy. It is only
-        /// valid while that object is alive and not moved.
+        /// Returns the ring queue pointer stored in the field.
         /// </summary>
         public UnsafeRingQueue<T>* Data
         {
@@ -148,7 +147,7 @@ namespace Unity.Collections
             {
                 // The field offset comes from the runtime and is measured from the object start,
                 // which includes the object header.
-                return (UnsafeRingQueue<T>*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
+                return *(UnsafeRingQueue<T>**)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
             }
         }
     }
