@@ -759,7 +759,7 @@ namespace Unity.Entities
 
         public Unity.Collections.DoubleRewindableAllocators* m_RateGroupAllocators 
         { 
-            get => (Unity.Collections.DoubleRewindableAllocators*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_RateGroupAllocators));
+            get => *(Unity.Collections.DoubleRewindableAllocators**)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_RateGroupAllocators));
         }
 
         public byte _RateGroupAllocatorsCreated_k__BackingField 
@@ -789,7 +789,7 @@ namespace Unity.Entities
 
         public Unity.Collections.DoubleRewindableAllocators* _CurrentGroupAllocators_k__BackingField 
         { 
-            get => (Unity.Collections.DoubleRewindableAllocators*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentGroupAllocators_k__BackingField));
+            get => *(Unity.Collections.DoubleRewindableAllocators**)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentGroupAllocators_k__BackingField));
         }
     }
 }
