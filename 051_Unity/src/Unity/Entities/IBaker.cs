@@ -178,68 +178,51 @@ namespace Unity.Entities
             }
 
             /// <summary>
-            /// Returns the address of the field inside the native object, not a copy; the pointer
-            /// is only valid while that object stays alive and unmoved, and writes through it
-            /// change the baker state directly.
+            /// Returns the pointer stored in the field; writes through it change the baker state
+            /// directly.
             /// </summary>
             public unsafe Unity.Entities.BakerState* BakerState
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BakerState));
-                    return (Unity.Entities.BakerState*)(void*)intPtr;
+                    return *(Unity.Entities.BakerState**)(void*)intPtr;
                 }
             }
 
-            /// <summary>
-            /// Address into the native object; the same lifetime rule as the other pointer
-            /// properties applies.
-            /// </summary>
             public unsafe Unity.Entities.BakerEntityUsage* Usage
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Usage));
-                    return (Unity.Entities.BakerEntityUsage*)(void*)intPtr;
+                    return *(Unity.Entities.BakerEntityUsage**)(void*)intPtr;
                 }
             }
 
-            /// <summary>
-            /// Address into the native object; the same lifetime rule as the other pointer
-            /// properties applies.
-            /// </summary>
             public unsafe Unity.Entities.Baking.BakeDependencies.RecordedDependencies* Dependencies
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dependencies));
-                    return (Unity.Entities.Baking.BakeDependencies.RecordedDependencies*)(void*)intPtr;
+                    return *(Unity.Entities.Baking.BakeDependencies.RecordedDependencies**)(void*)intPtr;
                 }
             }
 
-            /// <summary>
-            /// Address into the native object; the same lifetime rule as the other pointer
-            /// properties applies.
-            /// </summary>
             public unsafe Unity.Entities.Baking.BakerDebugState* DebugState
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DebugState));
-                    return (Unity.Entities.Baking.BakerDebugState*)(void*)intPtr;
+                    return *(Unity.Entities.Baking.BakerDebugState**)(void*)intPtr;
                 }
             }
 
-            /// <summary>
-            /// Address into the native object; the same lifetime rule as the other pointer
-            /// properties applies.
-            /// </summary>
             public unsafe Unity.Entities.BakedEntityData* BakedEntityData
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BakedEntityData));
-                    return (Unity.Entities.BakedEntityData*)(void*)intPtr;
+                    return *(Unity.Entities.BakedEntityData**)(void*)intPtr;
                 }
             }
 
