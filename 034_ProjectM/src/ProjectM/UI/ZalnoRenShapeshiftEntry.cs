@@ -177,9 +177,8 @@ public class ZalnoRenShapeshiftEntry : GridSelectionEntry
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
-	/// Forwards to the native implementation; ref-ness of data is not reproduced on the managed
-	/// side, so any changes the native method makes to its copy do not flow back into the caller's
-	/// wrapper.
+	/// Forwards to the native implementation with a pointer to data's value inside its box, so any
+	/// changes the native method makes show up through the caller's wrapper.
 	/// </summary>
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 4041849, RefRangeEnd = 4041853, XrefRangeStart = 4041831, XrefRangeEnd = 4041849, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -190,7 +189,7 @@ public class ZalnoRenShapeshiftEntry : GridSelectionEntry
 		Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[2];
-		*intPtr2 = Il2CppObjectBaseToPtrNotNull(data);
+		*intPtr2 = il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(data));
 		intPtr2[1] = Il2CppObjectBaseToPtr(inputSystem);
 		global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_byref_Data_InputSystem_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		// A native exception is returned through intPtr rather than thrown, so this rethrows it as
