@@ -157,6 +157,25 @@ public class AspectTypeTests
 	}
 }
 
+public class TypeTreeTests
+{
+	[Fact]
+	public unsafe void TheTypeTreeLookupsHandTheEngineTheDisplayClassDataByReference()
+	{
+		IntPtr typeManager = Il2CppClassPointerStore<TypeManager>.NativeClassPtr;
+		var closure = new TypeManager.__c__DisplayClass151_0();
+		var seen = new IntPtr[2];
+		using var first = new HostBody(IL2CPP.GetIl2CppMethodByToken(typeManager, 100665448), (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => { seen[0] = (IntPtr)args[1]; return IntPtr.Zero; });
+		using var second = new HostBody(IL2CPP.GetIl2CppMethodByToken(typeManager, 100665449), (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => { seen[1] = (IntPtr)args[1]; return IntPtr.Zero; });
+
+		TypeManager.Method_Internal_Static_TypeTreeNode_Type_byref___c__DisplayClass151_0_0(null, ref closure);
+		TypeManager.Method_Internal_Static_TypeTreeNode_Type_byref___c__DisplayClass151_0_1(null, ref closure);
+
+		IntPtr data = IL2CPP.il2cpp_object_unbox(closure.Pointer);
+		Assert.Equal(new[] { data, data }, seen);
+	}
+}
+
 public class SystemOrderTests
 {
 	[UpdateBefore(typeof(WorldTests))]
