@@ -53,6 +53,34 @@ public class StunlockTests
 	}
 
 	[Fact]
+	public unsafe void UpdatingAKeyValueByReferenceHandsTheHostTheValuesData()
+	{
+		IntPtr forcedClass = Il2CppClassPointerStore<FormattedForcedString>.NativeClassPtr;
+		var forced = new FormattedForcedString(IL2CPP.il2cpp_object_new(forcedClass));
+		LocalizedKeyValue target = new LocalizedKeyValue { Key = "name" };
+		LocalizedKeyValue newValue = new LocalizedKeyValue { Key = "name" };
+		var seen = new IntPtr[2];
+		NativeMethodBody record(int call) => (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => { seen[call] = (IntPtr)args[0]; return IntPtr.Zero; };
+		IntPtr forcedUpdate = IL2CPP.GetIl2CppMethodByToken(forcedClass, 100663570);
+		IntPtr valueUpdate = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalizedKeyValue>.NativeClassPtr, 100663545);
+		NativeRuntime.SetMethodBody(forcedUpdate, record(0));
+		NativeRuntime.SetMethodBody(valueUpdate, record(1));
+		try
+		{
+			forced.UpdateValue(ref newValue);
+			target.UpdateValue(ref newValue);
+
+			IntPtr data = IL2CPP.il2cpp_object_unbox(newValue.Pointer);
+			Assert.Equal(new[] { data, data }, seen);
+		}
+		finally
+		{
+			NativeRuntime.SetMethodBody(forcedUpdate, null);
+			NativeRuntime.SetMethodBody(valueUpdate, null);
+		}
+	}
+
+	[Fact]
 	public unsafe void APrefabGuidFromTheHostReadsItsHashAndAHashSetOnItIsWhatTheHostGets()
 	{
 		IntPtr klass = IL2CPP.GetIl2CppClass("Stunlock.Core.dll", "Stunlock.Core", "PrefabGUID");
