@@ -1,5 +1,7 @@
+using System;
 using Il2CppInterop.Runtime;
 using ProjectM.UI;
+using Tests.Entities;
 using Unity.Collections;
 using Unity.Entities;
 using UnityEngine;
@@ -30,5 +32,23 @@ public class Pm034Tests
 		Assert.Equal(parent.Pointer, *(System.IntPtr*)Field(system, "EntriesParent"));
 		Assert.Equal(parent.Pointer, system.EntriesParent.Pointer);
 		hidden.Dispose();
+	}
+
+	[Fact]
+	public unsafe void TheZalnoRenEntriesSetTheirDataByReferenceThroughItsValue()
+	{
+		IntPtr abilityClass = Il2CppClassPointerStore<ZalnoRenAbilityEntry>.NativeClassPtr;
+		IntPtr shapeshiftClass = Il2CppClassPointerStore<ZalnoRenShapeshiftEntry>.NativeClassPtr;
+		var abilityData = new ZalnoRenAbilityEntry.Data(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZalnoRenAbilityEntry.Data>.NativeClassPtr));
+		var shapeshiftData = new ZalnoRenShapeshiftEntry.Data(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZalnoRenShapeshiftEntry.Data>.NativeClassPtr));
+		var mana = new Il2CppSystem.Nullable<float>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<float>>.NativeClassPtr));
+		var seen = new IntPtr[2];
+		using var ability = new HostBody(IL2CPP.GetIl2CppMethodByToken(abilityClass, 100669247), (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => { seen[0] = (IntPtr)args[0]; return IntPtr.Zero; });
+		using var shapeshift = new HostBody(IL2CPP.GetIl2CppMethodByToken(shapeshiftClass, 100669253), (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => { seen[1] = (IntPtr)args[0]; return IntPtr.Zero; });
+
+		new ZalnoRenAbilityEntry(IL2CPP.il2cpp_object_new(abilityClass)).SetData(ref abilityData, mana, null);
+		new ZalnoRenShapeshiftEntry(IL2CPP.il2cpp_object_new(shapeshiftClass)).SetData(ref shapeshiftData, null);
+
+		Assert.Equal(new[] { IL2CPP.il2cpp_object_unbox(abilityData.Pointer), IL2CPP.il2cpp_object_unbox(shapeshiftData.Pointer) }, seen);
 	}
 }
