@@ -45,4 +45,17 @@ public class Pm058aTests
 
 		Assert.Equal((1, 9, 4), (calls, read.Index, read.Version));
 	}
+
+	[Fact]
+	public unsafe void AnAnalyticsEventArgumentReachesTheEngineWithTheClosuresData()
+	{
+		IntPtr add = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StunAnalytics.Client>.NativeClassPtr, 100664121);
+		var closure = new StunAnalytics.Client.SendEventClosure();
+		IntPtr seen = IntPtr.Zero;
+		using var body = new HostBody(add, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) => { seen = (IntPtr)args[2]; return IntPtr.Zero; });
+
+		StunAnalytics.Client.AddEventArgument("region", null, ref closure);
+
+		Assert.Equal(IL2CPP.il2cpp_object_unbox(closure.Pointer), seen);
+	}
 }
