@@ -43,11 +43,11 @@ namespace Unity.Properties.Internal
 
 		private static readonly IntPtr NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_IDictionaryPropertyVisitor_Property_2_TContainer_TDictionary_byref_TContainer_byref_TDictionary_0;
 
-		private sealed class MethodInfoStoreGeneric_Accept_Public_Abstract_Virtual_New_Void_IDictionaryPropertyVisitor_Property_2_TContainer_TDictionary_byref_TContainer_byref_TDictionary_0
+		private sealed class MethodInfoStoreGeneric_Accept_Public_Abstract_Virtual_New_Void_IDictionaryPropertyVisitor_Property_2_TContainer_TDictionary_byref_TContainer_byref_TDictionary_0<TContainer>
 		{
 			/// <summary>
 			/// This is evaluated lazily on first access to the nested class. The abstract method is
-			/// instantiated with TDictionary as its generic argument, then turned back into a
+			/// instantiated with TContainer as its generic argument, then turned back into a
 			/// native method pointer for the call.
 			/// </summary>
 			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(
@@ -58,7 +58,7 @@ namespace Unity.Properties.Internal
 							Il2CppClassPointerStore<IDictionaryPropertyAccept<TDictionary>>.NativeClassPtr))
 					.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 					{
-						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TDictionary>.NativeClassPtr))
+						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContainer>.NativeClassPtr))
 					}))));
 		}
 	}
