@@ -13,16 +13,16 @@ namespace Unity.Properties.Internal
         private static readonly IntPtr NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_IListPropertyVisitor_Property_2_TContainer_TList_byref_TContainer_byref_TList_0;
 
         /// <summary>
-        /// Captures TList from the enclosing generic type, so each closed outer type caches its own
-        /// pointer on first access.
+        /// Generic over the method's own TContainer and captures TList from the enclosing type, so
+        /// each closed instantiation caches its own pointer on first access.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_Accept_Public_Abstract_Virtual_New_Void_IListPropertyVisitor_Property_2_TContainer_TList_byref_TContainer_byref_TList_0
+        private sealed class MethodInfoStoreGeneric_Accept_Public_Abstract_Virtual_New_Void_IListPropertyVisitor_Property_2_TContainer_TList_byref_TContainer_byref_TList_0<TContainer>
         {
             /// <summary>
-            /// Closes the generic Accept definition over TList's native type alone, giving one
-            /// specialized method handle for each TList.
+            /// Closes the generic Accept definition over TContainer's native type alone, giving one
+            /// specialized method handle for each TContainer and TList.
             /// </summary>
-            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_IListPropertyVisitor_Property_2_TContainer_TList_byref_TContainer_byref_TList_0, Il2CppClassPointerStore<IListPropertyAccept<TList>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TList>.NativeClassPtr)) }))));
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_IListPropertyVisitor_Property_2_TContainer_TList_byref_TContainer_byref_TList_0, Il2CppClassPointerStore<IListPropertyAccept<TList>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContainer>.NativeClassPtr)) }))));
         }
 
         static IListPropertyAccept()
