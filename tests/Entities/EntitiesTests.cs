@@ -289,6 +289,26 @@ public class PlaybackTracingTests
 	}
 }
 
+public class DynamicBufferTests
+{
+	[Fact]
+	public unsafe void TheReinterpretSizeCheckComparesTheBuffersElementWithTheNewOne()
+	{
+		// The engine's check, as DynamicBuffer<Entity> holds it: closed over the type to reinterpret to.
+		IntPtr check = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicBuffer<Entity>>.NativeClassPtr, 100667098);
+		Type closedOver = null;
+		using var body = new HostBody(check, (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			closedOver = NativeRuntime.Method(m).GenericArguments[0].Managed;
+			return IntPtr.Zero;
+		});
+
+		DynamicBuffer<Entity>.AssertReinterpretSizesMatch<long>();
+
+		Assert.Equal(typeof(long), closedOver);
+	}
+}
+
 public class EntityManagerTests
 {
 	[Fact]
