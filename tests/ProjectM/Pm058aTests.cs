@@ -58,4 +58,15 @@ public class Pm058aTests
 
 		Assert.Equal(IL2CPP.il2cpp_object_unbox(closure.Pointer), seen);
 	}
+
+	[Fact]
+	public void TheBootstrapsFourthJobInitializesItsDirectCallThroughTheEngine()
+	{
+		IntPtr initialize = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ServerBootstrapSystem.ServerBootstrapSystem_1854D991_LambdaJob_4_Job.BurstDirectCall>.NativeClassPtr, 100664666);
+		int before = NativeRuntime.CallCount(initialize);
+
+		ServerBootstrapSystem.ServerBootstrapSystem_1854D991_LambdaJob_4_Job.BurstDirectCall.Initialize();
+
+		Assert.Equal(before + 1, NativeRuntime.CallCount(initialize));
+	}
 }
