@@ -153,4 +153,30 @@ public unsafe class PhysicsWorldTests
 		bodies.Dispose();
 		joints.Dispose();
 	}
+
+	private struct CountTriggers
+	{
+	}
+
+	[Fact]
+	public void ATriggerJobsEarlyInitRunsTheEnginesInitClosedOverTheJob()
+	{
+		Il2CppClassPointerStore<CountTriggers>.NativeClassPtr = IL2CPP.GetIl2CppClass("Tests.dll", "Tests.Physics", "CountTriggers");
+		IntPtr earlyJobInit = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.Physics.dll", "Unity.Physics", "ITriggerEventJobExtensions"), true, "EarlyJobInit", "System.Void");
+		Type closedOver = null;
+		NativeRuntime.SetMethodBody(earlyJobInit, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+		{
+			closedOver = NativeRuntime.Method(method).GenericArguments[0].Managed;
+			return IntPtr.Zero;
+		});
+		try
+		{
+			ITriggerEventJobExtensions.EarlyJobInit<CountTriggers>();
+			Assert.Equal(typeof(CountTriggers), closedOver);
+		}
+		finally
+		{
+			NativeRuntime.SetMethodBody(earlyJobInit, null);
+		}
+	}
 }
