@@ -106,4 +106,27 @@ public class AuthoringTests
 			NativeRuntime.SetMethodBody(bake, null);
 		}
 	}
+
+	[Fact]
+	public unsafe void AShapeBakerLooksForAnEnabledBodyAncestorThroughItsOwnNativeMethod()
+	{
+		IntPtr find = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseColliderBaker<PhysicsShapeAuthoring>>.NativeClassPtr, 100663977);
+		IntPtr body = NativeRuntime.NewObject(Il2CppClassPointerStore<UnityEngine.GameObject>.NativeClassPtr);
+		Type closedOver = null;
+		NativeRuntime.SetMethodBody(find, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+		{
+			closedOver = NativeRuntime.Method(method).GenericArguments[0].Managed;
+			return body;
+		});
+		try
+		{
+			var baker = new PhysicsShapeBaker(NativeRuntime.NewObject(Il2CppClassPointerStore<PhysicsShapeBaker>.NativeClassPtr));
+			UnityEngine.GameObject ancestor = baker.FindFirstEnabledAncestor<PhysicsBodyAuthoring>(null, null);
+			Assert.Equal((typeof(PhysicsBodyAuthoring), body), (closedOver, ancestor.Pointer));
+		}
+		finally
+		{
+			NativeRuntime.SetMethodBody(find, null);
+		}
+	}
 }
