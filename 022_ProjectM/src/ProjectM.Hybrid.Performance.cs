@@ -276,7 +276,7 @@ namespace ProjectM
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Object
 {
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 42)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=42")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -290,7 +290,7 @@ public sealed class _PrivateImplementationDetails_ : Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 74)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=74")]
 	public struct ValueTypeNPrivateSealed1
 	{
