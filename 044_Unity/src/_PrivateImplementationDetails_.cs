@@ -15,7 +15,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Stands in for a native fixed-size data block type. The byte count appears in the looked-up
     /// nested type name. The managed struct declares no fields of its own.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 192)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=192")]
     public struct ValueTypeNPrivateSealed4
     {
@@ -32,7 +32,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 16)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=16")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -45,7 +45,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 14321)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=14321")]
     public struct ValueTypeNPrivateSealed6
     {
@@ -58,7 +58,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 132)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=132")]
     public struct ValueTypeNPrivateSealed3
     {
@@ -71,7 +71,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 19)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=19")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -84,7 +84,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 64)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=64")]
     public struct ValueTypeNPrivateSealed2
     {
@@ -97,7 +97,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 6523)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=6523")]
     public struct ValueTypeNPrivateSealed5
     {
