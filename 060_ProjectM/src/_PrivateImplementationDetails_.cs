@@ -78,7 +78,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 3117)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=3117")]
 	public struct StaticArrayInitTypeSize3117
 	{
@@ -92,7 +92,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 9035)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=9035")]
 	public struct StaticArrayInitTypeSize9035
 	{
