@@ -52,7 +52,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// by-value copy relies on.
 	/// </summary>
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=1400")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1400)]
 	public struct StaticArrayInitTypeSize1400
 	{
 		static StaticArrayInitTypeSize1400()
@@ -64,7 +64,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=2268")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 2268)]
 	public struct StaticArrayInitTypeSize2268
 	{
 		static StaticArrayInitTypeSize2268()
