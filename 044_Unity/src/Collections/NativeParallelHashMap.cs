@@ -297,11 +297,17 @@ public struct NativeParallelHashMap<TKey, TValue>
 	{
 		public UnsafeParallelHashMapDataEnumerator m_Enumerator;
 		
-		public Il2CppSystem.Object cr
+		public unsafe Il2CppSystem.Object cr
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1690783, XrefRangeEnd = 1690787, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			get;
+			get
+			{
+				nint exc = default(nint);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return (intPtr != 0) ? new Il2CppSystem.Object(intPtr) : null;
+			}
 		}
 		
 		private static readonly IntPtr NativeFieldInfoPtr_m_Enumerator;
