@@ -183,11 +183,17 @@ namespace Unity.Collections
             /// </summary>
             public NativeParallelMultiHashMapIterator<TKey> iterator;
 
-            public Il2CppSystem.Object CurrentObject
+            public unsafe Il2CppSystem.Object CurrentObject
             {
                 [CallerCount(0)]
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1691219, XrefRangeEnd = 1691222, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                get;
+                get
+                {
+                    nint exc = default(nint);
+                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return (intPtr != 0) ? new Il2CppSystem.Object(intPtr) : null;
+                }
             }
 
             static Enumerator()
@@ -231,11 +237,17 @@ namespace Unity.Collections
 
             public UnsafeParallelHashMapDataEnumerator m_Enumerator;
 
-            public Il2CppSystem.Object CurrentObject
+            public unsafe Il2CppSystem.Object CurrentObject
             {
                 [CallerCount(0)]
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1691223, XrefRangeEnd = 1691227, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                get;
+                get
+                {
+                    nint exc = default(nint);
+                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return (intPtr != 0) ? new Il2CppSystem.Object(intPtr) : null;
+                }
             }
 
             static KeyValueEnumerator()
