@@ -162,11 +162,17 @@ namespace Unity.Collections.LowLevel.Unsafe
 
             public UnsafeParallelHashMapDataEnumerator m_Enumerator;
 
-            public Il2CppSystem.Object db
+            public unsafe Il2CppSystem.Object db
             {
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 [CallerCount(0)]
-                get;
+                get
+                {
+                    nint exc = default(nint);
+                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return (intPtr != 0) ? new Il2CppSystem.Object(intPtr) : null;
+                }
             }
 
             static Enumerator()
