@@ -157,7 +157,18 @@ namespace Unity.Collections.LowLevel.Unsafe
             /// <summary>
             /// Boxed form of the current item for the non-generic enumerator interface.
             /// </summary>
-            public Il2CppSystem.Object CurrentObject { [CallerCount(0)] [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1695571, XrefRangeEnd = 1695577, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get; }
+            public unsafe Il2CppSystem.Object CurrentObject
+            {
+                [CallerCount(0)]
+                [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1695571, XrefRangeEnd = 1695577, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+                get
+                {
+                    nint exc = default(nint);
+                    nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return (intPtr != 0) ? new Il2CppSystem.Object(intPtr) : null;
+                }
+            }
 
             static Enumerator()
             {
