@@ -152,11 +152,17 @@ namespace Unity.Entities.Baking
 
             public int m_InternalIndex;
 
-            public Il2CppSystem.Object CurrentObject
+            public unsafe Il2CppSystem.Object CurrentObject
             {
                 [Il2CppInterop.Common.Attributes.CallerCount(0)]
                 [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1988412, XrefRangeEnd = 1988416, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                get;
+                get
+                {
+                    nint exc = default(nint);
+                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(m_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return (intPtr != 0) ? new Il2CppSystem.Object(intPtr) : null;
+                }
             }
 
             static Enumerator()
