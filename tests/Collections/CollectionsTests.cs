@@ -239,3 +239,24 @@ public class NativeExtensionTests
 		Assert.Equal(new[] { ((IntPtr)0x100, new[] { 4, 5 }), ((IntPtr)0x100, new[] { 0x200 }) }, union);
 	}
 }
+
+public class NativeQueueTests
+{
+	[Fact]
+	public unsafe void AQueueEnumeratorHandsOutTheObjectItsNativeUntypedCurrentReturns()
+	{
+		var current = new Il2CppSystem.Object(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Object>.NativeClassPtr));
+		var enumerator = new NativeQueue<int>.Enumerator { m_Enumerator = new UnsafeQueue<int>.Enumerator { m_Index = 2, value = 7 } };
+		IntPtr self = IntPtr.Zero;
+		using var getter = new HostBody(Tests.ProjectM.Pm037Tests.Method<NativeQueue<int>.Enumerator>(100665568), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			self = o;
+			return current.Pointer;
+		});
+
+		Il2CppSystem.Object read = enumerator.System_Collections_IEnumerator_Current;
+
+		Assert.Equal(current.Pointer, read.Pointer);
+		Assert.Equal(7, *(int*)((byte*)self + 20));
+	}
+}
