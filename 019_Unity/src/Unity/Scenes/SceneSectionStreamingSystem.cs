@@ -431,20 +431,20 @@ public unsafe class SceneSectionStreamingSystem : SystemBase
 	}
 
 	/// <summary>
-	/// Profiler markers are value handles stored inline in the object. Reads return copies of the
-	/// handle.
+	/// Profiler markers are value handles kept in the class's static fields. Reads return copies of
+	/// the handle.
 	/// </summary>
 	public Unity.Profiling.ProfilerMarker s_MoveEntitiesFrom
 	{
 		get
 		{
-			System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_MoveEntitiesFrom);
-			return *(Unity.Profiling.ProfilerMarker*)fieldAddress;
+			Unity.Profiling.ProfilerMarker marker;
+			IL2CPP.il2cpp_field_static_get_value(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_MoveEntitiesFrom, &marker);
+			return marker;
 		}
 		set
 		{
-			System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_MoveEntitiesFrom);
-			*(Unity.Profiling.ProfilerMarker*)fieldAddress = value;
+			IL2CPP.il2cpp_field_static_set_value(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_MoveEntitiesFrom, &value);
 		}
 	}
 
@@ -452,13 +452,13 @@ public unsafe class SceneSectionStreamingSystem : SystemBase
 	{
 		get
 		{
-			System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_ExtractEntityRemapRefs);
-			return *(Unity.Profiling.ProfilerMarker*)fieldAddress;
+			Unity.Profiling.ProfilerMarker marker;
+			IL2CPP.il2cpp_field_static_get_value(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_ExtractEntityRemapRefs, &marker);
+			return marker;
 		}
 		set
 		{
-			System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_ExtractEntityRemapRefs);
-			*(Unity.Profiling.ProfilerMarker*)fieldAddress = value;
+			IL2CPP.il2cpp_field_static_set_value(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_ExtractEntityRemapRefs, &value);
 		}
 	}
 
@@ -466,13 +466,13 @@ public unsafe class SceneSectionStreamingSystem : SystemBase
 	{
 		get
 		{
-			System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_AddSceneSharedComponents);
-			return *(Unity.Profiling.ProfilerMarker*)fieldAddress;
+			Unity.Profiling.ProfilerMarker marker;
+			IL2CPP.il2cpp_field_static_get_value(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_AddSceneSharedComponents, &marker);
+			return marker;
 		}
 		set
 		{
-			System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_AddSceneSharedComponents);
-			*(Unity.Profiling.ProfilerMarker*)fieldAddress = value;
+			IL2CPP.il2cpp_field_static_set_value(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_AddSceneSharedComponents, &value);
 		}
 	}
 
@@ -494,13 +494,13 @@ public unsafe class SceneSectionStreamingSystem : SystemBase
 	{
 		get
 		{
-			System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_MoveEntities);
-			return *(Unity.Profiling.ProfilerMarker*)fieldAddress;
+			Unity.Profiling.ProfilerMarker marker;
+			IL2CPP.il2cpp_field_static_get_value(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_MoveEntities, &marker);
+			return marker;
 		}
 		set
 		{
-			System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_MoveEntities);
-			*(Unity.Profiling.ProfilerMarker*)fieldAddress = value;
+			IL2CPP.il2cpp_field_static_set_value(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_MoveEntities, &value);
 		}
 	}
 
@@ -508,13 +508,13 @@ public unsafe class SceneSectionStreamingSystem : SystemBase
 	{
 		get
 		{
-			System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_UpdateLoadOperation);
-			return *(Unity.Profiling.ProfilerMarker*)fieldAddress;
+			Unity.Profiling.ProfilerMarker marker;
+			IL2CPP.il2cpp_field_static_get_value(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_UpdateLoadOperation, &marker);
+			return marker;
 		}
 		set
 		{
-			System.IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_UpdateLoadOperation);
-			*(Unity.Profiling.ProfilerMarker*)fieldAddress = value;
+			IL2CPP.il2cpp_field_static_set_value(SceneSectionStreamingSystem.NativeFieldInfoPtr_s_UpdateLoadOperation, &value);
 		}
 	}
 
