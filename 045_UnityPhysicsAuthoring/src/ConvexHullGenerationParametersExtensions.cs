@@ -48,6 +48,7 @@ namespace Unity.Physics.Authoring
 
         public static ConvexHullGenerationParameters ToAuthoring(this ConvexHullGenerationParameters runtime)
         {
+            runtime.MinimumAngle = math.degrees(runtime.MinimumAngle);
             return runtime;
         }
 

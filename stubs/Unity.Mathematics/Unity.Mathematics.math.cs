@@ -71,6 +71,8 @@ namespace Unity.Mathematics
 
 		public static float3 radians(float3 degrees) => degrees * (MathF.PI / 180f);
 
+		public static float degrees(float radians) => radians * (180f / MathF.PI);
+
 		public static float3 degrees(float3 radians) => radians * (180f / MathF.PI);
 
 		/// <summary>The smallest power of two not below x; 0 for 0.</summary>
