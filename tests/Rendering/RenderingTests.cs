@@ -342,6 +342,34 @@ public unsafe class RenderingTests
 	}
 
 	[Fact]
+	public void ChunkRenderBoundsAreAddedAsAChunkComponent()
+	{
+		IntPtr flagField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TypeManager>.NativeClassPtr, "ChunkComponentTypeFlag");
+		IntPtr addComponent = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityManager>.NativeClassPtr, false, "AddComponent", "System.Void", "Unity.Entities.EntityQuery", "Unity.Entities.ComponentType");
+		int flag = 1 << 29, none = 0;
+		var added = new List<ComponentType>();
+		IL2CPP.il2cpp_field_static_set_value(flagField, &flag);
+		NativeRuntime.SetMethodBody(addComponent, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+		{
+			added.Add(*(ComponentType*)args[1]);
+			return IntPtr.Zero;
+		});
+		try
+		{
+			var system = new AddWorldAndChunkRenderBounds();
+			system.OnCreate();
+			system.OnUpdate();
+		}
+		finally
+		{
+			IL2CPP.il2cpp_field_static_set_value(flagField, &none);
+			NativeRuntime.SetMethodBody(addComponent, null);
+		}
+
+		Assert.Equal((0, flag), (added[0].TypeIndex.Value & flag, added[1].TypeIndex.Value & flag));
+	}
+
+	[Fact]
 	public void TheSceneBoundingVolumeBecomesTheBoxAroundTheRenderedBounds()
 	{
 		var world = new World(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<World>.NativeClassPtr));
