@@ -180,6 +180,27 @@ public class PhysicsTests
 	}
 
 	[Fact]
+	public void AHullPlaneFitAboutAnOriginIsTheFitOfThePointsMovedToIt()
+	{
+		Type ols = typeof(ConvexHullBuilder).GetNestedType("OLSData", BindingFlags.NonPublic);
+		float3 origin = new float3(0.5f, 0, 2);
+		var planes = new Plane[2];
+		for (int moved = 0; moved < 2; moved++)
+		{
+			object data = Activator.CreateInstance(ols);
+			Call(ols, "Init", data);
+			foreach (float3 point in new[] { new float3(0, 0, 0), new float3(1, 0, 1), new float3(0, 1, 0), new float3(1, 1, 1.5f) })
+			{
+				ols.GetMethod("Include", new[] { typeof(float3), typeof(float) }).Invoke(data, new object[] { moved == 1 ? point - origin : point, 1f });
+			}
+			ols.GetMethod("Solve", new[] { typeof(float3), typeof(float3) }).Invoke(data, new object[] { moved == 1 ? float3.zero : origin, float3.zero });
+			planes[moved] = (Plane)ols.GetField("Plane").GetValue(data);
+		}
+		Assert.True(math.length(planes[1].Normal - planes[0].Normal) < 1e-3f, $"{planes[1].Normal} != {planes[0].Normal}");
+		Assert.Equal(planes[1].Distance, planes[0].Distance, 3);
+	}
+
+	[Fact]
 	public unsafe void SuperStaticKeysAreEqualByBothHalvesAndHashBoth()
 	{
 		var key = new SuperStaticKey { A = 1, B = 2 };

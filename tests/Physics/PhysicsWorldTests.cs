@@ -84,6 +84,26 @@ public unsafe class PhysicsWorldTests
 	}
 
 	[Fact]
+	public void AChildMaterialIsZeroAndKeepsNoEditWhereTheKeyLeadsToNoChild()
+	{
+		PhysicsCollider collider = ConvexCollider(0.5f);
+		collider.ColliderPtr->m_Header.Type = ColliderType.Compound;
+		collider.ColliderPtr->m_Header.CollisionType = CollisionType.Composite;
+		ColliderAspect aspect = Aspect(null, &collider);
+		try
+		{
+			// The engine finds no child for the key.
+			Assert.Equal(0f, aspect.GetFriction(ColliderKey.Empty));
+			aspect.SetFriction(0.25f, ColliderKey.Empty);
+			Assert.Equal(0.5f, collider.ColliderPtr->Material.Friction);
+		}
+		finally
+		{
+			NativeMemory.Free(collider.ColliderPtr);
+		}
+	}
+
+	[Fact]
 	public void WorldSpaceQueriesReachTheColliderInItsOwnSpace()
 	{
 		PhysicsCollider collider = ConvexCollider(0f);
