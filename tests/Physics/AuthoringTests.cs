@@ -55,10 +55,18 @@ public class AuthoringTests
 		Assert.Equal((0f, 0f), (parameters.BevelRadius, parameters.MinimumAngle));
 
 		var runtime = new ConvexHullGenerationParameters { SimplificationTolerance = 0f, BevelRadius = -1f, MinimumAngle = 120f }.ToRunTime();
-		Assert.Equal((math.EPSILON, 0f, 90f), (runtime.SimplificationTolerance, runtime.BevelRadius, runtime.MinimumAngle));
+		Assert.Equal((math.EPSILON, 0f, math.radians(90f)), (runtime.SimplificationTolerance, runtime.BevelRadius, runtime.MinimumAngle));
 		// The bevel never exceeds the tolerance.
 		runtime = new ConvexHullGenerationParameters { SimplificationTolerance = 0.01f, BevelRadius = 0.05f }.ToRunTime();
 		Assert.Equal(0.01f, runtime.BevelRadius);
+	}
+
+	[Fact]
+	public void JointLimitsOnAnObjectWithoutAJointBakeToNothing()
+	{
+		Il2CppClassPointerStore<ModifyJointLimitsAuthoring>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Physics.Hybrid.dll", "Unity.Physics.Authoring", "ModifyJointLimitsAuthoring");
+		// The engine finds no joint authoring component on the object.
+		Assert.Null(Record.Exception(() => new ModifyJointLimitsBaker().Bake(new ModifyJointLimitsAuthoring())));
 	}
 
 	[Fact]
