@@ -41,6 +41,32 @@ public class ServicesTests
 	}
 
 	[Fact]
+	public async Task GeoApiAnswersNoIdentifierWhenTheResponseLacksTheMarkersOrTheRequestFails()
+	{
+		TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+		probe.Start();
+		int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+		probe.Stop();
+		string endpoint = $"http://localhost:{port}/privacy/";
+		using (HttpListener server = new HttpListener())
+		{
+			server.Prefixes.Add(endpoint);
+			server.Start();
+			Task serve = Task.Run(async () =>
+			{
+				HttpListenerContext context = await server.GetContextAsync();
+				await context.Response.OutputStream.WriteAsync(Encoding.UTF8.GetBytes("geo: { country: NO, region: 03 }"));
+				context.Response.Close();
+			});
+			Assert.Null((await new GeoAPI { m_PrivacyEndpoint = endpoint }.MakeRequest().WaitAsync(TimeSpan.FromSeconds(30))).identifier);
+			await serve;
+		}
+
+		// No server listens there any more, so the request fails.
+		Assert.Null((await new GeoAPI { m_PrivacyEndpoint = endpoint }.MakeRequest().WaitAsync(TimeSpan.FromSeconds(30))).identifier);
+	}
+
+	[Fact]
 	public unsafe void ATelemetryPayloadCacheHandsItsEventsToTheNativeCache()
 	{
 		IntPtr klass = IL2CPP.GetIl2CppClass("Unity.Services.Core.Telemetry.dll", "Unity.Services.Core.Telemetry.Internal", "CacheExtensions");
