@@ -160,6 +160,94 @@ public class Pm037Tests
 	}
 
 	[Fact]
+	public unsafe void TheMarkerBuffJobAsksForTheDisabledMarkersAndRunsOnTheMainThread()
+	{
+		IntPtr description = Il2CppClassPointerStore<ForEachLambdaJobDescription>.NativeClassPtr;
+		IntPtr run = IL2CPP.GetIl2CppMethod(description, false, "Run", "System.Void");
+		var all = new List<Type>();
+		var none = new List<Type>();
+		EntityQueryOptions options = default;
+		NativeMethodBody Record(List<Type> types) => (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			types.AddRange(Array.ConvertAll(NativeRuntime.Method(m).GenericArguments, t => t.Managed));
+			return IntPtr.Zero;
+		};
+		List<HostBody> bodies = Engine(() => New<EndSimulationEntityCommandBufferSystem>(), 0);
+		bodies.Add(new HostBody(IL2CPP.GetIl2CppMethod(description, true, "WithAll", "Unity.Entities.CodeGeneratedJobForEach.ForEachLambdaJobDescription"), Record(all)));
+		bodies.Add(new HostBody(IL2CPP.GetIl2CppMethod(description, true, "WithNone", "Unity.Entities.CodeGeneratedJobForEach.ForEachLambdaJobDescription"), Record(none)));
+		bodies.Add(new HostBody(IL2CPP.GetIl2CppMethod(description, false, "WithEntityQueryOptions", "Unity.Entities.CodeGeneratedJobForEach.ForEachLambdaJobDescription", "Unity.Entities.EntityQueryOptions"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			options = *(EntityQueryOptions*)a[0];
+			return IntPtr.Zero;
+		}));
+		int runs = NativeRuntime.CallCount(run);
+		BuffSettings._Initialized = true;
+		try
+		{
+			var system = new Apply_BuffModificationsSystem_Server();
+			system.OnCreate();
+			system.OnUpdate();
+		}
+		finally
+		{
+			BuffSettings._Initialized = false;
+			bodies.ForEach(b => b.Dispose());
+		}
+
+		Assert.Equal(new[] { typeof(BoolModificationBuffer), typeof(Disabled) }, all);
+		Assert.Equal(new[] { typeof(PrefabGUID) }, none);
+		Assert.Equal(EntityQueryOptions.IncludeDisabled | EntityQueryOptions.FilterWriteGroup, options);
+		Assert.Equal(runs + 1, NativeRuntime.CallCount(run));
+	}
+
+	[Fact]
+	public unsafe void APermanentEntryThatAddsSpellDatasStillLiftsTheCooldownProtectionOfItsTarget()
+	{
+		Entity target = new Entity { Index = 8, Version = 1 };
+		BoolModificationBuffer[] modifications = { new BoolModificationBuffer { permanent = true, AddSpellDatas = true, AddSpellDatasToUnitWithCooldowns = true } };
+		RuntimeHelpers.RunClassConstructor(typeof(BufferFromEntity<BoolModificationBuffer>).TypeHandle);
+		var asked = new List<Type>();
+		List<HostBody> bodies = Engine(() => New<EndSimulationEntityCommandBufferSystem>(), 0);
+		bodies.Add(new HostBody(ForEach(), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			var lambda = (ForEachLambdaJobDescription.VI<Entity, Buff>)NativeRuntime.ManagedTarget((IntPtr)a[0]);
+			lambda(new Entity { Index = 7, Version = 1 }, new Buff { Target = target, BuffEffectTarget = target });
+			return IntPtr.Zero;
+		}));
+		bodies.Add(new HostBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BufferFromEntity<BoolModificationBuffer>>.NativeClassPtr, false, "HasComponent", "System.Boolean", "Unity.Entities.Entity"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) => HostBody.Box(true)));
+		bodies.Add(new HostBody(Method<DynamicBuffer<BoolModificationBuffer>>(100667071), (IntPtr m, IntPtr o, void** a, ref IntPtr e) => HostBody.Box(modifications.Length)));
+		bodies.Add(new HostBody(Method<DynamicBuffer<BoolModificationBuffer>>(100667081), (IntPtr m, IntPtr o, void** a, ref IntPtr e) => HostBody.Box(modifications[*(int*)a[0]])));
+		bodies.Add(new HostBody(Method<DynamicBuffer<BoolModificationBuffer>>(100667082), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			modifications[*(int*)a[0]] = *(BoolModificationBuffer*)a[1];
+			return IntPtr.Zero;
+		}));
+		bodies.Add(new HostBody(Method<World>(100665030), (IntPtr m, IntPtr o, void** a, ref IntPtr e) => New<World>()));
+		bodies.Add(new HostBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityManager>.NativeClassPtr, true, "HasComponent", "System.Boolean", "Unity.Entities.Entity"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			asked.Add(NativeRuntime.Method(m).GenericArguments[0].Managed);
+			return HostBody.Box(false);
+		}));
+		BuffSettings._Initialized = true;
+		BuffSettings.boolModifications.RemovePermanent = true;
+		try
+		{
+			var system = new Apply_BuffModificationsSystem_Server();
+			system.OnCreate();
+			system.OnUpdate();
+		}
+		finally
+		{
+			BuffSettings._Initialized = false;
+			BuffSettings.boolModifications.RemovePermanent = false;
+			bodies.ForEach(b => b.Dispose());
+		}
+
+		Assert.Equal(new[] { typeof(AbilityBar_Shared) }, asked);
+		Assert.False(modifications[0].AddSpellDatasToUnitWithCooldowns);
+	}
+
+	[Fact]
 	public unsafe void AnEntityWhoseOwnerChainEndsInAPlayerWithinRangeBelongsToThePlayersTribe()
 	{
 		Entity player = new Entity { Index = 3, Version = 1 };
