@@ -201,32 +201,31 @@ public partial struct DynamicBuffer<T>
 		NativeMethodInfoPtr_CopyFrom_Public_Void_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667108);
 	}
 
-	private static IntPtr MakeGenericMethodPointer(IntPtr methodInfoPtr)
+	private static IntPtr MakeGenericMethodPointer<TArgument>(IntPtr methodInfoPtr)
 	{
 		// The method object is resolved against the closed DynamicBuffer<T> class, so that class
 		// pointer must already be stored. The static constructor stores it, and that constructor
 		// runs before any static member here is read.
 		Il2CppSystem.Reflection.MethodInfo method = new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(methodInfoPtr, Il2CppClassPointerStore<DynamicBuffer<T>>.NativeClassPtr));
-		Il2CppSystem.Type argument = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
-		// The method's type argument is always T, the element type of this buffer. It is never a
-		// separate argument chosen by the caller.
+		Il2CppSystem.Type argument = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TArgument>.NativeClassPtr));
+		// The method's type argument is the one its caller chose, not the element type of this buffer.
 		Il2CppSystem.Reflection.MethodInfo genericMethod = method.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { argument }));
 		return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(genericMethod));
 	}
 
-	private sealed class MethodInfoStoreGeneric_AssertReinterpretSizesMatch_Private_Static_Void_0
+	private sealed class MethodInfoStoreGeneric_AssertReinterpretSizesMatch_Private_Static_Void_0<U>
 	{
 		/// <summary>
 		/// A nested class holds this pointer so that MakeGenericMethodPointer runs on the first use
 		/// of the generic method and not in the outer static constructor. By then the outer
 		/// constructor has already filled in the open method pointer.
 		/// </summary>
-		internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_AssertReinterpretSizesMatch_Private_Static_Void_0);
+		internal static IntPtr Pointer = MakeGenericMethodPointer<U>(NativeMethodInfoPtr_AssertReinterpretSizesMatch_Private_Static_Void_0);
 	}
 
-	private sealed class MethodInfoStoreGeneric_Reinterpret_Public_DynamicBuffer_1_U_0
+	private sealed class MethodInfoStoreGeneric_Reinterpret_Public_DynamicBuffer_1_U_0<U>
 	{
-		internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_Reinterpret_Public_DynamicBuffer_1_U_0);
+		internal static IntPtr Pointer = MakeGenericMethodPointer<U>(NativeMethodInfoPtr_Reinterpret_Public_DynamicBuffer_1_U_0);
 	}
 
 	[CallerCount(12)]
@@ -235,12 +234,9 @@ public partial struct DynamicBuffer<T>
 	{
 		IntPtr intPtr = default(IntPtr);
 		// The static method is invoked with no instance, so the target pointer is IntPtr.Zero and
-		// there are no arguments. The method is taken from DynamicBuffer<T> and closed over U, so
+		// there are no arguments. The method pointer comes from DynamicBuffer<T>, closed over U, so
 		// the native check compares T with U.
-		Il2CppSystem.Reflection.MethodInfo method = new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AssertReinterpretSizesMatch_Private_Static_Void_0, Il2CppClassPointerStore<DynamicBuffer<T>>.NativeClassPtr));
-		Il2CppSystem.Type argument = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<U>.NativeClassPtr));
-		IntPtr methodPtr = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(method.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { argument }))));
-		IL2CPP.il2cpp_runtime_invoke(methodPtr, IntPtr.Zero, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AssertReinterpretSizesMatch_Private_Static_Void_0<U>.Pointer, IntPtr.Zero, (void**)null, out intPtr);
 		// A native exception raised by the assertion is rethrown here as a managed exception
 		// instead of being ignored.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

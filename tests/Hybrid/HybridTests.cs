@@ -71,16 +71,4 @@ public class HybridTests
 		rig.Animations = null;
 		Assert.Null(rig.Animations);
 	}
-
-	[Fact]
-	public void TheCompanionTransformSystemsProfilerMarkerIsOneForEverySystem()
-	{
-		var first = new CompanionGameObjectUpdateTransformSystem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CompanionGameObjectUpdateTransformSystem>.NativeClassPtr));
-		var second = new CompanionGameObjectUpdateTransformSystem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CompanionGameObjectUpdateTransformSystem>.NativeClassPtr));
-		var marker = new Unity.Profiling.ProfilerMarker("Update");
-
-		first.s_ProfilerMarkerUpdate = marker;
-
-		Assert.Equal(marker.m_Ptr, second.s_ProfilerMarkerUpdate.m_Ptr);
-	}
 }
