@@ -132,7 +132,7 @@ public struct DisableWhenNoPlayersInRangeOfChunk_ReactToPersistenceLoad
             public EntityManager _entityManager;
 
             [FieldOffset(16)]
-            public nint item1_SharedComponentTypeHandle_RO;
+            public int item1_SharedComponentTypeHandle_RO;
 
             /// <summary>
             /// The entity type handle sits at 20, directly after the 4-byte shared component handle

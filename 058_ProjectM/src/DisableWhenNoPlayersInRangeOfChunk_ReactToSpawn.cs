@@ -77,11 +77,11 @@ namespace ProjectM
 				private static readonly nint NativeFieldInfoPtr__entityManager;
 
 				/// <summary>
-				/// Held as a raw nint rather than a typed handle. Only the size and offset have to
+				/// Held as a raw int rather than a typed handle. Only the size and offset have to
 				/// match the native field.
 				/// </summary>
 				[FieldOffset(16)]
-				public nint item1_SharedComponentTypeHandle_RO;
+				public int item1_SharedComponentTypeHandle_RO;
 
 				private static readonly nint NativeFieldInfoPtr_item1_SharedComponentTypeHandle_RO;
 
