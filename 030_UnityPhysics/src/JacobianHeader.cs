@@ -73,16 +73,16 @@ namespace Unity.Physics
 		}
 
 		/// <summary>
-		/// Type must fit in bytes 0–1 because Flags starts at 2, and BodyPair begins at 4. Changing
+		/// BodyPair takes bytes 0 to 7, so Type sits at 8 and Flags right after it at 9. Changing
 		/// any of these offsets shifts every field read from native memory.
 		/// </summary>
-		[FieldOffset(0)]
+		[FieldOffset(8)]
 		public JacobianType Type;
 
-		[FieldOffset(2)]
+		[FieldOffset(9)]
 		public JacobianFlags Flags;
 
-		[FieldOffset(4)]
+		[FieldOffset(0)]
 		public BodyIndexPair BodyPair;
 
 		private static readonly IntPtr NativeFieldInfoPtr__BodyPair_k__BackingField;
