@@ -124,6 +124,11 @@ public partial class CheckInSunSystem : SystemBase
 
         public void Execute(in ArchetypeChunk chunk, int chunkIndex, bool useEnabledMask, in v128 chunkEnabledMask)
         {
+            // Chunks in the range are RaycastJob's to judge; only those outside it are reset.
+            if (ChunkRange.Contains(chunkIndex))
+            {
+                return;
+            }
             NativeArray<TakeDamageInSun> takeDamageInSuns =
                 chunk.GetNativeArray(
                     ref TakeDamageInSunType);

@@ -129,6 +129,19 @@ public class SunExposureTests
 	}
 
 	[Fact]
+	public void TheResetLeavesTheChunksInRangeToTheRaysAndMarksTheOthersUnexposed()
+	{
+		var suns = new NativeArray<TakeDamageInSun>(new[] { new TakeDamageInSun { Time = 1, ComparisonTime = 1 } }, Allocator.Temp);
+		using var chunk = new HostChunk(1).With(suns);
+		var reset = new CheckInSunSystem.ResetIsInSunJob { ChunkRange = ChunkRange.Create(1) };
+
+		reset.Execute(default, 0, false, default);
+		Assert.Equal(1f, suns[0].Time);
+		reset.Execute(default, 1, false, default);
+		Assert.Equal(-1f, suns[0].Time);
+	}
+
+	[Fact]
 	public unsafe void TheSunCheckSchedulesItsJobsWithTheSunTheScenesChunkRangeAndTheBlockerRegionsOfTheBind()
 	{
 		// The engine's side: one bind whose basis stands at (10, 0, 5) with one blocking surface at (2, 0, 0), a scene of 3 chunks, the sun.
