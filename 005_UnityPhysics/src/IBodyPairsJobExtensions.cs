@@ -64,11 +64,11 @@ namespace Unity.Physics
 			public unsafe static void Execute(ref BodyPairsJobData<T> jobData, System.IntPtr additionalPtr, System.IntPtr bufferRangePatchData, ref JobRanges ranges, int jobIndex)
 			{
 				CheckReflectionDataCorrect(jobReflectionData.Data);
-				var phasedDispatchPairs = (NativeArray<DispatchPairSequencer.DispatchPair>*)jobData.PhasedDispatchPairs;
-				var bodies = (NativeArray<RigidBody>*)jobData.Bodies;
-				for (int i = jobIndex; i < phasedDispatchPairs->Length; i += JobsUtility.ThreadIndexCount)
+				var phasedDispatchPairs = jobData.PhasedDispatchPairs;
+				var bodies = jobData.Bodies;
+				for (int i = jobIndex; i < phasedDispatchPairs.Length; i += JobsUtility.ThreadIndexCount)
 				{
-					var dispatchPair = (*phasedDispatchPairs)[i];
+					var dispatchPair = phasedDispatchPairs[i];
 					if (!dispatchPair.IsValid || dispatchPair.IsJoint)
 					{
 						continue;
@@ -76,7 +76,7 @@ namespace Unity.Physics
 					var pair = new ModifiableBodyPair
 					{
 						BodyIndexPair = new BodyIndexPair { BodyIndexA = dispatchPair.BodyIndexA, BodyIndexB = dispatchPair.BodyIndexB },
-						EntityPair = new EntityPair { EntityA = (*bodies)[dispatchPair.BodyIndexA].Entity, EntityB = (*bodies)[dispatchPair.BodyIndexB].Entity }
+						EntityPair = new EntityPair { EntityA = bodies[dispatchPair.BodyIndexA].Entity, EntityB = bodies[dispatchPair.BodyIndexB].Entity }
 					};
 					jobData.UserJobData.Execute(ref pair);
 				}
@@ -109,8 +109,8 @@ namespace Unity.Physics
 			var data = new BodyPairsJobData<T>
 			{
 				UserJobData = jobData,
-				PhasedDispatchPairs = (System.IntPtr)UnsafeUtility.AddressOf(ref phasedDispatchPairs),
-				Bodies = (System.IntPtr)UnsafeUtility.AddressOf(ref bodies)
+				PhasedDispatchPairs = phasedDispatchPairs,
+				Bodies = bodies
 			};
 			JobsUtility.JobScheduleParameters scheduleParams = new JobsUtility.JobScheduleParameters(
 				UnsafeUtility.AddressOf(ref data),
@@ -128,8 +128,8 @@ namespace Unity.Physics
 		public unsafe struct BodyPairsJobData<T> where T : unmanaged
 		{
 			public T UserJobData;
-			public System.IntPtr PhasedDispatchPairs;
-			public System.IntPtr Bodies;
+			public NativeArray<DispatchPairSequencer.DispatchPair> PhasedDispatchPairs;
+			public NativeArray<RigidBody> Bodies;
 		}
     }
 }
