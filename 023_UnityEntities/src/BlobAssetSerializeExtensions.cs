@@ -4,8 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace Unity.Entities {
   /// <summary>
-  /// Only the Read path has a wrapper; its generic store is never filled, so the pointer passed to
-  /// invoke is zero.
+  /// Only the Read path has a wrapper; its generic store closes the native Read over the caller's T.
   /// </summary>
   public static class BlobAssetSerializeExtensions {
     [CallerCount(0)]
@@ -26,11 +25,22 @@ namespace Unity.Entities {
     // Cached pointer fields.
     private static readonly nint NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_BlobAssetReference_1_T_0;
     private static readonly nint NativeMethodInfoPtr_Read_Public_Static_BlobAssetReference_1_T_BinaryReader_0;
+    private static readonly nint NativeClassPtr;
+
+    /// <summary>
+    /// A static class can't hold its class pointer in the pointer store, so it keeps its own; the
+    /// method is found by name and signature.
+    /// </summary>
+    static BlobAssetSerializeExtensions() {
+      NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "BlobAssetSerializeExtensions");
+      IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+      NativeMethodInfoPtr_Read_Public_Static_BlobAssetReference_1_T_BinaryReader_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Read", "Unity.Entities.BlobAssetReference<T>", "Unity.Entities.Serialization.BinaryReader");
+    }
     private sealed class MethodInfoStoreGeneric_Write_Public_Static_Void_BinaryWriter_BlobAssetReference_1_T_0<T> {
       internal static nint Pointer;
     }
     private sealed class MethodInfoStoreGeneric_Read_Public_Static_BlobAssetReference_1_T_BinaryReader_0<T> {
-      internal static nint Pointer;
+      internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Read_Public_Static_BlobAssetReference_1_T_BinaryReader_0, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
   }
 }

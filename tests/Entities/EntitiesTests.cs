@@ -309,6 +309,28 @@ public class DynamicBufferTests
 	}
 }
 
+public class BlobAssetSerializeTests
+{
+	[Fact]
+	public unsafe void ReadingABlobAssetCallsTheEnginesReadClosedOverTheAssetType()
+	{
+		IntPtr extensions = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "BlobAssetSerializeExtensions");
+		IntPtr read = IL2CPP.GetIl2CppMethod(extensions, true, "Read", "Unity.Entities.BlobAssetReference<T>", "Unity.Entities.Serialization.BinaryReader");
+		Type closedOver = null;
+		using var body = new HostBody(read, (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			closedOver = NativeRuntime.Method(m).GenericArguments[0].Managed;
+			return HostBody.Box(new BlobAssetReference<int> { m_data = new BlobAssetReferenceData { m_Ptr = 0x5EED } });
+		});
+
+		var reader = new Unity.Entities.Serialization.BinaryReader(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Unity.Entities.Serialization.BinaryReader>.NativeClassPtr));
+		BlobAssetReference<int> asset = reader.Read<int>();
+
+		Assert.Equal(typeof(int), closedOver);
+		Assert.Equal((nint)0x5EED, asset.m_data.m_Ptr);
+	}
+}
+
 public class EntityManagerTests
 {
 	[Fact]
