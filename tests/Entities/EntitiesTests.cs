@@ -331,6 +331,18 @@ public class BlobAssetSerializeTests
 	}
 }
 
+public class JobForEachTests
+{
+	[Fact]
+	public unsafe void TheFiveBufferEntityJobInitializesThroughItsClosedNativeStruct()
+	{
+		IntPtr job = Il2CppClassPointerStore<JobForEachExtensions.JobStruct_Process_EBBBBB<int, long, float, byte, short, double>>.NativeClassPtr;
+		using var body = new HostBody(IL2CPP.GetIl2CppMethod(job, false, "Initialize", "System.IntPtr"), (IntPtr m, IntPtr o, void** a, ref IntPtr e) => HostBody.Box((IntPtr)0x70B));
+
+		Assert.Equal((IntPtr)0x70B, JobForEachExtensions.JobStruct_Process_EBBBBB<int, long, float, byte, short, double>.Initialize());
+	}
+}
+
 public class EntityManagerTests
 {
 	[Fact]

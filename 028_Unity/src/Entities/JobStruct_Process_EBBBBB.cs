@@ -29,6 +29,30 @@ namespace Unity.Entities
             private static readonly IntPtr NativeMethodInfoPtr_ExecuteChunk_Private_Static_Void_byref_JobStruct_Process_EBBBBB_6_T_T0_T1_T2_T3_T4_IntPtr_Int32_Int32_ptr_ArchetypeChunk_ptr_Int32_0;
 
             /// <summary>
+            /// The job struct is nested in the static extensions class, which names no class
+            /// pointer store, so the open nested type is looked up in place and closed over T, T0
+            /// to T4; the fields and Initialize are then found by name on the closed class.
+            /// </summary>
+            static JobStruct_Process_EBBBBB()
+            {
+                Il2CppClassPointerStore<JobStruct_Process_EBBBBB<T, T0, T1, T2, T3, T4>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "JobForEachExtensions"), "JobStruct_Process_EBBBBB`6"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                {
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)),
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)),
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)),
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T3>.NativeClassPtr)),
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T4>.NativeClassPtr))
+                })).TypeHandle.value);
+                IntPtr classPtr = Il2CppClassPointerStore<JobStruct_Process_EBBBBB<T, T0, T1, T2, T3, T4>>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr_Iterator = IL2CPP.GetIl2CppField(classPtr, "Iterator");
+                NativeFieldInfoPtr_Data = IL2CPP.GetIl2CppField(classPtr, "Data");
+                NativeFieldInfoPtr_PrefilterData = IL2CPP.GetIl2CppField(classPtr, "PrefilterData");
+                NativeMethodInfoPtr_Initialize_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Initialize", "System.IntPtr");
+            }
+
+            /// <summary>
             /// Calls native Initialize with no instance and no arguments and returns the pointer it
             /// produces.
             /// </summary>
