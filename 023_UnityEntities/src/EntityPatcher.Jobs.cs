@@ -215,9 +215,14 @@ namespace Unity.Entities
             {
                 if (NameChangedCount > 0)
                 {
-                    // Only entries from CreatedEntityCount onward are renamed, so the first
-                    // CreatedEntityCount names are left to whatever step creates those entities;
-                    // with NameChangedCount zero nothing is renamed.
+                    // The first CreatedEntityCount names belong to the created entities, which
+                    // lead the packed entities; the entries from CreatedEntityCount onward are
+                    // renamed by guid; with NameChangedCount zero nothing is renamed.
+                    for (var index = 0; index < CreatedEntityCount; index++)
+                    {
+                        EntityManager.SetName(PackedEntities[index], Names[index]);
+                    }
+
                     for (var index = CreatedEntityCount; index < NameChangeEntityGuids.Length; index++)
                     {
                         if (!EntityGuidToEntity->TryGetValue(NameChangeEntityGuids[index], out var entityWithIndex))

@@ -241,6 +241,34 @@ public class EntityPatcherTests
 		Assert.False(exists.TryGetValue(new EntityGuid { a = 2 }, out _));
 		Assert.Equal(20, added.Index);
 	}
+
+	[Fact]
+	public unsafe void ApplyingNamesNamesTheCreatedEntitiesAndTheRenamedOnes()
+	{
+		var named = new System.Collections.Generic.Dictionary<int, int>();
+		using var setName = new HostBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityManager>.NativeClassPtr, false, "SetName", "System.Void", "Unity.Entities.Entity", "Unity.Collections.FixedString64Bytes"),
+			(IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+			{
+				named[((Entity*)a[0])->Index] = ((FixedString64Bytes*)a[1])->utf8LengthInBytes;
+				return IntPtr.Zero;
+			});
+		var guidToEntity = new UnsafeParallelHashMap<EntityGuid, EntityWithIndex>(4, Allocator.Temp);
+		guidToEntity.TryAdd(new EntityGuid { a = 2 }, new EntityWithIndex { entity = new Entity { Index = 20 } });
+
+		// One created entity (packed first) and one renamed entity; each name is told apart by its length.
+		Type jobType = typeof(EntityPatcher).GetNestedType("ApplyNamesJob", System.Reflection.BindingFlags.NonPublic);
+		object job = Activator.CreateInstance(jobType);
+		jobType.GetField("Names").SetValue(job, new NativeArray<FixedString64Bytes>(new[] { new FixedString64Bytes { utf8LengthInBytes = 7 }, new FixedString64Bytes { utf8LengthInBytes = 9 } }, Allocator.Temp));
+		jobType.GetField("NameChangeEntityGuids").SetValue(job, new NativeArray<EntityGuid>(new[] { new EntityGuid { a = 1 }, new EntityGuid { a = 2 } }, Allocator.Temp));
+		jobType.GetField("NameChangedCount").SetValue(job, 2);
+		jobType.GetField("CreatedEntityCount").SetValue(job, 1);
+		jobType.GetField("PackedEntities").SetValue(job, new NativeArray<Entity>(new[] { new Entity { Index = 10 } }, Allocator.Temp));
+		jobType.GetField("EntityGuidToEntity").SetValue(job, System.Reflection.Pointer.Box(&guidToEntity, typeof(UnsafeParallelHashMap<EntityGuid, EntityWithIndex>*)));
+		jobType.GetMethod("Execute").Invoke(job, null);
+
+		Assert.Equal(7, named[10]);
+		Assert.Equal(9, named[20]);
+	}
 }
 
 public class PlaybackTracingTests
