@@ -16,16 +16,18 @@ namespace Unity.Entities;
 public partial struct QueryEnumerableWithEntity_Unboxed<T1, T2, T3> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged
 {
 	/// <summary>
-	/// A nested class of a generic struct is distinct for each T1, T2, T3 of the struct, so this
-	/// pointer is computed once per combination and then reused.
+	/// A nested class of a generic struct is distinct for each T1, T2, T3 of the struct and each
+	/// TComponent1, TComponent2, TComponent3 of the caller, so this pointer is computed once per
+	/// combination and then reused.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_WithAll_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0
+	private sealed class MethodInfoStoreGeneric_WithAll_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0<TComponent1, TComponent2, TComponent3>
 	{
 		/// <summary>
 		/// Runs on first access; reading the struct's static handle runs the struct's static
-		/// constructor first. The open method is closed over the struct's T1, T2 and T3 in that
-		/// order, and a null reflection object throws instead of yielding a zero pointer.
+		/// constructor first. The open three-type method is closed over the caller's TComponent1,
+		/// TComponent2 and TComponent3 in that order, and a null reflection object throws instead of
+		/// yielding a zero pointer.
 		/// </summary>
-		internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1, T2, T3>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1,T2,T3>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[3] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T3>.NativeClassPtr)) }))));
+		internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1, T2, T3>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_2, Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1,T2,T3>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[3] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TComponent1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TComponent2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TComponent3>.NativeClassPtr)) }))));
 	}
 }

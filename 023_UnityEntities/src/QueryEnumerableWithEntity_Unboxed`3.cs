@@ -60,11 +60,25 @@ namespace Unity.Entities
         
         private static readonly nint NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0;
         
+        private static readonly nint NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_1;
+        
         private static readonly nint NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0;
+        
+        private static readonly nint NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_1;
+        
+        private static readonly nint NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_2;
         
         private static readonly nint NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0;
         
+        private static readonly nint NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_1;
+        
+        private static readonly nint NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_2;
+        
         private static readonly nint NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0;
+        
+        private static readonly nint NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_1;
+        
+        private static readonly nint NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_2;
         
         /// <summary>
         /// Native handle for WithOptions, whose only argument is an EntityQueryOptions value.
@@ -123,16 +137,16 @@ namespace Unity.Entities
             NativeMethodInfoPtr_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_TSharedComponent1_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667941);
             NativeMethodInfoPtr_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_TSharedComponent1_TSharedComponent2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667942);
             NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667943);
-            NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667944);
+            NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667944);
             NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667945);
-            NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667946);
-            NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667947);
+            NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667946);
+            NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667947);
             NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667948);
-            NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667949);
-            NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667950);
+            NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667949);
+            NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667950);
             NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667951);
-            NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667952);
-            NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667953);
+            NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667952);
+            NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667953);
             NativeMethodInfoPtr_WithOptions_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_EntityQueryOptions_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667954);
             NativeMethodInfoPtr_WithStoreEntityQueryInField_Public_QueryEnumerableWithEntity_Unboxed_3_T1_T2_T3_byref_EntityQuery_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667955);
             NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_ValueTuple_Unboxed_4_T1_T2_T3_Entity_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1, T2, T3>>.NativeClassPtr, 100667956);
