@@ -129,151 +129,152 @@ public struct QueryEnumerableWithEntity_Unboxed<T1> where T1 : unmanaged
 	}
 
 	/// <summary>
-	/// Resolves the single-argument shared-component filter method instantiated with T1.
+	/// Resolves the single-argument shared-component filter method instantiated with the caller's
+	/// TSharedComponent1.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_TSharedComponent1_0
+	private sealed class MethodInfoStoreGeneric_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_TSharedComponent1_0<TSharedComponent1>
 	{
 		/// <summary>
 		/// This holder is a nested class, so its static initializer runs lazily on first use of
 		/// Pointer and only once per closed type. The open generic method is turned into a
-		/// reflection object, instantiated with T1, and then mapped back to a native method
+		/// reflection object, instantiated with TSharedComponent1, and then mapped back to a native method
 		/// pointer. Il2CppObjectBaseToPtrNotNull throws instead of passing on a null object.
 		/// </summary>
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_TSharedComponent1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_TSharedComponent1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSharedComponent1>.NativeClassPtr)) }))));
 	}
 
-	private sealed class MethodInfoStoreGeneric_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_TSharedComponent1_TSharedComponent2_0<TSharedComponent2>
+	private sealed class MethodInfoStoreGeneric_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_TSharedComponent1_TSharedComponent2_0<TSharedComponent1, TSharedComponent2>
 	{
 		/// <summary>
-		/// The type arguments go in declaration order, T1 first and then TSharedComponent2. A swap
+		/// The type arguments go in declaration order, TSharedComponent1 first and then TSharedComponent2. A swap
 		/// would instantiate a different native method.
 		/// </summary>
 		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithSharedComponentFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_TSharedComponent1_TSharedComponent2_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
 		{
-			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSharedComponent1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSharedComponent2>.NativeClassPtr))
 		}))));
 	}
 
 	/// <summary>
-	/// Resolves the single-argument change-filter method instantiated with T1.
+	/// Resolves the single-argument change-filter method instantiated with the caller's TChangeFilter1.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0
+	private sealed class MethodInfoStoreGeneric_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TChangeFilter1>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TChangeFilter1>.NativeClassPtr)) }))));
 	}
 
 	/// <summary>
 	/// Because this holder is generic over TChangeFilter2, each distinct TChangeFilter2 gets its
 	/// own lazily computed Pointer.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TChangeFilter2>
+	private sealed class MethodInfoStoreGeneric_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TChangeFilter1, TChangeFilter2>
 	{
 		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithChangeFilter_Public_QueryEnumerableWithEntity_Unboxed_1_T1_1, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
 		{
-			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TChangeFilter1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TChangeFilter2>.NativeClassPtr))
 		}))));
 	}
 
 	/// <summary>
-	/// Single-argument WithAll instantiated with T1 only. Its multi-argument siblings add
-	/// TComponent2 and TComponent3 after T1.
+	/// Single-argument WithAll instantiated with TComponent1 only. Its multi-argument siblings add
+	/// TComponent2 and TComponent3 after TComponent1.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0
+	private sealed class MethodInfoStoreGeneric_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent1>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent1>.NativeClassPtr)) }))));
 	}
 
 	/// <summary>
 	/// Each TComponent2 closes a separate holder type, so every pointer is resolved once and cached
 	/// per type combination.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent2>
+	private sealed class MethodInfoStoreGeneric_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent1, TComponent2>
 	{
 		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_1, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
 		{
-			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr))
 		}))));
 	}
 
 	/// <summary>
-	/// The three type arguments are passed in the order T1, TComponent2, TComponent3, and that
+	/// The three type arguments are passed in the order TComponent1, TComponent2, TComponent3, and that
 	/// order decides which native instantiation is returned.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent2, TComponent3>
+	private sealed class MethodInfoStoreGeneric_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent1, TComponent2, TComponent3>
 	{
 		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAll_Public_QueryEnumerableWithEntity_Unboxed_1_T1_2, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[3]
 		{
-			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr))
 		}))));
 	}
 
 	/// <summary>
-	/// Single-argument WithAny instantiated with T1, following the same lazy resolution as the
+	/// Single-argument WithAny instantiated with TComponent1, following the same lazy resolution as the
 	/// other holders.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0
+	private sealed class MethodInfoStoreGeneric_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent1>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent1>.NativeClassPtr)) }))));
 	}
 
 	/// <summary>
-	/// WithAny closed over T1 and TComponent2, cached separately for each TComponent2.
+	/// WithAny closed over TComponent1 and TComponent2, cached separately for each TComponent2.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent2>
+	private sealed class MethodInfoStoreGeneric_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent1, TComponent2>
 	{
 		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_1, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
 		{
-			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr))
 		}))));
 	}
 
 	/// <summary>
-	/// WithAny closed over T1, TComponent2 and TComponent3 in that order.
+	/// WithAny closed over TComponent1, TComponent2 and TComponent3 in that order.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent2, TComponent3>
+	private sealed class MethodInfoStoreGeneric_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent1, TComponent2, TComponent3>
 	{
 		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithAny_Public_QueryEnumerableWithEntity_Unboxed_1_T1_2, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[3]
 		{
-			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr))
 		}))));
 	}
 
 	/// <summary>
-	/// Single-argument WithNone instantiated with T1.
+	/// Single-argument WithNone instantiated with TComponent1.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0
+	private sealed class MethodInfoStoreGeneric_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent1>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent1>.NativeClassPtr)) }))));
 	}
 
 	/// <summary>
-	/// WithNone closed over T1 and TComponent2, cached separately for each TComponent2.
+	/// WithNone closed over TComponent1 and TComponent2, cached separately for each TComponent2.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent2>
+	private sealed class MethodInfoStoreGeneric_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent1, TComponent2>
 	{
 		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_1, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
 		{
-			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr))
 		}))));
 	}
 
 	/// <summary>
-	/// WithNone closed over T1, TComponent2 and TComponent3 in that order.
+	/// WithNone closed over TComponent1, TComponent2 and TComponent3 in that order.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent2, TComponent3>
+	private sealed class MethodInfoStoreGeneric_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_0<TComponent1, TComponent2, TComponent3>
 	{
 		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(QueryEnumerableWithEntity_Unboxed<T1>.NativeMethodInfoPtr_WithNone_Public_QueryEnumerableWithEntity_Unboxed_1_T1_2, Il2CppClassPointerStore<QueryEnumerableWithEntity_Unboxed<T1>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[3]
 		{
-			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent1>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent2>.NativeClassPtr)),
 			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent3>.NativeClassPtr))
 		}))));
