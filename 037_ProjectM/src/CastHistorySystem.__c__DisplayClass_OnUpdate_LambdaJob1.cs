@@ -283,7 +283,7 @@ public partial class CastHistorySystem : SystemBase
             // native signature expects.
             IntPtr* intPtr = stackalloc IntPtr[2];
             *intPtr = Il2CppObjectBaseToPtr(componentSystem);
-            *(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = Il2CppObjectBaseToPtrNotNull(displayClass);
+            *(IntPtr*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(displayClass));
             // The display class is passed by reference in the native signature; the native method
             // may fill in job fields such as serverTime from it, so read those fields only after
             // this returns.

@@ -263,4 +263,16 @@ public class Pm037Tests
 		Assert.True(summon.WithinPlayerTribeRange(default, 2));
 		Assert.False(summon.WithinPlayerTribeRange(default, 1));
 	}
+
+	[Fact]
+	public unsafe void TheCastHistoryJobSchedulesWithItsDisplayClassByReferenceThroughItsValue()
+	{
+		var displayClass = new CastHistorySystem.__c__DisplayClass2_0(New<CastHistorySystem.__c__DisplayClass2_0>());
+		IntPtr seen = IntPtr.Zero;
+		using var schedule = new HostBody(Method<CastHistorySystem.__c__DisplayClass_OnUpdate_LambdaJob1>(100665678), (IntPtr m, IntPtr o, void** a, ref IntPtr e) => { seen = (IntPtr)a[1]; return IntPtr.Zero; });
+
+		new CastHistorySystem.__c__DisplayClass_OnUpdate_LambdaJob1(New<CastHistorySystem.__c__DisplayClass_OnUpdate_LambdaJob1>()).ScheduleTimeInitialize(null, ref displayClass);
+
+		Assert.Equal(IL2CPP.il2cpp_object_unbox(displayClass.Pointer), seen);
+	}
 }
