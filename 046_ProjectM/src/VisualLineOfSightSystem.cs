@@ -893,7 +893,7 @@ public class VisualLineOfSightSystem : SystemBase
     {
         IntPtr nativeException = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[5];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters);
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters));
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(TileDataLayersTexture);
         intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(LosDepthTexture);
         intPtr[3] = IL2CPP.Il2CppObjectBaseToPtr(TileDataBuffer);

@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using ProjectM;
 using ProjectM.CastleBuilding;
 using ProjectM.Hybrid;
 using Tests.Entities;
@@ -45,5 +46,21 @@ public class Pm046Tests
 
 		Assert.Equal(current.Pointer, read.Pointer);
 		Assert.Equal(3, *(int*)((byte*)self + 304));
+	}
+
+	[Fact]
+	public unsafe void TheLineOfSightPassHandsTheNativeMethodItsParametersValue()
+	{
+		var parameters = new VisualLineOfSightSystem.VisualLineOfSightParameters();
+		IntPtr seen = IntPtr.Zero;
+		using var pass = new HostBody(Pm037Tests.Method<VisualLineOfSightSystem>(100663408), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			seen = (IntPtr)a[0];
+			return IntPtr.Zero;
+		});
+
+		VisualLineOfSightSystem.VisualLineOfSightPass(ref parameters, null, null, null, null);
+
+		Assert.Equal(IL2CPP.il2cpp_object_unbox(parameters.Pointer), seen);
 	}
 }
