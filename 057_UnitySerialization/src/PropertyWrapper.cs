@@ -162,9 +162,9 @@ namespace Unity.Serialization
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr intPtr = default(IntPtr);
-				// One-slot argument array carrying the container pointer for the by-ref parameter.
+				// One-slot argument array carrying a pointer to the container's value for the by-ref parameter.
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container);
+				*(IntPtr*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 				IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetValue_Public_Virtual_T_byref_PropertyWrapper_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Converts the returned native value to T; for value types this reads from the

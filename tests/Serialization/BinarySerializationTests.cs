@@ -1,6 +1,9 @@
 using System;
 using System.Linq;
+using Il2CppInterop.Runtime;
 using StandInHost;
+using Tests.Entities;
+using Unity.Serialization;
 using Unity.Serialization.Binary;
 using Unity.Serialization.Binary.Adapters;
 using Xunit;
@@ -36,5 +39,21 @@ public class BinarySerializationTests
 		};
 		Assert.Equal(expected, adapters.Select(a => a.GetType()));
 		Assert.All(adapters, a => Assert.Equal(NativeRuntime.ClassPointerOf(a.GetType()), a.ObjectClass));
+	}
+
+	[Fact]
+	public unsafe void AWrappersPropertyGetsItsContainerByReferenceThroughItsValue()
+	{
+		IntPtr klass = Il2CppClassPointerStore<PropertyWrapper<int>.Property>.NativeClassPtr;
+		var container = new PropertyWrapper<int>();
+		IntPtr seen = IntPtr.Zero;
+		using var getValue = new HostBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663336), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			seen = (IntPtr)a[0];
+			return HostBody.Box(7);
+		});
+
+		Assert.Equal(7, new PropertyWrapper<int>.Property(IL2CPP.il2cpp_object_new(klass)).GetValue(ref container));
+		Assert.Equal(IL2CPP.il2cpp_object_unbox(container.Pointer), seen);
 	}
 }
