@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using SeldeLio;
 using StandInHost;
+using Tests.Entities;
 using Xunit;
 
 namespace Tests.Media;
@@ -72,5 +73,21 @@ public class MediaTests
 		{
 			NativeRuntime.SetMethodBody(getValue, null);
 		}
+	}
+
+	[Fact]
+	public unsafe void AnIdCollectionHandedByReferenceReachesTheHostAsItsValue()
+	{
+		var rwLock = new LanmeVo.Collections.SafeIdCollection_RWLock(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LanmeVo.Collections.SafeIdCollection_RWLock>.NativeClassPtr));
+		var spinLock = new LanmeVo.Collections.SafeIdCollection_SpinLock();
+		IntPtr dataId = Il2CppClassPointerStore<LanmeVo.DataId>.NativeClassPtr;
+		var seen = new IntPtr[2];
+		using var fromRwLock = new HostBody(IL2CPP.GetIl2CppMethodByToken(dataId, 100663486), (IntPtr m, IntPtr o, void** a, ref IntPtr e) => { seen[0] = (IntPtr)a[0]; return IntPtr.Zero; });
+		using var fromSpinLock = new HostBody(IL2CPP.GetIl2CppMethodByToken(dataId, 100663487), (IntPtr m, IntPtr o, void** a, ref IntPtr e) => { seen[1] = (IntPtr)a[0]; return IntPtr.Zero; });
+
+		LanmeVo.DataId.GetDataId(ref rwLock);
+		LanmeVo.DataId.GetDataId(ref spinLock);
+
+		Assert.Equal(new[] { IL2CPP.il2cpp_object_unbox(rwLock.Pointer), IL2CPP.il2cpp_object_unbox(spinLock.Pointer) }, seen);
 	}
 }

@@ -81,7 +81,8 @@ namespace LanmeVo
         }
 
         /// <summary>
-        /// Takes the collection by ref, but only its native object pointer is passed across.
+        /// Takes the collection by ref and passes a pointer to its value inside its box, so any
+        /// changes the native method makes show up through the caller's wrapper.
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2016042, XrefRangeEnd = 2016043, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -90,7 +91,7 @@ namespace LanmeVo
             IntPtr exception = default(IntPtr);
             // One argument slot, allocated on the stack for the duration of the call.
             IntPtr* arguments = stackalloc IntPtr[1];
-            *arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull(idCollection);
+            *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(idCollection));
             // A null instance pointer is passed because the method is static.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDataId_Internal_Static_DataId_byref_SafeIdCollection_RWLock_0, IntPtr.Zero, (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -106,7 +107,7 @@ namespace LanmeVo
         {
             IntPtr exception = default(IntPtr);
             IntPtr* arguments = stackalloc IntPtr[1];
-            *arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull(idCollection);
+            *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(idCollection));
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDataId_Internal_Static_DataId_byref_SafeIdCollection_SpinLock_0, IntPtr.Zero, (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(DataId*)(nint)IL2CPP.il2cpp_object_unbox(result);
