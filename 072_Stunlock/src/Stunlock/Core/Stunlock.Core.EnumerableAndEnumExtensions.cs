@@ -248,17 +248,17 @@ public static class EnumExtensions
 	private static readonly IntPtr NativeMethodInfoPtr_ToStringCached_Public_Static_String_TEnum_0;
 
 	/// <summary>
-	/// The enum value is unboxed, so the native call receives a pointer to its raw value rather
-	/// than to a boxed object.
+	/// The native method takes the enum as a System.Enum object, so the call receives the boxed
+	/// object itself rather than a pointer to its raw value.
 	/// </summary>
 	[CallerCount(5)]
 	[CachedScanResults(RefRangeStart = 1994469, RefRangeEnd = 1994474, XrefRangeStart = 1994460, XrefRangeEnd = 1994469, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe T GetAttributeOfType<T>(this Il2CppSystem.Enum enumVal) where T : Il2CppSystem.Attribute
 	{
-		// The argument array for the runtime call has one slot, which holds the unboxed value's
+		// The argument array for the runtime call has one slot, which holds the boxed enum's
 		// address.
 		IntPtr* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(enumVal));
+		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(enumVal);
 		// Passing IntPtr.Zero as the instance marks this as a static call. The method pointer is
 		// the one stored for this particular T.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAttributeOfType_Public_Static_T_Enum_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out var exc);
