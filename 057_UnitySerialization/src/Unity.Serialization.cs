@@ -181,9 +181,9 @@ namespace Unity.Serialization
                 System.IntPtr resultPtr;
                 System.IntPtr ex = default;
                 var native_param_array = stackalloc System.IntPtr[1];
-                // The container is passed by its object pointer and must be non-null, or the call
-                // throws before reaching native code.
-                native_param_array[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(container);
+                // The container is passed by reference, as a pointer to its value, and must be
+                // non-null, or the call throws before reaching native code.
+                native_param_array[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
                 // Virtual dispatch again, so the override matching the runtime native type is the
                 // one invoked.
                 resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Unity.Serialization.PropertyWrapper_Unboxed<T>.Property_Unboxed.NativeMethodInfoPtr_GetValue_Public_Virtual_T_byref_PropertyWrapper_1_T_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)native_param_array, ref ex);

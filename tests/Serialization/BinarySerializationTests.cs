@@ -56,4 +56,20 @@ public class BinarySerializationTests
 		Assert.Equal(7, new PropertyWrapper<int>.Property(IL2CPP.il2cpp_object_new(klass)).GetValue(ref container));
 		Assert.Equal(IL2CPP.il2cpp_object_unbox(container.Pointer), seen);
 	}
+
+	[Fact]
+	public unsafe void AnUnboxedWrappersPropertyGetsItsContainerByReferenceThroughItsValue()
+	{
+		IntPtr klass = Il2CppClassPointerStore<PropertyWrapper_Unboxed<int>.Property_Unboxed>.NativeClassPtr;
+		var container = new PropertyWrapper<int>();
+		IntPtr seen = IntPtr.Zero;
+		using var getValue = new HostBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663336), (IntPtr m, IntPtr o, void** a, ref IntPtr e) =>
+		{
+			seen = (IntPtr)a[0];
+			return HostBody.Box(7);
+		});
+
+		Assert.Equal(7, new PropertyWrapper_Unboxed<int>.Property_Unboxed(IL2CPP.il2cpp_object_new(klass)).GetValue(ref container));
+		Assert.Equal(IL2CPP.il2cpp_object_unbox(container.Pointer), seen);
+	}
 }
