@@ -144,9 +144,9 @@ namespace ProjectM
 			{
 				IntPtr intPtr = default(IntPtr);
 				// The native invoke takes an array of argument pointers; one slot holds the
-				// display class address, which the callee reads by reference.
+				// address of the display class's value, which the callee reads by reference.
 				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
 				// A value-type job must be unboxed so the native method receives a pointer to its
 				// raw fields as the instance, not the box header.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFromDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass2_0_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
@@ -161,7 +161,7 @@ namespace ProjectM
 			{
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteToDisplayClass_Public_Virtual_Final_New_Void_byref___c__DisplayClass2_0_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
@@ -232,10 +232,10 @@ namespace ProjectM
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = stackalloc void*[2];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentSystem);
-				// The display class is passed by its object pointer so the native side can read
+				// The display class is passed by a pointer to its value so the native side can read
 				// its fields; it must not be null, unlike componentSystem, which may be passed as
 				// zero.
-				ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+				ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
 				// Prepares the job from the system and the closure before scheduling; the returned
 				// pointer is unused because the method returns void.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScheduleTimeInitialize_Public_Void_CastHistorySystem_byref___c__DisplayClass2_0_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
