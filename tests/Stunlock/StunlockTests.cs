@@ -103,6 +103,34 @@ public class StunlockTests
 	}
 
 	[Fact]
+	public unsafe void AnEnumValuesAttributeIsAskedOfTheHostClosedOverTheAttributeType()
+	{
+		IntPtr extensions = IL2CPP.GetIl2CppClass("Stunlock.Core.dll", "Stunlock.Core", "EnumExtensions");
+		IntPtr getAttribute = IL2CPP.GetIl2CppMethod(extensions, true, "GetAttributeOfType", "T", "System.Enum");
+		ConvertedLabelFlagAttribute attribute = new ConvertedLabelFlagAttribute(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConvertedLabelFlagAttribute>.NativeClassPtr));
+		ComparisonType value = ComparisonType.GreaterThan;
+		Il2CppSystem.Enum boxed = new Il2CppSystem.Enum(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComparisonType>.NativeClassPtr, (IntPtr)(&value)));
+		Type closedOver = null;
+		IntPtr seen = IntPtr.Zero;
+		NativeRuntime.SetMethodBody(getAttribute, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+		{
+			closedOver = NativeRuntime.Method(method).GenericArguments[0].Managed;
+			seen = (IntPtr)args[0];
+			return attribute.Pointer;
+		});
+		try
+		{
+			Assert.Equal(attribute.Pointer, boxed.GetAttributeOfType<ConvertedLabelFlagAttribute>().Pointer);
+			Assert.Equal(typeof(ConvertedLabelFlagAttribute), closedOver);
+			Assert.Equal(boxed.Pointer, seen);
+		}
+		finally
+		{
+			NativeRuntime.SetMethodBody(getAttribute, null);
+		}
+	}
+
+	[Fact]
 	public void AChunkRangeCreatedForAllChunksHoldsEachOfThemAndASliceWrapsPastTheLast()
 	{
 		ChunkRange all = ChunkRange.Create(10);

@@ -247,6 +247,19 @@ public static class EnumExtensions
 
 	private static readonly IntPtr NativeMethodInfoPtr_ToStringCached_Public_Static_String_TEnum_0;
 
+	private static readonly IntPtr NativeClassPtr;
+
+	/// <summary>
+	/// A static class can't hold its class pointer in the pointer store, so it keeps its own; the
+	/// method is found by name and signature.
+	/// </summary>
+	static EnumExtensions()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("Stunlock.Core.dll", "Stunlock.Core", "EnumExtensions");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_GetAttributeOfType_Public_Static_T_Enum_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetAttributeOfType", "T", "System.Enum");
+	}
+
 	/// <summary>
 	/// The native method takes the enum as a System.Enum object, so the call receives the boxed
 	/// object itself rather than a pointer to its raw value.
@@ -269,7 +282,7 @@ public static class EnumExtensions
 
 	private sealed class MethodInfoStoreGeneric_GetAttributeOfType_Public_Static_T_Enum_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAttributeOfType_Public_Static_T_Enum_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_ToStringCached_Public_Static_String_TEnum_0<TEnum>
