@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Stunlock.Core;
 using Stunlock.Localization;
 using StandInHost;
+using Tests.Entities;
 using Xunit;
 
 namespace Tests.Stunlock;
@@ -108,26 +109,19 @@ public class StunlockTests
 		IntPtr extensions = IL2CPP.GetIl2CppClass("Stunlock.Core.dll", "Stunlock.Core", "EnumExtensions");
 		IntPtr getAttribute = IL2CPP.GetIl2CppMethod(extensions, true, "GetAttributeOfType", "T", "System.Enum");
 		ConvertedLabelFlagAttribute attribute = new ConvertedLabelFlagAttribute(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConvertedLabelFlagAttribute>.NativeClassPtr));
-		ComparisonType value = ComparisonType.GreaterThan;
-		Il2CppSystem.Enum boxed = new Il2CppSystem.Enum(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ComparisonType>.NativeClassPtr, (IntPtr)(&value)));
+		Il2CppSystem.Enum boxed = new Il2CppSystem.Enum(HostBody.Box(ComparisonType.GreaterThan));
 		Type closedOver = null;
 		IntPtr seen = IntPtr.Zero;
-		NativeRuntime.SetMethodBody(getAttribute, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
+		using var body = new HostBody(getAttribute, (IntPtr method, IntPtr obj, void** args, ref IntPtr exception) =>
 		{
 			closedOver = NativeRuntime.Method(method).GenericArguments[0].Managed;
 			seen = (IntPtr)args[0];
 			return attribute.Pointer;
 		});
-		try
-		{
-			Assert.Equal(attribute.Pointer, boxed.GetAttributeOfType<ConvertedLabelFlagAttribute>().Pointer);
-			Assert.Equal(typeof(ConvertedLabelFlagAttribute), closedOver);
-			Assert.Equal(boxed.Pointer, seen);
-		}
-		finally
-		{
-			NativeRuntime.SetMethodBody(getAttribute, null);
-		}
+
+		Assert.Equal(attribute.Pointer, boxed.GetAttributeOfType<ConvertedLabelFlagAttribute>().Pointer);
+		Assert.Equal(typeof(ConvertedLabelFlagAttribute), closedOver);
+		Assert.Equal(boxed.Pointer, seen);
 	}
 
 	[Fact]
