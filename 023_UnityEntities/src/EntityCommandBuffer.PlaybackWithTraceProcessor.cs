@@ -24,10 +24,9 @@ namespace Unity.Entities
                 // then the name becomes "UnknownSystem". mgr must be assigned on the line above
                 // first, because this line dereferences it.
                 ExtractDebugName_Internal(mgr->m_WorldUnmanaged.ResolveSystemState(originSystem), ref this.originSystemDebugName);
-                // Every Log* method passes currentSystemDebugName, so it starts as the recording
-                // system's name. Nothing shown here changes it after Init, so each trace line
-                // carries the origin system's name.
-                this.currentSystemDebugName = this.originSystemDebugName;
+                // Every Log* method passes currentSystemDebugName: the name of the system that is
+                // executing the playback, which need not be the one that recorded the buffer.
+                ExtractDebugName_Internal(mgr->m_WorldUnmanaged.ResolveSystemState(((WorldUnmanagedImpl*)mgr->m_WorldUnmanaged.m_Impl)->ExecutingSystem), ref this.currentSystemDebugName);
             }
 
             public void Cleanup()

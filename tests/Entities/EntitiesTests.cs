@@ -274,21 +274,26 @@ public class EntityPatcherTests
 public class PlaybackTracingTests
 {
 	[Fact]
-	public unsafe void TracedCommandsCarryTheNameOfTheSystemThatRecordedThem()
+	public unsafe void TracedCommandsCarryTheNameOfTheSystemThatPlaysThemBack()
 	{
-		// A world whose slot 0 holds the system "SpawnSystem".
+		// A world whose slot 0 holds "SpawnSystem", which recorded the buffer, and slot 1 "PlaybackSystem", which plays it back.
 		WorldUnmanagedImpl world = new WorldUnmanagedImpl(null, 1, default, default, default, null, "Traced World");
 		var level1 = (WorldUnmanagedImpl.StateAllocLevel1*)NativeMemory.AllocZeroed((nuint)sizeof(WorldUnmanagedImpl.StateAllocLevel1));
-		level1->States = (SystemState*)NativeMemory.AllocZeroed((nuint)sizeof(SystemState));
-		level1->Version[0] = 1;
+		level1->States = (SystemState*)NativeMemory.AllocZeroed((nuint)(2 * sizeof(SystemState)));
 		world._stateMemory.m_Level1 = level1;
-		world._stateMemory.m_FreeBits = ~1UL;
-		byte[] name = Encoding.UTF8.GetBytes("SpawnSystem");
-		var text = (UnsafeText*)NativeMemory.AllocZeroed((nuint)sizeof(UnsafeText));
-		text->m_UntypedListData.Ptr = (byte*)NativeMemory.Alloc((nuint)name.Length);
-		Marshal.Copy(name, 0, (IntPtr)text->m_UntypedListData.Ptr, name.Length);
-		text->m_UntypedListData.m_length = name.Length;
-		level1->States->m_DebugName.m_Data = text;
+		world._stateMemory.m_FreeBits = ~3UL;
+		string[] names = { "SpawnSystem", "PlaybackSystem" };
+		for (int i = 0; i < 2; i++)
+		{
+			level1->Version[i] = 1;
+			byte[] name = Encoding.UTF8.GetBytes(names[i]);
+			var text = (UnsafeText*)NativeMemory.AllocZeroed((nuint)sizeof(UnsafeText));
+			text->m_UntypedListData.Ptr = (byte*)NativeMemory.Alloc((nuint)name.Length);
+			Marshal.Copy(name, 0, (IntPtr)text->m_UntypedListData.Ptr, name.Length);
+			text->m_UntypedListData.m_length = name.Length;
+			level1->States[i].m_DebugName.m_Data = text;
+		}
+		world.ExecutingSystem = new SystemHandle { m_Index = 1, m_Generation = 1 };
 		var access = (EntityDataAccess*)NativeMemory.AllocZeroed((nuint)sizeof(EntityDataAccess));
 		access->m_WorldUnmanaged.m_Impl = (IntPtr)(&world);
 
@@ -308,10 +313,12 @@ public class PlaybackTracingTests
 		tracer.Init(access, null, new SystemHandle { m_Index = 0, m_Generation = 1 });
 		tracer.LogEntityOnlyCommand(new Entity { Index = 42 }, ref postfix);
 		Assert.Equal(42, loggedEntity);
-		Assert.Equal("SpawnSystem", logged);
+		Assert.Equal("SpawnSystem", tracer.originSystemDebugName.ToString());
+		Assert.Equal("PlaybackSystem", logged);
 
-		// A system that no longer resolves is traced as unknown.
-		tracer.Init(access, null, new SystemHandle { m_Index = 0, m_Generation = 2 });
+		// A playing system that no longer resolves is traced as unknown.
+		world.ExecutingSystem = new SystemHandle { m_Index = 1, m_Generation = 2 };
+		tracer.Init(access, null, new SystemHandle { m_Index = 0, m_Generation = 1 });
 		tracer.LogEntityOnlyCommand(new Entity { Index = 43 }, ref postfix);
 		Assert.Equal("UnknownSystem", logged);
 	}
