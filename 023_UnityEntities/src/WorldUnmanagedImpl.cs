@@ -267,12 +267,12 @@ namespace Unity.Entities
         }
 
         /// <summary>
-        /// OnStopRunning is only sent when the system would currently run, so it is balanced
-        /// against an earlier OnStartRunning.
+        /// OnStopRunning is only sent when the system's state marks it as previously running, so
+        /// it is balanced against an earlier OnStartRunning.
         /// </summary>
         internal void DestroyManagedSystem(SystemState* system)
         {
-            if (system->ShouldRunSystem())
+            if ((system->m_Flags & SystemState.kPreviouslyEnabledMask) != 0)
                 system->CallOnStopRunningForTypeFlags();
 
             // Calling OnDestroy on systems might modify systemPtrArray and/or clear systemTypeToArrayIndex in this

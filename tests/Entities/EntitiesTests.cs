@@ -104,6 +104,35 @@ public class WorldTests
 		world->RestoreGroupAllocator(world->DoubleUpdateAllocators);
 		world->Dispose();
 	}
+
+	[Fact]
+	public unsafe void DestroyingASystemThatWasRunningStopsItThoughItsQueriesNoLongerMatch()
+	{
+		IntPtr mask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemState>.NativeClassPtr, "kPreviouslyEnabledMask");
+		IntPtr stop = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemState>.NativeClassPtr, false, "CallOnStopRunningForTypeFlags", "System.Void");
+		uint previouslyEnabled = 4, none = 0;
+		int stops = 0;
+		IL2CPP.il2cpp_field_static_set_value(mask, &previouslyEnabled);
+		using var body = new HostBody(stop, (IntPtr m, IntPtr o, void** a, ref IntPtr e) => { stops++; return IntPtr.Zero; });
+		try
+		{
+			// The host's ShouldRunSystem reads false: the system's queries match nothing now.
+			WorldUnmanagedImpl* world = NewWorld("Server World");
+			var state = (SystemState*)NativeMemory.AllocZeroed((nuint)sizeof(SystemState));
+			state->m_Flags = previouslyEnabled;
+			world->DestroyManagedSystem(state);
+			Assert.Equal(1, stops);
+
+			// One that never started is not stopped.
+			state->m_Flags = 0;
+			world->DestroyManagedSystem(state);
+			Assert.Equal(1, stops);
+		}
+		finally
+		{
+			IL2CPP.il2cpp_field_static_set_value(mask, &none);
+		}
+	}
 }
 
 public class ContentIdTests
