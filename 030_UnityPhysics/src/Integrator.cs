@@ -15,11 +15,10 @@ namespace Unity.Physics
             {
                 MotionData md = motionDatas[i];
                 MotionVelocity mv = motionVelocities[i];
-                // Damping is multiplied in once per step, so the decay rate depends on the step
-                // size: a factor of 0.99 at 60 steps per second keeps about 0.55 of the velocity
-                // after one second.
-                mv.LinearVelocity *= md.LinearDamping;
-                mv.AngularVelocity *= md.AngularDamping;
+                // Damping is a rate per second, scaled by the step: a linear damping of 0.5 with
+                // a step of 0.1 keeps 0.95 of the velocity, and a damping of 0 keeps all of it.
+                mv.LinearVelocity *= math.clamp(1.0f - md.LinearDamping * timeStep, 0.0f, 1.0f);
+                mv.AngularVelocity *= math.clamp(1.0f - md.AngularDamping * timeStep, 0.0f, 1.0f);
                 // Velocities are damped before they move the body, so the change in pose for this
                 // step already uses the damped speed.
                 mv.IntegrateVelocity(ref md, timeStep);

@@ -80,7 +80,7 @@ public class PhysicsTests
 	{
 		var datas = new NativeArray<MotionData>(new[]
 		{
-			new MotionData { WorldFromMotion = new RigidTransform(quaternion.identity, new float3(1, 0, 0)), LinearDamping = 0.5f, AngularDamping = 1f },
+			new MotionData { WorldFromMotion = new RigidTransform(quaternion.identity, new float3(1, 0, 0)), LinearDamping = 0.5f, AngularDamping = 0f },
 		}, Allocator.TempJob);
 		var velocities = new NativeArray<MotionVelocity>(new[]
 		{
@@ -89,9 +89,10 @@ public class PhysicsTests
 
 		Integrator.Integrate(datas, velocities, 0.1f);
 
-		Assert.Equal(new float3(0, 2, 0), velocities[0].LinearVelocity);
+		// A damping of 0.5 a second over a tenth of a second keeps 0.95 of the velocity; none keeps all.
+		Assert.Equal(3.8f, velocities[0].LinearVelocity.y, 5);
 		Assert.Equal(1f, datas[0].WorldFromMotion.pos.x, 5);
-		Assert.Equal(0.2f, datas[0].WorldFromMotion.pos.y, 5);
+		Assert.Equal(0.38f, datas[0].WorldFromMotion.pos.y, 5);
 		// Two radians a second for a tenth of a second: a turn of 0.2 radians about z.
 		Assert.Equal(MathF.Sin(0.1f), datas[0].WorldFromMotion.rot.value.z, 3);
 		datas.Dispose();
