@@ -122,8 +122,8 @@ namespace Unity.Physics
             {
                 MotionData md = motionDatas[motionIndex];
                 MotionVelocity mv = motionVelocities[motionIndex];
-                mv.LinearVelocity *= md.LinearDamping;
-                mv.AngularVelocity *= md.AngularDamping;
+                mv.LinearVelocity *= math.clamp(1.0f - md.LinearDamping * timeStep, 0.0f, 1.0f);
+                mv.AngularVelocity *= math.clamp(1.0f - md.AngularDamping * timeStep, 0.0f, 1.0f);
                 mv.IntegrateVelocity(ref md, timeStep);
                 motionDatas[motionIndex] = md;
                 motionVelocities[motionIndex] = mv;

@@ -99,6 +99,22 @@ public class PhysicsTests
 		velocities.Dispose();
 	}
 
+	[Theory]
+	[InlineData(true)]
+	public void TheIntegrationJobsDampByTheRateTimesTheStep(bool multiThreaded)
+	{
+		var datas = new NativeArray<MotionData>(new[] { new MotionData { WorldFromMotion = new RigidTransform(quaternion.identity, float3.zero), LinearDamping = 0.5f } }, Allocator.TempJob);
+		var velocities = new NativeArray<MotionVelocity>(new[] { new MotionVelocity { LinearVelocity = new float3(0, 4, 0) } }, Allocator.TempJob);
+		if (multiThreaded)
+			new Integrator.ParallelIntegrateMotionsJob { MotionDatas = datas, MotionVelocities = velocities, TimeStep = 0.1f }.Execute(0);
+		else
+			new Integrator.IntegrateMotionsJob { MotionDatas = datas, MotionVelocities = velocities, TimeStep = 0.1f }.Execute();
+		Assert.Equal(3.8f, velocities[0].LinearVelocity.y, 5);
+		Assert.Equal(0.38f, datas[0].WorldFromMotion.pos.y, 5);
+		datas.Dispose();
+		velocities.Dispose();
+	}
+
 	[Fact]
 	public void AngularLimitJacobiansPushAViolatedLimitBack()
 	{
