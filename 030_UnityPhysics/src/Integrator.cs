@@ -143,8 +143,8 @@ namespace Unity.Physics
                 {
                     MotionData md = MotionDatas[i];
                     MotionVelocity mv = MotionVelocities[i];
-                    mv.LinearVelocity *= md.LinearDamping;
-                    mv.AngularVelocity *= md.AngularDamping;
+                    mv.LinearVelocity *= math.clamp(1.0f - md.LinearDamping * TimeStep, 0.0f, 1.0f);
+                    mv.AngularVelocity *= math.clamp(1.0f - md.AngularDamping * TimeStep, 0.0f, 1.0f);
                     mv.IntegrateVelocity(ref md, TimeStep);
                     MotionDatas[i] = md;
                     MotionVelocities[i] = mv;

@@ -101,6 +101,7 @@ public class PhysicsTests
 
 	[Theory]
 	[InlineData(true)]
+	[InlineData(false)]
 	public void TheIntegrationJobsDampByTheRateTimesTheStep(bool multiThreaded)
 	{
 		var datas = new NativeArray<MotionData>(new[] { new MotionData { WorldFromMotion = new RigidTransform(quaternion.identity, float3.zero), LinearDamping = 0.5f } }, Allocator.TempJob);
