@@ -45,23 +45,16 @@ public partial class CheckInSunSystem : SystemBase
                     // becomes (4,0,-1).
                     int3 oldIntCenter = (int3)math.round(localCenter.xyz);
 
-                    // CenterTranslation stores world position minus local center, which is the
-                    // offset the basis transform applied to that point; local (2,0,0) mapping to
-                    // world (12,0,5) stores (10,0,5).
+                    // CenterTranslation stores the world position the basis transform moves the
+                    // local center to, the box's center; local (2,0,0) mapping to world (12,0,5)
+                    // stores (12,0,5).
                     var sunBlockerRegion = new SunBlockerRegion
                     {
                         Extent = localExtent,
                         OldTile = oldIntCenter,
                         CenterTranslation = new()
                         {
-                            Value = new(
-                                    worldPos.x
-                                        - localCenter.x,
-                                    worldPos.y
-                                        - localCenter.y,
-                                    worldPos.z
-                                        - localCenter.z
-                                )
+                            Value = worldPos
                         }
                     };
                     sunBlockerList.Add(sunBlockerRegion);

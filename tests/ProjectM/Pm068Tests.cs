@@ -186,7 +186,7 @@ public class SunExposureTests
 		Assert.Equal((sun.Position, sun.PolarFrontDegree), (raycast.Sun.Position, raycast.Sun.PolarFrontDegree));
 		// The surface's region: centred where the basis moves it, its extent as authored, its tile the surface's own.
 		CheckInSunSystem.SunBlockerRegion region = Assert.Single(regions);
-		Assert.Equal((new float3(10, 0, 5), new float3(1, 1, 1), new int3(2, 0, 0)), (region.CenterTranslation.Value, region.Extent, region.OldTile));
+		Assert.Equal((new float3(12, 0, 5), new float3(1, 1, 1), new int3(2, 0, 0)), (region.CenterTranslation.Value, region.Extent, region.OldTile));
 	}
 }
 
