@@ -122,8 +122,7 @@ public partial class DefaultConsoleCommand : ConsoleCommand
                 // _OptionalArguments must already exist; this method never creates it, unlike the
                 // two lists below.
                 _OptionalArguments.Add(i, defaultValue);
-                // An optional parameter whose default is null would throw here on ToString().
-                Suggestion.DisplayName = $"(optional: defaults to \"{defaultValue.ToString()}\") {Suggestion.DisplayName}";
+                Suggestion.DisplayName = $"(optional: defaults to \"{defaultValue?.ToString()}\") {Suggestion.DisplayName}";
             }
 
             if (Utils.IsNullable(paramType))
@@ -186,7 +185,7 @@ public partial class DefaultConsoleCommand : ConsoleCommand
                     StunlockLogger.Error(
                         $"All the following arguments must be optional. Actual is required at index {i}.");
                 }
-                else if (lastArgument.GetType() != currentArgument.GetType())
+                else if (lastArgument != null && currentArgument != null && lastArgument.GetType() != currentArgument.GetType())
                 {
                     StunlockLogger.Error(
                         $"All the optional arguments must have the same type. Actual is {currentArgument.GetType()} at index {i}.");

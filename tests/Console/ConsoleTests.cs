@@ -31,6 +31,11 @@ public class ConsoleTests
 		Runs.Add($"{count} {name} {scale}");
 	}
 
+	private static void Name(int count, string name = null)
+	{
+		Runs.Add($"{count} {name ?? "null"}");
+	}
+
 	private static DefaultConsoleCommand Command(Delegate method)
 	{
 		return new DefaultConsoleCommand("summon", "summons", DelegateSupport.ConvertDelegate<Il2CppSystem.Delegate>(method));
@@ -110,6 +115,15 @@ public class ConsoleTests
 		Runs.Clear();
 		command.ExecuteCommand("zoom", "");
 		Assert.Equal(new[] { "zoom 4" }, Runs);
+	}
+
+	[Fact]
+	public void AnArgumentWhoseDefaultIsNullMayBeLeftOut()
+	{
+		DefaultConsoleCommand command = Command(new Action<int, string>(Name));
+		Runs.Clear();
+		command.ExecuteCommand("summon 3", "3");
+		Assert.Equal(new[] { "3 null" }, Runs);
 	}
 
 	[Fact]
