@@ -88,7 +88,7 @@ public partial class DefaultConsoleCommand : ConsoleCommand
             Type suggestionType = paramType;
             // Resolving by full name can fail for types the runtime cannot look up by name; the
             // declared type's short name is the fallback.
-            string suggestionTypeName = Type.GetType(paramType.FullName).Name;
+            string suggestionTypeName = Type.GetType(paramType.FullName)?.Name;
             if (string.IsNullOrEmpty(suggestionTypeName))
             {
                 suggestionTypeName = suggestionType.Name;
@@ -96,7 +96,7 @@ public partial class DefaultConsoleCommand : ConsoleCommand
 
             if (suggestionType.IsEnum)
             {
-                var enumType = Type.GetType(suggestionType.FullName);
+                var enumType = Type.GetType(suggestionType.FullName) ?? suggestionType;
                 string[] names = Il2CppSystem.Enum.GetNames(enumType).ToArray();
                 // Enum names are read once at setup, so the filter and sorter use a fixed
                 // snapshot, and suggestions are listed in declaration order.
