@@ -325,10 +325,11 @@ public partial class DefaultConsoleCommand : ConsoleCommand
         else // IL2CPP "DynamicInvoke" does not work with no arguments delegate or delegates with classes. Therefore we write this.
         {
             // For a delegate that is not proper, all parameter parsing is skipped and the method
-            // is called with an empty argument array, whatever the user typed.
+            // is called on the delegate's target with every argument left at its default, whatever
+            // the user typed.
             if (!_ProperDelegate)
             {
-                _CommandDelegate.Method.Invoke(_CommandDelegate, new Object[0]);
+                _CommandDelegate.Method.Invoke(_CommandDelegate.Target, new Object[_CommandDelegate.Method.GetParameters().Length]);
                 return;
             }
 

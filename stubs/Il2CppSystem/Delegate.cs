@@ -140,6 +140,11 @@ namespace Il2CppSystem
 			}
 			if (value is Object native)
 			{
+				if (type.IsInstanceOfType(NativeRuntime.ManagedTarget(native.Pointer)))
+				{
+					// A managed instance carried by a native object.
+					return NativeRuntime.ManagedTarget(native.Pointer);
+				}
 				if (type == typeof(string))
 				{
 					return IL2CPP.Il2CppStringToManaged(native.Pointer);
@@ -180,6 +185,24 @@ namespace Il2CppSystem
 			{
 				IntPtr[] parts = PartsOf(this);
 				return NativeRuntime.ManagedTarget(parts[parts.Length - 1]) is System.Delegate managed ? Reflection.MethodInfo.FromManaged(managed.Method) : null;
+			}
+		}
+
+		/// <summary>The instance the method of the managed delegate held is called on (of the last one, for a combined
+		/// delegate); null for a static method. A managed instance rides on a native object of its own.</summary>
+		public Object Target
+		{
+			get
+			{
+				IntPtr[] parts = PartsOf(this);
+				object target = (NativeRuntime.ManagedTarget(parts[parts.Length - 1]) as System.Delegate)?.Target;
+				if (target == null || target is Object)
+				{
+					return (Object)target;
+				}
+				IntPtr obj = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr);
+				NativeRuntime.SetManagedTarget(obj, target);
+				return new Object(obj);
 			}
 		}
 

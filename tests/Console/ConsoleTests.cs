@@ -134,6 +134,16 @@ public class ConsoleTests
 	}
 
 	[Fact]
+	public void ACommandWhoseArgumentsCannotBeTypedRunsOnItsOwnTargetWithThemLeftAtTheirDefaults()
+	{
+		string who = "wolf";
+		DefaultConsoleCommand command = Command(new Action<ConsoleCommand, int>((target, times) => Runs.Add($"{who} {target == null} {times}")));
+		Runs.Clear();
+		command.ExecuteCommand("summon x 3", "x 3");
+		Assert.Equal(new[] { "wolf True 0" }, Runs);
+	}
+
+	[Fact]
 	public void ADelegateWithoutParametersRunsOnItsCommandLine()
 	{
 		DefaultConsoleCommand command = new DefaultConsoleCommand("ping", "pings", DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(new Action(() => Runs.Add("ping"))));
